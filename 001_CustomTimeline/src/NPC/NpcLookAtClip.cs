@@ -1,0 +1,47 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Playables;
+using RENRELOR.BaseFramework;
+using RENRELOR.BaseFramework.Utils;
+using RENRELOR.Game.Level;
+using RENRELOR.Game.Level.Component;
+using RENRELOR.Game.Level.Component.NPC;
+using RENRELOR.Game.Level.Component.Plot;
+using RENRELOR.Game.Level.Data;
+
+namespace CustomTimeline.NPC
+{
+    public class NpcLookAtClip : ExposedClip
+    {
+        [HideInInspector]
+        public NpcLookAtBehaviour template;
+
+        public int lookAtType = 0;
+
+        public int lookAtParam = 0;
+
+        public bool needLookAtTarget = false;
+
+        private static IEnumerable lookAtTypeDefine;
+        private static IEnumerable lookAtParamTypeDefine;
+
+        public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+        {
+            // The template is cloned, so the per-clip values set below only affect this playable.
+            var playable = ScriptPlayable<NpcLookAtBehaviour>.Create(graph, template);
+            NpcLookAtBehaviour behaviour = playable.GetBehaviour();
+            behaviour.lookAtType = lookAtType;
+            behaviour.lookAtParam = lookAtParam;
+            behaviour.needLookAtTarget = needLookAtTarget;
+            // The lookup uses the template's instanceId, not a field on this clip.
+            bool isBinded = plotService.instanceIdDic.TryGetValue(template.instanceId, out var go);
+            // When no binding is found, target keeps the value copied from the template.
+            if (isBinded)
+            {
+                behaviour.target = go;
+            }
+            return playable;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
+using RENRELOR.Game.Level.Component;
+using GameApp.Plot;
+
+namespace CustomTimeline.NPC
+{
+    [TrackBindingType(typeof(Animator)), TrackClipType(typeof(NpcLookAtClip))]
+    public class NpcLookAtTrack : TrackAsset
+    {
+        /// <summary>
+        /// Mixer without a template; its fields start at their defaults.
+        /// </summary>
+        public override Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount)
+        {
+            return ScriptPlayable<NpcLookAtMixerBehaviour>.Create(graph);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
+using RENRELOR.Game.Level.Component;
+using RENRELOR.Game.Level.Data;
+
+namespace CustomTimeline.NPC
+{
+    public class NpcPendantClip : ExposedClip
+    {
+        [HideInInspector]
+        public NpcPendantBehaviour template;
+
+        public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+        {
+            // The template is cloned as it is; npcEntity comes from the template and nothing is
+            // set here.
+            var playable = ScriptPlayable<NpcPendantBehaviour>.Create(graph, template);
+            return playable;
+        }
+    }
+}

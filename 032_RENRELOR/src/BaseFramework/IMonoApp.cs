@@ -1,0 +1,7 @@
+namespace RENRELOR.BaseFramework
+{
+    //app interface class
+    public class IMonoApp
+    {
+    }
+}

@@ -1,0 +1,89 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppMono.Data.Sqlite;
+
+/// <summary>
+/// Managed proxy for the game's native SqliteConnectionHandle; every member forwards into the
+/// IL2CPP runtime, so behaviour is whatever the native class implements.
+/// </summary>
+public class SqliteConnectionHandle : Il2CppSystem.Runtime.InteropServices.CriticalHandle
+{
+	private static readonly nint NativeMethodInfoPtr_op_Implicit_Public_Static_SqliteConnectionHandle_IntPtr_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ReleaseHandle_Protected_Virtual_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsInvalid_Public_Virtual_get_Boolean_0;
+
+	public unsafe override bool IsInvalid
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207310, XrefRangeEnd = 207312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			nint* args = null;
+			// Dispatch goes through the object's virtual table, so a native subclass override is
+			// called rather than the base getter.
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsInvalid_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			// A native exception is rethrown here as a managed one before the boxed result is
+			// read, so a failed call never unboxes a null result.
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	/// <summary>
+	/// Wraps an existing native object pointer; no native constructor runs.
+	/// </summary>
+	public SqliteConnectionHandle(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Must run before any member below: it resolves the native class and caches method pointers by
+	/// metadata token, so a token that no longer matches the game's assembly breaks every call.
+	/// </summary>
+	static SqliteConnectionHandle()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Mono.Data.Sqlite.dll", "Mono.Data.Sqlite", "SqliteConnectionHandle");
+		// Runs the native static initializer first so the method lookups and invokes see an
+		// initialised class.
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_SqliteConnectionHandle_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr, 100663783);
+		NativeMethodInfoPtr__ctor_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr, 100663785);
+		NativeMethodInfoPtr_ReleaseHandle_Protected_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr, 100663786);
+		NativeMethodInfoPtr_get_IsInvalid_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr, 100663787);
+	}
+
+	/// <summary>
+	/// Allocates a fresh native object, then runs its parameterless native constructor; the native
+	/// result is ignored.
+	/// </summary>
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207301, XrefRangeEnd = 207305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe SqliteConnectionHandle()
+		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SqliteConnectionHandle>.NativeClassPtr))
+	{
+		nint exc = default(nint);
+		nint* args = null;
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207305, XrefRangeEnd = 207310, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public override unsafe bool ReleaseHandle()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* args = null;
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseHandle_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using UnityEngine.Internal;
+
+namespace MonoGame.Core;
+
+public static class UnityEngineHack
+{
+    /// <summary>
+    /// This returns null for every instance id.
+    /// </summary>
+    public static global::UnityEngine.Object FindObjectFromInstanceID(int instanceId)
+    {
+        return null;
+    }
+
+}

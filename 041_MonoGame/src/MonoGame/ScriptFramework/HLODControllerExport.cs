@@ -1,0 +1,13 @@
+namespace MonoGame.ScriptFramework
+{
+    public static class HLODControllerExport
+    {
+        /// <summary>
+        /// Always reports fully loaded, so a wait on it finishes at once.
+        /// </summary>
+        public static float GetLoadPercent()
+        {
+            return 1;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace MonoGame.ScriptFramework
+{
+    public class MeshExtension
+    {
+        public static void SetMaterial(MeshRenderer renderer, int key, Vector4 value)
+        {
+        }
+    }
+}

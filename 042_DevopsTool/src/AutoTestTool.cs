@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.Networking;
+using RENRAZO.AppBase;
+
+public class AutoTestTool
+{
+    public static int GetTestSuit()
+    {
+        return PlayerPrefs.GetInt("TestSuit", 0);
+    }
+
+    public static string GetExtra()
+    {
+        string extra = PlayerPrefs.GetString("Extra", null);
+
+        return extra;
+    }
+}

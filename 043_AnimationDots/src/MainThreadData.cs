@@ -1,0 +1,99 @@
+using System.Runtime.CompilerServices;
+using Unity.Burst;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Mathematics;
+using UnityEngine;
+
+namespace AnimationDots
+{
+    /// <summary>
+    /// Burst can compile this struct because every field is a plain value with no managed
+    /// references.
+    /// </summary>
+    [BurstCompile]
+    public struct MainThreadData
+    {
+        public int textureStreamingOffset;
+
+        public int textureStreamingInstIdx;
+
+        public int startInstanceIndex;
+
+        public int filterSettingsLayerMask;
+
+        public int cullingMask;
+
+        public int usedLayer;
+
+        public int numRenderFrames;
+
+        public float scaleThresolds;
+
+        public float3 cameraPos;
+
+        /// <summary>
+        /// One normal, distance and absNormal group per plane, numbered 0 to 5. They are separate
+        /// fields rather than an array so the struct holds no managed reference and can be copied
+        /// into Burst jobs.
+        /// </summary>
+        public float3 normal0;
+
+        public float distance0;
+
+        public float3 absNormal0;
+
+        public float3 normal1;
+
+        public float distance1;
+
+        public float3 absNormal1;
+
+        public float3 normal2;
+
+        public float distance2;
+
+        public float3 absNormal2;
+
+        public float3 normal3;
+
+        public float distance3;
+
+        public float3 absNormal3;
+
+        public float3 normal4;
+
+        public float distance4;
+
+        public float3 absNormal4;
+
+        public float3 normal5;
+
+        public float distance5;
+
+        public float3 absNormal5;
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public void SetFOV(float fov)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public void ResetTextureStreaming()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public void SetFrustumPlanes(float3 _cameraPos, Plane[] planes)
+        {
+        }
+
+        /// <summary>
+        /// The scale parameter is a single float, so the same factor is applied on every axis.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static Bounds TransformAABBUniformScale(Bounds localBounds, float4x4 worldMatrix, float scale)
+        {
+            return default;
+        }
+    }
+}

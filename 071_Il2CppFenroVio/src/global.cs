@@ -1,0 +1,1 @@
+global using Il2CppInterop.Runtime;

@@ -1,0 +1,375 @@
+using System;
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+using Debug = UnityEngine.Debug;
+
+namespace Roller_Coaster_Tycoon_3
+{
+    /// <summary>
+    /// Scene component that owns the track-building state: the selected hex grid, the yaw and pitch
+    /// choice, the preview section and the chain of built segments. Its IMGUI panel runs only in
+    /// play mode.
+    /// </summary>
+    public class BuildingManager : MonoBehaviour
+    {
+        private static BuildingManager _instance;
+        [SerializeField][Header("Mesh")] private Mesh basicMesh;
+        [SerializeField][Header("Mat")] private Material basicMaterial;
+        [SerializeField] [Header("Mat")] private Material previewMaterial;
+        private TrackStandardModel _standard;
+        [SerializeField][Range(3, 1000)]private int mapSize = 100;
+        [SerializeField][Range(3, 1000)] private int mapHight = 100;
+
+        [SerializeField] private Color _lineColor1;
+        [SerializeField] private Color _lineColor2;
+        
+        
+        private Segemnt _segemnt;
+
+
+        /// <summary>
+        /// Presses shorter than this many seconds count as clicks. Each stored value is compared
+        /// against it, so it must stay positive.
+        /// </summary>
+        private const float mouseClickThreshold = 0.5f; //鼠标点击阈值 单位:秒
+        private float _mouseDownTime; //鼠标按下时间
+        
+        private bool _selected;
+        private Grid _selectedGrid;
+
+        private Button[][] sButtons;
+        
+        
+        private TrackSection _previweSection;
+
+        private TrackYawOptions _yawOptions;
+        private TrackPitchOptions _pitchOptions;
+
+        /// <summary>
+        /// Awake cannot block, so the standard is assigned after the await. Until then _standard is
+        /// null, and OnGUI skips the yaw and pitch toggles.
+        /// </summary>
+        private async void Awake()
+        {
+            var a= await DataTable.TrackStandardTable.GetAllStandardModels();
+            // The list was fetched once, so this loop only yields frames and never refetches. A
+            // null or empty result keeps it spinning every frame, and _standard stays unset.
+            while (a==null || a.Count==0)
+            {
+                await UniTask.Yield();
+            }
+            _standard=a[0];
+        }
+
+        void Update()
+        {
+            UpdateSeleteGrid();
+        }
+
+        private void OnDrawGizmos()
+        {
+            DrawGridGizmos();
+        }
+        
+        private void OnGUI()
+        {
+            if (!Application.isPlaying) return;
+            
+    
+            _selected = GUILayout.Toggle(_selected, "Selected");
+
+            GUILayout.BeginVertical();
+            // sButtons is never assigned in this class. It must hold at least an empty array
+            // before the first play-mode OnGUI call, or Length throws.
+            for (int i = 0; i < sButtons.Length; i++)
+            {
+                var row = sButtons[i];
+                GUILayout.BeginHorizontal();
+                foreach (var btn in row)
+                {
+                    if (GUILayout.Button(btn.name))
+                    {
+                        btn.OnClick();
+                    }
+                }
+                GUILayout.EndHorizontal();
+            }
+            GUILayout.EndVertical();
+            
+            GUILayout.Space(10);
+
+            GUILayout.BeginVertical();
+            if (_standard != null)
+            {
+                var options = _standard.yawOptions;
+                for (var i = 0; i < options.Length; i++)
+                {
+                    // Each toggle is drawn as on only for the current choice. Clicking another
+                    // makes it true, and the assignment moves the choice, so the toggles behave
+                    // like radio buttons. Clicking the active one keeps it selected.
+                    var toggle = GUILayout.Toggle(_yawOptions == options[i], options[i].ToString());
+                    if (toggle) _yawOptions = options[i];
+                }
+            }
+            GUILayout.EndVertical();
+            
+            GUILayout.Space(10);
+            
+            GUILayout.BeginVertical();
+            if (_standard != null)
+            {
+                var options = _standard.pitchOptions;
+                for (var i = 0; i < options.Length; i++)
+                {
+                    var toggle = GUILayout.Toggle(_pitchOptions == options[i], options[i].ToString());
+                    if (toggle) _pitchOptions = options[i];
+                }
+            }
+            GUILayout.EndVertical();
+            
+        }
+
+        private void OnDestroy()
+        {
+            // Only the newest segment's section is destroyed here. Earlier sections reachable
+            // through prev are left alone.
+            if (_segemnt != null)
+            {
+                _segemnt.section.Destroy();
+                _segemnt = null;
+            }
+        }
+        
+        /// <summary>
+        /// 清空创建一个赛道组件
+        /// </summary>
+        /// <param name="elemType"></param>
+        /// <returns></returns>
+        TrackSection NewSection(TrackElemType elemType)
+        {
+                return null;
+        }
+        
+        /// <summary>
+        /// 设置焦点赛道
+        /// </summary>
+        /// <param name="section"></param>
+        private void SetFocusSection(TrackSection section)
+        {
+                
+        }
+
+
+        private void OnRefreshFocusSection()
+        {
+            
+        }
+
+        private void DrawGridGizmos()
+        {
+            // Counts are 2n+1, so they are always odd and the grid has a middle row and column.
+            // With mapSize 100 that gives 201 columns.
+            int cols = mapSize * 2 + 1;  // 单数列数
+            int rows = mapHight * 2 + 1;     // 单数行数
+            float space = Grid.UNIT;    // 空格子间隔
+            // Rows sit half a cell apart in z. Alternate rows hold one cell fewer, which
+            // interleaves them into a hex layout.
+            float step = space / 2;       // 点步长
+
+            Matrix4x4 matrix = transform.localToWorldMatrix;
+            Vector3 col0 = matrix.MultiplyPoint(new Vector3(0, 0, 0));
+            Vector3 row0 = matrix.MultiplyPoint(new Vector3(0, 0, 0));
+
+            for (int row = 0; row < rows; ++row)
+            {
+                // cols is always odd here, so only the second branch runs. Even rows draw cols-1
+                // cells and odd rows draw cols cells.
+                int cnt = cols % 2 == 0 ? (row % 2 == 0 ? cols : cols - 1) : (row % 2 == 0 ? cols - 1 : cols);
+
+                for (int col = 0; col < cnt; ++col)
+                {
+                    // Subtracting cnt/2 and rows/2 (integer halves) centres the grid on the
+                    // transform origin. Example: with cnt 201, column 100 sits at x 0.
+                    Vector3 center = matrix.MultiplyPoint(new Vector3((col - cnt / 2) * space, 0, (row - rows / 2) * step));
+                    for (int i = 0; i < 6; i++)
+                    {
+                        // 计算每个点的位置
+                        float angle = 60f * i * Mathf.Deg2Rad;
+                        // Hexagon corners lie at multiples of 60°, at radius UNIT/2, in the XZ
+                        // plane.
+                        float x = center.x + Grid.UNIT / 2f * Mathf.Cos(angle);
+                        float y = center.y;
+                        float z = center.z + Grid.UNIT / 2f * Mathf.Sin(angle);
+
+                        // 连接点
+                        Gizmos.DrawLine(new Vector3(center.x + Grid.UNIT / 2f * Mathf.Cos(angle), y, center.z + Grid.UNIT / 2f * Mathf.Sin(angle)),
+                            new Vector3(center.x + Grid.UNIT / 2f * Mathf.Cos(60f * ((i + 1) % 6) * Mathf.Deg2Rad), y, center.z + Grid.UNIT / 2f * Mathf.Sin(60f * ((i + 1) % 6) * Mathf.Deg2Rad)));
+                    }
+                }
+            }
+        }
+
+
+        private void UpdateSeleteGrid()
+        {
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+
+            // _selectedGrid keeps the last hit when the ray misses. Nothing clears the selection.
+            if (_Raycast(ref ray, out var grid))
+            {
+                _selectedGrid = grid;
+            }
+        }
+
+        private bool _Raycast(ref Ray ray, out Grid grid)
+        {
+            grid = default(Grid);
+            return false;
+        }
+        
+        private TrackElemType MatchNextTrack(TrackYawOptions yawOptions, TrackPitchOptions pitchOptions)
+        {
+            return default;
+        }
+
+        private void ShowPreviewSection(TrackElemType elemType)
+        {
+                
+        }
+        
+        
+        /// <summary>
+        /// Base for the build-panel buttons. OnGUI reads only name and OnClick, so enabled does not
+        /// affect drawing.
+        /// </summary>
+        private abstract class Button
+        {
+            protected readonly BuildingManager manager;
+            public readonly string name;
+            private readonly bool _enabled;
+            public virtual bool enabled => _enabled;
+        
+            protected Button(string name, BuildingManager manager)
+            {
+                this.name = name;
+                this.manager = manager;
+            }
+
+            public abstract void OnClick();
+        }
+    
+        private class DownButton : Button
+        {
+            public override bool enabled => false;
+
+            public DownButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+
+        private class UpButton : Button
+        {
+            public override bool enabled => false;
+
+            public UpButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+
+
+        private class LeftTurnButton : Button
+        {
+            public override bool enabled => false;
+
+            public LeftTurnButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+
+        private class RightTurnButton : Button
+        {
+            public override bool enabled => false;
+
+            public RightTurnButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+    
+        private class DoButton : Button
+        {
+            public override bool enabled => false;
+
+            public DoButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+
+            }
+        }
+        private class UndoButton : Button
+        {
+            public override bool enabled => false;
+
+            public UndoButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+        private class RebuildButton : Button
+        {
+            public override bool enabled => false;
+
+            public RebuildButton(string name, BuildingManager manager) : base(name, manager)
+            {
+            }
+
+            public override void OnClick()
+            {
+        
+            }
+        }
+        
+        
+        /// <summary>
+        /// Singly linked history of placed sections. prev points to the earlier segment, and the
+        /// head holds the newest.
+        /// </summary>
+        private class Segemnt
+        {
+            public readonly Segemnt prev;
+            public readonly TrackSection section;
+
+            public Segemnt(Segemnt prev, TrackSection section)
+            {
+                this.prev = prev;
+                this.section = section;
+            }
+        }
+    }
+}

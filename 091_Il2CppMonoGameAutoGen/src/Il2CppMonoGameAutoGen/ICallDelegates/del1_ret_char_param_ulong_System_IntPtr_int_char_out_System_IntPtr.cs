@@ -1,0 +1,47 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.XrefScans;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+#pragma warning disable CS0618
+
+namespace Il2CppMonoGameAutoGen.ICallDelegates {
+    /// <summary>
+    /// Wrapper for the native delegate type whose Invoke takes a UInt64, an IntPtr, an Int32, a
+    /// Char and a byref IntPtr, and returns a Char.
+    /// </summary>
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    public sealed class del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr : Il2CppSystem.MulticastDelegate {
+        // Native method pointers
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        /// <summary>
+        /// The handle names list the parameters in order. The byref IntPtr is always last, and for
+        /// BeginInvoke it comes before AsyncCallback and Object.
+        /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Char_UInt64_IntPtr_Int32_Char_byref_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_IntPtr_Int32_Char_byref_IntPtr_AsyncCallback_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Char_byref_IntPtr_IAsyncResult_0;
+        /// <summary>
+        /// Resolves the class and the constructor, Invoke, BeginInvoke and EndInvoke handles by
+        /// tokens 100670931 to 100670934. The class initializer is not run here.
+        /// </summary>
+        static del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr() {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr");
+            del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr>.NativeClassPtr, 100670931);
+            del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Char_UInt64_IntPtr_Int32_Char_byref_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr>.NativeClassPtr, 100670932);
+            del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_IntPtr_Int32_Char_byref_IntPtr_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr>.NativeClassPtr, 100670933);
+            del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Char_byref_IntPtr_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr>.NativeClassPtr, 100670934);
+        }
+        /// <summary>
+        /// Wraps an existing native delegate pointer.
+        /// </summary>
+        public del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr(System.IntPtr pointer) : base(pointer) {
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
+
+namespace Il2CppMonoGameAutoGen.ICallDelegates;
+
+/// <summary>
+/// Wraps a native multicast delegate taking a 64-bit handle, a short and two ints, returning an
+/// int.
+/// </summary>
+public sealed class del_ret_int_param_ulong_short_int_int : Il2CppSystem.MulticastDelegate
+{
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    
+    private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_UInt64_Int16_Int32_Int32_0;
+    
+    private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_Int16_Int32_Int32_AsyncCallback_Object_0;
+    
+    private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0;
+    
+    static del_ret_int_param_ulong_short_int_int()
+    {
+        // Set first because every token lookup below resolves against this class pointer.
+        Il2CppClassPointerStore<del_ret_int_param_ulong_short_int_int>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_int_param_ulong_short_int_int");
+        // Tokens must match the bridged assembly's metadata, or lookups resolve the wrong method.
+        NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_int_param_ulong_short_int_int>.NativeClassPtr, 100672583);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_UInt64_Int16_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_int_param_ulong_short_int_int>.NativeClassPtr, 100672584);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_Int16_Int32_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_int_param_ulong_short_int_int>.NativeClassPtr, 100672585);
+        NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_int_param_ulong_short_int_int>.NativeClassPtr, 100672586);
+    }
+    
+    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 105421, RefRangeEnd = 105424, XrefRangeStart = 105421, XrefRangeEnd = 105424, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::Il2CppInterop.Common.Attributes.CallerCount(3)]
+    public unsafe Int32 EndInvoke(Il2CppSystem.IAsyncResult result)
+    {
+        // Ensures this wrapper points at a native object before the argument buffer is filled.
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception = default;
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+        global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        // Rethrows native exceptions before unboxing, so a failed call never has its return value
+        // read.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        // The return arrives boxed, and its four bytes are read as the int result.
+        return *(Int32*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+    
+    public del_ret_int_param_ulong_short_int_int(IntPtr pointer) : base(pointer)
+    {
+    }
+    
+    /// <summary>
+    /// The Func's parameters must be handle, short, int, int, in the native order.
+    /// </summary>
+    public static implicit operator del_ret_int_param_ulong_short_int_int(Func<ulong, short, Int32, Int32, Int32> a)
+    {
+        return DelegateSupport.ConvertDelegate<del_ret_int_param_ulong_short_int_int>(a);
+    }
+    
+    public static del_ret_int_param_ulong_short_int_int operator +(del_ret_int_param_ulong_short_int_int a, del_ret_int_param_ulong_short_int_int b)
+    {
+        // Combine produces the base delegate type, so the result is re-wrapped as this class.
+        return (Il2CppSystem.Delegate.Combine(a, b) as Il2CppSystem.Object).Cast<del_ret_int_param_ulong_short_int_int>();
+    }
+    
+    public static del_ret_int_param_ulong_short_int_int operator -(del_ret_int_param_ulong_short_int_int a, del_ret_int_param_ulong_short_int_int b)
+    {
+        Il2CppSystem.Delegate o = Il2CppSystem.Delegate.Remove(a, b);
+        // Remove yields null when nothing remains, and Cast would not accept it, so null passes
+        // straight through.
+        if (o != null)
+        {
+            o = (o as Il2CppSystem.Object).Cast<del_ret_int_param_ulong_short_int_int>();
+        }
+        return o as del_ret_int_param_ulong_short_int_int;
+    }
+}

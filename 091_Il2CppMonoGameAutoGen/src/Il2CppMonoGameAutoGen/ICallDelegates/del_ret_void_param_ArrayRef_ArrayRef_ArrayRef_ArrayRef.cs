@@ -1,0 +1,35 @@
+using Il2CppInterop.Runtime;
+
+namespace Il2CppMonoGameAutoGen.ICallDelegates;
+
+/// <summary>
+/// Wrapper over a native delegate that takes four by-reference ArrayRef arguments. As with the
+/// other ArrayRef variants, only the native handles and the pointer constructor exist, with no
+/// managed Invoke, combine or conversion.
+/// </summary>
+public sealed class del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef : Il2CppSystem.MulticastDelegate
+{
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_0;
+    private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_AsyncCallback_Object_0;
+    private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_IAsyncResult_0;
+
+    static del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef()
+    {
+        // The class pointer is stored before the method lookups, because each of them resolves a
+        // token within this class.
+        Il2CppClassPointerStore<del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef");
+        // Tokens are consecutive, in the order ctor, Invoke, BeginInvoke, EndInvoke.
+        NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef>.NativeClassPtr, 100672975);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef>.NativeClassPtr, 100672976);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef>.NativeClassPtr, 100672977);
+        NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_byref_ArrayRef_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef>.NativeClassPtr, 100672978);
+    }
+
+    /// <summary>
+    /// Wraps an existing native delegate object given by its pointer.
+    /// </summary>
+    public del_ret_void_param_ArrayRef_ArrayRef_ArrayRef_ArrayRef(nint pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,39 @@
+using Il2CppInterop.Runtime;
+
+namespace Il2CppMonoGameAutoGen.ICallDelegates;
+
+/// <summary>
+/// Delegate whose Invoke takes a ulong first and another ulong last. Between them sit two
+/// RenderTargetIdentifier values by reference.
+/// </summary>
+public sealed class del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong : Il2CppSystem.MulticastDelegate
+{
+	private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_UInt64_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_UInt64_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+	private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_UInt64_AsyncCallback_Object_0;
+	/// <summary>
+	/// The trailing ulong is by value, so EndInvoke receives only the two RenderTargetIdentifier
+	/// references and the IAsyncResult.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_IAsyncResult_0;
+	static del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong()
+	{
+		// The native lookup names the assembly, namespace and full type name. All three must match
+		// exactly.
+		Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong");
+		// The last of the six consecutive ranges: constructor 100673783, Invoke 100673784,
+		// BeginInvoke 100673785 and EndInvoke 100673786.
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong>.NativeClassPtr, 100673783);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_UInt64_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong>.NativeClassPtr, 100673784);
+		NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_UInt64_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong>.NativeClassPtr, 100673785);
+		NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_RenderTargetIdentifier_byref_RenderTargetIdentifier_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong>.NativeClassPtr, 100673786);
+	}
+
+	/// <summary>
+	/// Wraps a native delegate that already exists at this pointer. Nothing is allocated here.
+	/// </summary>
+	public del_ret_void_param_ulong_in_UnityEngine_Rendering_RenderTargetIdentifier_in_UnityEngine_Rendering_RenderTargetIdentifier_ulong(nint pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,41 @@
+namespace Il2CppMonoGameAutoGen.ICallDelegates;
+
+/// <summary>
+/// Managed wrapper for a native delegate that returns nothing. It takes a ulong, then five Vector3
+/// or Quaternion values by reference, then an int, then an ArrayRef by reference.
+/// </summary>
+public sealed class del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef : Il2CppSystem.MulticastDelegate
+{
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+	private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_UInt64_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_Int32_byref_ArrayRef_0;
+	private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_Int32_byref_ArrayRef_AsyncCallback_Object_0;
+	/// <summary>
+	/// EndInvoke takes only the by-reference parameters and then the IAsyncResult. The ulong and
+	/// int are left out, while the five position and rotation values and the ArrayRef stay: six
+	/// byrefs in all.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_byref_ArrayRef_IAsyncResult_0;
+
+	/// <summary>
+	/// Wraps an existing native delegate at pointer rather than creating one.
+	/// </summary>
+	public del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef(nint pointer) : base(pointer){}
+
+	/// <summary>
+	/// The runtime runs this once, before the first instance is created or any static member is
+	/// touched.
+	/// </summary>
+	static del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef()
+	{
+		// This must come first, because every method lookup below reads this class handle. The
+		// strings give the native assembly, namespace and type name, not the Il2Cpp-prefixed
+		// managed namespace, so they must match the native name exactly.
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.ICallDelegates", "del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef");
+		// Each token is resolved against the class handle above. The four methods take four
+		// consecutive tokens in declaration order.
+		del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef>.NativeClassPtr, 100673879);
+		del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_UInt64_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_Int32_byref_ArrayRef_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef>.NativeClassPtr, 100673880);
+		del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_UInt64_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_Int32_byref_ArrayRef_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef>.NativeClassPtr, 100673881);
+		del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Vector3_byref_Quaternion_byref_Vector3_byref_Vector3_byref_Vector3_byref_ArrayRef_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<del_ret_void_param_ulong_in_UnityEngine_Vector3_in_UnityEngine_Quaternion_in_UnityEngine_Vector3_in_UnityEngine_Vector3_in_UnityEngine_Vector3_int_ArrayRef>.NativeClassPtr, 100673882);
+	}
+}

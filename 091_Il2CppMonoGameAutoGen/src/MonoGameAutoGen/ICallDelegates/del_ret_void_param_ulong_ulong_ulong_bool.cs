@@ -1,0 +1,4 @@
+namespace MonoGameAutoGen.ICallDelegates
+{
+    public delegate void del_ret_void_param_ulong_ulong_ulong_bool(ulong arg0, ulong arg1, ulong arg2, bool arg3);
+}

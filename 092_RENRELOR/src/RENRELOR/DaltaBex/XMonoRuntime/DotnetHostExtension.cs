@@ -1,0 +1,24 @@
+using System;
+
+namespace RENRELOR.DaltaBex.XMonoRuntime;
+
+public static class DotnetHostExtension
+{
+    /// <summary>
+    /// Resolves a managed method in the embedded runtime by assembly, type, method name and
+    /// parameters, and returns it as a delegate.
+    /// </summary>
+    public static TDelegate CreateDelegate<TDelegate>(this IDotnetHost host,
+        string assemblyName, string @namespace, string typeNameWithoutNamespace, string methodName, string parameterDesc)
+        where TDelegate : Delegate
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// Registers the delegate as the native body of the named managed method.
+    /// </summary>
+    public static void AddInternalCall(this IDotnetHost host, string assemblyName, string typeNameWithNamespace, string methodName, Delegate @delegate)
+    {
+    }
+}

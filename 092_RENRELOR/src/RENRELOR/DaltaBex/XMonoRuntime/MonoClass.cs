@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace RENRELOR.DaltaBex.XMonoRuntime;
+
+public class MonoClass
+{
+    #region Fields / Props
+
+    internal IntPtr Handle;
+
+    #endregion
+
+    #region .ctor
+
+    internal MonoClass(IntPtr handle)
+    {
+    }
+
+    #endregion
+
+    /// <summary>
+    /// Looks up a method in this class by a method descriptor.
+    /// </summary>
+    public MonoMethod GetMethod(MonoMethodDesc desc)
+    {
+        return null;
+    }
+}

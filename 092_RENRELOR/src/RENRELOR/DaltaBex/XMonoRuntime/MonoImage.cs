@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace RENRELOR.DaltaBex.XMonoRuntime;
+
+public class MonoImage
+{
+    #region Fields / Props
+
+    internal IntPtr Handle;
+
+    /// <summary>
+    /// Keyed by the namespace and name pair, so a repeated lookup for the same pair can reuse one
+    /// MonoClass.
+    /// </summary>
+    private readonly Dictionary<(string nameSpace, string name), MonoClass> _cachedTypes = new();
+
+    #endregion
+
+    #region .ctor
+
+    internal MonoImage(IntPtr handle)
+    {
+    }
+
+    #endregion
+
+    /// <summary>
+    /// 在Mono dll的指定命名空间中获取类
+    /// </summary>
+    /// <param name="nameSpace"></param>
+    /// <param name="className"></param>
+    /// <returns></returns>
+    public MonoClass GetClass(string nameSpace, string className)
+    {
+        return null;
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+namespace DraveNia.AnimXFX;
+
+[Serializable]
+public class SectionClip : Clip
+{
+	[NonSerialized]
+	public SectionEventType type;
+
+	public string id;
+}

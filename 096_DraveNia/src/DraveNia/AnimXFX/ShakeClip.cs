@@ -1,0 +1,7 @@
+using System;
+namespace DraveNia.AnimXFX;
+
+[Serializable]
+public class ShakeClip : Clip
+{
+}

@@ -1,0 +1,488 @@
+using UnityEngine;using System;using System.Collections.Generic;using UnityEngine.Serialization;using DraveNia.AnimXFX;using DraveNia.XDAnimation;
+namespace RENRAZO.EngineSystem.AnimationSystem
+{
+	public class AnimationController : MonoBehaviour
+	{
+		public bool DotsObject
+		{
+			get
+			{
+				// A null proxy counts as not DOTS; otherwise the proxy's own IsValid decides.
+				if (dotsavatarproxy != null)
+				{
+					return dotsavatarproxy.IsValid();
+				}
+				return false;
+			}
+		}
+
+		public RuntimeAnimatorController DefaultController
+		{
+			get
+			{
+				return defaultController;
+			}
+		}
+
+		public RuntimeAnimatorController RUNTIMEController
+		{
+			set
+			{
+			}
+			get
+			{
+				// Reads the same field as GetCurrentController, so the two always agree.
+				return runtimeController;
+			}
+		}
+
+		public RuntimeAnimatorController TEMPLATERuntimeController
+		{
+			set
+			{
+				// Stored as given, with no null check.
+				this.template_RuntimeController = value;
+			}
+			get
+			{
+				return template_RuntimeController;
+			}
+		}
+
+		public Animator animator;
+
+		public XDDotsAvatar dotsavatarproxy;
+
+		public XDLookAt xdLookAt;
+
+		public AnimatorCullingMode cullingMode;
+
+		public RuntimeAnimatorController DefaultruntimeController;
+
+		/// <summary>
+		/// Serialized so the value can be set per prefab; it starts at 2 unless overridden there.
+		/// </summary>
+		[SerializeField]
+		private int AnimFeq = 2;
+
+		protected IXDAnimation xdAnimation;
+
+		private AnimXFXController animXFXController;
+
+		private RuntimeAnimatorController runtimeController;
+
+		private RuntimeAnimatorController template_RuntimeController;
+
+		private Action<RuntimeAnimatorController> release_RuntimeController;
+
+		/// <summary>
+		/// Maps a string key to a pair of a name and a clip.
+		/// </summary>
+		private Dictionary<string, (string, AnimationClip)> runtimeClips;
+
+		private AnimXFXPrefabAsset runtimeAnimXFX;
+
+		private Action<Signal> runtimeListener;
+
+		private LookAtConfig runtimeLookAtConfig;
+
+		private Dictionary<string, AnimationClip> _overrideClips;
+
+		private int OverrideClipCount = 0;
+
+		public AnimXFXPrefabAsset defaultAnimXfx;
+
+		/// <summary>
+		/// Range only clamps edits in the Inspector; values set from code are not limited to 0..20.
+		/// </summary>
+		[Range(0, 20)]
+		public int ControllerNodeCount = 20;
+
+		private bool awake = false;
+
+		private bool init = false;
+
+		/// <summary>
+		/// Keeps data that was serialized under the name "anim" when the field is loaded.
+		/// </summary>
+		[FormerlySerializedAs("anim")]
+		public Animation anim;
+
+		private RuntimeAnimatorController defaultController;
+
+		/// <summary>
+		/// Override hook for subclasses to provide xdAnimation.
+		/// </summary>
+		protected virtual void CreateXDAnimation()
+		{
+		}
+
+		/// <summary>
+		/// Override hook for subclasses.
+		/// </summary>
+		protected virtual void OnPreInit()
+		{
+		}
+
+		/// <summary>
+		/// Override hook for subclasses.
+		/// </summary>
+		protected virtual void OnPreUninit()
+		{
+		}
+
+		public void OnReuse()
+		{
+		}
+
+		public void OnRecycle()
+		{
+		}
+
+		private void Awake()
+		{
+		}
+
+		protected void OnDestroy()
+		{
+		}
+
+		public void UnInit()
+		{
+		}
+
+		private void _UnInitInternal(bool bDestroy)
+		{
+		}
+
+		public void Init(RuntimeAnimatorController controller, XDOverrideAnimationClipAsset[] clips, LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> listener, Action<RuntimeAnimatorController> releaseaction = null)
+		{
+			// Init keeps the passed controller as the template, so TEMPLATERuntimeController
+			// returns it afterwards.
+			template_RuntimeController = controller;
+		}
+
+		public void PlayOverrideController(RuntimeAnimatorController controller, AnimXFXPrefabAsset animXFX, float controllerblendtime, int nextStateHash = 0, float nextCrossfadetime = 0.0f, int nextLayer = -1, float nextNormalizedTime = 0.0f)
+		{
+		}
+
+		private void _PlayOverrideController(RuntimeAnimatorController controller, AnimXFXPrefabAsset animXFX, float crossfadetime)
+		{
+		}
+
+		public void ClearOverrideController(float crossfadetime = 0f)
+		{
+		}
+
+		public void InitDots(string dotscontroller, XDOverrideAnimationClipAsset[] clips, LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> listener)
+		{
+		}
+
+		public void PlayOverrideControllerdots(string dotscontroller, AnimXFXPrefabAsset animXFX, float controllerblendtime, int nextStateHash = 0, float nextCrossfadetime = 0.0f, int nextLayer = -1, float nextNormalizedTime = 0.0f)
+		{
+			return;
+		}
+
+		private void _PlayOverrideControllerdots(string dotscontroller, AnimXFXPrefabAsset animXFX, float crossfadetime)
+		{
+		}
+
+		public void ClearOverrideControllerdots(float crossfadetime = 0f)
+		{
+		}
+
+		public void CleanCacheState()
+		{
+		}
+
+		public void SetEnable(bool enable)
+		{
+		}
+
+		public void SetExecuteAnimXFX(bool value)
+		{
+		}
+
+		public void Evaluate(float deltaTime)
+		{
+		}
+
+		public void PlayState(int stateHash, int layer = -1, float stateTime = 0f)
+		{
+		}
+
+		public bool PlayClip(string clipName)
+		{
+			return false;
+		}
+
+		public void CrossFadeClip(string clipName, float fadeLength = 0f)
+		{
+		}
+
+		public void CrossFadeState(int stateHash, float transitionDuration = 0f, int layer = -1)
+		{
+		}
+
+		public void SetAnimUpdateFrequence(int feq)
+		{
+		}
+
+		public void SwitchAnimationUpdate(bool enable)
+		{
+		}
+
+		public void SetAnimatiorCullMode(AnimatorCullingMode mode)
+		{
+		}
+
+		private ValueTuple<string, float>[] _CacheLayerWeight()
+		{
+			return null;
+		}
+
+		private void _CopyCacheLayerWeight(ValueTuple<string, float>[] weight)
+		{
+		}
+
+		private void InitAnimXFX(AnimXFXPrefabAsset animXFX, Action<Signal> listener)
+		{
+		}
+
+		public void UnInitAnimXFX()
+		{
+		}
+
+		public bool HasExpressionSignal()
+		{
+			return false;
+		}
+
+		public void UpdateAnimXFX(AnimXFXPrefabAsset animXFX)
+		{
+		}
+
+		private void LateUpdate()
+		{
+		}
+
+		private void Update()
+		{
+		}
+
+		private AnimationClip _GetClips(AnimationClip key)
+		{
+            return null;
+        }
+
+        private AnimatorOverrideController _overrideController(RuntimeAnimatorController source)
+		{
+			return null;
+        }
+
+        private void _unloadoverrideclips()
+		{
+        }
+
+		public bool HasParameter(int hash)
+		{
+			return false;
+		}
+
+		public bool HasParameter(string parameter)
+		{
+			// Hashes with Animator.StringToHash and defers to the int overload, so a name and its
+			// hash give the same answer.
+			return HasParameter(Animator.StringToHash(parameter));
+		}
+
+		public void SetParameter(string trigger)
+		{
+		}
+
+		public void SetParameter(int triggerHash)
+		{
+		}
+
+		public void SetParameter(string key, bool value)
+		{
+		}
+
+		public void SetParameter(int keyHash, bool value)
+		{
+		}
+
+		public void SetParameter(string key, float value)
+		{
+		}
+
+		public void SetParameter(int keyHash, float value)
+		{
+		}
+
+		public void SetParameter(string key, int value)
+		{
+		}
+
+		public void SetParameter(int keyHash, int value)
+		{
+		}
+
+		public bool GetParameter(int keyHash, out bool value)
+		{
+			// The out value is always set before returning, so callers can read it even when the
+			// result is false.
+			value = false;
+			return false;
+		}
+
+		public bool GetParameter(int keyHash, out int value)
+		{
+			value = 0;
+			return false;
+		}
+
+		public bool GetParameter(int keyHash, out float value)
+		{
+			value = 0f;
+			return false;
+		}
+
+		/// <summary>
+		/// Returns the same field as the RUNTIMEController getter.
+		/// </summary>
+		public RuntimeAnimatorController GetCurrentController()
+		{
+			return runtimeController;
+		}
+
+		public bool IsBlendingController()
+		{
+			return false;
+		}
+
+		public RuntimeAnimatorController GetNextController()
+		{
+			return null;
+		}
+
+		public bool IsNextControllerVaild()
+		{
+			return false;
+		}
+
+		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layer)
+		{
+			return default(AnimatorStateInfo);
+		}
+
+		public AnimatorStateInfo GetNextAnimatorStateInfo(int layer)
+		{
+			return default(AnimatorStateInfo);
+		}
+
+		public AnimatorClipInfo[] GetNextAnimatorClipInfo(int layer)
+		{
+			return null;
+		}
+
+		public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layer)
+		{
+			return null;
+		}
+
+		public XDAnimationStateInfo GetCurrentXDAnimationStateInfo(int layer)
+		{
+			return default(XDAnimationStateInfo);
+		}
+
+		public XDAnimationStateInfo GetNextXDAnimationStateInfo(int layer)
+		{
+			return default(XDAnimationStateInfo);
+		}
+
+		public XDAnimationClipInfo[] GetCurrentXDAnimationClipInfo(int layer)
+		{
+			// Dereferences xdAnimation without a check, so this throws NullReferenceException
+			// until xdAnimation has been assigned.
+			return xdAnimation.GetCurrentXDAnimationClipInfo(layer);
+		}
+
+		public XDAnimationClipInfo[] GetNextXDAnimationClipInfo(int layer)
+		{
+			return null;
+		}
+
+		private string[] GetCurrentXDAnimationClipNames(int layer)
+		{
+			return null;
+		}
+
+		private string[] GetNextXDAnimationClipNames(int layer)
+		{
+			return null;
+		}
+
+		public void LookDir(Vector3 worldDir)
+		{
+		}
+
+		public void LookPos(Vector3 worldPos)
+		{
+		}
+
+		public void SetLookAtConfig(LookAtConfig lookAtConfig)
+		{
+		}
+
+		public void SetLookAtEnable(bool b)
+		{
+		}
+
+		public virtual void AttchBone2Handle(string bonecontrollerName, Transform handle)
+		{
+		}
+
+		public virtual void EnableBoneController(string bonecontrollerName, bool enable)
+		{
+		}
+
+		public virtual void ResetBoneController(string bonecontrollerName)
+		{
+		}
+
+		public Transform GetBoneTransform(string bonename)
+		{
+			return null;
+		}
+
+		public void SetLayerWeight(int layerid, float weight)
+		{
+		}
+
+		public int GetLayerIndex(string layerName)
+		{
+			return 0;
+		}
+
+		public int GetLayerCount()
+		{
+			return 0;
+		}
+
+		public string GetLayerName(int layerid)
+		{
+			return null;
+		}
+
+		public float GetLayerWeight(int layerid)
+		{
+			return 0f;
+		}
+
+		public int GetLayerNameHash(int layerid)
+		{
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using RENRAZO.EngineSystem.AnimationSystem.Interface;
+using DraveNia.XDAnimation;
+
+
+namespace RENRAZO.EngineSystem.AnimationSystem
+{
+    /// <summary>
+    /// No constructor, so any field left unset keeps its default value.
+    /// </summary>
+    public struct DotsDestroyRequest
+    {
+        public AnimationDots.DotsAvatar dotsAvatar;
+        public int instanceId;
+    }
+}

@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using DotsAnimation.Unity.MeshDeformation.Bakers;
+using DotsAnimation.Unity.MeshDeformation.Common;
+using DotsAnimation.Unity.RaytracingShadow;
+using DotsAnimation.Unity.Resources;
+using DotsAnimation.Unity.Rigging;
+using Unity.Collections;
+using Unity.Entities;
+using Unity.Entities.Graphics;
+using Unity.Rendering;
+using Unity.Transforms;
+using UnityEngine;
+using RENRAZO.Enum;
+using RENRAZO.EngineSystem.AnimationSystem;
+using RENRAZO.EngineSystem.DOTS;
+
+namespace RENRAZO.EngineSystem.AnimationSystem;
+
+/// <summary>
+/// Unity allows only one of these per GameObject.
+/// </summary>
+[DisallowMultipleComponent]
+public class XDDotsMeshHideRuntime : MonoBehaviour
+{
+    public int HideLODLevel
+    {
+        set
+        {
+        }
+    }
+
+    public Mesh body_hidden_mesh;
+
+    public int[] original_triangles;
+
+    public int original_vertex_count;
+
+    private int hidelodlevel;
+
+    private XDDotsAvatar xddotsavatarproxy;
+
+    private bool hasMeshHideProcessed;
+
+    /// <summary>
+    /// Unity calls Reset in the editor when the component is added or reset from its menu.
+    /// </summary>
+    public void Reset()
+    {
+    }
+}

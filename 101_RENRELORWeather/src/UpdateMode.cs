@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Random = UnityEngine.Random;
+
+// ReSharper disable InconsistentNaming
+
+namespace RENRELOR.Weather
+{
+    /// <summary>
+    /// SetUseHeightMapRT picks Other when the height-map texture is used, otherwise Client.
+    /// </summary>
+    public enum UpdateMode
+    {
+        Client = 0,
+        Local  = 1,
+        Other  = 2,
+    }
+}

@@ -1,0 +1,368 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Concurrent;
+using UnityEngine;
+using Cysharp.Threading.Tasks;
+using PhysicsManager;
+using UnityEngine.Rendering;
+
+/// <summary>
+/// Marked serializable so Unity can store the collider array with an asset.
+/// </summary>
+[Serializable]
+public class GridBoxColData
+{
+    public InstBoxColData[] gridColliders;
+}
+
+namespace SceneLoader
+{
+    /// <summary>
+    /// The integer values are what the int LoaderType field on SceneTerrainLoader holds, so
+    /// renumbering an entry changes which loader a stored value picks.
+    /// </summary>
+    public enum LoaderType
+    {
+        TerrainLoader = 1,
+        ListLoader = 2,
+        QualityHighLoader = 3,
+        ColliderLoader = 4,
+        QualityHighColliderLoader = 5,
+        /// <summary>
+        /// This value sits apart from the numbered loader kinds 1 to 5, so code that walks the
+        /// loader range by number will not reach it.
+        /// </summary>
+        NotifyFakeLoader = 100
+    }
+
+    /// <summary>
+    /// The payload is untyped, so each receiver must cast it to what its loader yields.
+    /// </summary>
+    public delegate void SceneLoaderCallback(object o);
+
+    /// <summary>
+    /// Loaders are set up with Init, load by grid cell and detail level, free results with Unload,
+    /// and are shut down with Close.
+    /// </summary>
+    public interface ILayerLoader
+    {
+        void Init(int resType, int subType, object data);
+
+        void Close();
+
+        /// <summary>
+        /// The callback gets a plain object, and the loader's Unload later takes an object, so
+        /// callers hand that same object back to the loader that made it.
+        /// </summary>
+        void LoadAsync(int x, int y, int level, SceneLoaderCallback cb);
+
+        void Unload(object o);
+
+        bool IsCallback();
+    }
+
+    /// <summary>
+    /// Creates loaders, so one factory, such as a scene component, can hand out several loader
+    /// objects.
+    /// </summary>
+    public interface ILayerLoaderFactory
+    {
+        ILayerLoader Create();
+    }
+
+    public class SceneQualityLoader : SceneListLoader
+    {
+        public bool[] qualityEnable;
+
+        private bool current;
+
+        internal bool IsEnabled()
+        {
+            return false;
+        }
+
+        public override void Init(int resType, int subType, object o)
+        {
+        }
+
+        public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+        {
+        }
+    }
+
+    public class QualityHighLoader : SceneQualityLoader
+    {
+        /// <summary>
+        /// This is static, so every instance of this loader shares one table.
+        /// </summary>
+        private static bool[] enabled;
+
+        public override void Init(int resType, int subType, object o)
+        {
+        }
+    }
+
+    public class ColliderQualityLoader : SceneColliderLoader
+    {
+        public bool[] qualityEnable;
+
+        private bool current;
+
+        internal bool IsEnabled()
+        {
+            return false;
+        }
+
+        public override void Init(int resType, int subType, object o)
+        {
+        }
+
+        public override void SetRoot(Transform root, int size, bool initPool = true)
+        {
+        }
+
+        public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+        {
+        }
+    }
+
+    public class QualityHighColliderLoader : ColliderQualityLoader
+    {
+        /// <summary>
+        /// This is static, so every instance of this loader shares one table, apart from the one in
+        /// QualityHighLoader.
+        /// </summary>
+        private static bool[] enabled;
+
+        public override void Init(int resType, int subType, object o)
+        {
+        }
+    }
+
+    public static class SceneResourceLoaderUtil
+    {
+        /// <summary>
+        /// Unity calls this by itself once at startup, before any scene code asks for a loader.
+        /// </summary>
+        [RuntimeInitializeOnLoadMethod]
+        private static void RegisterLoader()
+        {
+        }
+    }
+
+    /// <summary>
+    /// The type argument is limited to UnityEngine.Object, which covers meshes and other Unity
+    /// assets.
+    /// </summary>
+    public class AssetResourceLoader<T> : LayerLoaderBase where T : UnityEngine.Object
+    {
+        private int resType;
+
+        private int subType;
+
+        public override void Init(int resType, int subType, object a)
+        {
+        }
+
+        public override void Close()
+        {
+        }
+
+        public int GetPathResID(int x, int y, int level)
+        {
+            return default(int);
+        }
+
+        public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+        {
+        }
+
+        public override void Unload(object o)
+        {
+        }
+    }
+
+    public abstract class SceneResourceLoaderBase : LayerLoaderBase
+    {
+        private int resType;
+
+        private int subType;
+
+        public override void Init(int resType, int subType, object a)
+        {
+        }
+
+        public override void Close()
+        {
+        }
+
+        public override void Unload(object o)
+        {
+        }
+
+        public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+        {
+        }
+
+        protected SceneResourceLoaderBase()
+        {
+        }
+    }
+
+    public class PrefabResourceLoader : SceneResourceLoaderBase
+    {
+    }
+
+    public class SceneTerrainLoader : MonoBehaviour, ILayerLoaderFactory
+    {
+        public int LoaderType;
+        public int[] Scales;
+        public int[] MeshIndices;
+        public Mesh[] InstanceMeshes;
+        public Material InstanceMaterial;
+        public Material[] TerrainMeshMaterials;
+        public SceneTerrainInstanceData InstanceData;
+        private BatchRendererGroup group;
+        /// <summary>
+        /// Maps a grid key to the batch id that the BatchRendererGroup gave it, so a batch can be
+        /// found again by key.
+        /// </summary>
+        private Dictionary<Vector3Int, int> keyToBatchId;
+        /// <summary>
+        /// Keeps the same keys as a list, which gives them an order that the dictionary does not.
+        /// </summary>
+        private List<Vector3Int> keysList;
+        /// <summary>
+        /// Holds one valid flag per batch, beside dataValid for the whole set.
+        /// </summary>
+        private bool[] batchValid;
+        private bool dataValid;
+        /// <summary>
+        /// This is an array of maps keyed by grid position, so each slot can hold its own set of
+        /// instance matrices.
+        /// </summary>
+        private Dictionary<Vector3Int, Matrix4x4>[] instanceMaps;
+        private SceneTerrainHlodLoader loader;
+
+        private void Awake()
+        {
+        }
+
+        private void OnEnable()
+        {
+        }
+
+        private void OnDisable()
+        {
+        }
+
+        private void Update()
+        {
+        }
+
+        public void AddMesh(MeshMarker m)
+        {
+        }
+
+        public void RemoveMesh(MeshMarker m)
+        {
+        }
+
+        private void Add(Vector3Int key)
+        {
+        }
+
+        private void Remove(Vector3Int key)
+        {
+        }
+
+        private void SetInvalid(int level)
+        {
+        }
+
+        private void AddBatch(Vector3Int batchKey, int batchID)
+        {
+        }
+
+        private void RemoveBatch(Vector3Int batchKey)
+        {
+        }
+
+        private void UpdateData()
+        {
+        }
+
+        private Bounds CalculateBounds(Vector3Int key)
+        {
+            return default(Bounds);
+        }
+
+        private static Vector3 GetScale(int s)
+        {
+            return default(Vector3);
+        }
+
+        public bool AddInstances(InstanceMarker marker)
+        {
+            return false;
+        }
+
+        public void RemoveInstances(InstanceMarker marker)
+        {
+        }
+
+        public ILayerLoader Create()
+        {
+            return default(ILayerLoader);
+        }
+    }
+
+    public class InstanceMarker
+    {
+        public Vector3Int mark;
+
+        public InstanceMarker(int x, int y, int z)
+        {
+        }
+    }
+
+    public class MeshMarker
+    {
+        public Mesh mesh;
+
+        public Material material;
+
+        public Vector3Int mark;
+
+        public MeshMarker(int x, int y, int z)
+        {
+        }
+    }
+
+    internal class SceneTerrainHlodLoader : LayerLoaderBase
+    {
+        internal SceneTerrainLoader factory;
+        private AssetResourceLoader<Mesh> loader0;
+
+        public override void Init(int resType, int subType, object a)
+        {
+        }
+
+        public override void Close()
+        {
+        }
+
+        public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+        {
+        }
+
+        public override void Unload(object o)
+        {
+        }
+
+        public SceneTerrainHlodLoader()
+        {
+        }
+    }
+    
+}

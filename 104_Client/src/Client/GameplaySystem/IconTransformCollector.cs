@@ -1,0 +1,17 @@
+using UnityEngine;
+
+namespace Client.GameplaySystem
+{
+    public class IconTransformCollector : MonoBehaviour
+    {
+        [SerializeField] private IconScriptObjectData data;
+
+        public IconScriptObjectData.SampleIconCreatorItem GetItemTransform(string name)
+        {
+            var list = data.objs;
+            // Returns null when no item has this name; on duplicate names the first match wins.
+            var find = list.Find(item => item.name == name);
+            return find;
+        }
+    }
+}

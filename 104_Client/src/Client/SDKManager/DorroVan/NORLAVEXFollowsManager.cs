@@ -1,0 +1,195 @@
+using System;
+
+using System.Collections.ObjectModel;
+
+
+using FenroVio.Bootstrap;
+
+using FenroVio.Bootstrap.Common;
+
+using FenroVio.Bootstrap.Connect;
+
+using FenroVio.Common.Internal.Protocol;
+
+using FenroVio.Friends;
+
+namespace Client.SDKManager.DorroVan
+{
+		/// <summary>
+		/// Static entry point for follow, block, search, presence and list queries, so callers
+		/// never hold a follows instance themselves.
+		/// </summary>
+		public static class NORLAVEXFollowsManager
+
+		{
+
+				private static ITDSFollows _follows;
+
+
+				public static void FilterException(Exception e)
+				{
+						
+				}
+
+				/// <summary>
+				/// Reads NORLAVEXFollows.Instance on first access and keeps it. If that read yields
+				/// null, nothing is cached and the next access tries again, because ??= only
+				/// assigns when the field is null.
+				/// </summary>
+				private static ITDSFollows NorlavexFollows => _follows ??= NORLAVEXFollows.Instance;
+
+
+				public static void RegisterFriendStatusListener(
+						Action onConnected,
+						Action OnDisconnected,
+						Action<string> OnFriendOnline,
+						Action<string> OnFriendOffline,
+						Action<NORLAVEXFriendInfo> OnFriendAdd
+				)
+				{
+				}
+
+
+				public static void UnRegisterFriendStatusListener()
+				{
+				}
+
+				public static void OnLine()
+				{
+				}
+
+				public static void OffLine()
+				{
+				}
+
+
+				public static void SearchUserByName(string name, Action<ReadOnlyCollection<NORLAVEXFriendInfo>> action)
+				{
+				}
+
+				public static void GetFriendShortId(Action<string> action)
+				{
+				}
+
+				public static void SearchUserByShortCode(string shortId, Action<NORLAVEXFriendInfo> action)
+				{
+				}
+
+
+				public static void SetRichPresences(string key, string value)
+				{
+						// Wraps the single pair in a new one-entry dictionary so both overloads go
+						// through the dictionary version. A null key throws ArgumentNullException
+						// here, before the other overload runs.
+						SetRichPresences(new System.Collections.Generic.Dictionary<string, string> { { key, value } });
+				}
+
+
+				public static void SetRichPresences(System.Collections.Generic.Dictionary<string, string> info)
+				{
+				}
+
+				public static void ClearRichPresence(string key)
+				{
+						
+				}
+
+				public static void FollowTapUserByShortCode(string shortId, Action<int> action)
+				{
+				}
+
+
+				public static void FollowTapUser(NORLAVEXUser user, Action action)
+				{
+				}
+
+				public static void UnFollowByShortCode(string shortId)
+				{
+		
+				}
+
+				public static void UnfollowTapUserByShortCode(string shortId)
+				{
+				}
+
+				public static void UnfollowTapUser(NORLAVEXUser user)
+				{
+				}
+
+				public static void UnFollowByObjectId(string shortId)
+				{
+			
+				}
+
+				public static void BlockTapUserByShortCode(string shortCode)
+				{
+				}
+
+				public static void BlockTapUser(NORLAVEXUser user)
+				{
+				}
+
+				public static void UnBlockTapUserByShortCode(string shortCode)
+				{
+				}
+
+				public static void UnBlockTapUser(NORLAVEXUser user)
+				{
+				}
+
+
+				/// <summary>
+				/// All list queries share the same paging parameters. Leaving cursor null asks from
+				/// the start, and limit defaults to 50 entries per call.
+				/// </summary>
+				public static void QueryTapBlockList(Action<ReadOnlyCollection<ThirdPartyFriend>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void QueryTapFolloweeList(Action<ReadOnlyCollection<ThirdPartyFriend>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void QueryTapFollowerList(Action<ReadOnlyCollection<ThirdPartyFriend>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void QueryTapMutualList(Action<ReadOnlyCollection<ThirdPartyFriend>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				/// <summary>
+				/// These three mirror the ThirdPartyFriend queries above but hand back
+				/// NORLAVEXFriendInfo entries.
+				/// </summary>
+				public static void QueryFolloweeList(Action<ReadOnlyCollection<NORLAVEXFriendInfo>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void QueryFollowerList(Action<ReadOnlyCollection<NORLAVEXFriendInfo>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void QueryMutualList(Action<ReadOnlyCollection<NORLAVEXFriendInfo>, string> action,
+						string cursor = null, int limit = 50)
+				{
+				}
+
+				public static void GenerateFriendInvitationLink(Action<string> action)
+				{
+				}
+
+				public static string GetUserShortId(NORLAVEXUser user)
+				{
+						return null;
+
+				}
+		}
+
+}

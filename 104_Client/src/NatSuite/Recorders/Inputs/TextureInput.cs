@@ -1,0 +1,76 @@
+using System;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Unity.Collections.LowLevel.Unsafe;
+using System.Runtime.CompilerServices;
+
+namespace NatSuite.Recorders.Inputs {
+    /// <summary>
+    /// Recorder input for supplying textures to a recorder.
+    /// This input accepts both <see cref="RenderTexture"/> and <see cref="Texture2D"/> inputs.
+    /// </summary>
+    public sealed class TextureInput : ITextureInput, IDisposable {
+
+        #region --Client API--
+        private readonly IMediaRecorder recorder;
+        private readonly Texture2D readbackBuffer;
+
+        /// <summary>
+        /// Create a texture input.
+        /// </summary>
+        /// <param name="recorder">Recorder for receiving texture frames.</param>
+        public TextureInput (IMediaRecorder recorder) {
+            this.recorder = recorder;
+            // In linear projects the buffer uses BGRA32 with linear sampling; otherwise it uses
+            // ARGB32.
+            var isLinear = QualitySettings.activeColorSpace == ColorSpace.Linear;
+            var textureFormat = isLinear ? TextureFormat.BGRA32 : TextureFormat.ARGB32;
+            // A recorder that is not a Recorder gets a 1x1 buffer, which the size check in
+            // CommitFrame resizes on the first frame.
+            this.readbackBuffer = new Texture2D((recorder as Recorder)?.frameSize.width ?? 1, (recorder as Recorder)?.frameSize.height ?? 1, textureFormat, false, isLinear);
+        }
+
+        /// <summary>
+        /// Submit a texture to the recorder.
+        /// The texture is usually copied by the time the method returns, so the caller can dispose or modify the texture safely.
+        /// However, on some platforms the texture may not be copied for a few frames, so the texture should be maintained until the recorder is finished.
+        /// The texture should have the same dimensions as the recording in most cases, but if they differ, the texture will be resized as necessary.
+        /// </summary>
+        /// <param name="texture">Texture to commit.</param>
+        /// <param name="timestamp">Frame presentation timestamp in nanoseconds.</param>
+        public unsafe void CommitFrame (Texture texture, Int64 timestamp) {
+            var rect = new Rect(0, 0, texture.width, texture.height);
+            if (readbackBuffer.width != texture.width || readbackBuffer.height != texture.height)
+                readbackBuffer.Resize(texture.width, texture.height);
+            // ReadPixels reads only from the active render target, so Texture2D sources are first
+            // blitted into a temporary one.
+            var renderTexture = RenderTexture.GetTemporary(texture.width, texture.height, 0);
+            Graphics.Blit(texture, renderTexture);
+            // The previous target is restored so that rendering code that runs afterwards is
+            // unaffected.
+            var previousActive = RenderTexture.active;
+            RenderTexture.active = renderTexture;
+            readbackBuffer.ReadPixels(rect, 0, 0, false);
+            RenderTexture.active = previousActive;
+            RenderTexture.ReleaseTemporary(renderTexture);
+            readbackBuffer.Apply();
+            // This is a view into readbackBuffer, not a copy. It is pushed synchronously below and
+            // is overwritten by the next CommitFrame.
+            var frameData = readbackBuffer.GetRawTextureData<byte>();
+            var call_ret = recorder.PushFrame((IntPtr) frameData.GetUnsafeReadOnlyPtr(), recorder.frame, timestamp);
+            Debug.Log($"CommitFrame callback finished {call_ret}");
+        } 
+
+        (Int32, Int32) ITextureInput.frameSize => ((recorder as Recorder)?.frameSize).GetValueOrDefault();
+        #endregion
+
+
+        #region --Operations--
+
+        /// <summary>
+        /// Dispose the input.
+        /// </summary>
+        public void Dispose () => UnityEngine.Object.Destroy(readbackBuffer);
+        #endregion
+    }
+}

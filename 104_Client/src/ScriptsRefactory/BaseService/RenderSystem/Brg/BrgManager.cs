@@ -1,0 +1,1683 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Client;
+using Client.BaseService;
+using Client.BaseService.RenderSystem.History;
+using Client.GameplaySystem.HomeLand;
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Linq;
+using GameFramework;
+using Unity.Burst;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Jobs;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Rendering;
+using UnityGameFramework.Runtime;
+using RENRAZO.Utility;
+using Random = UnityEngine.Random;
+
+namespace ScriptsRefactory.BaseService.RenderSystem.Brg
+{
+    public static class BrgManager
+    {
+        private static _BrgManager _manager;
+
+        public static bool UseSingleThread;
+        public static bool UseDirtyFrame;
+        public static int FrameRenderLimit;
+        public static bool UserDefaultMaterialProp;
+        public static bool OpenBrg;
+        public static bool ForeceLOD0;
+        public static bool UseLodTest;
+        public static bool GizmosAAbb;
+        public static bool GizmosLod;
+        public static bool UseTask;
+        public static bool ShowChecknodeList;
+
+        /// <summary>
+        /// Limit defaults to 10. The name matches FrameRenderLimit.
+        /// </summary>
+        public static void Init(int limit = 10)
+        {
+        }
+
+        public static void Tick()
+        {
+        }
+
+        public static void Dispose()
+        {
+        }
+
+        public static void Destroy()
+        {
+        }
+
+        /// <summary>
+        /// Groups by field by default. The fieldId of -1, the colorindex2 of byte.MaxValue and the
+        /// layer and shadowMask of -1 act as "not given" values.
+        /// </summary>
+        public static int AddBrg(OneLayerMeshDataConfig data, byte resIndex, in Matrix4x4 matrix4X4,
+            in Span<BrgProp> proSpan, in Span<BrgProp> prop2, in BoundsCls aabb, CalAAbbEnum calAAbbEnum,
+            BrgGroupingStrategy strategy = BrgGroupingStrategy.Field, int fieldId = -1, byte colorindex2 = byte.MaxValue,
+            int layer = -1, Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
+            int shadowMask = -1, Material[] materials = null)
+        {
+            return 0;
+        }
+
+        public static void SetMainTex2(int token)
+        {
+        }
+
+        public static void SetGroupProp(int token, in Span<BrgProp> prop)
+        {
+        }
+
+        public static void UpdateBrg(int token, in Matrix4x4 matrix4X4, in BoundsCls aabb, in Span<BrgProp> proSpan,
+            in Span<BrgProp> prop2, CalAAbbEnum calLocationAabb)
+        {
+        }
+
+        public static void UpdateBrg(int token, in BoundsCls aabb, CalAAbbEnum calLocationAabb = CalAAbbEnum.ByPrefab)
+        {
+        }
+
+        public static void UpdateBrg(int token, in Vector3 scale)
+        {
+        }
+
+        public static bool CheckIsLoaded()
+        {
+            return false;
+        }
+
+        public static void UpdateTransformActive(int token, int transformIndex)
+        {
+        }
+
+        public static void RemoveBrg(int token)
+        {
+        }
+
+        public static void RemoveBrgByField(int fieldId)
+        {
+        }
+
+        public static void Active(int areaID, bool active)
+        {
+        }
+
+        public static void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds)
+        {
+        }
+
+        public static void StopPrefabCyclePlayState(int token)
+        {
+        }
+
+        public static void UpdateLodBias(int token, float bias)
+        {
+        }
+
+        public static void BindHierarchyByTransformId(int token, List<BrgHierarchy> transforms, bool onlyByTransformMatrix)
+        {
+        }
+
+        public static void BindHierarchy(int token, List<BrgHierarchy> list)
+        {
+        }
+
+        public static void BindRootHierarchy(int token, BrgHierarchy root)
+        {
+        }
+
+        public static void RefreshPosByTransformAfterPlayAnim(int token)
+        {
+        }
+
+        public static void Flush()
+        {
+        }
+
+        public static void AddHideInGroup(int token, bool hide)
+        {
+        }
+
+        public static void UpdateProp(int token, Span<BrgProp> span)
+        {
+        }
+
+        public static void UpdateMeshList(int token, MeshStreamingListConfig config)
+        {
+        }
+
+        public static void ReplaceBlockLocation(int token, in Matrix4x4 matrix4X4)
+        {
+        }
+
+        public static bool socEnabled
+        {
+            get
+            {
+                return false;
+            }
+            set
+            {
+            }
+        }
+
+        public class _BrgManager
+        {
+            private static Bounds BoundsZero;
+            private _BrgData _data;
+            private _BrgGroupManagementSystem _groupProcess;
+            private _BrgRenderSystem _brgRenderSystem;
+            private bool _socEnabled;
+
+            public _BrgManager()
+            {
+            }
+
+            public void Dispose()
+            {
+            }
+
+            public void Destroy()
+            {
+            }
+
+            public bool IsAllLoaded()
+            {
+                return false;
+            }
+
+            public void UpdateRender()
+            {
+            }
+
+            public int AddBRG(OneLayerMeshDataConfig data, byte resIndex, in Matrix4x4 matrix4X4,
+                in Span<BrgProp> proSpan, in Span<BrgProp> prop2, in BrgKey brgKey, in BoundsCls aabb,
+                CalAAbbEnum calAAbbEnum, byte colorindex2 = byte.MaxValue, int layer = -1,
+                Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
+                int shadowMask = -1, Material[] materials = null)
+            {
+                return 0;
+            }
+
+            public void UpdateTransformActive(int token, int transformIndex)
+            {
+            }
+
+            public void AddHideInGroup(int token, bool hide)
+            {
+            }
+
+            public void UpdateProp(int token, Span<BrgProp> span)
+            {
+            }
+
+            public void UpdateMeshList(int token, MeshStreamingListConfig config)
+            {
+            }
+
+            public void UpdateLodBias(int token, float bias)
+            {
+            }
+
+            public void SetMainTex2(int token)
+            {
+            }
+
+            public void UpdateBRG(int token, in Vector3 scale)
+            {
+            }
+
+            public void ReplaceBlockLocation(int token, in Matrix4x4 matrix4X4)
+            {
+            }
+
+            public void UpdateBRG(int token, in BoundsCls aabb, in CalAAbbEnum calAAbbEnum)
+            {
+            }
+
+            public void SetGroupProp(int token, in Span<BrgProp> ProSpan)
+            {
+            }
+
+            public void UpdateBRG(int token, in Matrix4x4 matrix4X4, in BoundsCls aabb, in Span<BrgProp> proSpan,
+                in Span<BrgProp> prop2, CalAAbbEnum calLocationAabb)
+            {
+            }
+
+            public void RemoveBRG(int token)
+            {
+            }
+
+            public void RemoveByField(int fieldId)
+            {
+            }
+
+            public void Active(int areaID, bool active)
+            {
+            }
+
+            public void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds = false)
+            {
+            }
+
+            public void StopPrefabCyclePlayState(int token)
+            {
+            }
+
+            public void BindHierarchyByTransformId(int token, List<BrgHierarchy> transforms, bool onlyByTransformMatrix)
+            {
+            }
+
+            public void BindHierarchy(int token, List<BrgHierarchy> list)
+            {
+            }
+
+            public void BindRootHierarchy(int token, BrgHierarchy root)
+            {
+            }
+
+            public void UpdatePos(int token)
+            {
+            }
+
+            public void Flush()
+            {
+            }
+
+            public bool socEnabled
+            {
+                get { return _socEnabled; }
+                set { _socEnabled = value; }
+            }
+
+            private struct RenderIndex : IEqualityComparer<RenderIndex>
+            {
+                public int token;
+                /// <summary>
+                /// Together with id this pair is the unique index of a unit; token is extra data.
+                /// </summary>
+                public int groupid;   // 表示brg group id
+                public int id;        // 表示brg在group里的单元id,groupid和id共同构成唯一索引
+
+                /// <summary>
+                /// Only groupid and id take part; token is carried along but never compared, which
+                /// matches the hash.
+                /// </summary>
+                public bool Equals(RenderIndex x, RenderIndex y)
+                {
+                    return x.groupid == y.groupid && x.id == y.id;
+                }
+
+                public int GetHashCode(RenderIndex obj)
+                {
+                    var key = obj;
+                    // Folds the pair into one hash as groupid times 10000 plus id, for example
+                    // groupid 3 and id 42 give 30042. Equality compares only groupid and id and
+                    // ignores token, so two entries with different tokens but the same pair count
+                    // as one key.
+                    return (key.groupid * 10000) + key.id;
+                }
+            }
+
+            public class _BatchRenderGroupHandle
+            {
+                private BatchRendererGroup _batchRendererGroup;
+                private string[] m_VarTypeToString;
+
+                public _BatchRenderGroupHandle(BatchRendererGroup.OnPerformCulling cullingCallback)
+                {
+                    // Passes IntPtr.Zero as the user context, so the culling callback receives no
+                    // extra data.
+                    _batchRendererGroup = new BatchRendererGroup(cullingCallback, IntPtr.Zero);
+                    // Culling runs only for these four view types: camera, selection outline,
+                    // picking and light. Light includes shadow passes.
+                    _batchRendererGroup.SetEnabledViewTypes(new BatchCullingViewType[4] { BatchCullingViewType.Camera, BatchCullingViewType.SelectionOutline, BatchCullingViewType.Picking, BatchCullingViewType.Light });
+                }
+
+                /// <summary>
+                /// The default scene culling mask has only the top bit set.
+                /// </summary>
+                public int AddLodBatch(Mesh[] mesh, Material[] material, float[] lods, int layer, ShadowCastingMode castShadows,
+                    bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps,
+                    GameObject associatedSceneObject, bool isSoftFit, ulong sceneCullingMask = 9223372036854775808UL)
+                {
+                    return -1;
+                }
+
+                public NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
+                {
+                    return default;
+                }
+
+                public NativeArray<Matrix4x4> GetMatrix(int batchIndex)
+                {
+                    return default;
+                }
+
+                public BatchRendererGroup GetRender()
+                {
+                    return _batchRendererGroup;
+                }
+
+                public void Dispose()
+                {
+                }
+            }
+
+            class _BrgData
+            {
+                public readonly List<_BrgEntityGroup> CycleEntities = new List<_BrgEntityGroup>();
+                private List<_BrgEntityGroup> _dirtyEntityGroups = new List<_BrgEntityGroup>();
+
+                /// <summary>
+                /// Keyed by an int first, then by a RenderIndex compared through its own groupid
+                /// and id rule.
+                /// </summary>
+                private Dictionary<int, Dictionary<RenderIndex, List<RenderIndex>>> renderIndexDic = new Dictionary<int, Dictionary<RenderIndex, List<RenderIndex>>>();
+                public readonly HashSet<_BrgEntityGroup> HideInstanceGroup = new HashSet<_BrgEntityGroup>();
+                public readonly HashSet<_BrgEntityGroup> ShowInstanceGroup = new HashSet<_BrgEntityGroup>();
+
+                public HashSet<_BrgEntityGroup> _Lod = new HashSet<_BrgEntityGroup>();
+
+                public readonly Dictionary<int, (_BrgItemData, List<_BrgEntityGroup>)> AnimationBrgItem = new Dictionary<int, (_BrgItemData, List<_BrgEntityGroup>)>();
+
+                private Dictionary<int, int> _group2Index = new Dictionary<int, int>();
+
+                private HashSet<_BrgEntityGroup> @set = new HashSet<_BrgEntityGroup>();
+
+                public HashSet<_BrgEntityGroup> updateMeshSet = new HashSet<_BrgEntityGroup>();
+
+                private int updateFrameCount;
+
+                public _BrgData()
+                {
+                }
+
+                /// <summary>
+                /// Reports loaded only when every AnimationBrgItem entry has an empty group list.
+                /// With no entries at all it returns true.
+                /// </summary>
+                public bool AllLoaded()
+                {
+                    foreach (var VARIABLE in AnimationBrgItem)
+                    {
+                        if (VARIABLE.Value.Item2.Count > 0)
+                        {
+                            return false;
+                        }
+                    }
+
+                    return true;
+                }
+
+                /// <summary>
+                /// Stores the current Unity frame number so later code can compare it with the
+                /// frame it runs in.
+                /// </summary>
+                public void SetUpdateDirty()
+                {
+                    updateFrameCount = Time.frameCount;
+                }
+
+                public void AddUpdateMeshDirty(_BrgEntityGroup data)
+                {
+                    updateMeshSet.Add(data);
+                }
+
+                /// <summary>
+                /// Uses a set, so adding the same group twice leaves one entry.
+                /// </summary>
+                public void AddDirtyEntityGroup(_BrgEntityGroup data)
+                {
+                    @set.Add(data);
+                }
+
+                public bool GetDirtyEntityGroup(out _BrgEntityGroup gGroup)
+                {
+                    gGroup = null;
+                    return false;
+                }
+
+                /// <summary>
+                /// A group moved into the cycle list is taken out of the dirty set first, so it is
+                /// not held in both at once.
+                /// </summary>
+                public void AddCycleEntityGroup(_BrgEntityGroup data)
+                {
+                    @set.Remove(data);
+                    CycleEntities.Add(data);
+                }
+
+                public void AddLODChangeSet(_BrgEntityGroup data)
+                {
+                    _Lod.Add(data);
+                }
+
+                /// <summary>
+                /// Clears every collection and resets the frame marker to 0. The pooled objects
+                /// held in these collections are not returned here, only dropped from the lists.
+                /// </summary>
+                public void Dispose()
+                {
+                    _dirtyEntityGroups.Clear();
+
+                    CycleEntities.Clear();
+                    HideInstanceGroup.Clear();
+                    ShowInstanceGroup.Clear();
+
+                    @set.Clear();
+                    updateMeshSet.Clear();
+                    _Lod.Clear();
+
+                    renderIndexDic.Clear();
+                    AnimationBrgItem.Clear();
+                    _group2Index.Clear();
+                    updateFrameCount = 0;
+                }
+            }
+
+            class _BrgItemEntityClass : ReusableObjectBase
+            {
+                public _BrgItemEntity _entity;
+
+                public override void Deconstruct()
+                {
+                }
+
+                public override void Construct()
+                {
+                }
+
+                /// <summary>
+                /// Taken from the shared reference pool, not newly allocated. Return it to the pool
+                /// instead of dropping it.
+                /// </summary>
+                public static _BrgItemEntityClass Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<_BrgItemEntityClass>();
+                }
+            }
+
+            class _BrgItemData : ReusableObjectBase
+            {
+                private LinkedList<_BrgItemEntityClass> _entities;
+                public _BrgLocation Location;
+                public int fieldId;
+                public NativeArray<BrgProp>? BrgProps;
+
+                public LinkedList<_BrgItemEntityClass> Entities => _entities;
+
+                public void AddEntity(LinkedListNode<_BrgItemEntityClass> node)
+                {
+                }
+
+                public void RecyclePool(Queue<LinkedListNode<_BrgItemEntityClass>> queue,
+                    Queue<LinkedListNode<_BrgBlockCls>> blockQueue)
+                {
+                }
+
+                private void RecycleBlockPool(_BrgItemEntityClass brgItemEntityClass,
+                    Queue<LinkedListNode<_BrgBlockCls>> blockQueue)
+                {
+                }
+
+                public void UpdateBrgProp(Span<BrgProp> props)
+                {
+                }
+
+                public void UpdateBrgProp(NativeArray<BrgProp>? props)
+                {
+                }
+
+                public override void Deconstruct()
+                {
+                }
+
+                public override void Construct()
+                {
+                }
+
+                public static _BrgItemData Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<_BrgItemData>();
+                }
+
+                public static void Dispose(_BrgItemData obj, Queue<LinkedListNode<_BrgItemEntityClass>> brgItemEntityClass,
+                    Queue<LinkedListNode<_BrgBlockCls>> blockQueue)
+                {
+                }
+            }
+
+            struct _itemKey
+            {
+                public int meshId;
+                public int materialId;
+            }
+
+            struct _BrgItemEntity
+            {
+                public MeshInfo meshInfo;
+
+                private LinkedList<BrgManager._BrgManager._BrgBlockCls> _blocks;
+                public _itemKey itemkey;
+                public int BlockLength => 0;
+
+                public int groupId;
+
+                public int layer;
+
+                public bool isMerge;
+
+                public bool receiveShadow;
+                public bool castShadow;
+
+                public Bounds aabb;
+
+                public _BrgStrategyKey key;
+                /// <summary>
+                /// The integer part of the 6-bit packed value lives here, in the range 0 to 64. The
+                /// fractional part, 0 to 1, lives in the renderer. Changing the range needs the
+                /// packing changed too.
+                /// </summary>
+                private int length;
+                /// <summary>
+                /// 越大越趋近高级组,在0左右画质与渲染器默认值趋近,画质最差的地区也不会小于0(这里参考unity lodgroup的机制,最低画质模型代表的画质阈值+最低画质的缩放 >= 0),最大值只要合理的较大即可,
+                /// 这里取值不要自行设定,和spanDistance关联,在初始化的时候算好的,改了这里要改6bit压缩的区间
+                ///注意这个float的6bit的整数部分在这里存储,范围在[0,64],小数部分在Brgrender,范围[0,1)
+                /// </summary>
+                public float lodBias;
+
+                public LinkedList<BrgManager._BrgManager._BrgBlockCls> Blocks => _blocks;
+
+                public void AddBlock(LinkedListNode<BrgManager._BrgManager._BrgBlockCls> node)
+                {
+                }
+
+                public void SetMeshInfo(MeshInfo info)
+                {
+                    meshInfo = info;
+                }
+
+                public void Dispose()
+                {
+                }
+            }
+
+            class _RenderingGroup : ReusableObjectBase
+            {
+                public IntPtr batchPtr;
+                public int groupId;
+                public MeshInfo meshInfo;
+                public List<_BrgBlockCls> blocks;
+                public Bounds aabb;
+
+                /// <summary>
+                /// Puts the pooled object back into its empty state before reuse. The blocks list
+                /// is cleared but kept, so Construct can reuse it without allocating again.
+                /// </summary>
+                public override void Deconstruct()
+                {
+                    batchPtr = IntPtr.Zero;
+                    groupId = default;
+                    blocks.Clear();
+                    aabb = default;
+                }
+
+                /// <summary>
+                /// Makes the blocks list only on first use. The bounds start from the shared zero
+                /// bounds, so the later Encapsulate grows from that starting box.
+                /// </summary>
+                public override void Construct()
+                {
+                    if (blocks == null)
+                        blocks = new List<_BrgBlockCls>();
+                    aabb = Client.BaseService.Utility.BoundsUtil.ZeroBounds;
+                }
+
+                /// <summary>
+                /// Does the same as Deconstruct but sets aabb to default instead of the zero bounds
+                /// used in Construct.
+                /// </summary>
+                public void Reset()
+                {
+                    batchPtr = IntPtr.Zero;
+                    groupId = default;
+                    aabb = default;
+                    blocks.Clear();
+                }
+
+                /// <summary>
+                /// Appends the group's blocks, then widens aabb to hold every block in the list.
+                /// Call Reset or Deconstruct first, or earlier blocks and bounds stay in the
+                /// result.
+                /// </summary>
+                public void SetData(_BrgEntityGroup entityGroup)
+                {
+                    blocks.AddRange(entityGroup.blocks);
+                    meshInfo = entityGroup.meshInfo;
+                    foreach (var block in blocks)
+                    {
+                        aabb.Encapsulate(block.aabb);
+                    }
+                }
+
+                public static _RenderingGroup Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<_RenderingGroup>();
+                }
+            }
+
+            class _BrgEntityGroup : ReusableObjectBase, IEqualityComparer<_BrgEntityGroup>
+            {
+                public MeshInfo meshInfo;
+                public MaterialData newMaterials;
+                public List<_BrgBlockCls> blocks;
+                public int groupId;
+                public int layer;
+                public bool isMerge;
+                public bool receiveShadow;
+                public bool castShadow;
+                public bool isMain2;
+
+                public void AddBlock(_BrgBlockCls block)
+                {
+                }
+
+                public void RemoveBlock(_BrgBlockCls block)
+                {
+                }
+
+                public bool Equals(_BrgEntityGroup x, _BrgEntityGroup y)
+                {
+                    return false;
+                }
+
+                public int GetHashCode(_BrgEntityGroup obj)
+                {
+                    return 0;
+                }
+
+                public static _BrgEntityGroup Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<_BrgEntityGroup>();
+                }
+
+                public override void Deconstruct()
+                {
+                }
+
+                public override void Construct()
+                {
+                }
+            }
+
+            class RenderClas : ReusableObjectBase
+            {
+                //mesh 的颜色
+                public byte colorIndex;
+                public short colorIndex3;
+                public ushort animSlotIndex;
+
+                public static RenderClas Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<RenderClas>();
+                }
+
+                public override void Deconstruct()
+                {
+                }
+
+                public override void Construct()
+                {
+                }
+            }
+
+            class _BrgBlockCls : ReusableObjectBase
+            {
+                public bool hide;
+
+                public float lodbias;
+
+                public MeshInfo meshInfo;
+                /// <summary>
+                /// Always default in the shown code, so callers get a null array here.
+                /// </summary>
+                public float[] lods => default;
+                //指代颜色
+                public short colorIndex2;
+                public int transformIndex => 0;
+
+                //aabb转换成的原始坐标的aabb,重合于lod0
+                public BoundsCls orignAAbb;
+                public Bounds aabb;
+                public MeshLocation meshLocation;
+                public MatrixCls animMatrixCls;//原始 原点到模型的位置
+
+                //在brgrenderclas里的instanceinfo序号
+                public RenderClas renderClas;
+
+                //预制体的偏移矩阵,用例如加载一个树木预制体,树干是父节点,树冠是子节点,则树冠会有个本地移动矩阵这个
+                public MatrixCls localMatrix;
+                public NativeArray<BrgProp>? BrgProps;
+                public BrgHierarchy brgHierarchy;
+                public BrgHierarchy rootBrgHierarchy;
+
+                /// <summary>
+                /// False by default, so the block does not switch to matrix-only updates unless a
+                /// bind asks for it.
+                /// </summary>
+                public bool onlyByTransformMatrix = false;
+
+                /// <summary>
+                /// Set for blocks whose matrix must be recomputed every tick, such as models
+                /// animated by a compute shader.
+                /// </summary>
+                public bool cycle;//是否需要循环计算matrix,对那些使用了计算着色器动画的模型而言
+
+                public byte extInfo;
+
+                public Matrix4x4 worldMatrix4X4;
+
+                public byte colorIndex => default;
+                public short colorIndex3 => default;
+                public ushort animSlotIndex => default;
+                public bool ignoreRotInCycle => default;
+                public bool isUpdateBounds => default;
+                public Matrix4x4 localMatrix4X4 => default;
+
+                public void SetAAbb(Bounds bounds)
+                {
+                    aabb = bounds;
+                }
+
+                /// <summary>
+                /// Pooled like the other reusable types, so Construct and Deconstruct must leave no
+                /// state from an earlier use.
+                /// </summary>
+                public static _BrgBlockCls Create()
+                {
+                    return Singleton<ReferencePool>.Instance.Acquire<_BrgBlockCls>();
+                }
+
+                public override void Deconstruct()
+                {
+                }
+
+                public override void Construct()
+                {
+                }
+
+                public void SetLocalMatrix(Matrix4x4 matrix4X4)
+                {
+                }
+
+                public Matrix4x4 GetLocalMatrix()
+                {
+                    return default;
+                }
+
+                [MethodImpl(MethodImplOptions.AggressiveInlining)]
+                public void GetLocalMatrix(ref NativeArray<Vector4> row0, ref NativeArray<Vector4> row1,
+                    ref NativeArray<Vector4> row2, int index)
+                {
+                }
+
+                public Matrix4x4 GetWorldMatrix()
+                {
+                    return default;
+                }
+
+                public void GetWorldMatrix(ref NativeArray<Matrix4x4> nativeArray, int index)
+                {
+                }
+
+                public void MultiplyWorldMatrix(in Matrix4x4 matrix4X4)
+                {
+                }
+
+                public void SetWorldMatrix(in Matrix4x4 matrix4X4)
+                {
+                }
+
+                public void UpdateProp(in NativeArray<BrgProp>? props)
+                {
+                }
+
+                public void SetCycle(bool cycle, bool ignoreRotInCycle = false, bool updateBounds = false)
+                {
+                }
+            }
+
+            struct _BrgLocation
+            {
+                private Matrix4x4 localMatrix4X4; //局部矩阵,一般是相对于根节点的局部矩阵
+
+                private Matrix4x4 worldMatrix4X4; //世界矩阵,就是原始局部矩阵
+
+                public void SetLocalMatrix(in Matrix4x4 matrix4X4)
+                {
+                }
+
+                public void UpdateScale(Vector3 scale)
+                {
+                }
+
+                public Matrix4x4 GetLocalMatrix()
+                {
+                    return default;
+                }
+            }
+            //记录材质索引是为了限制某种材质下不能被打组
+            struct _BrgStrategyKey : IEqualityComparer<_BrgStrategyKey>
+            {
+                public int index; //back color,animtextureIndex,animTextureSpeed,animTextureCount,atttributeIndex
+                public int meshId;
+
+                public int materialId;//back texture2d,and some smallExtends 
+                /// <summary>
+                /// 策略转换成的转换为uint
+                /// </summary>
+                public byte strategyIndex;
+
+                public int branch;
+
+                public byte lodLevel;
+
+                public bool Equals(_BrgStrategyKey x, _BrgStrategyKey y)
+                {
+                    return false;
+                }
+
+                public int GetHashCode(_BrgStrategyKey obj)
+                {
+                    return 0;
+                }
+            }
+
+            private class _BrgGroupManagementSystem
+            {
+                /// <summary>
+                /// Shared static scratch buffer for the 8 box corners. Calls that use it at the
+                /// same time from more than one thread would overwrite each other.
+                /// </summary>
+                static Vector3[] boundPos = new Vector3[8];
+
+                private _BrgManager._BrgData _brgData;
+
+                public _BrgGroupManagementSystem(_BrgManager._BrgData data, _BrgManager._BrgRenderSystem renderSystem)
+                {
+                }
+
+                public void Tick()
+                {
+                }
+
+
+                private System.Collections.Generic.LinkedListNode<_BrgManager._BrgBlockCls> _GetBlockClsNode()
+                {
+                    return null;
+                }
+
+                private LinkedListNode<_BrgManager._BrgItemEntityClass> _GetItemClsNode()
+                {
+                    return null;
+                }
+
+                private int _tokenId;
+
+                //待删除队列
+                private List<int> _removebrgIds;
+
+                private List<_BrgManager._BrgItemData> _disposeQue;
+
+                private readonly Dictionary<string, _BrgManager._BrgItemData> _prefabMeshDatas;
+
+                private readonly Dictionary<int, int> _tokenDic;
+
+                private readonly Dictionary<int, _BrgManager._BrgItemData> _brgItemDatas = new();
+
+                private readonly Dictionary<int, _BrgManager._BrgEntityGroup> _brgRenderGroups;
+
+                private BrgMaterialManager _brgMaterialManager = new BrgMaterialManager();
+
+                private _BrgStrategyKey GetStrategyKey(ref _BrgItemEntity entity, BrgKey key,
+                    int branch)
+                {
+                    return default;
+                }
+
+                /// <summary>
+                /// Keyed by an int, then by strategy key, giving lists of int ids. It records which
+                /// versions a group's batching has.
+                /// </summary>
+                private readonly Dictionary<int, Dictionary<_BrgStrategyKey, List<int>>> _strategyEntities;
+                //表示group的合批有哪些版本
+
+                private readonly Dictionary<int, HashSet<int>> _fieldsGroupId;
+                //表示一个地区合批的同一个group的assetbundle有哪些
+
+                private interface _IGroupStrategy
+                {
+                    int CheckIndex(BrgKey key);
+                }
+
+                private class _GroupStrategyByField : _IGroupStrategy
+                {
+                    public int CheckIndex(BrgKey key)
+                    {
+                        return 0;
+                    }
+                }
+
+                private class _GroupStrategyBySimple : _IGroupStrategy
+                {
+                    public int CheckIndex(BrgKey key)
+                    {
+                        return 0;
+                    }
+                }
+
+                private class _GroupStrategyByPosition : _IGroupStrategy
+                {
+                    public int CheckIndex(BrgKey key)
+                    {
+                        return 0;
+                    }
+                }
+
+                private class _GroupStrategyByDither : _IGroupStrategy
+                {
+                    public int CheckIndex(BrgKey key)
+                    {
+                        return 0;
+                    }
+                }
+
+                private class _GroupStrategyByMove : _IGroupStrategy
+                {
+                    public int CheckIndex(BrgKey key)
+                    {
+                        return 0;
+                    }
+                }
+
+                /// <summary>
+                /// One slot for each grouping strategy; there are five strategy classes below.
+                /// </summary>
+                private readonly _IGroupStrategy[] _groupStrategies = new _IGroupStrategy[5];
+
+                private int _groupId;
+                private Queue<LinkedListNode<_BrgManager._BrgBlockCls>> brgBlockClsPool =
+                    new Queue<LinkedListNode<_BrgManager._BrgBlockCls>>();
+
+                private Queue<LinkedListNode<_BrgManager._BrgItemEntityClass>> brgItemClsPool
+                    = new Queue<LinkedListNode<_BrgManager._BrgItemEntityClass>>();
+
+                private _BrgManager._BrgRenderSystem _renderSystem;
+
+                public int Add(OneLayerMeshDataConfig data, byte resIndex, in Matrix4x4 matrix4X4,
+                    in Span<BrgProp> brgProps1, in Span<BrgProp> brgProps2, in BrgKey key, in BoundsCls aabb,
+                    CalAAbbEnum calAAbbEnum, byte colorindex2 = byte.MaxValue, int layer = -1,
+                    Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
+                    int shadowMask = -1, Material[] materials = null)
+                {
+                    return 0;
+                }
+
+                public void Update(int token, BoundsCls aabb, CalAAbbEnum calAAbbEnum)
+                {
+                }
+
+                public void UpdateProp(int token, Span<BrgProp> span)
+                {
+                }
+
+                public void Update(int token, Vector3 scale)
+                {
+                }
+
+                public void UpdatePos(int token)
+                {
+                }
+
+                public void BindHierarchyByTransformId(int token, List<BrgHierarchy> transforms, bool onlyByTransformMatrix)
+                {
+                }
+
+                public void BindHierarchy(int token, List<BrgHierarchy> list)
+                {
+                }
+
+                public void BindRootHierarchy(int token, BrgHierarchy root)
+                {
+                }
+
+                public void UpdateBlockActive(int token, int transformIndex)
+                {
+                }
+
+                public void UpdateMeshList(int token, MeshStreamingListConfig config)
+                {
+                }
+
+                public void Update(int token, in Matrix4x4 matrix4X4, BoundsCls aabb, in Span<BrgProp> proSpan,
+                    in Span<BrgProp> prop2, CalAAbbEnum calAAbbEnum)
+                {
+                }
+
+                public void UpdateLodBias(int token, float bias)
+                {
+                }
+
+                public void Remove(int token)
+                {
+                }
+
+                private void TickDispose()
+                {
+                }
+
+                public void RemoveByField(int filedId)
+                {
+                }
+
+                public void Active(int areaID, bool active)
+                {
+                }
+
+                public void Dispose()
+                {
+                }
+
+                public void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds)
+                {
+                }
+
+                public void StopPrefabCyclePlayState(int token)
+                {
+                }
+
+                public void AddHideInGroup(int token, bool hide)
+                {
+                }
+
+                private int _CreateGroupId()
+                {
+                    return 0;
+                }
+
+                private void _ReleaseGroupId(int groupId)
+                {
+                }
+
+                public void SetMainTex2(int token)
+                {
+                }
+
+                private int _AddGroup(_BrgManager._BrgItemData itemData, BrgKey brgKey,
+                    Texture2D texture2Ds = null, Material[] materials = null)
+                {
+                    return 0;
+                }
+
+                private void _AddGroups(_BrgManager._BrgItemData brgItemData, BrgKey brgKey,
+                    Texture2D texture2Ds = null, Material[] materials = null)
+                {
+                }
+                //按合批的index字段(如果没有办法判定,就全部合批在同一批,仅有一批)->assetKey合批(跟着一个材质)->
+                //模型仅通过地区的空间划分,不考虑同地区场景物品模型的空间距离,遍历场景里的物品进行相似性判定,如果相似,则共享条件相似的_BrgEntityGroup
+                private List<int> CheckGetStrategyEntites(ref _BrgStrategyKey key)
+                {
+                    return null;
+                }
+
+                private int _AddGroup_internal(ref _BrgItemEntity entity,
+                    ref BrgKey brgkey, out _BrgStrategyKey key, Texture2D texture2Ds = null, Material[] materials = null)
+                {
+                    key = default;
+                    return 0;
+                }
+
+                public void ReplaceBlockLocation(int token, in Matrix4x4 matrix4X4)
+                {
+                }
+
+                public static NativeArray<BrgProp>? GetNativeProps(in Span<BrgProp> brgProps1, in Span<BrgProp> brgProps2)
+                {
+                    return default;
+                }
+
+                private _BrgManager._BrgItemData _CreateItemData(OneLayerMeshDataConfig data, byte resIndex,
+                    in Matrix4x4 matrix4X4, in Span<BrgProp> brgProps1, in Span<BrgProp> brgProps2, BoundsCls aabb,
+                    byte colorindex2, Span<RenderLocation> meshLocations, CalAAbbEnum calAAbbEnum, int layer, int shadowMask = -1)
+                {
+                    return null;
+                }
+
+                private void CreateBlock(ref _BrgManager._BrgItemEntity entity, MeshData v,
+                    MeshLocation meshTransform, short colorindex2, in NativeArray<BrgProp>? brgProps,
+                    in Matrix4x4 localMatrix, in MatrixCls animTransforms, int i, CalAAbbEnum calAAbbEnum,
+                    in BoundsCls originab, in Bounds ab)
+                {
+                }
+
+                private void CreateBlock(ref _BrgManager._BrgItemEntity entity, MeshData v,
+                    RenderLocation renderLocation, MeshLocation meshTransform, in NativeArray<BrgProp>? brgProps,
+                    in Matrix4x4 localMatrix, in MatrixCls animTransforms, int i, CalAAbbEnum calAAbbEnum,
+                    in BoundsCls originab, in Bounds ab)
+                {
+                }
+
+
+                /// <summary>
+                /// With nothing else applied it returns the extents unchanged.
+                /// </summary>
+                private static float3 RotateExtents(float3 extents, float3 m0, float3 m1,
+                    float3 m2)
+                {
+                    return extents;
+                }
+
+                internal static Bounds TransformAABB(Matrix4x4 worldMatrix, Bounds localBounds)
+                {
+                    return default;
+                }
+
+                internal static Bounds TransformAABBByEasy(Matrix4x4 worldMatrix,
+                    Bounds localBounds)
+                {
+                    return default;
+                }
+
+                private static Bounds _CaculateAbsolutAABB(Bounds aabb, Matrix4x4 worldmatrix)
+                {
+                    return default;
+                }
+
+                #region 算法说明
+                // mat 转换后的物体世界坐标系,
+                // 这里的min的方向就是x往左走递增,max则是右走递增,z在前递增,后递减
+                #endregion
+                private static void _TransformBounds(Matrix4x4 mat, Bounds localBounds, out Vector3 min, out Vector3 max)
+                {
+                    min = Vector3.zero;
+                    max = Vector3.zero;
+                }
+
+                private void _Remove(_BrgManager._BrgItemData brgItemData, bool release = true)
+                {
+                }
+
+                private bool _GetItemData(int token, out _BrgManager._BrgItemData itemData)
+                {
+                    itemData = null;
+                    return false;
+
+                }
+            }
+
+            public class _BrgHelp : MonoBehaviour
+            {
+                public static (Matrix4x4, Matrix4x4) GetSHValue()
+                {
+                    return default;
+                }
+            }
+
+            class _BrgRender
+            {
+                public (Matrix4x4, Matrix4x4) SHValue;
+                private _BatchRenderGroupHandle _batchRenderGroupHandle;
+
+                public _BrgRender()
+                {
+                }
+
+                public void Dispose()
+                {
+                }
+
+                public void RefreshSH()
+                {
+                }
+
+                public void RemoveBatch(int batch)
+                {
+                }
+
+                /// <summary>
+                /// The default scene culling mask has only the top bit set, the same as in
+                /// _BatchRenderGroupHandle.
+                /// </summary>
+                public int AddLodBatch(Mesh[] mesh, Material[] material, float[] lods,
+                    int layer, ShadowCastingMode castShadows,
+                    bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount,
+                    MaterialPropertyBlock customProps, GameObject associatedSceneObject, bool isMergeInstance,
+                    ulong sceneCullingMask = 9223372036854775808UL)
+                {
+                    return 0;
+                }
+
+                public NativeArray<Matrix4x4> GetMatrix(int batchIndex)
+                {
+                    return default;
+                }
+
+                public NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
+                {
+                    return default;
+                }
+
+                public void SetBatchMatrix(int batchIndex, int instanceIndex, ref Matrix4x4 matrix)
+                {
+                }
+
+                public _BatchRenderGroupHandle GetBatchRenderGroup()
+                {
+                    return _batchRenderGroupHandle;
+                }
+
+                private int _PropertyToID(string pro)
+                {
+                    return 0;
+                }
+
+
+                //实际上还是每次更新块的
+                public void UpdateMaterialPropByConfig(int batchIndex, ShaderUboData uboData, MeshInfo meshInfo,
+                    _BrgEntityGroup group, List<_BrgBlockCls> blocks)
+                {
+                }
+
+                private void _FillDefaultValue(int batchindex, ShaderUboData uboData, MeshInfo meshInfo,
+                    List<_BrgBlockCls> blocks)
+                {
+                }
+
+                private void _FillRealProp(int batchIndex, _BrgEntityGroup group, List<_BrgBlockCls> blocks)
+                {
+                }
+                
+                
+                private void FillInJob(List<_BrgBlockCls> blocks)
+                {
+                }
+
+                /// <summary>
+                /// Shares out the work of filling block properties into the float and vector
+                /// arrays, keyed by property id.
+                /// </summary>
+                private class FillPropertyWorker : Client.BaseService.Utility.RenrazoParallelWorker<(_BrgBlockCls[], Dictionary<int, NativeArray<float>>, Dictionary<int, NativeArray<Vector4>>)>
+                {
+                    public FillPropertyWorker()
+                    {
+                    }
+                }
+
+                /// <summary>
+                /// Runs in parallel with the restriction checks turned off on both hash maps. Each
+                /// index must write only to its own slots.
+                /// </summary>
+                [BurstCompile]
+                private struct FillFloatPropJob : IJobParallelFor
+                {
+                    [NativeDisableParallelForRestriction]
+                    public NativeParallelHashMap<int, BlittableData> floatNativeHashMap;
+                    [NativeDisableParallelForRestriction]
+                    public NativeParallelHashMap<int, BlittableData> vectorHashMap;
+
+                    [ReadOnly]
+                    public NativeArray<BlockData> BlockDatas;
+
+                    public void Execute(int index)
+                    {
+                    }
+                }
+
+                /// <summary>
+                /// Holds a length and a raw pointer so Burst jobs can reach managed-side buffers.
+                /// The memory must stay alive until the job that reads it finishes.
+                /// </summary>
+                public struct BlittableData
+                {
+                    public int Length;
+                    public unsafe void* ptr;
+                }
+
+                private struct BlockData
+                {
+                    public byte colorIndex;
+                    public short colorIndex2;
+                    public short colorIndex3;
+                    public BlittableData BlittableData;
+                }
+                
+                private readonly FillPropertyWorker[] _fillPropertyWorkers;
+                /// <summary>
+                /// Auto-reset wait handle: each Set releases one waiting thread and then resets
+                /// itself.
+                /// </summary>
+                private readonly AutoResetEvent _waitHandle;
+
+                private Dictionary<string, int> _propertyToIDDictionary;
+
+                private Dictionary<int, Unity.Collections.NativeArray<float>> _floatDic;
+                private Dictionary<int, Unity.Collections.NativeArray<Vector4>> _vectorDic;
+            }
+
+            private class _BrgRenderSystem
+            {
+                private _BrgRender _brgRender;
+                private _BrgData _brgData;
+                private float frameCount;
+                private float _shFrameCount;
+
+                private _BrgManager._BrgRender _brg
+                {
+                    get
+                    {
+                        return default;
+                    }
+                }
+
+                /// <summary>
+                /// Shader property ids are looked up once per type load and not per frame.
+                /// </summary>
+                readonly static int Shm1 = Shader.PropertyToID("shM1");
+                readonly static int Shm2 = Shader.PropertyToID("shM2");
+                
+                [BurstCompile]
+                struct MatrixCacJobFor : IJobFor
+                {
+                    [ReadOnly]
+                    public NativeArray<Bounds> bounds;
+
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<float> val;
+
+                    public void Execute(int index)
+                    {
+                    }
+                }
+
+                /// <summary>
+                /// A raw pointer into LOD threshold storage. It is only valid while that storage is
+                /// alive.
+                /// </summary>
+                public struct LodPtr
+                {
+                    public unsafe float* ptr;
+                }
+
+                public struct LodBiasData
+                {
+                    public float bias;
+                    public unsafe float* ptr;
+                }
+
+                /// <summary>
+                /// Holds both bias and index in bytes, so each must fit in 0 to 255.
+                /// </summary>
+                public struct LodIndexInfo
+                {
+                    public byte bias;
+                    public byte index;
+                }
+
+                /// <summary>
+                /// Single-threaded job that writes LOD indices and thresholds through raw float
+                /// pointers. The pointed-to memory must outlive the job.
+                /// </summary>
+                private struct FillLodBiasJob : IJob
+                {
+                    [ReadOnly]
+                    public int num;
+
+                    [ReadOnly]
+                    public NativeArray<LodBiasData> datas;
+
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<byte> indexArray;
+                    [NativeDisableParallelForRestriction]
+                    public NativeList<float> lods;
+
+                    public void Execute()
+                    {
+                    }
+                    
+                    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+                    float GetLod(float lod, int index, float bias)
+                    {
+                        return 0;
+                    }
+                }
+
+                public _BrgRenderSystem(_BrgData data)
+                {
+                }
+
+                public void Destroy()
+                {
+                }
+
+                public void Dispose()
+                {
+                }
+
+                public void Clear()
+                {
+                }
+
+                public void Tick()
+                {
+                }
+
+                private void _TickUpdateSH()
+                {
+                }
+
+                private int _frameRenderCount;
+
+                private void _TickUpdateMesh()
+                {
+                }
+
+                private void _TickUpdateRenderByFrame()
+                {
+                }
+
+                public void Flush()
+                {
+                }
+
+                /// <summary>
+                /// Starts with room for 8 entries to avoid growing it early.
+                /// </summary>
+                private List<_RenderingGroup> _hideBrgList = new List<_RenderingGroup>(8);
+                private Dictionary<int, _RenderingGroup> _renderingGroups;
+
+                //这里是最终展示用的结构体
+                private _RenderingGroup _GetRenderingGroup(_BrgEntityGroup entityGroup)
+                {
+                    return null;
+                }
+
+                //更新group
+                private void _TickUpdateRender(_BrgEntityGroup group)
+                {
+                }
+
+                private void _Remove(_BrgEntityGroup group)
+                {
+                }
+
+                private void _Remove(nint ptr)
+                {
+                }
+
+                [MethodImpl(MethodImplOptions.AggressiveInlining)]
+                private int GetBatchIndex(IntPtr intPtr)
+                {
+                    return 0;
+                }
+
+                private void _Add(_BrgEntityGroup entity)
+                {
+                }
+
+                public void UpdateProp(_BrgEntityGroup entity, int propertyName, _BrgBlockCls block, float value)
+                {
+                }
+
+                public void UpdateProp(_BrgEntityGroup entity, int propertyName, _BrgBlockCls block, Vector4 vector4)
+                {
+                }
+
+                public void UpdateProp(int batchIndex, int propertyName, int instanceIdx, Vector4 vector4)
+                {
+                }
+
+                public void UpdateProp(int batchIndex, int propertyName, int instanceIdx, float value)
+                {
+                }
+
+                private void _SetLodThresoldsPerInstance(_RenderingGroup group, bool task)
+                {
+                }
+
+                private void _TickCycleUpdateMatrix()
+                {
+                }
+
+                private void TickHideInstancing()
+                {
+                }
+
+                NativeArray<Bounds> bounds;
+                NativeArray<Vector4> row0;
+                NativeArray<Vector4> row1;
+                NativeArray<Vector4> row2;
+
+                NativeArray<Vector4> abrow0;
+                NativeArray<Vector4> abrow1;
+                NativeArray<Vector4> abrow2;
+
+                /// <summary>
+                /// Parallel job. Rows and resultBounds skip the safety checks, so each Execute
+                /// index must write only to its own element.
+                /// </summary>
+                [BurstCompile]
+                private struct CalBrgHierarchyJob : IJobParallelFor
+                {
+                    [ReadOnly]
+                    public NativeArray<Bounds>.ReadOnly bounds;
+
+                    [ReadOnly] public NativeArray<Matrix4x4>.ReadOnly matrixs;
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<Vector4> row0;
+
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<Vector4> row1;
+
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<Vector4> row2;
+
+                    [ReadOnly]
+                    public NativeArray<Vector4> abrow0;
+
+                    [ReadOnly]
+                    public NativeArray<Vector4> abrow1;
+
+                    [ReadOnly]
+                    public NativeArray<Vector4> abrow2;
+
+                    [ReadOnly]
+                    public NativeArray<byte>.ReadOnly state;
+
+                    [NativeDisableParallelForRestriction]
+                    public NativeArray<Bounds> resultBounds;
+                    public void Execute(int index)
+                    {
+                    }
+                }
+
+                List<_BrgEntityGroup> _removeLodTemp = new List<_BrgEntityGroup>();
+
+                private Bounds maxBounds;
+
+
+                private void _TickChangeLodBias()
+                {
+                }
+
+               
+                private void CacMaxBounds(NativeArray<Bounds> bounds, int batchIndex, _RenderingGroup entity)
+                {
+                }
+            }
+        }
+
+        private class BrgMaterialManager
+        {
+            public MaterialData GetMaterialByTexture2d(MeshInfo meshInfo, Texture2D textures)
+            {
+                return null;
+            }
+
+            /// <summary>
+            /// Starts with room for 8 material entries.
+            /// </summary>
+            private List<MaterialData> _materialDatas = new List<MaterialData>(8);
+
+            public MaterialData GetNewMaterial(MeshInfo meshInfo, bool compareTexture = false, Texture2D texture2Ds = null)
+            {
+                return null;
+            }
+
+            public void Dispose()
+            {
+            }
+
+            /// <summary>
+            /// Time of the last release check. It starts at 0, so the first TickReleaseMaterial
+            /// compares against time zero.
+            /// </summary>
+            private float lastCheckTime = 0f;
+
+            public void TickReleaseMaterial()
+            {
+            }
+        }
+
+        public class MaterialData
+        {
+            /// <summary>
+            /// Count of current users. Its value and usedTime together decide whether a material
+            /// can be released.
+            /// </summary>
+            public int used;
+            public Material[] material;
+            public int[] instanceId;
+            public float usedTime;
+            public bool useTexture;
+
+            /// <summary>
+            /// Returns this material data once it is no longer used.
+            /// </summary>
+            public void Recycle()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+public class LookDev_UI : MonoBehaviour
+{
+	public LookDev_UI()
+	{
+	}
+}
