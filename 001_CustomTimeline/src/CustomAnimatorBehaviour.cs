@@ -40,9 +40,8 @@ public class CustomAnimatorBehaviour : PlayableBehaviour
             clipPlayed = true;
             return;
         }
-        // Assumes the binding is a GameObject carrying NPC.AnimatorParameter; any other binding
-        // throws here.
-        var boundGameObj = playerData as GameObject;
+        // The track binds the Animator; its object carries NPC.AnimatorParameter.
+        var boundGameObj = playerData is Component component ? component.gameObject : playerData as GameObject;
         boundGameObj.GetComponent<NPC.AnimatorParameter>().SetParam(parameterType, controllerParam, controllerParamValue);
         
         clipPlayed = true; // 使用标志位避免播放头在剪辑上停止时重复播放
@@ -59,7 +58,7 @@ public class CustomAnimatorBehaviour : PlayableBehaviour
     /// <param name="playerData"></param>
     private void ProcessPlayModeFrame(Playable playable, object playerData)
     {
-        var boundGameObj = playerData as GameObject;
+        var boundGameObj = playerData is Component component ? component.gameObject : playerData as GameObject;
         if (boundGameObj == null)
         {
             return;

@@ -30,7 +30,7 @@ public class CustomAnimatorClip : PlayableAsset
 }
 
 /// <summary>
-/// Bound as Animator, yet the behaviour reads playerData as GameObject.
+/// Bound as Animator; the behaviour sets the parameter through the Animator's object.
 /// </summary>
 [TrackClipType(typeof(CustomAnimatorClip))]   
 [TrackBindingType(typeof(Animator))]

@@ -46,11 +46,9 @@ public class MarkerReceiver : MonoBehaviour, INotificationReceiver
                     }
                 }else if (markerSignal.signalType == "13"){
                     var timelineId = (playableDirector.playableAsset as TimelineAsset).name;
-                    // The pattern needs an underscore between digit runs, but underscores are
-                    // stripped on the line above.
+                    // A task timeline is named "..._<task id>_<timeline number>".
                     if (timelineId.Contains("Antarjk"))
                     {
-                        timelineId = timelineId.Replace("_", "");
                         var matches = System.Text.RegularExpressions.Regex.Matches(timelineId, @"(\d+)_(\d+)");
                         foreach (System.Text.RegularExpressions.Match match in matches)
                         {
@@ -58,10 +56,6 @@ public class MarkerReceiver : MonoBehaviour, INotificationReceiver
                             int secondNumber = int.Parse(match.Groups[2].Value);
                             Debug.Log($"nowStates = {Global.Instance.ModuleManager().GetModule<GameModule.PlayerModule.TaskManageModule>().GetState(firstNumber)} Timelineid = {secondNumber}");
                             if (numberEventParam.iNum == secondNumber && Global.Instance.ModuleManager().GetModule<GameModule.PlayerModule.TaskManageModule>().GetState(firstNumber) == GameModule.PlayerModule.TaskState.Commit)
-                            {
-                                Global.Instance.ModuleManager().GetModule<GameModule.PlayerModule.TaskManageModule>().RemoveTask(firstNumber);
-                            }
-                            else
                             {
                                 Global.Instance.ModuleManager().GetModule<GameModule.PlayerModule.TaskManageModule>().RemoveTask(firstNumber);
                             }

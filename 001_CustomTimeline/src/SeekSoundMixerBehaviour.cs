@@ -67,12 +67,11 @@ namespace CustomTimeline
             if (collbackDirector != director || plotService == null)
             {
                 director = collbackDirector;
-                // First throws if the scene holds no MonoXDBehaviorForPlayable.
-                plotService = UnityEngine.Object.FindObjectsOfType<MonoXDBehaviorForPlayable>(true).First().PlotService;
+                plotService = Services.GetByName("PlotService") as IPlotService;
             }
             
             if (director != null)
-                plotService.CallBackSignalFunc(nameof(kCoreModule.SoundManager.SeekSound), signal.eventName,  DBPath.SFX_SOUND_PATH, percent);
+                plotService.OnSeekSound(signal.instanceId, collbackDirector.gameObject, signal.eventName, percent);
         }
     }
 

@@ -3,7 +3,6 @@ using UnityEngine.Timeline;
 using TrackBindingType = UnityEngine.Timeline.TrackBindingTypeAttribute;
 using TrackClipType = UnityEngine.Timeline.TrackClipTypeAttribute;
 using UnityEngine.Playables;
-using XD;
 using RENRELOR.BaseFramework;
 namespace CustomTimeline
 {

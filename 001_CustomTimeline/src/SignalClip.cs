@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Playables;
 using Sirenix.OdinInspector;
 using System.Collections;
-using XD;
 using RENRELOR.BaseFramework;
 using System.Collections.Generic;
 using System;

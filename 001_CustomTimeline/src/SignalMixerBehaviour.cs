@@ -77,19 +77,18 @@ namespace CustomTimeline
         private void TriggerSignal(object playerData, SignalBehaviour signal, float start, float duration)
         {
             var collbackDirector = playerData as PlayableDirector;
-            // Re-resolves the plot service when the director changes; First throws if no
-            // MonoXDBehaviorForPlayable exists, inactive ones included.
+            // Re-resolves the plot service when the director changes.
             if (collbackDirector != director || plotService == null)
             {
                 director = collbackDirector;
-                plotService = UnityEngine.Object.FindObjectsOfType<MonoXDBehaviorForPlayable>(true).First().PlotService;
+                plotService = Services.GetByName("PlotService") as IPlotService;
             }
             
             // Empty or null arguments pass default (null) rather than an empty array.
             var args = string.IsNullOrEmpty(signal.signalArguments) ? default : signal.signalArguments.Split(' ');
 
             if (director != null)
-                plotService.CallBackSignalFunc(signal.signalType, args);
+                plotService.TriggerSignal(signal.instanceId, collbackDirector.gameObject, start, duration, signal.signalType, signal.signalArguments);
         }
     }
 

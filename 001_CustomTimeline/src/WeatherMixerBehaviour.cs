@@ -70,7 +70,7 @@ namespace CustomTimeline
             if (collbackDirector != director || plotService == null)
             {
                 director = collbackDirector;
-                plotService = UnityEngine.Object.FindObjectsOfType<MonoXDBehaviorForPlayable>(true).First().PlotService;
+                plotService = Services.GetByName("PlotService") as IPlotService;
             }
 
             if (director != null)

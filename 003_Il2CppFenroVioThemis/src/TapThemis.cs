@@ -43,7 +43,7 @@ public sealed class TapThemis : Il2CppSystem.Object
 		}
 
 		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 19056L, RefRangeEnd = 19060L, XrefRangeStart = 19056L, XrefRangeEnd = 19060L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 19056, RefRangeEnd = 19060, XrefRangeStart = 19056, XrefRangeEnd = 19060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			// The leading call is used only for its null check, which throws if this wrapper no
@@ -54,7 +54,7 @@ public sealed class TapThemis : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Instance methods pass the native object pointer as the target; the static wrappers
 			// below pass IntPtr.Zero instead.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A managed exception thrown on the native side comes back in exc and is rethrown here
 			// as a managed exception, so callers see native failures as ordinary exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -333,7 +333,7 @@ public sealed class TapThemis : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727832L, RefRangeEnd = 727833L, XrefRangeStart = 727810L, XrefRangeEnd = 727832L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727832, RefRangeEnd = 727833, XrefRangeStart = 727810, XrefRangeEnd = 727832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void InitTHEMISWithID(string appid)
 	{
 		// Single-argument static calls build a one-slot argument array on the stack. The slot
@@ -342,45 +342,45 @@ public sealed class TapThemis : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(appid);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTHEMISWithID_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTHEMISWithID_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727896L, RefRangeEnd = 727897L, XrefRangeStart = 727874L, XrefRangeEnd = 727896L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727896, RefRangeEnd = 727897, XrefRangeStart = 727874, XrefRangeEnd = 727896, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void U3d_RegisterLogCallback(LogCallbackDelegate handler)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_U3d_RegisterLogCallback_Public_Static_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_U3d_RegisterLogCallback_Public_Static_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727912L, RefRangeEnd = 727913L, XrefRangeStart = 727897L, XrefRangeEnd = 727912L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727912, RefRangeEnd = 727913, XrefRangeStart = 727897, XrefRangeEnd = 727912, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void SetGamePlayer(string playerId)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(playerId);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGamePlayer_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGamePlayer_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727928L, RefRangeEnd = 727929L, XrefRangeStart = 727913L, XrefRangeEnd = 727928L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727928, RefRangeEnd = 727929, XrefRangeStart = 727913, XrefRangeEnd = 727928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void SetGameScene(string sceneId)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(sceneId);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameScene_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameScene_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727933L, RefRangeEnd = 727934L, XrefRangeStart = 727929L, XrefRangeEnd = 727933L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727933, RefRangeEnd = 727934, XrefRangeStart = 727929, XrefRangeEnd = 727933, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void ReportException(string name, string message, string stackTrace)
 	{
 		// Arguments are placed in the order the native signature declares: name, message, then
@@ -390,12 +390,12 @@ public sealed class TapThemis : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(stackTrace);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportException_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportException_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(4)]
-	[CachedScanResults(RefRangeStart = 727938L, RefRangeEnd = 727942L, XrefRangeStart = 727934L, XrefRangeEnd = 727938L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727938, RefRangeEnd = 727942, XrefRangeStart = 727934, XrefRangeEnd = 727938, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void ReportLogError(string name, string message, string stackTrace)
 	{
 		IntPtr* ptr = stackalloc IntPtr[3];
@@ -403,12 +403,12 @@ public sealed class TapThemis : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(stackTrace);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportLogError_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportLogError_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 727968L, RefRangeEnd = 727970L, XrefRangeStart = 727962L, XrefRangeEnd = 727968L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727968, RefRangeEnd = 727970, XrefRangeStart = 727962, XrefRangeEnd = 727968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void AddCustomField(string str_key, string str_value)
 	{
 		// Key goes in slot 0 and value in slot 1, matching the native signature; how a duplicate
@@ -417,49 +417,49 @@ public sealed class TapThemis : Il2CppSystem.Object
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(str_key);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(str_value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCustomField_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCustomField_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727972L, RefRangeEnd = 727973L, XrefRangeStart = 727970L, XrefRangeEnd = 727972L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727972, RefRangeEnd = 727973, XrefRangeStart = 727970, XrefRangeEnd = 727972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void SetCallback(TapThemisCallBackImp cb)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cb);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallback_Public_Static_Void_TapThemisCallBackImp_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallback_Public_Static_Void_TapThemisCallBackImp_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 727997L, RefRangeEnd = 727998L, XrefRangeStart = 727990L, XrefRangeEnd = 727997L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 727997, RefRangeEnd = 727998, XrefRangeStart = 727990, XrefRangeEnd = 727997, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string GetOneidData()
 	{
 		IntPtr exc = default(IntPtr);
 		// Parameterless calls pass a null argument array. The returned native string is converted
 		// to a managed copy, so a null native result comes back as null.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOneidData_Public_Static_String_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOneidData_Public_Static_String_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(returnValue);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 728005L, RefRangeEnd = 728006L, XrefRangeStart = 727998L, XrefRangeEnd = 728005L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 728005, RefRangeEnd = 728006, XrefRangeStart = 727998, XrefRangeEnd = 728005, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string GetOneID()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOneID_Public_Static_String_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOneID_Public_Static_String_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(returnValue);
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 728014L, RefRangeEnd = 728015L, XrefRangeStart = 728009L, XrefRangeEnd = 728014L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 728014, RefRangeEnd = 728015, XrefRangeStart = 728009, XrefRangeEnd = 728014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void TMInit()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TMInit_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TMInit_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -469,36 +469,36 @@ public sealed class TapThemis : Il2CppSystem.Object
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 728027L, XrefRangeEnd = 728038L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 728027, XrefRangeEnd = 728038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void add__LogCallbackEventHandler(LogCallbackDelegate value)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add__LogCallbackEventHandler_Private_Static_add_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add__LogCallbackEventHandler_Private_Static_add_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 728038L, XrefRangeEnd = 728049L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 728038, XrefRangeEnd = 728049, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void remove__LogCallbackEventHandler(LogCallbackDelegate value)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove__LogCallbackEventHandler_Private_Static_rem_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove__LogCallbackEventHandler_Private_Static_rem_Void_LogCallbackDelegate_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe static string PluginVersion
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 728049L, XrefRangeEnd = 728053L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 728049, XrefRangeEnd = 728053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PluginVersion_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PluginVersion_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -507,11 +507,11 @@ public sealed class TapThemis : Il2CppSystem.Object
 	public unsafe static bool IsInitialized
 	{
 		[CallerCount(17)]
-		[CachedScanResults(RefRangeStart = 728057L, RefRangeEnd = 728074L, XrefRangeStart = 728053L, XrefRangeEnd = 728057L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 728057, RefRangeEnd = 728074, XrefRangeStart = 728053, XrefRangeEnd = 728057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInitialized_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInitialized_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed Boolean, so the result is unboxed and read in
 			// place; a null return here would be dereferenced without a check.
@@ -522,11 +522,11 @@ public sealed class TapThemis : Il2CppSystem.Object
 	public unsafe static bool AutoQuitApplicationAfterReport
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 728074L, XrefRangeEnd = 728078L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 728074, XrefRangeEnd = 728078, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AutoQuitApplicationAfterReport_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AutoQuitApplicationAfterReport_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-Boolean unboxing as IsInitialized.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -534,16 +534,16 @@ public sealed class TapThemis : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 728107L, RefRangeEnd = 728108L, XrefRangeStart = 728078L, XrefRangeEnd = 728107L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 728107, RefRangeEnd = 728108, XrefRangeStart = 728078, XrefRangeEnd = 728107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void _RegisterExceptionHandler()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterExceptionHandler_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterExceptionHandler_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(10)]
-	[CachedScanResults(RefRangeStart = 728128L, RefRangeEnd = 728138L, XrefRangeStart = 728108L, XrefRangeEnd = 728128L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 728128, RefRangeEnd = 728138, XrefRangeStart = 728108, XrefRangeEnd = 728128, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void LocalDebugLog(string format, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
 	{
 		// The native side receives an empty array instead of null, so a format call with no
@@ -556,7 +556,7 @@ public sealed class TapThemis : Il2CppSystem.Object
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(format);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LocalDebugLog_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LocalDebugLog_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -565,14 +565,14 @@ public sealed class TapThemis : Il2CppSystem.Object
 	/// native handling for the given args.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 728167L, XrefRangeEnd = 728186L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 728167, XrefRangeEnd = 728186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void _OnUncaughtExceptionHandler(Il2CppSystem.Object sender, Il2CppSystem.UnhandledExceptionEventArgs args)
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUncaughtExceptionHandler_Private_Static_Void_Object_UnhandledExceptionEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUncaughtExceptionHandler_Private_Static_Void_Object_UnhandledExceptionEventArgs_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -35,7 +35,7 @@ namespace UnityEngine
                 IntPtr intPtr2 = default(IntPtr);
                 // The native call writes any thrown exception into intPtr2 rather than throwing,
                 // so the next line must run before the result is used.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_terrainData_Public_get_TerrainData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_terrainData_Public_get_TerrainData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr3 = intPtr;
                 // A zero pointer means no terrain data is attached; it maps to null instead of a
@@ -51,7 +51,7 @@ namespace UnityEngine
                 // The value may be null: Il2CppObjectBaseToPtr is used here, not the NotNull form,
                 // so a null clears the native terrain data.
                 IntPtr* value2 = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_terrainData_Public_set_Void_TerrainData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_terrainData_Public_set_Void_TerrainData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
         }
@@ -62,7 +62,7 @@ namespace UnityEngine
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerrainCollider>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

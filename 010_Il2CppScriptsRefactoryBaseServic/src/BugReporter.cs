@@ -31,7 +31,7 @@ namespace Il2CppScriptsRefactory.BaseService.BugReporter
             *(__args + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)stackTrace));
             IntPtr __exception = default(IntPtr);
             // The method is static, so no instance pointer is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportError_Public_Static_Void_ReadOnlySpan_1_Char_ReadOnlySpan_1_Char_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportError_Public_Static_Void_ReadOnlySpan_1_Char_ReadOnlySpan_1_Char_ReadOnlySpan_1_Char_0, IntPtr.Zero, (void**)__args, out __exception);
             // A native exception is rethrown as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

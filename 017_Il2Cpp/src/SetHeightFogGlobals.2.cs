@@ -71,7 +71,7 @@ public unsafe partial class SetHeightFogGlobals : UnityEngine.MonoBehaviour
         void** param = null;
         // The native method runs on the same native instance; any exception it raises comes back
         // through ptr instead of propagating as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyShaderGlobals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyShaderGlobals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         // Converts a non-zero ptr into a managed exception, so a native failure is never silently
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -91,7 +91,7 @@ public unsafe partial class SetHeightFogGlobals : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = System.IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return;
     }
@@ -107,7 +107,7 @@ public unsafe partial class SetHeightFogGlobals : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = System.IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return;
     }
@@ -125,7 +125,7 @@ public unsafe partial class SetHeightFogGlobals : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = System.IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return;
     }
@@ -142,7 +142,7 @@ public unsafe partial class SetHeightFogGlobals : UnityEngine.MonoBehaviour
         // this class; this invoke runs the native constructor on it.
         System.IntPtr ptr = System.IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -39,7 +39,7 @@ namespace Il2Cpp
             // The runtime allocation above leaves fields uninitialised, so the native
             // parameterless constructor runs here; any exception it throws is written into zero
             // and rethrown on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneQualityConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneQualityConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -228,6 +228,15 @@ namespace UnityEngine.AI
             InvokeStatic(NativeMethodInfoPtr_RemoveAllNavMeshData, null);
         }
 
+        /// <summary>
+        /// Takes data added by AddNavMeshData out of the navigation system; the handle is no
+        /// longer valid afterwards, as after NavMeshDataInstance.Remove.
+        /// </summary>
+        public static void RemoveNavMeshData(NavMeshDataInstance handle)
+        {
+            handle.Remove();
+        }
+
         public sealed class OnNavMeshPreUpdate : Il2CppSystem.MulticastDelegate
         {
             private static readonly nint NativeMethodInfoPtr_Invoke;

@@ -32,7 +32,7 @@ namespace Il2CppXD.SDK.Push
             // side does with it is up to that side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             // The native method is static, so a zero instance pointer is passed.
-            IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_RequestPermission_Public_Static_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_RequestPermission_Public_Static_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, out ptr);
             // Any native exception raised during the call is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -46,7 +46,7 @@ namespace Il2CppXD.SDK.Push
             // The callback delegate must be a native-side Action wrapper, since only its native
             // pointer is handed over.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_SetPushCallback_Public_Static_Void_Action_1_XDGPushData_0, IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_SetPushCallback_Public_Static_Void_Action_1_XDGPushData_0, IntPtr.Zero, (void**)args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -55,7 +55,7 @@ namespace Il2CppXD.SDK.Push
         public unsafe static Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> GetLatestPushData()
         {
             IntPtr ptr = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_GetLatestPushData_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPush.NativeMethodInfoPtr_GetLatestPushData_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Null when the native call returns no dictionary, for example when there is no data;
             // otherwise the pooled wrapper is returned.

@@ -44,7 +44,7 @@ namespace Il2CppXD.SDK.Push
                 IntPtr ptr = IntPtr.Zero;
                 // The "NotNull" conversion throws when this wrapper holds no native object, so a
                 // disposed or empty wrapper fails here and never reaches native code.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Converts the returned native string into a managed copy.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -58,7 +58,7 @@ namespace Il2CppXD.SDK.Push
                 IntPtr* args = stackalloc IntPtr[1];
                 // The string is converted to a native string before the call.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_Title_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_Title_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -70,7 +70,7 @@ namespace Il2CppXD.SDK.Push
             get
             {
                 IntPtr ptr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_Body_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_Body_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -81,7 +81,7 @@ namespace Il2CppXD.SDK.Push
                 IntPtr ptr = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_Body_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_Body_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -93,7 +93,7 @@ namespace Il2CppXD.SDK.Push
             get
             {
                 IntPtr ptr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_ExtraData_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_get_ExtraData_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // A zero pointer becomes null; otherwise the object pool supplies the managed
                 // wrapper.
@@ -108,7 +108,7 @@ namespace Il2CppXD.SDK.Push
                 // The plain conversion lets a null dictionary through as a zero pointer, so
                 // passing null clears the property instead of throwing.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_ExtraData_Public_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr_set_ExtraData_Public_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -118,7 +118,7 @@ namespace Il2CppXD.SDK.Push
         public unsafe XDGPushData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDGPushData>.NativeClassPtr))
         {
             IntPtr ptr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(XDGPushData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

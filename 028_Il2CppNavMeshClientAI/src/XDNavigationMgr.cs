@@ -37,7 +37,7 @@ public class XDNavigationMgr : Il2CppSystem.Object
         {
             nint exc = default;
             // This is a static native method, so no instance pointer and no arguments are passed.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_XDNavigationMgr_0, 0, (void**)null, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_XDNavigationMgr_0, 0, (void**)null, out exc);
             // Any native exception is rethrown as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means no manager exists, so this returns null. Otherwise the pool
@@ -57,7 +57,7 @@ public class XDNavigationMgr : Il2CppSystem.Object
         // converted path.
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadNavMeshDataSync_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadNavMeshDataSync_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the bool boxed, so it is unboxed before returning.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -69,7 +69,7 @@ public class XDNavigationMgr : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadNavMeshDataSync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadNavMeshDataSync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,7 +79,7 @@ public class XDNavigationMgr : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadNavMeshDataAsync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadNavMeshDataAsync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -92,7 +92,7 @@ public class XDNavigationMgr : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDNavigationMgr>.NativeClassPtr))
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -22,14 +22,31 @@ namespace NORVATIA
 
 		private void Awake()
 		{
+			m_timeCache = BaketimeType.e_empty;
+			GIManager.Instance.LoadScene(sceneName, lightmapTexCount);
+			m_bInitScene = true;
+			StartGetTime();
+			InitTime(GIManager.Instance.clientHour);
 		}
 
 		private void Update()
 		{
+			if (!m_bInitScene)
+			{
+				return;
+			}
+			LoadGI(GIManager.IsNight(GIManager.Instance.clientHour) ? (int)BaketimeType.e_night : (int)BaketimeType.e_day);
+			GIManager.Instance.Update();
 		}
 
 		private void OnDestroy()
 		{
+			if (!m_bInitScene)
+			{
+				return;
+			}
+			m_bInitScene = false;
+			ProbeManager2.Instance.UnloadScene(sceneName);
 		}
 
 		private void StartGetTime()
@@ -41,6 +58,8 @@ namespace NORVATIA
 		/// </summary>
 		public void InitTime(int hour)
 		{
+			GIManager.Instance.clientHour = hour;
+			LoadGI(GIManager.IsNight(hour) ? (int)BaketimeType.e_night : (int)BaketimeType.e_day);
 		}
 
 		/// <summary>
@@ -48,6 +67,14 @@ namespace NORVATIA
 		/// </summary>
 		public void LoadGI(int timeIndex)
 		{
+			BaketimeType time = (BaketimeType)timeIndex;
+			if (time == m_timeCache)
+			{
+				return;
+			}
+			m_timeCache = time;
+			GIManager.Instance.SwitchTime(time);
+			ProbeManager2.Instance.SwitchBakeTime(sceneName, time);
 		}
 	}
 }

@@ -12,8 +12,8 @@ namespace NORVATIA
 
 		public LightmapID(int index, BaketimeType time)
 		{
-			lightmapIndex = 0;
-			lightmapTime = default(BaketimeType);
+			lightmapIndex = index;
+			lightmapTime = time;
 		}
 	}
 }

@@ -18,7 +18,7 @@ public class ISQLiteSchemaExtensions : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
         var __arg0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cnn);
         // The method is resolved on the object's own runtime class, so an override in the concrete
         // native type runs rather than this interface's abstract slot.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BuildTempSchema_Public_Abstract_Virtual_New_Void_SqliteConnection_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &__arg0, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BuildTempSchema_Public_Abstract_Virtual_New_Void_SqliteConnection_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &__arg0, out exc);
         // A native exception surfaces here as a managed exception, only after the call returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

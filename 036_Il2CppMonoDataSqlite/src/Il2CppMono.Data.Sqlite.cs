@@ -64,7 +64,7 @@ public sealed class SQLiteCallback : Il2CppSystem.MulticastDelegate
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// A native exception is reported through zero instead of unwinding. For a void method the
 		// returned pointer is not used.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -130,7 +130,7 @@ public sealed class SQLiteFinalCallback : Il2CppSystem.MulticastDelegate
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteFinalCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteFinalCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -193,7 +193,7 @@ public sealed class SQLiteCollation : Il2CppSystem.MulticastDelegate
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteCollation.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SQLiteCollation.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The int result comes back boxed as a native object, so it is unboxed and read as 32
 		// bits. This line must stay after the exception check, which throws before an unusable

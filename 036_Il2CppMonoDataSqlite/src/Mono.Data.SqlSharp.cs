@@ -40,7 +40,7 @@ namespace Il2CppMono.Data.Sqlite
 				IntPtr intPtr = default(IntPtr);
 				// A zero instance pointer and no argument array are passed because the getter is
 				// static and takes no parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**)null, out intPtr);
 				// The exception pointer is checked before the result is used, so a native throw
 				// surfaces as a managed exception instead of a bogus return value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -58,7 +58,7 @@ namespace Il2CppMono.Data.Sqlite
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_DataTypes_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_DataTypes_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -71,7 +71,7 @@ namespace Il2CppMono.Data.Sqlite
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_Keywords_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_Keywords_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -84,7 +84,7 @@ namespace Il2CppMono.Data.Sqlite
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_MetaDataCollections_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_MetaDataCollections_Internal_Static_get_String_0, IntPtr.Zero, (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}

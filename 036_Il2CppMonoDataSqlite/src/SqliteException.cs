@@ -100,7 +100,7 @@ public sealed class SqliteException : DbException
         // StreamingContext is a value type, so the native call needs a pointer to its unboxed
         // data, not to the box.
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Any exception thrown by the native constructor comes back through intPtr and is rethrown
         // here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -112,7 +112,7 @@ public sealed class SqliteException : DbException
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SqliteException>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

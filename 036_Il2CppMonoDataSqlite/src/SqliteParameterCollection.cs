@@ -85,7 +85,7 @@ namespace Il2CppMono.Data.Sqlite
             // The this(...) initializer has already allocated a native object of this class, with
             // its fields zeroed. This call runs the native constructor on that object with cmd as
             // its only argument. Without it, _command and _parameterList stay zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SqliteCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SqliteCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // A native exception comes back only through __exception. It is rethrown here as a
             // managed exception before the wrapper is used.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -104,7 +104,7 @@ namespace Il2CppMono.Data.Sqlite
                 var __exception = default(System.IntPtr);
                 // The property takes no arguments, so a null argument array is passed.
                 System.IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSynchronized_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSynchronized_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The runtime returns value-type results boxed. Unboxing gives a pointer to the
                 // raw bool inside the box, and that bool is copied out.
@@ -122,7 +122,7 @@ namespace Il2CppMono.Data.Sqlite
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(System.IntPtr);
                 System.IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFixedSize_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFixedSize_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The bool is copied out of the boxed result in the same way as in IsSynchronized.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -139,7 +139,7 @@ namespace Il2CppMono.Data.Sqlite
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(System.IntPtr);
                 System.IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The bool is copied out of the boxed result in the same way as in IsSynchronized.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -156,7 +156,7 @@ namespace Il2CppMono.Data.Sqlite
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(System.IntPtr);
                 System.IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SyncRoot_Public_Virtual_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SyncRoot_Public_Virtual_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero result becomes null. Any other result is wrapped as a general object,
                 // whatever its native type.
@@ -172,7 +172,7 @@ namespace Il2CppMono.Data.Sqlite
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(System.IntPtr);
             System.IntPtr* __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero result becomes null. The enumerator returned is a native one, wrapped through
             // the object pool.
@@ -189,7 +189,7 @@ namespace Il2CppMono.Data.Sqlite
             var __args = stackalloc System.IntPtr[1];
             // A null parameter is passed as a zero pointer, and the native Add handles it.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_SqliteParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_SqliteParameter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned int is copied out of the boxed result and passed on without being
             // checked.
@@ -207,7 +207,7 @@ namespace Il2CppMono.Data.Sqlite
             // The value is passed as a general object. Any type checking on it is done by the
             // native Add.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The int is copied out of the boxed result in the same way as in the typed Add.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -225,7 +225,7 @@ namespace Il2CppMono.Data.Sqlite
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(parameterName);
             // A null value is passed as a zero pointer.
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWithValue_Public_SqliteParameter_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWithValue_Public_SqliteParameter_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero result becomes null. Otherwise the parameter the native call produced is
             // returned through the object pool.
@@ -241,7 +241,7 @@ namespace Il2CppMono.Data.Sqlite
             var __exception = default(System.IntPtr);
             System.IntPtr* __args = null;
             // Nothing is returned, so only the exception check follows the call.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -256,7 +256,7 @@ namespace Il2CppMono.Data.Sqlite
             // A null value is passed as a zero pointer, and the native Contains decides the
             // answer.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The bool is copied out of the boxed result.
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -271,7 +271,7 @@ namespace Il2CppMono.Data.Sqlite
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(System.IntPtr);
                 System.IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The count is read from the native object on every call and is never cached, so
                 // it reflects changes made by native code.
@@ -289,7 +289,7 @@ namespace Il2CppMono.Data.Sqlite
             var __args = stackalloc System.IntPtr[1];
             // The name is converted into a native string before the call.
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(parameterName);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned index comes back unchanged from native code.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -304,7 +304,7 @@ namespace Il2CppMono.Data.Sqlite
             var __exception = default(System.IntPtr);
             var __args = stackalloc System.IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned index comes back unchanged from native code, just as in the lookup by
             // name.
@@ -321,7 +321,7 @@ namespace Il2CppMono.Data.Sqlite
             var __args = stackalloc System.IntPtr[1];
             // A null value is passed as a zero pointer to the native Remove.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -334,7 +334,7 @@ namespace Il2CppMono.Data.Sqlite
             var __exception = default(System.IntPtr);
             System.IntPtr* __args = null;
             // This takes no arguments and returns nothing, so only exceptions are reported.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unbind_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unbind_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -349,7 +349,7 @@ namespace Il2CppMono.Data.Sqlite
             // A null statement is passed as a zero pointer, and the native method decides how to
             // handle it.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(activeStatement);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapParameters_Internal_Void_SqliteStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapParameters_Internal_Void_SqliteStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -269,7 +269,7 @@ public abstract class UnsafeNativeMethods : Il2CppSystem.Object
 		void** param = null;
 		// The instance is IntPtr.Zero because the runtime method is static. A null argument array
 		// is passed because it takes no parameters.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(UnsafeNativeMethods.NativeMethodInfoPtr_sqlite3_libversion_Internal_Static_IntPtr_0, IntPtr.Zero, (void**)param, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(UnsafeNativeMethods.NativeMethodInfoPtr_sqlite3_libversion_Internal_Static_IntPtr_0, IntPtr.Zero, (void**)param, out exc);
 		// This check must come before the unbox. When the runtime method throws, exc is nonzero
 		// and ptr is not a usable boxed result, so unboxing it would read invalid memory.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -292,7 +292,7 @@ public abstract class UnsafeNativeMethods : Il2CppSystem.Object
 		void** param = null;
 		// Static and parameterless, like sqlite3_libversion, so the instance is zero and the
 		// argument array is null.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(UnsafeNativeMethods.NativeMethodInfoPtr_sqlite3_libversion_number_Internal_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(UnsafeNativeMethods.NativeMethodInfoPtr_sqlite3_libversion_number_Internal_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unbox rule as above, read as a 32-bit int. In SQLite the number is major*1000000 +
 		// minor*1000 + patch, so 3031001 means 3.31.1. Compare versions with this number rather

@@ -29,7 +29,7 @@ namespace Il2CppSystem.Transactions
             args[0] = ___enlistment_Arg;
             // The abstract method is resolved against the actual native object, so the
             // implementing class's Rollback is the one that runs.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Rollback_Public_Abstract_Virtual_New_Void_Enlistment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Rollback_Public_Abstract_Virtual_New_Void_Enlistment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -31,7 +31,7 @@ namespace Il2CppSystem.Transactions
             args[0] = ___singlePhaseEnlistment_Arg;
             // A virtual lookup on the native object picks the implementing override. Calling the
             // abstract method info directly would not run any implementation.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Rollback_Public_Abstract_Virtual_New_Void_SinglePhaseEnlistment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Rollback_Public_Abstract_Virtual_New_Void_SinglePhaseEnlistment_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -44,7 +44,7 @@ namespace Il2CppSystem.Transactions
             args[1] = ___e_Arg;
             // The stored method is called directly with no virtual lookup. The return pointer is
             // ignored because the method is void.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_TransactionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_TransactionEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception reported through the out pointer is raised here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,7 +66,7 @@ namespace Il2CppSystem.Transactions
             args[1] = ___e_Arg;
             args[2] = ___callback_Arg;
             args[3] = ___object_Arg;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_TransactionEventArgs_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_TransactionEventArgs_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer maps to null. Anything else is fetched through the object pool rather
             // than wrapped again.
@@ -82,7 +82,7 @@ namespace Il2CppSystem.Transactions
             System.IntPtr* args = stackalloc System.IntPtr[1];
             var ___result_Arg = IL2CPP.Il2CppObjectBaseToPtr(result);
             args[0] = ___result_Arg;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Errors from the native EndInvoke surface here, after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Runs in edit mode too, but these callbacks are empty, so globals change only when
-/// ApplyShaderGlobals is called.
+/// Runs in edit mode too: the globals are applied on Start and cleared on OnDisable.
 /// </summary>
 [ExecuteAlways]
 public class SetHeightFogGlobals : MonoBehaviour
@@ -56,13 +55,20 @@ public class SetHeightFogGlobals : MonoBehaviour
 
     void Start()
     {
+        ApplyShaderGlobals();
     }
 
     void Update()
     {
     }
 
+    /// <summary>
+    /// Turns the fog off for every shader: no density on either layer and no opacity.
+    /// </summary>
     void OnDisable()
     {
+        Shader.SetGlobalFloat("gHeightFogDensity", 0f);
+        Shader.SetGlobalVector("gHeightFogSecondFogHeightDensity", Vector4.zero);
+        Shader.SetGlobalFloat("gHeightFogMaxOpacity", 0f);
     }
 }

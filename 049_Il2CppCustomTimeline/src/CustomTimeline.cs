@@ -132,7 +132,7 @@ namespace Il2CppCustomTimeline
             IntPtr intPtr = IntPtr.Zero;
             // The constructor takes no arguments, so a null argument array is passed.
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // A native exception reported through intPtr is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -317,7 +317,7 @@ namespace Il2CppCustomTimeline
         {
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -371,7 +371,7 @@ namespace Il2CppCustomTimeline
         {
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomAnimatorTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

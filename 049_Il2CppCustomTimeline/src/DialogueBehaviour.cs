@@ -46,7 +46,7 @@ namespace Il2CppCustomTimeline
             // The chained constructor allocates the native object; this invokes its native
             // parameterless constructor and rethrows any native exception.
             var ___0_exc = (IntPtr) 0;
-            var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ___0_exc);
+            var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ___0_exc);
             Il2CppException.RaiseExceptionIfNecessary(___0_exc);
         }
         /// <summary>

@@ -49,7 +49,7 @@ namespace Il2CppCustomTimeline
                 // Throws on a null or collected native object before the invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 var ___0_exc = (IntPtr) 0;
-                var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ___0_exc);
+                var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ___0_exc);
                 Il2CppException.RaiseExceptionIfNecessary(___0_exc);
                 // The native getter returns a boxed enum, so the value is unboxed and copied out
                 // rather than taken from the return pointer itself.
@@ -65,7 +65,7 @@ namespace Il2CppCustomTimeline
             // parameterless constructor on that fresh object, and a native exception is rethrown
             // as a managed one.
             var ___0_exc = (IntPtr) 0;
-            var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ___0_exc);
+            var ___0_ret = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ___0_exc);
             Il2CppException.RaiseExceptionIfNecessary(___0_exc);
         }
         /// <summary>

@@ -22,7 +22,7 @@ public class MarkerBehaviour : PlayableBehaviour
         IntPtr intPtr = default;
         // Runs the native parameterless constructor on the freshly allocated object; without it
         // the native fields stay at their zeroed defaults.
-        IL2CPP.il2cpp_runtime_invoke(MarkerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // A native exception from the constructor surfaces here as a managed exception, after the
         // object was already allocated.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

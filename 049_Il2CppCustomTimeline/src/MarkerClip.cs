@@ -20,7 +20,7 @@ public class MarkerClip : PlayableAsset
     {
         IntPtr intPtr = default;
         // Invokes the native constructor with no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(MarkerClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public MarkerClip(IntPtr pointer) : base(pointer)

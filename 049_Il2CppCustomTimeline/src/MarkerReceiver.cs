@@ -84,7 +84,7 @@ public class MarkerReceiver : MonoBehaviour
         IntPtr intPtr = default;
         // Calls the native private Awake; calling it by hand runs its logic again outside Unity's
         // own lifecycle.
-        IL2CPP.il2cpp_runtime_invoke(MarkerReceiver.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerReceiver.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -93,7 +93,7 @@ public class MarkerReceiver : MonoBehaviour
     public unsafe MarkerReceiver() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkerReceiver>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(MarkerReceiver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerReceiver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public MarkerReceiver(IntPtr pointer) : base(pointer)

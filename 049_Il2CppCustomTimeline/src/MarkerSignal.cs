@@ -23,7 +23,7 @@ public class MarkerSignal : AnnotationMarker
             IntPtr num = default;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native getter returns a boxed struct, which is unboxed and copied out below.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_PropertyName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Returns a copy; changing it does not change the native marker.
             return *(PropertyName*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -39,7 +39,7 @@ public class MarkerSignal : AnnotationMarker
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Calls the explicit interface implementation of the notification flags provider,
             // which is private on the native side.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr_UnityEngine_Timeline_INotificationOptionProvider_get_flags_Private_Virtual_Final_New_get_NotificationFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr_UnityEngine_Timeline_INotificationOptionProvider_get_flags_Private_Virtual_Final_New_get_NotificationFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The flags come from native logic, so they can differ from the raw emitOnce field.
             return *(NotificationFlags*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -117,7 +117,7 @@ public class MarkerSignal : AnnotationMarker
     public unsafe MarkerSignal() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkerSignal>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerSignal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public MarkerSignal(IntPtr pointer) : base(pointer)

@@ -20,7 +20,7 @@ public class MarkerTrack : TrackAsset
     {
         IntPtr intPtr = default;
         // Runs the native TrackAsset subclass constructor on the newly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(MarkerTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(MarkerTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     /// <summary>

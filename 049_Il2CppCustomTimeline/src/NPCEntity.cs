@@ -21,7 +21,7 @@ public class NPCEntity : MonoBehaviour
         IntPtr intPtr = default;
         // Invokes the native constructor on a fresh object outside Unity's component creation
         // path.
-        IL2CPP.il2cpp_runtime_invoke(NPCEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NPCEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     /// <summary>

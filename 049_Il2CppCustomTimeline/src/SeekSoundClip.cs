@@ -46,7 +46,7 @@ namespace Il2CppCustomTimeline
             IntPtr* intPtr_param_ = null;
             // The native constructor takes no arguments, so a null argument array is passed; any
             // native exception comes back through intPtr.
-            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

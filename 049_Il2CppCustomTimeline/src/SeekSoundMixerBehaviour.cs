@@ -57,7 +57,7 @@ namespace Il2CppCustomTimeline
             IntPtr* intPtr_param_ = null;
             // The instance pointer must be non-null, which holds because il2cpp_object_new
             // allocated it in the chained constructor.
-            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

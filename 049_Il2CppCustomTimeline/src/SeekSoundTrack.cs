@@ -37,7 +37,7 @@ namespace Il2CppCustomTimeline
             IntPtr* intPtr_param_ = null;
             // Runs the native parameterless constructor on the freshly allocated object, then
             // rethrows any native exception as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -31,7 +31,7 @@ namespace Il2CppCustomTimeline
         {
             IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[0];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

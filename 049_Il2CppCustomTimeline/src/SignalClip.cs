@@ -49,7 +49,7 @@ public class SignalClip : PlayableAsset
             var returnValue4 = (IntPtr) 0;
             var intPtr0 = (IntPtr*) null;
             // Static getter, so the instance argument is zero and no argument array is passed.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_signalTypeDefine_Private_Static_get_IEnumerable_0, (IntPtr) 0, (void**) intPtr0, ref returnValue4);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_signalTypeDefine_Private_Static_get_IEnumerable_0, (IntPtr) 0, (void**) intPtr0, out returnValue4);
             // A native exception comes back through returnValue4 and is rethrown here before the
             // result pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(returnValue4);
@@ -77,7 +77,7 @@ public class SignalClip : PlayableAsset
         var returnValue = (IntPtr) 0;
         var intPtr = (IntPtr*) null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**) intPtr, ref returnValue);
+            (void**) intPtr, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 

@@ -47,7 +47,7 @@ public class SignalMixerBehaviour : PlayableBehaviour
         var returnValue = (IntPtr) 0;
         var intPtr = (IntPtr*) null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**) intPtr, ref returnValue);
+            (void**) intPtr, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
     

@@ -48,7 +48,7 @@ namespace Il2CppCustomTimeline
             nint native_method_ptr_ = NativeMethodInfoPtr__ctor_Public_Void_0;
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr_param_ = null;
-            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(native_method_ptr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -25,7 +25,7 @@ namespace Il2Cpp
             // The native object is allocated by the chained constructor first; this call then runs
             // the native constructor on it.
             IntPtr exc=default;
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public static BakeFakeGIV2 Instance
@@ -143,7 +143,7 @@ namespace Il2Cpp
             __params[0]=IL2CPP.Il2CppObjectBaseToPtr(calculateCS);
             // The return pointer is unused because the native method returns void; any managed
             // exception comes back through exc.
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_ComputeShader_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_ComputeShader_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,out exc);
             // A native exception is rethrown here as a managed one, so callers see failures from
             // the native method as exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -158,7 +158,7 @@ namespace Il2Cpp
             // The list is handed over by reference, so the native side sees the same list object,
             // not a copy made here.
             __params[0]=IL2CPP.Il2CppObjectBaseToPtr(lights);
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeLights_Public_Void_List_1_Light_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeLights_Public_Void_List_1_Light_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -171,7 +171,7 @@ namespace Il2Cpp
             // Each entry is a matrix describing one wall occlusion volume; a null list is passed
             // as a zero pointer.
             __params[0]=IL2CPP.Il2CppObjectBaseToPtr(wallOcclusions);
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeWallOcclusions_Public_Void_List_1_Matrix4x4_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeWallOcclusions_Public_Void_List_1_Matrix4x4_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -183,7 +183,7 @@ namespace Il2Cpp
             IntPtr* __params=stackalloc IntPtr[1];
             // Same handover as the wall occlusions, but into the window occlusion setter.
             __params[0]=IL2CPP.Il2CppObjectBaseToPtr(windowOcclusions);
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeWindowOcclusions_Public_Void_List_1_Matrix4x4_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBakeWindowOcclusions_Public_Void_List_1_Matrix4x4_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)__params,out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(2)]
@@ -194,7 +194,7 @@ namespace Il2Cpp
             IntPtr exc=default;
             // Update runs one native step; it is not driven by the engine through this wrapper, so
             // callers invoke it each frame themselves.
-            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref exc);
+            IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -213,7 +213,7 @@ namespace Il2Cpp
                 IntPtr exc=default;
                 // Allocation happens in the chained constructor; this runs the native constructor
                 // so field defaults are set before use.
-                IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref exc);
+                IntPtr ptr=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             public UnityEngine.Vector3 Position

@@ -59,7 +59,7 @@ public class BakeFakeGIV2Test : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // Throws before the call if this proxy has no native object behind it. There are no
         // arguments, so the argument array is null.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed throw, so failures inside native OnEnable reach
         // the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ public class BakeFakeGIV2Test : MonoBehaviour
     public unsafe void OnDisable()
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,7 +79,7 @@ public class BakeFakeGIV2Test : MonoBehaviour
     public unsafe void Update()
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -92,7 +92,7 @@ public class BakeFakeGIV2Test : MonoBehaviour
     public unsafe void Bake()
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -102,7 +102,7 @@ public class BakeFakeGIV2Test : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BakeFakeGIV2Test>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

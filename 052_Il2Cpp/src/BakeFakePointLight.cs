@@ -84,7 +84,7 @@ namespace Il2Cpp
             // The method takes no arguments, so a null argument array is passed.
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer points at a native
             // object, so no call is made on a null instance.
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref exception);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exception);
             // A managed exception thrown inside the native method is reported only through this
             // out pointer; rethrowing here stops a failed call from being treated as a good result
             // and then unboxed.

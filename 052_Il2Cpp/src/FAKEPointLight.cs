@@ -264,7 +264,7 @@ namespace Il2Cpp
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtr, instance, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtr, instance, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

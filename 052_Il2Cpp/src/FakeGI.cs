@@ -110,7 +110,7 @@ namespace Il2Cpp
         public unsafe FakeGI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FakeGI>.NativeClassPtr))
         {
             nint intPtr = default;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(FakeGI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(FakeGI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -122,7 +122,7 @@ namespace Il2Cpp
             nint intPtr = default;
             // Close takes no arguments, so a null argument array is passed. A native exception is
             // raised here after the call returns.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(FakeGI.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(FakeGI.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

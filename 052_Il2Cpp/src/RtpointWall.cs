@@ -123,7 +123,7 @@ public class RtpointWall : MonoBehaviour
 		// The native call reports failure through this out pointer instead of throwing, so it must
 		// start at zero.
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		// Rethrows any native exception as a managed one; skipping this would silently drop the
 		// failure.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
@@ -133,7 +133,7 @@ public class RtpointWall : MonoBehaviour
 	public unsafe int GetRefInstanceID()
 	{
 		nint exceptionPointer = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRefInstanceID_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRefInstanceID_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		// A value-type result comes back boxed, so it is unboxed and read as a 32-bit int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -146,7 +146,7 @@ public class RtpointWall : MonoBehaviour
 	public unsafe bool IsPass()
 	{
 		nint exceptionPointer = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPass_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPass_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		// The boxed result is read as a single bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -161,7 +161,7 @@ public class RtpointWall : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
@@ -170,7 +170,7 @@ public class RtpointWall : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
@@ -180,7 +180,7 @@ public class RtpointWall : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RtpointWall>.NativeClassPtr))
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 

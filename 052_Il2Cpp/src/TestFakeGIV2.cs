@@ -72,7 +72,7 @@ public class TestFakeGIV2 : MonoBehaviour
 	public unsafe void Awake()
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
@@ -80,7 +80,7 @@ public class TestFakeGIV2 : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 
@@ -90,7 +90,7 @@ public class TestFakeGIV2 : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TestFakeGIV2>.NativeClassPtr))
 	{
 		nint exceptionPointer = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 	}
 

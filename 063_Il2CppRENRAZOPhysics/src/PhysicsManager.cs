@@ -191,7 +191,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 			nint ex = default(nint);
 			// Static method, so the instance argument is 0 and there are no parameters. A native
 			// exception comes back through ex instead of being thrown here.
-			nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hitMaxCount_Public_Static_get_Int32_0, 0, null, ref ex);
+			nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hitMaxCount_Public_Static_get_Int32_0, 0, null, out ex);
 			// This must come before the unbox: if the native call threw, intPtr does not hold a
 			// boxed int, and reading through it would fault.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -208,7 +208,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 		nint ex = default(nint);
 		// Same calling pattern as hitMaxCount: the result is boxed and exceptions are reported
 		// through ex.
-		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUsingXDPhysics_Public_Static_Boolean_0, 0, null, ref ex);
+		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUsingXDPhysics_Public_Static_Boolean_0, 0, null, out ex);
 		// Checked before unboxing for the same reason as in hitMaxCount.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		// This calls the native method each time and does not cache the result, so the answer can
@@ -223,7 +223,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 		// Advances the native physics world by one step. It takes no arguments, so the step size
 		// is decided on the native side.
 		nint ex = default(nint);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Static_Void_0, 0, null, ref ex);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Static_Void_0, 0, null, out ex);
 		// A native exception in Tick is rethrown as a managed exception here. The caller's loop
 		// must handle it, or the frame update stops.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -236,7 +236,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 		// Sets up the native physics state. It is expected to run before Tick or any query that
 		// depends on that state.
 		nint ex = default(nint);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, 0, null, ref ex);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, 0, null, out ex);
 		// Init failures surface here. Continuing after one leaves the native state only partly set
 		// up.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -249,7 +249,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 		// Resets the native physics world. Colliders and controllers created earlier should be
 		// treated as gone afterwards.
 		nint ex = default(nint);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, 0, null, ref ex);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, 0, null, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -265,7 +265,7 @@ public unsafe class PhysicsManager : Il2CppSystem.Object
 		nint ex = default(nint);
 		// The instance pointer is passed here because the native constructor is an instance
 		// method, unlike the static calls above.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -51,7 +51,7 @@ public class LCIMServiceConversation : LCIMConversation
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(client);
 		// The native constructor runs on the object already allocated by the chained constructor,
 		// after the managed wrapper is bound to it.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LCIMClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LCIMClient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// A native exception is reported through num rather than thrown. It must be checked right
 		// after the call, or a failure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -65,7 +65,7 @@ public class LCIMServiceConversation : LCIMConversation
 		nint num = default(nint);
 		// The method takes no parameters, so a null argument array is passed.
 		nint* param_ = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out num);
 		// This rethrows any native exception before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
@@ -82,7 +82,7 @@ public class LCIMServiceConversation : LCIMConversation
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		nint* param_ = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unsubscribe_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unsubscribe_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 != 0) ? Il2CppObjectPool.Get<Task>(num3) : null;
@@ -97,7 +97,7 @@ public class LCIMServiceConversation : LCIMConversation
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		nint* param_ = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubscription_Public_Task_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubscription_Public_Task_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 != 0) ? Il2CppObjectPool.Get<Task<bool>>(num3) : null;
@@ -113,7 +113,7 @@ public class LCIMServiceConversation : LCIMConversation
 		// The method is resolved against the runtime type of this object, so a native subclass
 		// that overrides FetchReciptTimestamps runs its own version. Calling the cached method
 		// pointer directly would skip that override.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FetchReciptTimestamps_Public_Virtual_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FetchReciptTimestamps_Public_Virtual_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 != 0) ? Il2CppObjectPool.Get<Task>(num3) : null;
@@ -155,7 +155,7 @@ public class LCIMServiceConversation : LCIMConversation
 			// The native MoveNext expects a pointer to the struct's data, not to the boxed object,
 			// so the wrapper's object is unboxed first. Changes the native method makes then land
 			// in this box's storage.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -168,7 +168,7 @@ public class LCIMServiceConversation : LCIMConversation
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The argument is unboxed for the same reason as in MoveNext.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -277,7 +277,7 @@ public class LCIMServiceConversation : LCIMConversation
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* param_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -289,7 +289,7 @@ public class LCIMServiceConversation : LCIMConversation
 			nint num = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -384,7 +384,7 @@ public class LCIMServiceConversation : LCIMConversation
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* param_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -396,7 +396,7 @@ public class LCIMServiceConversation : LCIMConversation
 			nint num = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

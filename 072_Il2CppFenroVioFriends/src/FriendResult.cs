@@ -62,7 +62,7 @@ namespace Il2CppFenroVio.Friends
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
 				// The runtime reports a thrown exception through the out pointer, not through the
 				// return value.
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_get_FriendList_Public_get_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_get_FriendList_Public_get_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				// Must run before the result is used. If the native getter threw, the returned
 				// pointer is not a valid collection.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -79,7 +79,7 @@ namespace Il2CppFenroVio.Friends
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 				*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_set_FriendList_Internal_set_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref empty);
+				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_set_FriendList_Internal_set_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out empty);
 				// Rethrows on the managed side anything the native setter threw.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 			}
@@ -96,7 +96,7 @@ namespace Il2CppFenroVio.Friends
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
-				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_get_Cursor_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_get_Cursor_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 				// The native string is copied into a new managed string, so changes to it are not
 				// seen by the native object.
@@ -110,7 +110,7 @@ namespace Il2CppFenroVio.Friends
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 				*args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_set_Cursor_Internal_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref empty);
+				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr_set_Cursor_Internal_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out empty);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 			}
 		}
@@ -122,7 +122,7 @@ namespace Il2CppFenroVio.Friends
 			global::System.IntPtr empty = global::System.IntPtr.Zero;
 			// Without this call the native object keeps only zeroed fields, because the runtime
 			// constructor never runs.
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.FriendResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 		}
 

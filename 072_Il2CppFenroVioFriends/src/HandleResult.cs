@@ -52,7 +52,7 @@ namespace Il2CppFenroVio.Friends
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
 				// The runtime returns the int boxed inside an object.
-				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_get_Code_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_get_Code_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 				// Unboxing yields a pointer to the raw 4-byte value, which is read as an int.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
@@ -70,7 +70,7 @@ namespace Il2CppFenroVio.Friends
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
-				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				// Checked before the returned pointer is turned into a string, because after a
 				// native exception it is not a valid string.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -84,7 +84,7 @@ namespace Il2CppFenroVio.Friends
 				global::System.IntPtr empty = global::System.IntPtr.Zero;
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 				*args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_set_Message_Internal_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref empty);
+				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr_set_Message_Internal_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out empty);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 			}
 		}
@@ -96,7 +96,7 @@ namespace Il2CppFenroVio.Friends
 			global::System.IntPtr empty = global::System.IntPtr.Zero;
 			// Any exception from the native constructor surfaces here. By then the wrapper is
 			// already bound to the allocated object.
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppFenroVio.Friends.HandleResult.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
 		}
 

@@ -105,7 +105,7 @@ namespace Il2CppFenroVio.Friends
         public NORLAVEXFriendInfo() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NORLAVEXFriendInfo>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any exception raised by the native constructor as a managed exception,
             // after allocation has already happened.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -120,7 +120,7 @@ namespace Il2CppFenroVio.Friends
                 // pointer is fetched again for the call.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_NORLAVEXUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_NORLAVEXUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native result comes back as null rather than as an empty wrapper.
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<NORLAVEXUser>(ret);
@@ -136,7 +136,7 @@ namespace Il2CppFenroVio.Friends
                 // handle null.
                 var arg0 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The single argument is passed as a pointer to a one-slot argument array.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_User_Internal_set_Void_NORLAVEXUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_User_Internal_set_Void_NORLAVEXUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -148,7 +148,7 @@ namespace Il2CppFenroVio.Friends
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Online_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Online_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read from
                 // the unboxed payload. A null return here would fault, not give false.
@@ -164,7 +164,7 @@ namespace Il2CppFenroVio.Friends
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichPresence_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichPresence_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The caller gets a wrapper over the native dictionary, not a managed copy.
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(ret);
@@ -177,7 +177,7 @@ namespace Il2CppFenroVio.Friends
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var arg0 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RichPresence_Internal_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RichPresence_Internal_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

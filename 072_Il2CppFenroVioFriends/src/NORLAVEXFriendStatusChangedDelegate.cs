@@ -143,7 +143,7 @@ namespace Il2CppFenroVio.Friends
                 // Calls the native getter on this object. Il2CppObjectBaseToPtrNotNull requires a
                 // live native pointer, so a wrapper whose native object is gone fails here rather
                 // than in native code.
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnNewRequestComing_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnNewRequestComing_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 // A managed exception thrown on the native side comes back through
                 // il2cppException. It is raised here as a managed exception, so a failing getter
                 // never hands back a half-read value.
@@ -165,7 +165,7 @@ namespace Il2CppFenroVio.Friends
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
                 // The setter's return value carries no data and is ignored. Only the exception
                 // slot is checked.
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnNewRequestComing_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnNewRequestComing_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 // Raises any exception thrown by the native setter. If it throws, whether the
                 // callback was stored depends on the native code.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -179,7 +179,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRequestAccepted_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRequestAccepted_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Same unwrapping as the other getters: zero maps to null, anything else is pooled
                 // as an action that takes a friendship request.
@@ -192,7 +192,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRequestAccepted_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRequestAccepted_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -204,7 +204,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRequestDeclined_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRequestDeclined_Public_get_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppFenroVio.Friends.NORLAVEXFriendshipRequest>>(ret);
             }
@@ -215,7 +215,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRequestDeclined_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRequestDeclined_Public_set_Void_Action_1_NORLAVEXFriendshipRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -227,7 +227,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendAdd_Public_get_Action_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendAdd_Public_get_Action_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Wraps the result as an action that takes friend info. A zero pointer means no
                 // handler is registered.
@@ -240,7 +240,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendAdd_Public_set_Void_Action_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendAdd_Public_set_Void_Action_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -252,7 +252,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendOnline_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendOnline_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The callback takes a string argument. A zero result means no handler is set, and
                 // it returns null.
@@ -265,7 +265,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendOnline_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendOnline_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -277,7 +277,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendOffline_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnFriendOffline_Public_get_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<System.String>>(ret);
             }
@@ -288,7 +288,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendOffline_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnFriendOffline_Public_set_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -304,7 +304,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRichPresenceChanged_Public_get_Action_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnRichPresenceChanged_Public_get_Action_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Wraps the two-argument action. The type arguments here must match the native
                 // delegate's signature, or the wrapper will not fit the object it points to.
@@ -317,7 +317,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRichPresenceChanged_Public_set_Void_Action_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnRichPresenceChanged_Public_set_Void_Action_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -332,7 +332,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnConnectionError_Public_get_Action_2_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnConnectionError_Public_get_Action_2_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Zero maps to null. Anything else is wrapped as a two-argument action of an
                 // integer and a string.
@@ -347,7 +347,7 @@ namespace Il2CppFenroVio.Friends
                 // One pointer argument, which is zero when value is null, so assigning null clears
                 // the error handler.
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnConnectionError_Public_set_Void_Action_2_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnConnectionError_Public_set_Void_Action_2_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -361,7 +361,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnConnected_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnConnected_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(ret);
             }
@@ -372,7 +372,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnConnected_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnConnected_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -383,7 +383,7 @@ namespace Il2CppFenroVio.Friends
             get
             {
                 var il2cppException = default(System.IntPtr);
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnDisconnected_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_get_OnDisconnected_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(ret);
             }
@@ -394,7 +394,7 @@ namespace Il2CppFenroVio.Friends
             {
                 var il2cppException = default(System.IntPtr);
                 void** args = stackalloc void*[] { (void*) IL2CPP.Il2CppObjectBaseToPtr(value) };
-                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnDisconnected_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2cppException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr_set_OnDisconnected_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
         }
@@ -411,7 +411,7 @@ namespace Il2CppFenroVio.Friends
             var il2cppException = default(System.IntPtr);
             // Runs the native constructor by its method handle. The static constructor must
             // already have resolved that handle.
-            var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(Il2CppFenroVio.Friends.NORLAVEXFriendStatusChangedDelegate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             // If the native constructor throws, the exception is raised here, after the native
             // object has already been allocated.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

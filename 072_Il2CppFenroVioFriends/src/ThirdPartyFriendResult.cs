@@ -15,7 +15,7 @@ namespace Il2CppFenroVio.Friends
         {
             void** __args = null;
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             // A native exception from the constructor is raised here as a managed exception, so
             // the caller never gets a wrapper whose native constructor failed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -84,7 +84,7 @@ namespace Il2CppFenroVio.Friends
             {
                 void** __args = null;
                 IntPtr __exception = default;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FriendList_Public_get_ReadOnlyCollection_1_ThirdPartyFriend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FriendList_Public_get_ReadOnlyCollection_1_ThirdPartyFriend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native getter may return null, and that is passed on as null rather than as
                 // an empty collection.
@@ -98,7 +98,7 @@ namespace Il2CppFenroVio.Friends
                 IntPtr* __args = stackalloc IntPtr[1];
                 *__args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr __exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FriendList_Internal_set_Void_ReadOnlyCollection_1_ThirdPartyFriend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FriendList_Internal_set_Void_ReadOnlyCollection_1_ThirdPartyFriend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -115,7 +115,7 @@ namespace Il2CppFenroVio.Friends
             {
                 void** __args = null;
                 IntPtr __exception = default;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cursor_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cursor_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native string result becomes a managed string, which a caller may then use
                 // as the cursor for the next page.
@@ -129,7 +129,7 @@ namespace Il2CppFenroVio.Friends
                 IntPtr* __args = stackalloc IntPtr[1];
                 *__args = IL2CPP.ManagedStringToIl2Cpp(value);
                 IntPtr __exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Cursor_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Cursor_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }

@@ -99,7 +99,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	/// The attribute values are stored scan data and have no effect on how the call behaves.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719082L, XrefRangeEnd = 719084L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719082, XrefRangeEnd = 719084, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string TitleLogin()
 	{
 		// Converting this to its native pointer throws if the wrapper holds no native object, so a
@@ -121,7 +121,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719084L, XrefRangeEnd = 719086L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719084, XrefRangeEnd = 719086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrTitleLogin()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -133,7 +133,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719086L, XrefRangeEnd = 719088L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719086, XrefRangeEnd = 719088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrRefresh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -145,7 +145,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719088L, XrefRangeEnd = 719090L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719088, XrefRangeEnd = 719090, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrNoticeUse()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -157,7 +157,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719090L, XrefRangeEnd = 719092L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719090, XrefRangeEnd = 719092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrNoticeClient()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -169,7 +169,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719092L, XrefRangeEnd = 719094L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719092, XrefRangeEnd = 719094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrNoticeScanToLogin()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -181,7 +181,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719094L, XrefRangeEnd = 719096L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719094, XrefRangeEnd = 719096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebLogin()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -193,7 +193,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719096L, XrefRangeEnd = 719098L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719096, XrefRangeEnd = 719098, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebNotice()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -205,7 +205,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719098L, XrefRangeEnd = 719100L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719098, XrefRangeEnd = 719100, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebButtonJumpToWeb()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -217,7 +217,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719100L, XrefRangeEnd = 719102L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719100, XrefRangeEnd = 719102, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrNoticeCancel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -229,7 +229,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719102L, XrefRangeEnd = 719104L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719102, XrefRangeEnd = 719104, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrNoticeCancel2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -241,7 +241,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719104L, XrefRangeEnd = 719106L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719104, XrefRangeEnd = 719106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrnNoticeSuccess()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -253,7 +253,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719106L, XrefRangeEnd = 719108L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719106, XrefRangeEnd = 719108, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string QrnNoticeSuccess2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -265,7 +265,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719108L, XrefRangeEnd = 719110L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719108, XrefRangeEnd = 719110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebNoticeLogin()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -277,7 +277,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719110L, XrefRangeEnd = 719112L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719110, XrefRangeEnd = 719112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebNoticeFail()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -289,7 +289,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719112L, XrefRangeEnd = 719114L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719112, XrefRangeEnd = 719114, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string WebNoticeFail2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -301,7 +301,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 719114L, XrefRangeEnd = 719116L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719114, XrefRangeEnd = 719116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual string LoginNotice()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -316,7 +316,7 @@ public class LoginLangTR : Il2CppSystem.Object
 	/// This constructor is used when managed code creates a new instance.
 	/// </summary>
 	[CallerCount(2016)]
-	[CachedScanResults(RefRangeStart = 19356L, RefRangeEnd = 21372L, XrefRangeStart = 19356L, XrefRangeEnd = 21372L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LoginLangTR()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoginLangTR>.NativeClassPtr))
 	{

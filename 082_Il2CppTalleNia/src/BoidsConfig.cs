@@ -68,7 +68,7 @@ public struct BoidsConfig
 			void* obj = null;
 			// Static getter, so the instance argument is IntPtr.Zero and the argument array is
 			// null because the getter takes no parameters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_BoidsConfig_0, IntPtr.Zero, (void**)obj, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_BoidsConfig_0, IntPtr.Zero, (void**)obj, out intPtr);
 			// Must run before unboxing: if the native getter threw, the returned pointer is not a
 			// usable boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -64,7 +64,7 @@ public struct FlockSimConfig
 			void* obj = null;
 			// No instance and no arguments for this static getter; any native exception comes back
 			// through intPtr rather than being thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_FlockSimConfig_0, IntPtr.Zero, (void**)obj, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_FlockSimConfig_0, IntPtr.Zero, (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Copies the boxed native value, so changes to the result do not touch the game's own
 			// defaults.

@@ -287,7 +287,7 @@ public sealed unsafe class TalleNiaDriveController : MonoBehaviour
         nint exception = default;
         // Every native call here passes a null argument array, so only parameterless methods can
         // go through this helper.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // A managed exception thrown inside the native call is reported through the out pointer
         // and rethrown here, so failures surface to the caller instead of yielding a zero result.
         Il2CppException.RaiseExceptionIfNecessary(exception);

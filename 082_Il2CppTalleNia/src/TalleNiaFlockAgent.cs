@@ -259,7 +259,7 @@ namespace Il2CppTalleNia
 			IntPtr exception = IntPtr.Zero;
 			// Forwards to the native OnEnable with no arguments. Calling it by hand runs the
 			// native logic again, on top of the engine's own call.
-			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any exception raised by the native code is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -271,7 +271,7 @@ namespace Il2CppTalleNia
 			IntPtr exception = IntPtr.Zero;
 			// Forwards to the native OnDisable. Calling it manually runs the native logic outside
 			// the engine's enable/disable cycle.
-			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -284,7 +284,7 @@ namespace Il2CppTalleNia
 				IntPtr exception = IntPtr.Zero;
 				// The bounds are worked out by native code on each read, so nothing is cached
 				// here.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_get_FlockBounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_get_FlockBounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native getter returns a boxed Bounds. Dereferencing the unboxed pointer
 				// copies the value out, so changing the returned Bounds does not move the flock.
@@ -299,7 +299,7 @@ namespace Il2CppTalleNia
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native OnValidate, the same logic the editor triggers after settings
 			// change.
-			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -307,7 +307,7 @@ namespace Il2CppTalleNia
 		public unsafe TalleNiaFlockAgent() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TalleNiaFlockAgent>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(TalleNiaFlockAgent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,7 +23,7 @@ namespace Il2CppTalleNia
             // so the call never reaches native code with a null instance. Any native exception is
             // stored in exc and rethrown as managed on the next line. This pattern repeats in
             // every method below.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -34,7 +34,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // This is a Unity message forwarded to native code. Calling it manually runs the
             // native startup logic again.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -45,7 +45,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // This is a Unity message forwarded to native code. A native exception here propagates
             // out of the disable callback.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace Il2CppTalleNia
         {
             IntPtr exc = default;
             // Volume upload runs entirely natively and takes no arguments from managed code.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadInfluenceVolumes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadInfluenceVolumes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -64,7 +64,7 @@ namespace Il2CppTalleNia
         public unsafe Bounds GetWorldBoundsFromTransform()
         {
             IntPtr exc = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldBoundsFromTransform_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldBoundsFromTransform_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Bounds is read only after the exception check, because a failed call
             // leaves returnValue without an object to unbox. Dereferencing the unboxed pointer
@@ -78,7 +78,7 @@ namespace Il2CppTalleNia
         {
             IntPtr exc = default;
             // Bounds are returned by value, so changing the copy never affects native state.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldBoundsForHashing_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldBoundsForHashing_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Bounds*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -88,7 +88,7 @@ namespace Il2CppTalleNia
         public unsafe CommandBuffer GetGpuCmd()
         {
             IntPtr exc = default;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGpuCmd_Private_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGpuCmd_Private_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var ptr = returnValue;
             // A null native CommandBuffer maps to managed null instead of a wrapper around address
@@ -103,7 +103,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // The native method decides whether caching is needed, so repeated calls from managed
             // code are forwarded each time.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheKernelIndicesIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheKernelIndicesIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -114,7 +114,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // The "IfNeeded" check is performed natively, and each call still pays the interop
             // cost.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindForceMoveStaticIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindForceMoveStaticIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -129,7 +129,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // The argument array is the address of the single local pointer. It stays valid only
             // for the duration of this synchronous call.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlockRenderable_Private_Static_Boolean_TalleNiaFlockAgent_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlockRenderable_Private_Static_Boolean_TalleNiaFlockAgent_0, IntPtr.Zero, (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The exception is raised before the unbox, so a failed call never reads a boolean
             // from a missing return object.
@@ -143,7 +143,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // No arguments are passed; the native side reads the serialized flock list from this
             // component.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncFlocksFromSerialized_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncFlocksFromSerialized_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // This is the public entry point for rediscovering controllers. The scene scan happens
             // natively on every call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDriveControllersFromScene_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDriveControllersFromScene_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -164,7 +164,7 @@ namespace Il2CppTalleNia
             get
             {
                 IntPtr exc = default;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The unbox follows the exception check for the same reason as in
                 // IsFlockRenderable.
@@ -180,7 +180,7 @@ namespace Il2CppTalleNia
             // pointer. Whether the native side copies or keeps the array is decided there.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(agents);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFlocks_Public_Void_Il2CppReferenceArray_1_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFlocks_Public_Void_Il2CppReferenceArray_1_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace Il2CppTalleNia
             // A null agent is forwarded as a zero pointer rather than rejected here.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFlock_Public_Void_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFlock_Public_Void_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -203,7 +203,7 @@ namespace Il2CppTalleNia
             // is handled natively.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFlock_Public_Void_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFlock_Public_Void_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -212,7 +212,7 @@ namespace Il2CppTalleNia
         public unsafe void NotifyFlockSettingsChanged()
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyFlockSettingsChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyFlockSettingsChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -220,7 +220,7 @@ namespace Il2CppTalleNia
         public unsafe void NotifySpawnSettingsChanged()
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifySpawnSettingsChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifySpawnSettingsChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -232,7 +232,7 @@ namespace Il2CppTalleNia
             // becomes zero.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(controllers);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDriveControllers_Public_Void_Il2CppReferenceArray_1_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDriveControllers_Public_Void_Il2CppReferenceArray_1_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -243,7 +243,7 @@ namespace Il2CppTalleNia
             // A null controller is forwarded as a zero pointer.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDriveController_Public_Void_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDriveController_Public_Void_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -254,7 +254,7 @@ namespace Il2CppTalleNia
             // A null controller is forwarded as a zero pointer.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDriveController_Public_Void_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDriveController_Public_Void_TalleNiaDriveController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -266,7 +266,7 @@ namespace Il2CppTalleNia
             // the native method.
             var ptr = IL2CPP.Il2CppObjectBaseToPtr(asset);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSdfAsset_Public_Void_TalleNiaSdfVolumeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSdfAsset_Public_Void_TalleNiaSdfVolumeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -276,7 +276,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // This wrapper only forwards the request; any deferral happens natively.
             // RebuildFishPoolNow invokes the immediate variant.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestRebuildFishPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestRebuildFishPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -285,7 +285,7 @@ namespace Il2CppTalleNia
         public unsafe void RebuildFishPoolNow()
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildFishPoolNow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildFishPoolNow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -296,7 +296,7 @@ namespace Il2CppTalleNia
             IntPtr exc = default;
             // Initial state is built and uploaded in one native call, so an exception partway
             // through surfaces here after whatever upload already happened.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildAndUploadInitialState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildAndUploadInitialState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

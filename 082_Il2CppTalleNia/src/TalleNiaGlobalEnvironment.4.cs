@@ -273,7 +273,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(flock).ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_GetVortexSpawnInsetY_Private_Single_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_GetVortexSpawnInsetY_Private_Single_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception is rethrown here as a managed exception, before the result is
 		// unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -295,7 +295,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		void** ptr = stackalloc void*[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dc).ToPointer();
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(flock).ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ControllerAffectsFlock_Private_Boolean_TalleNiaDriveController_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ControllerAffectsFlock_Private_Boolean_TalleNiaDriveController_TalleNiaFlockAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boolean result comes back boxed and is unboxed the same way as the float above.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -309,7 +309,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Methods with no parameters pass a null argument array.
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_UploadPerFlockParamsAndSpline_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_UploadPerFlockParamsAndSpline_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,7 +320,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureSdfUploaded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureSdfUploaded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -331,7 +331,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_GetSdfTexOrDummy_Private_Texture3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_GetSdfTexOrDummy_Private_Texture3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Texture3D result;
@@ -358,7 +358,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureSortReduceResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureSortReduceResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -369,7 +369,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_RunSortReduceOnce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_RunSortReduceOnce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -380,7 +380,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureDrawAllCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_EnsureDrawAllCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -395,7 +395,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_RebindDrawAllMpbsIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_RebindDrawAllMpbsIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -406,7 +406,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_DrawAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_DrawAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -421,7 +421,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleaseDrawAllCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleaseDrawAllCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -432,7 +432,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleasePoolBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleasePoolBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -443,7 +443,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleaseAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr_ReleaseAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -458,7 +458,7 @@ public sealed partial class TalleNiaGlobalEnvironment : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TalleNiaGlobalEnvironment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// If the native constructor throws, the exception surfaces here even though the native
 		// object has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

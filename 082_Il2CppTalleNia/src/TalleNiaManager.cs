@@ -108,7 +108,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
             // A static getter passes a zero instance and no arguments. Any native exception is
             // captured in exc and rethrown as a managed exception before the boxed result is read.
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInstance_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInstance_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result is a boxed bool, so it is unboxed and dereferenced. Reading it
             // before the exception check could dereference a null box.
@@ -122,7 +122,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         get
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TalleNiaManager_0, IntPtr.Zero, (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TalleNiaManager_0, IntPtr.Zero, (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means no manager exists and maps to null. Otherwise the pool hands
             // back a wrapper for that native object, so callers must null-check rather than rely
@@ -151,7 +151,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // The handler must be an Il2Cpp Action, not a managed System.Action. To remove it later,
         // the same Il2Cpp delegate object has to be passed to remove_WorldRegistered.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_WorldRegistered_Public_add_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_WorldRegistered_Public_add_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193720, XrefRangeEnd = 1193724, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -169,7 +169,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // Removal follows the native delegate rules, so a handler that was never added leaves the
         // list unchanged.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_WorldRegistered_Public_rem_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_WorldRegistered_Public_rem_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193724, XrefRangeEnd = 1193728, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -187,7 +187,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // This subscribes to the unregister event, in the same way as add_WorldRegistered. The
         // same rules apply to null and to reusing the delegate for removal.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_WorldUnregistered_Public_add_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_WorldUnregistered_Public_add_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193728, XrefRangeEnd = 1193732, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -203,7 +203,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
             return_value[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_WorldUnregistered_Public_rem_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_WorldUnregistered_Public_rem_Void_Action_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193732, XrefRangeEnd = 1193740, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -216,7 +216,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // Calling this directly runs the native OnEnable body again, in addition to the engine's
         // own call when the component is enabled.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193740, XrefRangeEnd = 1193748, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -229,7 +229,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // Calling this directly runs the native OnDisable body outside the engine's own enable and
         // disable sequence.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public int WorldCount
@@ -242,7 +242,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
             // and never reaches the native side.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The count comes back boxed as an int and is unboxed after the exception check.
             return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -256,7 +256,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worlds_Public_get_IReadOnlyList_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worlds_Public_get_IReadOnlyList_1_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This returns the native read-only view as an interface wrapper. A zero pointer maps
             // to null, so an empty result is not guaranteed to be an empty list.
@@ -269,7 +269,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstWorld_Public_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstWorld_Public_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // When the native method yields no world, the result is null, and callers must check for
         // it.
@@ -282,7 +282,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // This takes no arguments and acts on every registered world on the native side.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestRebuildFishPoolAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestRebuildFishPoolAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193791, XrefRangeEnd = 1193800, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -291,7 +291,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDriveControllersFromSceneAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDriveControllersFromSceneAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193800, XrefRangeEnd = 1193813, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -307,7 +307,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
             return_value[0] = IL2CPP.Il2CppObjectBaseToPtr(world);
         }
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorld_Internal_Void_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorld_Internal_Void_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193813, XrefRangeEnd = 1193823, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -322,7 +322,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
             return_value[0] = IL2CPP.Il2CppObjectBaseToPtr(world);
         }
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterWorld_Internal_Void_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterWorld_Internal_Void_TalleNiaGlobalEnvironment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) return_value, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193835, XrefRangeEnd = 1193848, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -333,7 +333,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
         IntPtr exc = default;
         // Calling this directly runs the native per-frame body once more. How it behaves with
         // respect to tickMode is decided natively.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1193848, XrefRangeEnd = 1193856, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -341,7 +341,7 @@ public sealed unsafe class TalleNiaManager : UnityEngine.MonoBehaviour
     public TalleNiaManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TalleNiaManager>.NativeClassPtr))
     {
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

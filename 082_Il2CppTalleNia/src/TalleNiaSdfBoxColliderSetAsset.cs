@@ -22,7 +22,7 @@ public sealed class TalleNiaSdfBoxColliderSetAsset : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native parameterless constructor on the object that was just allocated, so
 		// native field setup happens before managed code uses it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// A native exception thrown during construction is raised here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -658,7 +658,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Instance methods pass this object's native pointer. This throws if the wrapper no longer
 		// points at a native object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This rethrows a captured native exception as a managed one. Without it, a native failure
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -671,7 +671,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// The native disable logic runs here, and any exception it raises is rethrown after the
 		// call returns.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -682,7 +682,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native resource setup. Callers depend on its side effects on _quad and _mat,
 		// not on a return value.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -692,7 +692,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 	{
 		IntPtr exc = IntPtr.Zero;
 		// Static method, so the instance argument is a zero pointer.
-		IntPtr out0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCenteredQuad_Private_Static_Mesh_0, IntPtr.Zero, null, ref exc);
+		IntPtr out0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCenteredQuad_Private_Static_Mesh_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method may return no object. That case is returned as null instead of
 		// wrapping address zero.
@@ -706,7 +706,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// The asset comes from native logic, so it may differ from the sdfAsset field. Check the
 		// result for null before use.
-		IntPtr out0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsset_Private_TalleNiaSdfVolumeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr out0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAsset_Private_TalleNiaSdfVolumeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return is turned into null, so callers must handle a missing asset.
 		return out0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TalleNiaSdfVolumeAsset>(out0);
@@ -719,7 +719,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Native rendering work runs inside this call, so it must be made on the thread Unity
 		// renders from.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -729,7 +729,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 	{
 		IntPtr exc = IntPtr.Zero;
 		// Gizmo drawing is done natively, and any exception it raises is rethrown here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -740,7 +740,7 @@ public sealed class TalleNiaSdfDebugVisualizer : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Any exception the native constructor raises is rethrown here, leaving the allocated
 		// object in an unspecified state.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

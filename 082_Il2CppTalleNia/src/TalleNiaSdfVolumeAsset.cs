@@ -51,7 +51,7 @@ namespace Il2CppTalleNia
 				IntPtr* intPtr = (IntPtr*)(void*)null;
 				// No arguments are passed, so the argument array is null. The boxed Int32 result
 				// is unboxed below.
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				// Rethrows here any exception raised by the native getter, reported through num;
 				// the result is not read in that case.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -71,7 +71,7 @@ namespace Il2CppTalleNia
 				IntPtr num = default(IntPtr);
 				IntPtr* intPtr = (IntPtr*)(void*)null;
 				// The native getter does the validity check, and its boxed bool is unboxed below.
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -84,7 +84,7 @@ namespace Il2CppTalleNia
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = (IntPtr*)(void*)null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_RecalculateDerived_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr_RecalculateDerived_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -94,7 +94,7 @@ namespace Il2CppTalleNia
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = (IntPtr*)(void*)null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TalleNiaSdfVolumeAsset.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -167,7 +167,7 @@ public sealed class TalleNia_CombinedBoxCollider_Visualizer : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		// Passes null for the argument array since the native method takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Native exceptions come back through exc and are rethrown here as managed exceptions, so
 		// this call can throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -178,7 +178,7 @@ public sealed class TalleNia_CombinedBoxCollider_Visualizer : MonoBehaviour
 	public unsafe void Draw()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -187,7 +187,7 @@ public sealed class TalleNia_CombinedBoxCollider_Visualizer : MonoBehaviour
 	public unsafe bool IsSelectedInEditor()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSelectedInEditor_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSelectedInEditor_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed; unboxing reads its single byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -199,7 +199,7 @@ public sealed class TalleNia_CombinedBoxCollider_Visualizer : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TalleNia_CombinedBoxCollider_Visualizer>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

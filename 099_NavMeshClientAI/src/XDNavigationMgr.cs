@@ -32,6 +32,16 @@ namespace NavMeshClient.AI
             // Any mesh already loaded is released first, so at most one stays registered.
             UnloadNavMeshDataSync();
 
+            // The navmesh is the bundle's NavMeshData asset; the bundle itself is not kept.
+            AssetBundle bundle = AssetBundle.LoadFromFile(path);
+            if (bundle == null)
+                return false;
+            NavMeshData[] datas = bundle.LoadAllAssets<NavMeshData>();
+            bundle.Unload(false);
+            if (datas == null || datas.Length == 0)
+                return false;
+            this.navMeshData = datas[0];
+            navMeshDataInstance = NavMesh.AddNavMeshData(navMeshData);
             return true;
         }
         

@@ -24,6 +24,39 @@ public class GameLauncherUIAlertView : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The alert view of the scene, or else a new one from the prefab at path under Resources.
+	/// </summary>
+	public static GameObject GetPrefabsGameObject(string path)
+	{
+		var view = FindObjectOfType<GameLauncherUIAlertView>(true);
+		if (view != null)
+			return view.gameObject;
+		var prefab = Resources.Load<GameObject>(path);
+		return prefab != null ? Instantiate(prefab) : null;
+	}
+
+	/// <summary>
+	/// Runs onReady when the view has its texts and buttons, otherwise onFailed.
+	/// </summary>
+	public void Init(Action onReady, Action onFailed)
+	{
+		if (content_txt != null && confirmBtn != null && singleConfirm_btn != null)
+			onReady?.Invoke();
+		else
+			onFailed?.Invoke();
+	}
+
+	/// <summary>
+	/// Shows the launcher's alert: content only, no title.
+	/// </summary>
+	public void LGShow(string content, Action onOK, Action onCancel, bool OkHideTrans = true)
+	{
+		gameObject.SetActive(true);
+		Debug.LogWarning("GameLauncherUIAlertView: " + content);
+		Show(string.Empty, content, onOK, onCancel, OkHideTrans);
+	}
+
+	/// <summary>
 	/// A null onOK shows the single-button layout, and that button runs onCancel. Callback
 	/// exceptions are logged, so the dialog still hides when OkHideTrans is true.
 	/// </summary>

@@ -1,5 +1,5 @@
 using System.Collections;
-using QualityBase;
+using HotFix;
 using SimpleSignal;
 using UnityEngine;
 using UnityEngine.Networking;
@@ -20,6 +20,13 @@ public class GameLauncherUILoadingView : MonoBehaviour
     [SerializeField] public GameObject alertPanel;
     [SerializeField] public Text version_txt;
     [SerializeField] private Button serviceCenterBtn;
+
+    // The launcher reaches the view's parts under these names.
+    public GameLauncherUILoadingView view => this;
+    public Text textLoadingInfo => info_txt;
+    public Slider slider => load_slider;
+    public Text versionInfo => version_txt;
+    public GameObject progressBarObj => load_slider.gameObject;
     
     private void Awake()
     {
@@ -63,7 +70,7 @@ public class GameLauncherUILoadingView : MonoBehaviour
     private void AdaptBg()
     {
 
-        if (BgRect == null)
+        if (BgRect != null)
         {
             var newHeight = BgRect.sizeDelta.y * BgRect.sizeDelta.x / 2436;
             var exceedHeight = newHeight - BgRect.sizeDelta.y;

@@ -3,8 +3,6 @@ using UnityEngine.Playables;
 
 using UnityEngine.Timeline;
 using Sirenix.OdinInspector;
-using XD.Core.Tasks;
-using XD.Core.Tasks.FireAndForget;
 using System;
 
 namespace CustomTimeline.NPC

@@ -4,15 +4,7 @@ using RENRELOR.BaseFramework;
 using System.Collections.Generic;
 using System.Linq;
 using CustomTimeline;
-using XD.Core.Tasks;
-using XD.Core.Tasks.FireAndForget;
 
-using HedgehogTeam.EasyTouch;
-using XD.Ball;
-using XD.Core.Utils.EasyUtil;
-using XDPlotSystem;
-using UnityEngine.XD;
-using XD.MonoBehavior;
 
 namespace CustomTimeline.NPC
 {
@@ -75,8 +67,8 @@ namespace CustomTimeline.NPC
             if (collbackDirector != director || plotService == null)
             {
                 director = collbackDirector;
-                // Looked up here but not used below; the NPC comes from StaticNPCManager.
-                plotService = UnityEngine.Object.FindObjectsOfType<MonoXDBehaviorForPlayable>(true).First().PlotService;
+                // The NPC itself comes from StaticNPCManager.
+                plotService = Services.GetByName("PlotService") as IPlotService;
             }
             
             var targetGameObj = StaticNPCManager.Get().GetTarget(input.npcId);
@@ -85,26 +77,26 @@ namespace CustomTimeline.NPC
             {
                 switch ((AnimatorParameterType)input.parameterType)
                 {
-                    case AnimatorParameterType.Bool:
+                    case AnimatorParameterType.BoolType:
                         {
                             // The Animator is found by the controller name plus the "_Animator"
                             // suffix.
                             TouchEvent.get().ActiveNPC(targetGameObj, input.controllerParam, bool.Parse(input.controllerParamValue), input.controllerName + "_Animator");
                             break;
                         }
-                    case AnimatorParameterType.Float:
+                    case AnimatorParameterType.FloatType:
                         {
                             // float.Parse follows the current culture, so a decimal comma or point
                             // may fail.
                             TouchEvent.get().ActiveNPC(targetGameObj, input.controllerParam, float.Parse(input.controllerParamValue), input.controllerName + "_Animator");
                             break;
                         }
-                    case AnimatorParameterType.Int:
+                    case AnimatorParameterType.IntType:
                         {
                             TouchEvent.get().ActiveNPC(targetGameObj, input.controllerParam, int.Parse(input.controllerParamValue), input.controllerName + "_Animator");
                             break;
                         }
-                    case AnimatorParameterType.Trigger:
+                    case AnimatorParameterType.TriggerType:
                         {
 
                             // Trigger passes only the controller name; controllerParam and the

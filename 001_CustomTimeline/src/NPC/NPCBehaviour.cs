@@ -3,8 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Playables;
 using RENRELOR.BaseFramework;
-using XD.Core.Tasks;
-using XD.Core.Tasks.FireAndForget;
 
 namespace CustomTimeline.NPC
 {
@@ -45,8 +43,7 @@ namespace CustomTimeline.NPC
                 SetBindNpc(playerData);
                 if (bindNpc == null)
                 {
-                    // bindNpc is not assigned in the shown code, so this return leaves clipPlayed
-                    // false and retries each frame.
+                    // No bound NPC yet: clipPlayed stays false and the next frame retries.
                     return;
                 }
                 bindNpc.SetActive(active);
@@ -104,8 +101,10 @@ namespace CustomTimeline.NPC
             if (collbackDirector != director || plotService == null)
             {
                 director = collbackDirector;
-                plotService = UnityEngine.Object.FindObjectsOfType<MonoXDBehaviorForPlayable>(true).First().PlotService;
+                plotService = Services.GetByName("PlotService") as IPlotService;
             }
+            // The track binds the NPC's Animator (or the NPC object itself).
+            bindNpc = playerData is Component component ? component.gameObject : playerData as GameObject;
         }
     }
 

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
+using UnityEngine;
 using UnityEngine.Playables;
 using RENRELOR.BaseFramework;
-using RENRELOR.Game.Level;
-using RENRELOR.Game.Level.Component;
-using RENRELOR.Game.Level.Component.NPC;
-using RENRELOR.Game.Level.Component.NPC.NpcPathManager;
-using RENRELOR.Game.Level.Component.Plot;
 
 namespace CustomTimeline.NPC
 {
@@ -24,10 +20,43 @@ namespace CustomTimeline.NPC
         IPlotService plotService;
         public override void OnPlayableCreate(Playable playable)
         {
+            clipPlayeds = new Dictionary<int, bool>();
+            clipStarts = new Dictionary<int, double>();
+            director = playable.GetGraph().GetResolver() as PlayableDirector;
+            plotService = Services.GetByName("PlotService") as IPlotService;
+            int inputCount = playable.GetInputCount();
+            for (int i = 0; i < inputCount; ++i)
+            {
+                var inputPlayable = (ScriptPlayable<NPCPathFindingBehaviour>)playable.GetInput(i);
+                NPCPathFindingBehaviour input = inputPlayable.GetBehaviour();
+                if (input == null)
+                {
+                    continue;
+                }
+                clipPlayeds[input.instanceId] = false;
+                // Until evaluated, a clip's playable holds the clip's start.
+                clipStarts[input.instanceId] = inputPlayable.GetTime();
+            }
         }
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
         {
+            if (clipStarts == null || playable.GetInputCount() != clipStarts.Count)
+                OnPlayableCreate(playable);
+            double currentTime = director != null ? director.time : playable.GetTime();
+            int inputCount = playable.GetInputCount();
+            for (int i = 0; i < inputCount; ++i)
+            {
+                var inputPlayable = (ScriptPlayable<NPCPathFindingBehaviour>)playable.GetInput(i);
+                NPCPathFindingBehaviour input = inputPlayable.GetBehaviour();
+                if (input == null || playable.GetInputWeight(i) == 0)
+                    continue;
+                // The walk is asked for once, when the playhead passes the clip's start.
+                bool currentPlayStatus = currentTime > (float)clipStarts[input.instanceId];
+                if (!clipPlayeds[input.instanceId] && currentPlayStatus)
+                    PostNpcPathFinding(input, (float)clipStarts[input.instanceId], (float)inputPlayable.GetDuration());
+                clipPlayeds[input.instanceId] = currentPlayStatus;
+            }
         }
 
         /// <summary>
@@ -35,6 +64,16 @@ namespace CustomTimeline.NPC
         /// </summary>
         void PostNpcPathFinding(NPCPathFindingBehaviour input, float start, float duration)
         {
+            if (plotService == null)
+                return;
+            // The waypoints are the children of the clip's waypoint object, in order.
+            var waypoints = new List<Transform>();
+            if (input.npcTargetWayPoints != null)
+            {
+                foreach (Transform child in input.npcTargetWayPoints.transform)
+                    waypoints.Add(child);
+            }
+            plotService.NpcPathFinding(input.instanceId, input.npcId, start, duration, waypoints);
         }
     }
 }

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
-using RENRELOR.Game.Level.Component;
 
 namespace CustomTimeline.NPC
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
 
-using UnityEngine.XD;
 
 namespace CustomTimeline.NPC
 {
@@ -23,14 +22,8 @@ namespace CustomTimeline.NPC
             clone.instanceId = GetInstanceID();
 
             clone.npcId = npcId;
-            // For global entries with no stored reference, a null entry is written first so the
-            // lookup below has one.
-            if (first == EntryTypes.全局 && false == base.unit.exposedPropertyTable.GetReferenceValue(id, out bool _))
-            {
-                base.unit.exposedPropertyTable.SetReferenceValue(id, null);
-            }
-            // Resolved once here; changing the reference later needs a graph rebuild.
-            clone.npcTargetWayPoints = base.unit.GetReferenceValue(id);
+            // Resolved once here through the director; changing the reference later needs a graph rebuild.
+            clone.npcTargetWayPoints = targetGameObject.Resolve(graph.GetResolver());
 
             return playable;
         }

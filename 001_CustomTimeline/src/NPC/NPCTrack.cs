@@ -1,4 +1,3 @@
-using GameApp.Plot;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Playables;
 using RENRELOR.BaseFramework;
-using RENRELOR.BaseFramework.Utils;
-using RENRELOR.Game.Level;
-using RENRELOR.Game.Level.Component;
-using RENRELOR.Game.Level.Component.NPC;
-using RENRELOR.Game.Level.Component.Plot;
-using RENRELOR.Game.Level.Data;
 
 namespace CustomTimeline.NPC
 {
@@ -34,8 +28,10 @@ namespace CustomTimeline.NPC
             behaviour.lookAtType = lookAtType;
             behaviour.lookAtParam = lookAtParam;
             behaviour.needLookAtTarget = needLookAtTarget;
-            // The lookup uses the template's instanceId, not a field on this clip.
-            bool isBinded = plotService.instanceIdDic.TryGetValue(template.instanceId, out var go);
+            behaviour.instanceId = GetInstanceID();
+            // The look-at target is the scene object the director holds for this clip.
+            var go = targetGameObject.Resolve(graph.GetResolver());
+            bool isBinded = go != null;
             // When no binding is found, target keeps the value copied from the template.
             if (isBinded)
             {

@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
-using RENRELOR.Game.Level;
 using RENRELOR.BaseFramework;
-using RENRELOR.Game.Level.Component;
-using RENRELOR.Game.Level.Component.NPC;
-using RENRELOR.Game.Level.Component.Plot;
 
 namespace CustomTimeline.NPC
 {
@@ -26,7 +22,9 @@ namespace CustomTimeline.NPC
 
         public override void OnPlayableCreate(Playable playable)
         {
-
+            clipPlayed = false;
+            director = playable.GetGraph().GetResolver() as PlayableDirector;
+            plotService = Services.GetByName("PlotService") as IPlotService;
         }
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
@@ -56,12 +54,38 @@ namespace CustomTimeline.NPC
 
         private void ProcessPlayModeFrame(Playable playable, object playerData)
         {
-
+            if (plotService == null || npcEntity == null)
+            {
+                return;
+            }
+            // The pendant hangs on the bound NPC while the clip plays and comes off when it ends.
+            var clipPlaying = playable.GetTime() >= 0 && playable.GetTime() < playable.GetDuration();
+            if (!clipPlayed && clipPlaying)
+            {
+                var bindNpc = playerData is Component component ? component.gameObject : playerData as GameObject;
+                if (bindNpc == null)
+                {
+                    return;
+                }
+                pendantGo = npcEntity;
+                plotService.AttachToBone(pendantGo.GetInstanceID(), pendantGo, bindNpc);
+                clipPlayed = true;
+            }
+            else if (clipPlayed && !clipPlaying)
+            {
+                ProcessStopModeFrame(playable);
+            }
         }
 
         private void ProcessStopModeFrame(Playable playable)
         {
-
+            if (!clipPlayed || pendantGo == null)
+            {
+                return;
+            }
+            plotService?.RemoveAttach(pendantGo.GetInstanceID(), pendantGo);
+            pendantGo = null;
+            clipPlayed = false;
         }
     }
 }

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
-using RENRELOR.Game.Level.Component;
-using RENRELOR.Game.Level.Data;
 
 namespace CustomTimeline.NPC
 {

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
-using RENRELOR.Game.Level.Component;
-using RENRELOR.Game.Level.Data;
-using GameApp.Plot;
 
 namespace CustomTimeline.NPC
 {

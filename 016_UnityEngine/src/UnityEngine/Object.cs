@@ -13,7 +13,7 @@ public class Object : Il2CppSystem.Object
         IntPtr exc = default;
         // Runs the native constructor on the object the initializer just allocated. A native throw
         // does not propagate as a managed exception; it is written to exc.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any native error left in exc as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -35,7 +35,7 @@ namespace Il2CppXD.SDK.Push.Internal
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             // Resolves the interface method against the object's real class, so the implementing
             // override runs and not the abstract slot.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_RequestPermission_Public_Abstract_Virtual_New_Void_Action_1_Boolean_0), thisPointer, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_RequestPermission_Public_Abstract_Virtual_New_Void_Action_1_Boolean_0), thisPointer, (void**)args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -48,7 +48,7 @@ namespace Il2CppXD.SDK.Push.Internal
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             // Dispatch is virtual, as in RequestPermission; a null callback reaches the
             // implementation as a zero pointer.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_SetPushCallback_Public_Abstract_Virtual_New_Void_Action_1_XDGPushData_0), thisPointer, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_SetPushCallback_Public_Abstract_Virtual_New_Void_Action_1_XDGPushData_0), thisPointer, (void**)args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -58,7 +58,7 @@ namespace Il2CppXD.SDK.Push.Internal
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = IntPtr.Zero;
             // Virtual dispatch happens first, so the result comes from the implementing class.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_GetLatestPushData_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), thisPointer, null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPointer, IXDGPush.NativeMethodInfoPtr_GetLatestPushData_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), thisPointer, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero result maps to null and any other result to a pooled wrapper.
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>(result);

@@ -38,7 +38,7 @@ namespace Il2CppXD.SDK.Push.Internal
             var exc = IntPtr.Zero;
             // Static native method, so the instance argument is IntPtr.Zero; a null callback is
             // passed through as a zero pointer.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestPermission_Public_Static_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)__args, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestPermission_Public_Static_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)__args, out exc);
             // A managed exception thrown on the native side comes back through exc and is rethrown
             // here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ namespace Il2CppXD.SDK.Push.Internal
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPushCallback_Public_Static_Void_Action_1_XDGPushData_0, IntPtr.Zero, (void**)__args, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPushCallback_Public_Static_Void_Action_1_XDGPushData_0, IntPtr.Zero, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -60,7 +60,7 @@ namespace Il2CppXD.SDK.Push.Internal
         public unsafe static Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> GetLatestPushData()
         {
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLatestPushData_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLatestPushData_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __v = returnValue;
             // A zero return maps to null; otherwise the pool hands back a wrapper for that native
@@ -74,7 +74,7 @@ namespace Il2CppXD.SDK.Push.Internal
         public unsafe XDGPushInternal() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDGPushInternal>.NativeClassPtr))
         {
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -45,7 +45,7 @@ public class Strings : Object
 			// The getter is static, so the instance pointer is 0 and the argument array is null.
 			// Any exception thrown natively is written to intPtr rather than unwinding through
 			// this frame.
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, (nint)0, (void**)intPtr2, out intPtr);
 			// This must run before the result is used. If the native call threw, intPtr3 is not a
 			// valid object and the call raises a managed exception instead.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -66,7 +66,7 @@ public class Strings : Object
 			nint* intPtr2 = null;
 			// Same static, no-argument invoke pattern as ResourceManager. Only the method pointer
 			// differs.
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArgumentOutOfRange_Index_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArgumentOutOfRange_Index_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Converts the returned native string into a managed string. The exception check above
 			// it must stay first.
@@ -82,7 +82,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArgumentOutOfRange_NeedNonNegNum_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArgumentOutOfRange_NeedNonNegNum_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -96,7 +96,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CopyTo_ArgumentsTooSmall_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CopyTo_ArgumentsTooSmall_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -110,7 +110,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumEnded_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumEnded_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -124,7 +124,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumFailedVersion_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumFailedVersion_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -138,7 +138,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumNotStarted_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidOperation_EnumNotStarted_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -152,7 +152,7 @@ public class Strings : Object
 		{
 			nint intPtr = default(nint);
 			nint* intPtr2 = null;
-			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadOnly_Modification_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+			nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadOnly_Modification_Internal_Static_get_String_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}

@@ -9,27 +9,29 @@ namespace RENRELOR.BaseFramework
     {
 
         /// <summary>
-        /// Only fetches the game instance. The driver passed in is not stored here.
+        /// The script side hands in its driver; it is kept on MonoScriptDriverImpl for the game
+        /// instance's services.
         /// </summary>
         public static void SetMonoScriptDriverImpl(IMonoScriptDriver monoScriptDriver)
         {
             GameApp game = GetGameApp();
+            MonoScriptDriverImpl.monoScriptDriver = monoScriptDriver;
         }
 
         /// 获得Game实例
         public static GameApp GetGameApp()
         {
-            return null;
+            return GameApp.Inst ?? UnityEngine.Object.FindObjectOfType<GameApp>();
         }
 
         public static IPlotService GetPlotService()
         {
-            return null;
+            return Services.Get<IPlotService>();
         }
 
         public static IInputService GetInputService()
         {
-            return null;
+            return Services.Get<IInputService>();
         }
     }
 }

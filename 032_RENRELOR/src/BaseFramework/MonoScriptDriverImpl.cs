@@ -8,9 +8,19 @@ namespace RENRELOR.BaseFramework
     public class MonoScriptDriverImpl : IMonoScriptDriver, IService, IServiceUpdate, IServiceLateUpdate
     {
         /// <summary>
-        /// Static slot, not set by Init; GameApp reaches the driver through Services.Get instead.
+        /// The script side's driver, handed in through GameAppHelper.SetMonoScriptDriverImpl;
+        /// GameApp reaches this service through Services.Get.
         /// </summary>
         public static IMonoScriptDriver monoScriptDriver = null;
+
+        /// <summary>
+        /// Version data of the last finished hot-fix check, kept for the script side's restart.
+        /// </summary>
+        public string gameVersion;
+        public string hotFixConfig;
+        public string downLoadUrl;
+        public int localResVersion;
+        public double size;
 
 
         #region IService
@@ -27,23 +37,35 @@ namespace RENRELOR.BaseFramework
         /// </summary>
         public void HotFix(string gameVersion, string hotFixConfig, string downLoadUrl, int localResVersion, double size)
         {
+            this.gameVersion = gameVersion;
+            this.hotFixConfig = hotFixConfig;
+            this.downLoadUrl = downLoadUrl;
+            this.localResVersion = localResVersion;
+            this.size = size;
+            UnityEngine.Debug.Log($"MonoScriptDriver.HotFix version:{gameVersion} url:{downLoadUrl} res:{localResVersion} size:{size}");
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.HotFix(gameVersion, hotFixConfig, downLoadUrl, localResVersion, size);
         }
 
         public void Restart()
         {
+            monoScriptDriver?.Restart();
         }
 
         /// <summary>
         /// Implements both update interfaces, so Register puts it in both the Update and LateUpdate
-        /// lists.
+        /// lists; both hand on to the script side's driver once it is set.
         /// </summary>
         public void Update(float deltaTime)
         {
-            
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.Update(deltaTime);
         }
 
         public void LateUpdate(float deltaTime)
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.LateUpdate(deltaTime);
         }
         #endregion
 

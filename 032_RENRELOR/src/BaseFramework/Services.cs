@@ -65,6 +65,17 @@ namespace RENRELOR.BaseFramework
 #endif
         }
 
+        //按名字获取服务：实现类或接口的名字
+        public static IService GetByName(string name)
+        {
+            foreach (var pair in services)
+            {
+                if (pair.Key.Name == name || pair.Value.GetType().Name == name)
+                    return pair.Value;
+            }
+            return null;
+        }
+
         //服务定位器反初始化
         public static void UnInit()
         {

@@ -1,6 +1,9 @@
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using RENRELOR.BaseFramework;
 using UnityEngine;
 
 namespace RENRELOR.GameState {
@@ -21,21 +24,39 @@ namespace RENRELOR.GameState {
             CopyAssemblies();
             var sourceDir = "file://" + Application.streamingAssetsPath + "/Scripts";
 
-            // The completion callback ignores its argument and starts loading the patch scripts.
-            // The object returned by Start is what gets stored and ticked.
-            hotfix = new IHotFix(sourceDir, new List<string> { "Client" }, new List<string> { "XDScriptsABRefactory.dll" }, (fix) => {
-                OnHotfixFinish_Handler();
-            }).Start();
+            // The scene's launcher (GameApp's hotfix) calls back when its check ends and starts
+            // loading the patch scripts; without a launcher that happens at once.
+            hotfix = GameAppHelper.GetGameApp()?.GetHotfix();
+            patchScripts = (sourceDir, new List<string> { "Client" }, new List<string> { "XDScriptsABRefactory.dll" });
+            if (hotfix == null) OnHotfixFinish_Handler(); else hotfix.Init(OnHotfixFinish_Handler);
         }
 
         private async void OnHotfixFinish_Handler() {
-            TaskResult result = await hotfix.LoadPatchScriptsFilesAsync();
-            if (result.state == TaskResult.ResultState.Failed) {
-                Debug.Log("加载热更新脚本失败：   " + result.content);
+            TaskResult result = await LoadPatchScriptsFilesAsync();
+            if (!result.success) {
+                Debug.Log("加载热更新脚本失败：   " + result.msg);
                 return;
             }
             
             isFinish = true;
+        }
+
+        private (string dir, List<string> assemblies, List<string> files) patchScripts;
+
+        /// <summary>
+        /// Looks for the patch script files: downloaded ones under persistent data first, then the
+        /// ones shipped under the source folder. The script host loads them.
+        /// </summary>
+        private async Task<TaskResult> LoadPatchScriptsFilesAsync() {
+            await Task.Yield();
+            var found = new List<string>();
+            foreach (var file in patchScripts.files) {
+                var local = Path.Combine(Application.persistentDataPath, "Dlls", file);
+                var shipped = Path.Combine(patchScripts.dir.Replace("file://", ""), file);
+                found.Add(File.Exists(local) ? local : shipped);
+            }
+            Debug.Log("12345==HotfixState patch scripts: " + string.Join(", ", found));
+            return new TaskResult { success = true, msg = string.Join(";", found) };
         }
 
         private void CopyAssemblies() {
@@ -55,7 +76,7 @@ namespace RENRELOR.GameState {
         /// </summary>
         public void Update(float delta) {
             if(hotfix != null)
-                hotfix.Update(delta);
+                hotfix.UpdateState();
         }
 
         public override bool IsFinish() {

@@ -2,6 +2,7 @@ using Client.__New;
 using Client.BaseService.ResSystem;
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
 using ScriptsRefactory.BaseService.ResSystem;
+using ScriptsRefactory.ResSystem;
 using System;
 using UnityEngine;
 using RENRELOR;
@@ -33,8 +34,9 @@ namespace RENRELOR.GameState {
         }
         
         /// <summary>
-        /// Both roots survive scene loads. The callback receives GlobalGameObject, not the Hotfix
-        /// object.
+        /// Both roots survive scene loads. ResManager loads the start-up root and hands it to the
+        /// callback; the root's StartUp names the index, priority, specific info and limits the
+        /// resource system starts with.
         /// </summary>
         private void loadScript(Action<GameObject> callback){
             // 创建根对象
@@ -43,41 +45,15 @@ namespace RENRELOR.GameState {
             GameObject.DontDestroyOnLoad(hotfixObj);
             GameObject.DontDestroyOnLoad(obj);
 
-            hotfix = new IHotFix();
-            hotfix.AttachGameObject(hotfixObj);
-            callback?.Invoke(obj);
+            hotfix = GameAppHelper.GetGameApp()?.GetHotfix();
+            Debug.Log("12345==MonoGameState loadScript: ResManager.Init, waiting for the start-up root");
+            ResManager.Init(root => callback?.Invoke(root), root => {
+                var s = root.GetComponent<StartUp>();
+                return (s.resIndex, s.resPriority, s.resSpecificInfo, s.loadResCountLimit, s.pendingCountLimit, s.instantiateCallbackCountLimit, s.loadSceneCountLimit);
+            });
         }
 
         private void initStartUp(GameObject go, Action<GameObject> callback) {
-
-            // Nine entries, so index 8 is the CrossLogin entry shown below.
-            var tips = new (ResIndex, ResPriority, ResSpecificInfo, int, int, int r)[] {
-                //AccountAndServerList.AccPsw
-                (ResIndex.UI_AccountAndServerList, ResPriority.None, ResSpecificInfo.UI_AccountAndServerList_AccPsw, -12, 0,1),
-                //AccountAndServerList.Server
-                (ResIndex.UI_AccountAndServerList, ResPriority.None, ResSpecificInfo.UI_AccountAndServerList_Server,-13, 0,1),
-
-                //RoleCreate
-                (ResIndex.UI_RoleCreate, ResPriority.None, ResSpecificInfo.UI_RoleCreate_All, -14, 0,1),
-                
-                //Common.Tip
-                (ResIndex.UI_Common_Tip, ResPriority.None, ResSpecificInfo.UI_Common_Tip_Dialog01, -10, 0,0),
-                
-                //Fashion
-                (ResIndex.Texture_SelectHeroModel, ResPriority.None, ResSpecificInfo.Texture_SelectHeroModel_B, 8000, 0,1),
-
-                //Loading
-                (ResIndex.UI_Loading, ResPriority.Common, ResSpecificInfo.UI_Loading_Loading, 110, 0,1),
-
-                //PVPVE/BOSSHome
-                (ResIndex.UI_PVPVE, ResPriority.None, ResSpecificInfo.UI_PVPVE_Home, 111, 0 ,0),
-
-                //FakeBattle
-                (ResIndex.UI_FakeBattle, ResPriority.Common, ResSpecificInfo.UI_FakeBattle_FakeMap, 112, 0,0),
-
-                //CrossLogin
-                (ResIndex.UI_CrossServe,ResPriority.None, ResSpecificInfo.UI_CrossServe_Login,111,0,1),
-            };
 
             // Places the root 3000 units below the origin.
             go.transform.localPosition = new Vector3(0, -3000, 0);
@@ -85,14 +61,11 @@ namespace RENRELOR.GameState {
 
             // If the object has no StartUp component, Init is skipped.
             startup = go.GetComponent<StartUp>();
+            Debug.Log("12345==MonoGameState initStartUp: StartUp.Init " + (startup != null));
             startup?.Init();
 
-            // The caller from g passes a null callback, so the tip's resulting object is dropped.
-            void tipCb(GameObject n) {
-                callback?.Invoke(n);
-            }
-
-            StartUp.ShowTip(tips[8], null, tipCb);
+            // The caller from g passes a null callback.
+            callback?.Invoke(go);
         }
 
         public override void OnExit() {

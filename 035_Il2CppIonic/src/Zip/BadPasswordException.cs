@@ -18,7 +18,7 @@ public class BadPasswordException : global::Il2CppIonic.Zip.ZipException
 		var NativeParams__ = (System.IntPtr*)0;
 		// With no arguments, the parameter block stays a null pointer. Any native exception is
 		// raised on the next line.
-		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, ref NativeException__);
+		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, out NativeException__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(NativeException__);
 	}
 
@@ -30,7 +30,7 @@ public class BadPasswordException : global::Il2CppIonic.Zip.ZipException
 		var NativeException__ = (System.IntPtr)0;
 		var NativeParams__ = stackalloc System.IntPtr[1];
 		NativeParams__[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
-		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, ref NativeException__);
+		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, out NativeException__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(NativeException__);
 	}
 

@@ -17,7 +17,7 @@ public class BadReadException : global::Il2CppIonic.Zip.ZipException
 		NativeParams__[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
 		// Runs the native string constructor on the newly allocated object. The stackalloc
 		// parameter block lives only for this call.
-		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, ref NativeException__);
+		var NativeReturnValue__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams__, out NativeException__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(NativeException__);
 	}
 

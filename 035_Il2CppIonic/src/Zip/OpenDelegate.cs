@@ -44,7 +44,7 @@ public sealed class OpenDelegate : Il2CppSystem.MulticastDelegate
         // built from it.
         args[0] = IL2CPP.ManagedStringToIl2Cpp(entryName);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Stream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Stream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // Rethrows a native exception before the result pointer is used, so a failed call never
         // yields a stream.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public sealed class OpenDelegate : Il2CppSystem.MulticastDelegate
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned async handle has to be passed to EndInvoke on this same delegate to get the
         // stream back.
@@ -77,7 +77,7 @@ public sealed class OpenDelegate : Il2CppSystem.MulticastDelegate
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Stream_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Stream_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // EndInvoke follows the same null mapping as Invoke, so callers must handle a missing
         // stream either way.

@@ -44,7 +44,7 @@ public sealed class SetCompressionCallback : Il2CppSystem.MulticastDelegate
         args[0] = IL2CPP.ManagedStringToIl2Cpp(localFileName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(fileNameInArchive);
         IntPtr exc = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_CompressionLevel_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_CompressionLevel_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // The exception check has to come before unboxing, because after a failure the result
         // pointer is not a usable boxed value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public sealed class SetCompressionCallback : Il2CppSystem.MulticastDelegate
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         args[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
     }
@@ -78,7 +78,7 @@ public sealed class SetCompressionCallback : Il2CppSystem.MulticastDelegate
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         IntPtr exc = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_CompressionLevel_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_CompressionLevel_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reads the boxed level the same way Invoke does and likewise has no check for a zero
         // pointer.

@@ -37,7 +37,7 @@ namespace Il2CppIonic.Zip
             // The exception slot starts at zero and is filled by the runtime if the native method
             // throws; the check below turns a non-zero slot into a managed exception before any
             // result is used.
-            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
@@ -109,6 +109,14 @@ namespace Il2CppIonic.Zip
             // Copies the managed params array into a native reference array so the overload taking
             // that array type can forward it to the runtime.
             WriteStatus(format, new Il2CppReferenceArray<Il2CppSystem.Object>(args));
+        }
+
+        public unsafe void WriteStatus(string format, Il2CppReferenceArray<Il2CppSystem.Object> args)
+        {
+            nint* arguments = stackalloc nint[2];
+            arguments[0] = IL2CPP.ManagedStringToIl2Cpp(format);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+            InvokeNative(NativeMethodInfoPtr_WriteStatus_Private_Void_String_Il2CppReferenceArray_1_Object_0, (void**)arguments);
         }
 
         /// <summary>

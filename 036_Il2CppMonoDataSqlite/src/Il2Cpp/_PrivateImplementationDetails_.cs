@@ -124,7 +124,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		nint exc = default(nint);
 		void** args = stackalloc void*[1];
 		*(nint*)args = IL2CPP.ManagedStringToIl2Cpp(s);
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, 0, (void**)args, ref exc);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, 0, (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed uint, unboxed here after any native exception has been
 		// rethrown.

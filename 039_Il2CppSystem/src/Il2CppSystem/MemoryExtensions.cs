@@ -21,7 +21,7 @@ namespace Il2CppSystem
             // The managed string is copied into a new native string, so the span returned refers
             // to native memory and not to the managed string.
             __params[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsSpan_Public_Static_ReadOnlySpan_1_Char_String_0, System.IntPtr.Zero, (void**)__params, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsSpan_Public_Static_ReadOnlySpan_1_Char_String_0, System.IntPtr.Zero, (void**)__params, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             // The returned pointer is wrapped directly, with no null check.
             return new Il2CppSystem.ReadOnlySpan<System.Char>(__result___1);
@@ -31,7 +31,7 @@ namespace Il2CppSystem
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 624476, XrefRangeEnd = 624481, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe System.IntPtr MeasureStringAdjustment() {
             System.IntPtr __1 = default;
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeasureStringAdjustment_Private_Static_IntPtr_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeasureStringAdjustment_Private_Static_IntPtr_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             // The native method returns the pointer-sized value boxed, so it is unboxed here and
             // read as an IntPtr.

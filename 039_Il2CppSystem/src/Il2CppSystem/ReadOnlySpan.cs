@@ -47,7 +47,7 @@ public sealed unsafe class ReadOnlySpan<T> : Il2CppSystem.ValueType
             var il2cppException = default(System.IntPtr);
             // The proxy holds a boxed value, so the instance call gets the unboxed data pointer.
             // The Int32 result comes back boxed and is unboxed before it is read.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref il2cppException);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out il2cppException);
             // Runs before the result is read, since the returned pointer has no value when the
             // native call threw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -64,7 +64,7 @@ public sealed unsafe class ReadOnlySpan<T> : Il2CppSystem.ValueType
         // the address of this single pointer.
         void* ptrObj = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The comparison is done by the native Equals, so its rules decide the result.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptrObj, ref il2cppException);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptrObj, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -76,7 +76,7 @@ public sealed unsafe class ReadOnlySpan<T> : Il2CppSystem.ValueType
         var il2cppException = default(System.IntPtr);
         // The hash comes from native code, so it stays consistent with the native Equals rather
         // than with managed field values.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref il2cppException);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(System.Int32*) IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -86,7 +86,7 @@ public sealed unsafe class ReadOnlySpan<T> : Il2CppSystem.ValueType
     public override System.String ToString()
     {
         var il2cppException = default(System.IntPtr);
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref il2cppException);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // The native string result is copied into a managed string.
         return IL2CPP.Il2CppStringToManaged(ptr);

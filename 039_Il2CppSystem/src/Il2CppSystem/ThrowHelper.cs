@@ -20,7 +20,7 @@ namespace Il2CppSystem
             // Zero after the call unless the native code threw. The call is static, so there is no
             // instance pointer.
             System.IntPtr __1 = default;
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArrayTypeMismatchException_Internal_Static_Void_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArrayTypeMismatchException_Internal_Static_Void_0, System.IntPtr.Zero, null, out __1);
             // The native method is expected to throw. RaiseExceptionIfNecessary rethrows that
             // exception on the managed side, so callers see the native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__1);
@@ -31,7 +31,7 @@ namespace Il2CppSystem
         public static unsafe Il2CppSystem.Exception CreateArrayTypeMismatchException() {
             System.IntPtr __1 = default;
             // The call is static, so it passes a zero instance pointer and no arguments.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArrayTypeMismatchException_Private_Static_Exception_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArrayTypeMismatchException_Private_Static_Exception_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             // A zero result comes back as null instead of a wrapper. Otherwise the object pool
             // supplies the wrapper for that native pointer.
@@ -49,7 +49,7 @@ namespace Il2CppSystem
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
             // The call is static, so it passes a zero instance pointer, with the argument array as
             // the only input.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArgumentException_InvalidTypeWithPointersNotSupported_Internal_Static_Void_Type_0, System.IntPtr.Zero, (void**)__params, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArgumentException_InvalidTypeWithPointersNotSupported_Internal_Static_Void_Type_0, System.IntPtr.Zero, (void**)__params, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
         }
 
@@ -61,7 +61,7 @@ namespace Il2CppSystem
             // Converted the same way as in the Throw variant, so a null type reaches native code
             // as zero.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArgumentException_InvalidTypeWithPointersNotSupported_Private_Static_Exception_Type_0, System.IntPtr.Zero, (void**)__params, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArgumentException_InvalidTypeWithPointersNotSupported_Private_Static_Exception_Type_0, System.IntPtr.Zero, (void**)__params, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             // Null when the native method returns no object.
             return __result___1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(__result___1);
@@ -73,7 +73,7 @@ namespace Il2CppSystem
             System.IntPtr __1 = default;
             // The call passes no arguments. Any exception the native code throws is raised by the
             // next line.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArgumentException_DestinationTooShort_Internal_Static_Void_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowArgumentException_DestinationTooShort_Internal_Static_Void_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
         }
 
@@ -83,7 +83,7 @@ namespace Il2CppSystem
             System.IntPtr __1 = default;
             // The Create variants return the exception instead of raising it, so callers can throw
             // it themselves or inspect it first.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArgumentException_DestinationTooShort_Private_Static_Exception_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateArgumentException_DestinationTooShort_Private_Static_Exception_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             return __result___1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(__result___1);
         }
@@ -93,7 +93,7 @@ namespace Il2CppSystem
         public static unsafe void ThrowIndexOutOfRangeException() {
             System.IntPtr __1 = default;
             // Raised through the same native-to-managed path as the other Throw helpers.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIndexOutOfRangeException_Internal_Static_Void_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowIndexOutOfRangeException_Internal_Static_Void_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
         }
 
@@ -101,7 +101,7 @@ namespace Il2CppSystem
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 624452, RefRangeEnd = 624453, XrefRangeStart = 624448, XrefRangeEnd = 624452, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe Il2CppSystem.Exception CreateIndexOutOfRangeException() {
             System.IntPtr __1 = default;
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateIndexOutOfRangeException_Private_Static_Exception_0, System.IntPtr.Zero, null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateIndexOutOfRangeException_Private_Static_Exception_0, System.IntPtr.Zero, null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
             return __result___1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(__result___1);
         }

@@ -133,7 +133,7 @@ public class NPCAnimationBehaviour : PlayableBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCAnimationBehaviour>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Converts any native exception captured during the constructor into a managed throw;
 		// without it a failed constructor would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -147,7 +147,7 @@ public class NPCAnimationClip : PlayableAsset
 		// Throws early on a null native object; the pointer is fetched again for the call itself.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Must run before converting the result, since after a native exception the return pointer
 		// is not meaningful.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public class NPCAnimationClip : PlayableAsset
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCAnimationClip>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

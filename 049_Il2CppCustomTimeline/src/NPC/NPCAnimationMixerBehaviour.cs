@@ -35,7 +35,7 @@ public class NPCAnimationMixerBehaviour : PlayableBehaviour
         ptr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) input);
         // This runs the native private method by its resolved method info. Any managed exception
         // it raises is only reported through ex.
-        IL2CPP.il2cpp_runtime_invoke(NPCAnimationMixerBehaviour.NativeMethodInfoPtr_TriggerNpcAnimation_Private_Void_Object_NPCAnimationBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NPCAnimationMixerBehaviour.NativeMethodInfoPtr_TriggerNpcAnimation_Private_Void_Object_NPCAnimationBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), ptr, out ex);
         // This turns a native exception captured in ex into a managed throw. Without it, a failure
         // inside the native method would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -187,7 +187,7 @@ public class NPCAnimationMixerBehaviour : PlayableBehaviour
     public unsafe NPCAnimationMixerBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCAnimationMixerBehaviour>.NativeClassPtr))
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NPCAnimationMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NPCAnimationMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -23,7 +23,7 @@ public class NPCAnimationTrack : TrackAsset
     public unsafe NPCAnimationTrack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCAnimationTrack>.NativeClassPtr))
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NPCAnimationTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NPCAnimationTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -33,7 +33,7 @@ public class NPCBehaviour : PlayableBehaviour
         void** ptr = stackalloc void*[1];
         *ptr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) playerData);
         // This calls the native private SetBindNpc, which cannot be reached as a managed method.
-        IL2CPP.il2cpp_runtime_invoke(NPCBehaviour.NativeMethodInfoPtr_SetBindNpc_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NPCBehaviour.NativeMethodInfoPtr_SetBindNpc_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), ptr, out ex);
         // This rethrows any native exception the call recorded in ex.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -188,7 +188,7 @@ public class NPCBehaviour : PlayableBehaviour
     public unsafe NPCBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCBehaviour>.NativeClassPtr))
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NPCBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NPCBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -79,7 +79,7 @@ public class NPCClip : PlayableAsset
 		IntPtr exc = default(IntPtr);
 		// Runs the native constructor on the newly allocated object. A native exception arrives in
 		// exc and is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NPCClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

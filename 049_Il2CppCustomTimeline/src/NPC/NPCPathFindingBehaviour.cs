@@ -94,7 +94,7 @@ public class NPCPathFindingBehaviour : PlayableBehaviour
 		IntPtr exc = default(IntPtr);
 		// Native construction runs after allocation, so the field defaults come from the native
 		// constructor and not from this wrapper.
-		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -78,7 +78,7 @@ public class NPCPathFindingClip : ExposedClip
 		IntPtr exc = default(IntPtr);
 		// A failure inside the native constructor surfaces here as a managed exception, after the
 		// native object has already been allocated.
-		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -126,7 +126,7 @@ public class NPCPathFindingMixerBehaviour : PlayableBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native constructor decides the initial contents of the tables. This wrapper does not
 		// create them.
-		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

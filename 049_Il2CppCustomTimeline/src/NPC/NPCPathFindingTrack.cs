@@ -37,7 +37,7 @@ public class NPCPathFindingTrack : TrackAsset
 		IntPtr exc = default(IntPtr);
 		// Allocation comes first and then the native constructor runs. A native exception is
 		// raised only after the object exists.
-		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCPathFindingTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -28,7 +28,7 @@ public class NPCTrack : TrackAsset
 		// The native constructor takes no arguments, so a null argument array is passed.
 		void* intPtr = null;
 		IntPtr ret = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPCTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPCTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ret);
 		// Turns a native exception from the constructor into a managed one instead of leaving a
 		// half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(ret);

@@ -52,7 +52,7 @@ public class NpcLookAtBehaviour : PlayableBehaviour
 		void* intPtr = null;
 		IntPtr ret = default;
 		// The constructor call returns nothing useful; failures come back through ret only.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 

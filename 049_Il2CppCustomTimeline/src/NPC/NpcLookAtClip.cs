@@ -54,7 +54,7 @@ public class NpcLookAtClip : ExposedClip
 		IntPtr ret = default;
 		// Runs the native constructor on the newly allocated object; errors surface through ret
 		// below.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 

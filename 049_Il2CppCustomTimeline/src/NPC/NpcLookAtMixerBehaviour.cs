@@ -49,7 +49,7 @@ public class NpcLookAtMixerBehaviour : PlayableBehaviour
 		IntPtr ret = default;
 		// The native constructor runs on the fresh object, so field values follow whatever it
 		// sets.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NpcLookAtMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 

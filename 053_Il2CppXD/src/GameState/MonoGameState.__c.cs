@@ -50,7 +50,7 @@ namespace Il2CppXD.GameState
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoGameState.__c>.NativeClassPtr))
 			{
 				nint exception = 0;
-				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -65,7 +65,7 @@ namespace Il2CppXD.GameState
 				nint exception = 0;
 				// Calls the native lambda body on this instance; it takes no arguments, so the
 				// argument array is null.
-				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__OnEnter_b__4_1_Internal_Void_0, base.Pointer, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__OnEnter_b__4_1_Internal_Void_0, base.Pointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -77,7 +77,7 @@ namespace Il2CppXD.GameState
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
 				nint exception = 0;
 				// The native call returns a boxed seven-field tuple.
-				nint result = IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__loadScript_b__8_1_Internal_ValueTuple_7_ResIndex_ResPriority_ResSpecificInfo_Int32_Int32_Int32_Int32_GameObject_0, base.Pointer, (void**)ptr, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c.NativeMethodInfoPtr__loadScript_b__8_1_Internal_ValueTuple_7_ResIndex_ResPriority_ResSpecificInfo_Int32_Int32_Int32_Int32_GameObject_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Wraps the returned native tuple pointer instead of copying out its fields.
 				return new Il2CppSystem.ValueTuple<ResIndex, ResPriority, ResSpecificInfo, int, int, int, int>(result);

@@ -40,7 +40,7 @@ namespace Il2CppXD.GameState
 			public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoGameState.__c__DisplayClass8_0>.NativeClassPtr))
 			{
 				nint exception = 0;
-				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -57,7 +57,7 @@ namespace Il2CppXD.GameState
 				nint exception = 0;
 				// Runs the native lambda body, which can use the captured state and callback of
 				// this closure.
-				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c__DisplayClass8_0.NativeMethodInfoPtr__loadScript_b__0_Internal_Void_GameObject_0, base.Pointer, (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MonoGameState.__c__DisplayClass8_0.NativeMethodInfoPtr__loadScript_b__0_Internal_Void_GameObject_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

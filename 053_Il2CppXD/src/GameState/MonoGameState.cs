@@ -67,7 +67,7 @@ namespace Il2CppXD.GameState
 		{
 			nint exception = 0;
 			// The native constructor takes no arguments, so the argument array is null.
-			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 			// Turns a native exception reported through the out pointer into a managed throw;
 			// without this, native failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ namespace Il2CppXD.GameState
 			nint exception = 0;
 			// Resolves the override on the actual native object first, so a native subclass's
 			// OnCreate runs rather than this class's body.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_0), base.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_0), base.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -98,7 +98,7 @@ namespace Il2CppXD.GameState
 		{
 			nint exception = 0;
 			// Dispatched virtually like OnCreate, so native overrides of OnEnter are honoured.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), base.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), base.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -108,7 +108,7 @@ namespace Il2CppXD.GameState
 		{
 			nint exception = 0;
 			// Dispatched virtually, so native overrides of OnExit are honoured.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), base.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), base.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -118,7 +118,7 @@ namespace Il2CppXD.GameState
 		{
 			nint exception = 0;
 			// Dispatched virtually; the native call returns a boxed bool, not a raw value.
-			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_IsFinish_Public_Virtual_Boolean_0), base.Pointer, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MonoGameState.NativeMethodInfoPtr_IsFinish_Public_Virtual_Boolean_0), base.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the native result and reads it as a bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -135,7 +135,7 @@ namespace Il2CppXD.GameState
 			nint exception = 0;
 			// Invoked directly rather than through virtual lookup, since the native method is
 			// private.
-			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr_loadScript_Private_Void_Action_1_GameObject_0, base.Pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr_loadScript_Private_Void_Action_1_GameObject_0, base.Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -149,7 +149,7 @@ namespace Il2CppXD.GameState
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr_initStartUp_Private_Void_GameObject_Action_1_GameObject_0, base.Pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr_initStartUp_Private_Void_GameObject_Action_1_GameObject_0, base.Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -161,7 +161,7 @@ namespace Il2CppXD.GameState
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
 			nint exception = 0;
 			// Calls the native lambda body directly on this instance with the given game object.
-			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr__OnEnter_b__4_0_Private_Void_GameObject_0, base.Pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MonoGameState.NativeMethodInfoPtr__OnEnter_b__4_0_Private_Void_GameObject_0, base.Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

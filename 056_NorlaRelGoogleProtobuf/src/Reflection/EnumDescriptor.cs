@@ -242,7 +242,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136003, XrefRangeEnd = 136011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe T GetOption<T>(global::NorlaRel.Google.Protobuf.Reflection.Extension<global::NorlaRel.Google.Protobuf.Reflection.EnumOptions, T> extension)
+        public unsafe T GetOption<T>(global::NorlaRel.Google.Protobuf.Extension<global::NorlaRel.Google.Protobuf.Reflection.EnumOptions, T> extension)
         {
             global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(extension);
@@ -258,7 +258,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136011, XrefRangeEnd = 136012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe global::NorlaRel.Google.Protobuf.Collections.RepeatedField<T> GetOption<T>(global::NorlaRel.Google.Protobuf.Reflection.RepeatedExtension<global::NorlaRel.Google.Protobuf.Reflection.EnumOptions, T> extension)
+        public unsafe global::NorlaRel.Google.Protobuf.Collections.RepeatedField<T> GetOption<T>(global::NorlaRel.Google.Protobuf.RepeatedExtension<global::NorlaRel.Google.Protobuf.Reflection.EnumOptions, T> extension)
         {
             global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(extension);

@@ -23,7 +23,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 				// The method is looked up on the object's runtime class, so an overriding
 				// implementation is called. Any native exception is written into zero instead of
 				// being thrown.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 				// This must run before the result is used, because the returned pointer is not
 				// meaningful when the call has failed.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -39,7 +39,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_FullName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_FullName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -53,7 +53,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_File_Public_Abstract_Virtual_New_get_FileDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDescriptor.NativeMethodInfoPtr_get_File_Public_Abstract_Virtual_New_get_FileDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// A null native result becomes null here. Otherwise the pool supplies a wrapper
 				// for the pointer.

@@ -19,7 +19,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_get_Descriptor_Public_Abstract_Virtual_New_get_FieldDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_get_Descriptor_Public_Abstract_Virtual_New_get_FieldDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// A null native descriptor is returned as null, not as an empty wrapper.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FieldDescriptor>(intPtr);
@@ -35,7 +35,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 			// Here there is a single slot for the message.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -48,7 +48,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
 			// The result is a managed wrapper over the native object. A boxed primitive stays
 			// boxed and must be unboxed by the caller.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Object_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Object_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 		}
@@ -60,7 +60,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Abstract_Virtual_New_Boolean_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Abstract_Virtual_New_Boolean_IMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native call returns the bool boxed, so the pointer is unboxed and read as one
 			// byte. A failed call has already thrown on the line above, so this read only happens
@@ -80,7 +80,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
 			// A null value is passed as a zero pointer. Whether that clears the field or fails is
 			// up to the native implementation.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_IMessage_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_IMessage_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -22,7 +22,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(descriptor);
             // There is no null check on this before the call, because the pointer was only just
             // allocated by the chained constructor.
-            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr__ctor_Internal_Void_PropertyInfo_FieldDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr__ctor_Internal_Void_PropertyInfo_FieldDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -36,7 +36,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
             // The method handle is used as-is with no virtual lookup, so this always runs the map
             // accessor's own native Clear.
-            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_Clear_Public_Virtual_Void_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_Clear_Public_Virtual_Void_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -48,7 +48,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Virtual_Boolean_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Virtual_Boolean_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The boxed native bool is unboxed. This point is only reached when no exception was
             // reported.
@@ -66,7 +66,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The value is handed to the native map setter unchanged. Any type mismatch surfaces
             // there as a raised exception.
-            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_IMessage_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MapFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_IMessage_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -38,7 +38,7 @@ public sealed class RepeatedFieldAccessor : FieldAccessorBase
 		void** array = stackalloc void*[2];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(property);
 		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(descriptor);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr__ctor_Internal_Void_PropertyInfo_FieldDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr__ctor_Internal_Void_PropertyInfo_FieldDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		// Rethrows any exception the native constructor raised; without this check a failure would
 		// pass silently and leave a half-built native object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ public sealed class RepeatedFieldAccessor : FieldAccessorBase
 		IntPtr intPtr = default(IntPtr);
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_Clear_Public_Virtual_Void_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_Clear_Public_Virtual_Void_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -66,7 +66,7 @@ public sealed class RepeatedFieldAccessor : FieldAccessorBase
 		IntPtr intPtr = default(IntPtr);
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Virtual_Boolean_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_HasValue_Public_Virtual_Boolean_IMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native method returns its bool boxed, so the result is read by unboxing; this runs
 		// only after the exception check, since a failed call leaves no value to unbox.
@@ -84,7 +84,7 @@ public sealed class RepeatedFieldAccessor : FieldAccessorBase
 		// The value goes across as a native object reference, so it has to be a native-backed
 		// object rather than a plain managed one.
 		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_IMessage_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RepeatedFieldAccessor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_IMessage_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

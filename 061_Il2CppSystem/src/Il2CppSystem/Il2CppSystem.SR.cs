@@ -47,7 +47,7 @@ namespace Il2CppSystem
             *(IntPtr*) arguments = IL2CPP.ManagedStringToIl2Cpp(resourceKey);
             *(IntPtr*) (arguments + 1) = IL2CPP.ManagedStringToIl2Cpp(defaultString);
             // The method is static, so the instance pointer is zero.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResourceString_Internal_Static_String_String_String_0, IntPtr.Zero, (void**) arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResourceString_Internal_Static_String_String_String_0, IntPtr.Zero, (void**) arguments, out exception);
             // A native exception is rethrown here, before the result is converted.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
@@ -61,7 +61,7 @@ namespace Il2CppSystem
             {
                 IntPtr exception = default;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**) 0, ref exception);
+                IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceManager_Internal_Static_get_ResourceManager_0, IntPtr.Zero, (void**) 0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr pointer = returned;
                 // Same null mapping as s_resourceManager: zero gives null, anything else a pooled
@@ -78,7 +78,7 @@ namespace Il2CppSystem
             get
             {
                 IntPtr exception = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashCode_EqualityNotSupported_Internal_Static_get_String_0, IntPtr.Zero, (void**) 0, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashCode_EqualityNotSupported_Internal_Static_get_String_0, IntPtr.Zero, (void**) 0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -91,7 +91,7 @@ namespace Il2CppSystem
             get
             {
                 IntPtr exception = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashCode_HashCodeNotSupported_Internal_Static_get_String_0, IntPtr.Zero, (void**) 0, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HashCode_HashCodeNotSupported_Internal_Static_get_String_0, IntPtr.Zero, (void**) 0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }

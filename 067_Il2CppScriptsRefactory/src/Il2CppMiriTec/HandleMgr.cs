@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using Request;
+using static Il2CppMiriTec.Request;
 using UnityEngine;
 
 namespace Il2CppMiriTec;

@@ -37,7 +37,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// The slot is resolved against the runtime object first, so the override of whatever
 			// concrete class sits behind this pointer runs, not an abstract base entry.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Excute_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Excute_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -45,7 +45,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		public virtual bool MarkDirectCanceled()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_MarkDirectCanceled_Public_Abstract_Virtual_New_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_MarkDirectCanceled_Public_Abstract_Virtual_New_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out exception);
 			// A native exception is captured into the out pointer rather than unwinding across the
 			// boundary, and is rethrown here as a managed exception before any result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -263,7 +263,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// This method is final on the native side, so it is invoked directly without a virtual
 			// lookup, unlike ILoadInfo.Excute.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Excute_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Excute_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -271,7 +271,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		public virtual bool MarkDirectCanceled()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkDirectCanceled_Public_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkDirectCanceled_Public_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -682,7 +682,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// A static method, so the instance argument is a zero pointer. The result may be null if
 		// the native side returns none.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_RequestHandleMgr_0, IntPtr.Zero, null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_RequestHandleMgr_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		RequestHandleMgr? result;
 		if (intPtr == IntPtr.Zero)
@@ -708,7 +708,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The target object must be non-null, and the not-null conversion throws before the native
 		// call if this wrapper has no pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoadAssetsCallBack_Public_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoadAssetsCallBack_Public_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -717,7 +717,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 	public void UpdateLoadingQueue()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLoadingQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLoadingQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -728,7 +728,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)requestHandle);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadingBundleProgressEnded_Public_Void_BundleRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadingBundleProgressEnded_Public_Void_BundleRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -739,7 +739,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)request);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromLoadingAssetList_Public_Boolean_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromLoadingAssetList_Public_Boolean_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed bool result is unboxed the same way as in MarkDirectCanceled.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -752,7 +752,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)assetRequest);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CachingAndExcute_Public_Void_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CachingAndExcute_Public_Void_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -761,7 +761,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 	public void ActiveCachingAssetRequest()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCachingAssetRequest_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCachingAssetRequest_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -770,7 +770,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 	public int GenerateHandleID()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateHandleID_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateHandleID_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned id comes back boxed and is read as a 32-bit int.
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -782,7 +782,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Runs entirely on the native side and raises any native exception here as managed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllLoadingRequests_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllLoadingRequests_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -791,7 +791,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 	public Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppReferenceArray<Request>>? GetAllRequests()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllRequests_Public_Dictionary_2_Type_Il2CppReferenceArray_1_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllRequests_Public_Dictionary_2_Type_Il2CppReferenceArray_1_Request_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppReferenceArray<Request>>? result;
 		// A zero result maps to null, so callers must handle a missing dictionary.
@@ -813,7 +813,7 @@ public unsafe class RequestHandleMgr : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequestHandleMgr>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -78,7 +78,7 @@ public class Item : Il2CppSystem.Object
 			nint* intPtr = null;
 			// Instance call: the native object pointer is the receiver and the handle picks the
 			// getter.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetError_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetError_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			// A native exception is reported through ex rather than thrown. This rethrows it as a
 			// managed exception, so no result is read after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -97,7 +97,7 @@ public class Item : Il2CppSystem.Object
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			// The setter returns void, so num is never read.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NetError_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NetError_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			// If this throws, the native setter may have failed, and the caller should not assume
 			// the text was changed.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -113,7 +113,7 @@ public class Item : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoVerification_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoVerification_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -125,7 +125,7 @@ public class Item : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NoVerification_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NoVerification_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -139,7 +139,7 @@ public class Item : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnterGame_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnterGame_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -151,7 +151,7 @@ public class Item : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnterGame_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnterGame_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -165,7 +165,7 @@ public class Item : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExitGame_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExitGame_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -177,7 +177,7 @@ public class Item : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ExitGame_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ExitGame_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -191,7 +191,7 @@ public class Item : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Retry_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Retry_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -203,7 +203,7 @@ public class Item : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Retry_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Retry_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -217,7 +217,7 @@ public class Item : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnVerified_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnVerified_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -229,7 +229,7 @@ public class Item : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnVerified_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnVerified_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -247,7 +247,7 @@ public class Item : Il2CppSystem.Object
 		// this proxy.
 		nint ex = default(nint);
 		nint* intPtr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

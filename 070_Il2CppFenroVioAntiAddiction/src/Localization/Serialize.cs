@@ -27,7 +27,7 @@ public static class Serialize
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(self);
 		// Static call, so the receiver is IntPtr.Zero. The result is the JSON text produced by the
 		// native side.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJson_Public_Static_String_AntiAddictionLocalizationItems_0, IntPtr.Zero, (void**)intPtr, ref ex);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJson_Public_Static_String_AntiAddictionLocalizationItems_0, IntPtr.Zero, (void**)intPtr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(num);
 	}

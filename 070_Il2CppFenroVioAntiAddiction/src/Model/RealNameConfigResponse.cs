@@ -25,7 +25,7 @@ public class RealNameConfigResponse : BaseResponse
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void* intPtr = null;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr_get_Result_Internal_get_RealNameConfigResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr_get_Result_Internal_get_RealNameConfigResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = val2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RealNameConfigResult>(intPtr2);
@@ -38,7 +38,7 @@ public class RealNameConfigResponse : BaseResponse
 			IntPtr val = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr_set_Result_Private_set_Void_RealNameConfigResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr_set_Result_Private_set_Void_RealNameConfigResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -50,7 +50,7 @@ public class RealNameConfigResponse : BaseResponse
 	{
 		IntPtr val = default(IntPtr);
 		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(RealNameConfigResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

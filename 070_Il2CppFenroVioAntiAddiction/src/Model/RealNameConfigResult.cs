@@ -26,7 +26,7 @@ public class RealNameConfigResult : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void* intPtr = null;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr_get_realNameText_Public_get_RealNameText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr_get_realNameText_Public_get_RealNameText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = val2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RealNameText>(intPtr2);
@@ -39,7 +39,7 @@ public class RealNameConfigResult : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr_set_realNameText_Private_set_Void_RealNameText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr_set_realNameText_Private_set_Void_RealNameText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -51,7 +51,7 @@ public class RealNameConfigResult : Il2CppSystem.Object
 	{
 		IntPtr val = default(IntPtr);
 		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(RealNameConfigResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -25,7 +25,7 @@ public class ServerTimeResponse : BaseResponse
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void* intPtr = null;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr_get_Result_Internal_get_ServerTimeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr_get_Result_Internal_get_ServerTimeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = val2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ServerTimeResult>(intPtr2);
@@ -38,7 +38,7 @@ public class ServerTimeResponse : BaseResponse
 			IntPtr val = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr_set_Result_Private_set_Void_ServerTimeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr_set_Result_Private_set_Void_ServerTimeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -50,7 +50,7 @@ public class ServerTimeResponse : BaseResponse
 	{
 		IntPtr val = default(IntPtr);
 		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(ServerTimeResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -23,7 +23,7 @@ public class ServerTimeResult : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void* intPtr = null;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResult.NativeMethodInfoPtr_get_Timestamp_Internal_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ServerTimeResult.NativeMethodInfoPtr_get_Timestamp_Internal_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -36,7 +36,7 @@ public class ServerTimeResult : Il2CppSystem.Object
 	{
 		IntPtr val = default(IntPtr);
 		void* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(ServerTimeResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(ServerTimeResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

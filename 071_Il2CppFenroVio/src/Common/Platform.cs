@@ -27,7 +27,7 @@ public class Platform : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// Native bool results come back boxed as an object pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsAndroid_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsAndroid_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the returned object and reads its payload as a bool; the pointer must be
 		// non-null, which a successful call returning bool provides.
@@ -39,7 +39,7 @@ public class Platform : Il2CppSystem.Object
 	public unsafe static bool IsIOS()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsIOS_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsIOS_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -49,7 +49,7 @@ public class Platform : Il2CppSystem.Object
 	public unsafe static bool IsWin32()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsWin32_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsWin32_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -59,7 +59,7 @@ public class Platform : Il2CppSystem.Object
 	public unsafe static bool IsMacOS()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsMacOS_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr_IsMacOS_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -72,7 +72,7 @@ public class Platform : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Runs the native constructor on the freshly allocated object; exceptions surface through
 		// exc.
-		IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Platform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

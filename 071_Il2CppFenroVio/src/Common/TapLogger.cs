@@ -42,7 +42,7 @@ public class TapLogger : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// A static call passes IntPtr.Zero as the instance and null as the argument list; any
 			// managed exception thrown inside comes back through exc rather than unwinding here.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_get_LogDelegate_Public_Static_get_Action_2_TapLogLevel_String_0, IntPtr.Zero, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_get_LogDelegate_Public_Static_get_Action_2_TapLogLevel_String_0, IntPtr.Zero, (void**)null, out exc);
 			// Must run before the result is used, otherwise a failed native call would be read as
 			// a valid return value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ public class TapLogger : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_set_LogDelegate_Public_Static_set_Void_Action_2_TapLogLevel_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_set_LogDelegate_Public_Static_set_Void_Action_2_TapLogLevel_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -72,7 +72,7 @@ public class TapLogger : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(log);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Debug_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Debug_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,7 +91,7 @@ public class TapLogger : Il2CppSystem.Object
 		// Pointer slots follow the native parameter order: format first, then the argument array.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)args);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Debug_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Debug_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public class TapLogger : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(log);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Warn_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Warn_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -119,7 +119,7 @@ public class TapLogger : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)args);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Warn_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Warn_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public class TapLogger : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(log);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -147,7 +147,7 @@ public class TapLogger : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)args);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,7 +158,7 @@ public class TapLogger : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_Exception_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr_Error_Public_Static_Void_Exception_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -170,7 +170,7 @@ public class TapLogger : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The NotNull conversion throws rather than invoking the constructor with a zero instance
 		// pointer.
-		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TapLogger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -43,7 +43,7 @@ public class FollowCache : Il2CppSystem.Object
     {
         IntPtr exception = IntPtr.Zero;
         // The native constructor takes no arguments, so the argument block is null.
-        IL2CPP.il2cpp_runtime_invoke(FollowCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FollowCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception only lands in the out pointer. This call rethrows it on the managed
         // side, so a failure is never silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ public class FollowCache : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_0_Internal_NORLAVEXFriendInfo_Dictionary_2_String_Object_0, self, (void**)args, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_0_Internal_NORLAVEXFriendInfo_Dictionary_2_String_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The object pool hands back a wrapper for the native pointer rather than copying the
             // object.
@@ -102,7 +102,7 @@ public class FollowCache : Il2CppSystem.Object
             // A null pair cannot be unboxed, so the NotNull conversion throws before the native
             // call is made.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(it));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_1_Internal_String_KeyValuePair_2_String_Object_0, self, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_1_Internal_String_KeyValuePair_2_String_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -115,7 +115,7 @@ public class FollowCache : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(it));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_2_Internal_String_KeyValuePair_2_String_Object_0, self, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__QueryList_b__0_2_Internal_String_KeyValuePair_2_String_Object_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -127,7 +127,7 @@ public class FollowCache : Il2CppSystem.Object
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FollowCache.__c>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowCache.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -232,7 +232,7 @@ public class FollowCache : Il2CppSystem.Object
             IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
             IntPtr exception = IntPtr.Zero;
             // MoveNext takes no arguments, so the argument block is null.
-            IL2CPP.il2cpp_runtime_invoke(FollowCache._QueryList_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowCache._QueryList_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -245,7 +245,7 @@ public class FollowCache : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IL2CPP.il2cpp_runtime_invoke(FollowCache._QueryList_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowCache._QueryList_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -55,7 +55,7 @@ public class NORLAVEXFriendsConfig : Il2CppSystem.Object
 			nint* intPtr = null;
 			// The native call returns the int boxed, so the value is read by unboxing rather than
 			// from the returned pointer itself.
-			nint boxedIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint boxedIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null returned pointer here would be dereferenced; the native getter is assumed to
 			// always return a boxed value.
@@ -72,7 +72,7 @@ public class NORLAVEXFriendsConfig : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WebSocketUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WebSocketUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -85,7 +85,7 @@ public class NORLAVEXFriendsConfig : Il2CppSystem.Object
 			// One argument slot holds the native string pointer passed to the native setter.
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WebSocketUrl_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WebSocketUrl_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -99,7 +99,7 @@ public class NORLAVEXFriendsConfig : Il2CppSystem.Object
 			nint exc = default(nint);
 
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NeedWebSocket_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NeedWebSocket_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxing rule as Enabled: the native bool arrives boxed and is read through its
 			// unboxed address.
@@ -114,7 +114,7 @@ public class NORLAVEXFriendsConfig : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

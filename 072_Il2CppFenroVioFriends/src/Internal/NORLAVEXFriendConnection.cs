@@ -56,7 +56,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor is invoked explicitly because il2cpp_object_new only allocates;
 		// without this call the object's fields keep their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A managed exception thrown inside the native constructor comes back through intPtr, and
 		// this line rethrows it here so a half-built connection is never handed to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -74,7 +74,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		// again for the invoke itself.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Connect_Internal_Task_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Connect_Internal_Task_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer from native code maps to null rather than a wrapper, so callers must
 		// check for null before awaiting the returned task.
@@ -98,7 +98,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		// the one local serves as that array, and it stays valid only for the duration of the
 		// call.
 		void* ptr = (void*)(&intPtr2);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_SendText_Internal_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_SendText_Internal_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		if (obj != IntPtr.Zero)
 		{
@@ -117,7 +117,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Close_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Close_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(obj);
 	}
@@ -132,7 +132,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_OnWebSocketClientDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_OnWebSocketClientDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -146,7 +146,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Reconnect_Private_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection.NativeMethodInfoPtr_Reconnect_Private_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(obj);
 	}
@@ -373,7 +373,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The state machine is a value type, so the receiver must be the unboxed payload;
 			// passing the boxed object pointer would shift every field by the object header.
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Connect_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Connect_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -386,7 +386,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The state machine argument is passed as a pointer to a local holding the object
 			// pointer, because il2cpp_runtime_invoke expects an array of argument pointers.
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Connect_d__10.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Connect_d__10.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -532,7 +532,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._SendText_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._SendText_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -543,7 +543,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._SendText_d__11.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._SendText_d__11.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -679,7 +679,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Close_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Close_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -690,7 +690,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Close_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Close_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -788,7 +788,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Reconnect_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Reconnect_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -799,7 +799,7 @@ public class NORLAVEXFriendConnection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Reconnect_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NORLAVEXFriendConnection._Reconnect_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&ptr), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -50,7 +50,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             // A native exception is not thrown across the boundary; it comes back in exc and the
             // next line raises it as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -63,7 +63,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(item);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_0_Internal_ThirdPartyFriend_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_0_Internal_ThirdPartyFriend_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null; otherwise the pool supplies the wrapper for that native
             // object.
@@ -78,7 +78,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(it));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_1_Internal_String_KeyValuePair_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_1_Internal_String_KeyValuePair_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer from native code becomes a null managed string.
             return IL2CPP.Il2CppStringToManaged(ptr);
@@ -92,7 +92,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(it));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_2_Internal_String_KeyValuePair_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_2_Internal_String_KeyValuePair_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -105,7 +105,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(kv));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_3_Internal_Int32_KeyValuePair_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_3_Internal_Int32_KeyValuePair_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int boxed, so the result is unboxed and read as 4 bytes;
             // a null result would make this read fail rather than return 0.
@@ -120,7 +120,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(kv));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_4_Internal_String_KeyValuePair_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__QueryThirdPartyFriendList_b__7_4_Internal_String_KeyValuePair_2_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -280,7 +280,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             // A value-type method is invoked on the unboxed data, so changes it makes land in this
             // boxed copy's fields and show up in the property getters below.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -294,7 +294,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Passes the unboxed data as the receiver; the argument itself stays a reference and
             // may be null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -494,7 +494,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             // Static method, so the receiver is a zero pointer.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cache_Private_Static_get_Dictionary_2_String_ThirdPartyFriendResult_0, IntPtr.Zero, null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cache_Private_Static_get_Dictionary_2_String_ThirdPartyFriendResult_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, ThirdPartyFriendResult>>(ptr);
         }
@@ -511,7 +511,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
         get
         {
             IntPtr exc = default(IntPtr);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheCounters_Private_Static_get_Dictionary_2_String_Int32_0, IntPtr.Zero, null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheCounters_Private_Static_get_Dictionary_2_String_Int32_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(ptr);
         }
@@ -526,7 +526,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
     public unsafe static void Clear()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -542,7 +542,7 @@ public class ThirdPartyFriendCache : Il2CppSystem.Object
     public unsafe ThirdPartyFriendCache() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ThirdPartyFriendCache>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -14,7 +14,7 @@ public partial class BaseWebView : MonoBehaviour
     public sealed partial class __initBase_d__138 : Il2CppSystem.ValueType
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1112274L, XrefRangeEnd = 1112329L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112274, XrefRangeEnd = 1112329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
         {
             IntPtr exc;
@@ -27,7 +27,7 @@ public partial class BaseWebView : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
             // Called only for its null check, so a null or released wrapper throws before any
@@ -276,7 +276,7 @@ public partial class BaseWebView : MonoBehaviour
         /// up before the wrapper is used.
         /// </summary>
         [CallerCount(2016)]
-        [CachedScanResults(RefRangeStart = 19356L, RefRangeEnd = 21372L, XrefRangeStart = 19356L, XrefRangeEnd = 21372L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
@@ -286,7 +286,7 @@ public partial class BaseWebView : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1112334L, XrefRangeEnd = 1112342L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112334, XrefRangeEnd = 1112342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void __staticInit_b__145_0()
         {
             IntPtr exc;
@@ -326,7 +326,7 @@ public partial class BaseWebView : MonoBehaviour
         /// is read.
         /// </summary>
         [CallerCount(2016)]
-        [CachedScanResults(RefRangeStart = 19356L, RefRangeEnd = 21372L, XrefRangeStart = 19356L, XrefRangeEnd = 21372L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass139_0()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass139_0>.NativeClassPtr))
         {
@@ -336,7 +336,7 @@ public partial class BaseWebView : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1112329L, XrefRangeEnd = 1112334L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112329, XrefRangeEnd = 1112334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe string __logSystemInfoIfNeeded_b__0(string key)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -26,7 +26,7 @@ namespace Il2CppMonoGame
             IntPtr* args = null;
             // The constructor takes no arguments, so a null argument array is passed; any managed
             // exception raised on the native side comes back through the exception out-pointer.
-            IL2CPP.il2cpp_runtime_invoke(GCWalkContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GCWalkContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows a native exception as a managed one; without this, a failed constructor
             // would leave a half-initialised object silently in use.
             Il2CppException.RaiseExceptionIfNecessary(exception);

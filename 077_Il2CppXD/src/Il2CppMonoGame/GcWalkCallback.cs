@@ -51,7 +51,7 @@ public sealed class GcWalkCallback : Il2CppSystem.MulticastDelegate
 		// A null result is allowed and passed to the native side as a null pointer.
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		void** ptr2 = (void**)(&ptr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -166,7 +166,7 @@ public class MonoHost : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootDomain_Public_get_MonoDomain_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootDomain_Public_get_MonoDomain_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// A pending runtime exception is rethrown as a managed exception before the result is
 			// used, so a failed call never yields a domain.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -177,12 +177,12 @@ public class MonoHost : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141432L, XrefRangeEnd = 1141435L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141432, XrefRangeEnd = 1141435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe string GetCorLibName()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCorLibName_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCorLibName_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime string is copied into a new managed string; a zero pointer comes back as
 		// null.
@@ -195,13 +195,13 @@ public class MonoHost : Il2CppSystem.Object
 	public static unsafe MonoHost Current
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141435L, XrefRangeEnd = 1141439L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141435, XrefRangeEnd = 1141439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
 			// Static method, so no instance pointer is passed.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_MonoHost_0, IntPtr.Zero, (void**)param, ref exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_MonoHost_0, IntPtr.Zero, (void**)param, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Null when the runtime returns no current host.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MonoHost>(intPtr);
@@ -209,20 +209,20 @@ public class MonoHost : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 22055L, RefRangeEnd = 22057L, XrefRangeStart = 22055L, XrefRangeEnd = 22057L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 22055, RefRangeEnd = 22057, XrefRangeStart = 22055, XrefRangeEnd = 22057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe string MakeAssemblySearchPath()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// The method is resolved against the object's actual runtime class first, so an override
 		// in a runtime subclass is the one invoked, not the base slot.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeAssemblySearchPath_Protected_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeAssemblySearchPath_Protected_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141439L, XrefRangeEnd = 1141498L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141439, XrefRangeEnd = 1141498, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void Init(string assemblyFolder)
 	{
 		IntPtr exc = default(IntPtr);
@@ -234,12 +234,12 @@ public class MonoHost : Il2CppSystem.Object
 		};
 		// The method pointer is invoked directly with no virtual lookup, so the base
 		// implementation always runs even on a subclass instance.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141556L, RefRangeEnd = 1141557L, XrefRangeStart = 1141509L, XrefRangeEnd = 1141556L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141556, RefRangeEnd = 1141557, XrefRangeStart = 1141509, XrefRangeEnd = 1141556, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe IntPtr GetFunctionPointer(string assemblyName, string @namespace, string typeName, string methodName, string parameterDes)
 	{
 		IntPtr exc = default(IntPtr);
@@ -253,7 +253,7 @@ public class MonoHost : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(methodName),
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(parameterDes)
 		};
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Public_Virtual_Final_New_IntPtr_String_String_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Public_Virtual_Final_New_IntPtr_String_String_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns value-type results boxed, so the raw pointer is an object and the
 		// IntPtr payload has to be read from its unboxed data rather than from the pointer itself.
@@ -267,24 +267,24 @@ public class MonoHost : Il2CppSystem.Object
 		IntPtr* param = null;
 		// Virtual dispatch through the object's class lets a runtime subclass supply its own world
 		// setup.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWorld_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWorld_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141563L, XrefRangeEnd = 1141568L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141563, XrefRangeEnd = 1141568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void DestroyWorld()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// Resolved through the object's class so an overriding teardown in a subclass runs instead
 		// of the base one.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestroyWorld_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestroyWorld_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141568L, XrefRangeEnd = 1141591L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141568, XrefRangeEnd = 1141591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe MonoImage GetImage(string assemblyName)
 	{
 		IntPtr exc = default(IntPtr);
@@ -294,13 +294,13 @@ public class MonoHost : Il2CppSystem.Object
 		};
 		// Dispatch goes through the object's runtime class, so a subclass can change how an
 		// assembly name maps to an image.
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetImage_Protected_Virtual_New_MonoImage_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetImage_Protected_Virtual_New_MonoImage_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (systemType == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MonoImage>(systemType);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141591L, XrefRangeEnd = 1141605L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141591, XrefRangeEnd = 1141605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void CheckException(string exc)
 	{
 		IntPtr exc2 = default(IntPtr);
@@ -311,36 +311,36 @@ public class MonoHost : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(exc)
 		};
 		IntPtr* param = ptr;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckException_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc2);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckException_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc2);
 		// Any exception thrown while the runtime checks the message is rethrown here as a managed
 		// exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141609L, RefRangeEnd = 1141610L, XrefRangeStart = 1141605L, XrefRangeEnd = 1141609L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141609, RefRangeEnd = 1141610, XrefRangeStart = 1141605, XrefRangeEnd = 1141609, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void DetachGCSTW()
 	{
 		IntPtr ptr = default(IntPtr);
 		IntPtr* param = null;
 		// Takes no arguments and returns nothing; only the exception slot is checked afterwards.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachGCSTW_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ptr);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachGCSTW_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141611L, RefRangeEnd = 1141612L, XrefRangeStart = 1141610L, XrefRangeEnd = 1141611L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141611, RefRangeEnd = 1141612, XrefRangeStart = 1141610, XrefRangeEnd = 1141611, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AttachGCSTW()
 	{
 		IntPtr ptr = default(IntPtr);
 		IntPtr* param = null;
 		// Like DetachGCSTW, the only outcome seen here is an exception raised from the runtime.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachGCSTW_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ptr);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachGCSTW_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141612L, XrefRangeEnd = 1141645L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141612, XrefRangeEnd = 1141645, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void InitModule(string assemblyName)
 	{
 		IntPtr exc = default(IntPtr);
@@ -349,28 +349,28 @@ public class MonoHost : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName)
 		};
 		// Resolved virtually so a subclass override of module setup is the one called.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModule_Public_Virtual_New_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModule_Public_Virtual_New_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void GCCollect()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// Runs a collection on the runtime side; the call blocks until the native method returns.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCCollect_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCCollect_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(4)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 64949L, RefRangeEnd = 64953L, XrefRangeStart = 64949L, XrefRangeEnd = 64953L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 64949, RefRangeEnd = 64953, XrefRangeStart = 64949, XrefRangeEnd = 64953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe ClrType GetClrType()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClrType_Public_Virtual_Final_New_ClrType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClrType_Public_Virtual_Final_New_ClrType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// ClrType comes back boxed like any value-type result; the enum value is copied out of the
 		// unboxed storage of that object.
@@ -378,7 +378,7 @@ public class MonoHost : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(4)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141708L, RefRangeEnd = 1141712L, XrefRangeStart = 1141673L, XrefRangeEnd = 1141708L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141708, RefRangeEnd = 1141712, XrefRangeStart = 1141673, XrefRangeEnd = 1141708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void GCWalk(GcWalkCallback callback)
 	{
 		IntPtr exc = default(IntPtr);
@@ -389,18 +389,18 @@ public class MonoHost : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback)
 		};
 		// Static, so the instance pointer is zero and only the callback argument is passed.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCWalk_Public_Static_Void_GcWalkCallback_0, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCWalk_Public_Static_Void_GcWalkCallback_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(5)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141161L, RefRangeEnd = 1141166L, XrefRangeStart = 1141161L, XrefRangeEnd = 1141166L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141161, RefRangeEnd = 1141166, XrefRangeStart = 1141161, XrefRangeEnd = 1141166, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe long GetGCHeapSize()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// Static call with no instance and no arguments.
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGCHeapSize_Public_Static_Int64_0, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGCHeapSize_Public_Static_Int64_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The long result is boxed by the runtime invoke and read from the unboxed data; reading
 		// the returned pointer directly would give an object address, not a size.
@@ -408,24 +408,24 @@ public class MonoHost : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141168L, RefRangeEnd = 1141169L, XrefRangeStart = 1141168L, XrefRangeEnd = 1141169L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141168, RefRangeEnd = 1141169, XrefRangeStart = 1141168, XrefRangeEnd = 1141169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe long GetGCUsedMemory()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGCUsedMemory_Public_Static_Int64_0, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGCUsedMemory_Public_Static_Int64_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as the heap size read; the value is a copy taken at call time.
 		return *(long*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(systemType);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141716L, RefRangeEnd = 1141717L, XrefRangeStart = 1141712L, XrefRangeEnd = 1141716L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1141716, RefRangeEnd = 1141717, XrefRangeStart = 1141712, XrefRangeEnd = 1141716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MonoThreadInfoFlags AttachMONOGC()
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMONOGC_Public_MonoThreadInfoFlags_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr systemType = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMONOGC_Public_MonoThreadInfoFlags_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The flags come back boxed and are copied out of the unboxed object, so later changes on
 		// the runtime side are not reflected in this value.
@@ -433,13 +433,13 @@ public class MonoHost : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1141725L, XrefRangeEnd = 1141736L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1141725, XrefRangeEnd = 1141736, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MonoHost() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MonoHost>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// Runs the runtime-side constructor on the freshly allocated object.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

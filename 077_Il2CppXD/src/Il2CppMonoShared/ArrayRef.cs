@@ -63,7 +63,7 @@ public static unsafe ArrayRef FromReadOnlySpan<T>(Il2CppSystem.ReadOnlySpan<T> s
     // The span is passed by unboxed value pointer, as the runtime expects for a struct argument.
     __params_native_ptrs[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(span));
     // Static method, so the instance argument is zero.
-    var __result_obj_ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromReadOnlySpan_Public_Static_ArrayRef_ReadOnlySpan_1_T_0<T>.Pointer, IntPtr.Zero, (void**)__params_native_ptrs, ref __exception_local);
+    var __result_obj_ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromReadOnlySpan_Public_Static_ArrayRef_ReadOnlySpan_1_T_0<T>.Pointer, IntPtr.Zero, (void**)__params_native_ptrs, out __exception_local);
     // Rethrows any native exception before the result is read, so a failed call never unboxes
     // garbage.
     Il2CppException.RaiseExceptionIfNecessary(__exception_local);

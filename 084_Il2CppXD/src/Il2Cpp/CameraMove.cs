@@ -21,7 +21,7 @@ namespace Il2Cpp
             var exception = default(IntPtr);
             // Passing null arguments matches the parameterless native signature; an exception
             // raised natively is only reported through the out pointer, not thrown here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows any native exception as a managed one so failures in native Update do not
             // pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +31,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1198438, XrefRangeEnd = 1198446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Start() {
             var exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -39,7 +39,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1198446, XrefRangeEnd = 1198447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CameraMove() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraMove>.NativeClassPtr)) {
             var exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -21,7 +21,7 @@ namespace Il2Cpp
             // the data pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IL2CPP.il2cpp_runtime_invoke(HeightMapScriptableRenderer.NativeMethodInfoPtr__ctor_Public_Void_HeightMapRendererData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HeightMapScriptableRenderer.NativeMethodInfoPtr__ctor_Public_Void_HeightMapRendererData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

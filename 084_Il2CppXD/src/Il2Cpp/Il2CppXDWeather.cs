@@ -57,7 +57,7 @@ namespace Il2Cpp
             // A null managed settings object is passed to the native constructor as a zero
             // pointer, not rejected here.
             __args[0] = settings == null ? IntPtr.Zero : ((Il2CppObjectBase)settings).Pointer;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Settings_0, ((Il2CppObjectBase)this).Pointer, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Settings_0, ((Il2CppObjectBase)this).Pointer, (void**)__args, out __exception);
             // Rethrows a native exception as a managed one, so a constructor failure surfaces in
             // the caller instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -229,7 +229,7 @@ namespace Il2Cpp
             var __exception = default(IntPtr);
             var __args = stackalloc IntPtr[1];
             __args[0] = settings == null ? IntPtr.Zero : ((Il2CppObjectBase)settings).Pointer;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Settings_0, ((Il2CppObjectBase)this).Pointer, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Settings_0, ((Il2CppObjectBase)this).Pointer, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -93,7 +93,7 @@ namespace Il2Cpp
 			// Passing null as the argument array matches the zero-parameter native method. The
 			// native exception, if any, comes back through intPtr rather than being thrown across
 			// the boundary.
-			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Turns a native exception pointer into a managed throw. Without this check, a failure
 			// inside native Start would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -104,7 +104,7 @@ namespace Il2Cpp
 		public unsafe TempUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TempUI>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -114,7 +114,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__Start_b__28_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__Start_b__28_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -124,7 +124,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__Start_b__28_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TempUI.NativeMethodInfoPtr__Start_b__28_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -677,7 +677,7 @@ namespace Il2Cpp
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TempUI.__c>.NativeClassPtr))
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(TempUI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(TempUI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

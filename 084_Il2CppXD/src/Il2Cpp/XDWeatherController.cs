@@ -203,7 +203,7 @@ public class XDWeatherController : MonoBehaviour
 		IntPtr* intPtr2 = null;
 		// The null argument array matches the zero-parameter native constructor; passing arguments
 		// here would mismatch the method resolved by token in the static constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)intPtr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)intPtr2, out exc);
 		// Native exceptions come back through exc rather than unwinding into managed code, so this
 		// call is what surfaces a failed native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -246,7 +246,7 @@ public class XDWeatherController_Profile : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
 		// Any native exception comes back through intPtr instead of unwinding into managed code.
-		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows a native exception as a managed one, so callers see failures from the native
 		// method here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -260,7 +260,7 @@ public class XDWeatherController_Profile : MonoBehaviour
 		// exception is rethrown after the call returns.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_InitTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_InitTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -272,7 +272,7 @@ public class XDWeatherController_Profile : MonoBehaviour
 		// already drives each frame.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -284,7 +284,7 @@ public class XDWeatherController_Profile : MonoBehaviour
 		// the current frame.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -295,7 +295,7 @@ public class XDWeatherController_Profile : MonoBehaviour
 		IntPtr intPtr = default;
 		// The native constructor runs after allocation. Its field initializers do not apply until
 		// this call returns.
-		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(XDWeatherController_Profile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

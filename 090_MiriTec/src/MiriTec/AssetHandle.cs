@@ -132,8 +132,8 @@ namespace MiriTec
             }
             if (target != null)
             {
-                // ScriptableObject targets skip the OnScriptableObjectRelease event. Any other
-                // non-null target raises it.
+                // A ScriptableObject target is handed to OnScriptableObjectRelease, whose
+                // listeners release it; any other target goes with its bundles.
                 bool canDestroy = true;
                 {
                     ScriptableObject scriptObj = target as ScriptableObject;
@@ -142,11 +142,11 @@ namespace MiriTec
                         canDestroy = false;
                     }
                 }
-                if (canDestroy)
+                if (!canDestroy)
                 {
                     if (OnScriptableObjectRelease != null)
                     {
-                        OnScriptableObjectRelease(name.type, this);
+                        OnScriptableObjectRelease((ScriptableObject)target);
                     }
                 }
             }

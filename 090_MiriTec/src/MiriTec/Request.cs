@@ -94,13 +94,25 @@ namespace MiriTec
         }
 
         /// <summary>
-        /// A sub-asset is addressed by the asset name plus the subAsset name inside it.
+        /// A sub-asset is addressed by the asset name plus the subAsset name inside it. refPath is
+        /// the asset path the handle maps are keyed by; type and subType are -1 for a name built
+        /// from a path alone; _instanceHash is the resource index key.
         /// </summary>
-        public struct AssetName
+        public class AssetName
         {
             public string name;
 
             public string subAsset;
+
+            public string refPath;
+
+            public int type = -1;
+
+            public int subType = -1;
+
+            public string suffix;
+
+            public long _instanceHash;
         }
 
         public virtual bool TryLoadAsset()

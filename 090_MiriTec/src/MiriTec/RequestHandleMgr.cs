@@ -58,31 +58,111 @@ namespace MiriTec
             /// </summary>
             public bool instantiate;
 
+            /// <summary>
+            /// Load name, or the asset path when bundleName is given (then no index lookup is made).
+            /// </summary>
+            public string name;
+
+            public string bundleName;
+
+            public Type type;
+
             public LoadAssetInfo(string name, string subAssetName, bool instantiate, Action<T> callback, Request.Priority priority)
             {
+                this.name = name;
+                this.subAssetName = subAssetName;
+                this.instantiate = instantiate;
+                this.callback = callback;
+                this.priority = priority;
+                this.typeID = -1;
+                this.handleID = Instance().GenerateHandleID();
             }
 
             public LoadAssetInfo(long key, string subAssetName, bool instantiate, Action<T> callback, Request.Priority priority)
             {
+                this.key = key;
+                this.subAssetName = subAssetName;
+                this.instantiate = instantiate;
+                this.callback = callback;
+                this.priority = priority;
+                this.typeID = -1;
+                this.handleID = Instance().GenerateHandleID();
             }
 
             public LoadAssetInfo(int type, int subType, int id, bool instantiate, Action<T> callback, Request.Priority priority)
             {
+                this.typeID = type;
+                this.subTypeID = subType;
+                this.resID = id;
+                this.instantiate = instantiate;
+                this.callback = callback;
+                this.priority = priority;
+                this.handleID = Instance().GenerateHandleID();
             }
 
             public void Excute()
             {
+                if (canceled)
+                    return;
+                T asset;
+                if (bundleName != null)
+                {
+                    asset = ResLoader.TryLoadAssetSync<T>(ResLoader.NewAssetName(name, subAssetName), bundleName, type);
+                }
+                else
+                {
+                    (string path, string bundle) = name != null
+                        ? ScriptsRefactory.ResSystem.ResManager._ResKeyToPathAndBundlePath(name)
+                        : ScriptsRefactory.ResSystem.ResManager._ResKeyToPathAndBundlePath(typeID >= 0 ? ScriptsRefactory.ResSystem.ResManager._GetResKey(typeID, subTypeID, resID) : key);
+                    asset = path == null ? null : ResLoader.TryLoadAssetSync<T>(ResLoader.NewAssetName(path, subAssetName), bundle, type);
+                }
+                if (asset == null)
+                {
+                    callback?.Invoke(null);
+                    return;
+                }
+                if (instantiate)
+                {
+                    T instance = ResLoader.InstantiateAsset(asset);
+                    ScriptsRefactory.ResSystem.ResManager._TrackInstance(instance, asset);
+                    callback?.Invoke(instance);
+                    return;
+                }
+                Instance()._loadedByHandle[handleID] = asset;
+                callback?.Invoke(asset);
             }
 
             public bool MarkCanceled(int handleId)
             {
-                return default;
+                if (handleId != handleID || canceled)
+                    return false;
+                canceled = true;
+                return true;
             }
 
             public bool MarkDirectCanceled()
             {
-                return default;
+                if (canceled)
+                    return false;
+                canceled = true;
+                return true;
             }
+        }
+
+        /// <summary>
+        /// Assets handed to a load callback, by the handle id the load returned, so the id can
+        /// release them.
+        /// </summary>
+        private readonly Dictionary<int, Object> _loadedByHandle = new Dictionary<int, Object>();
+
+        private readonly List<ILoadInfo> _queuedInfos = new List<ILoadInfo>();
+
+        /// <summary>
+        /// Whether any queued load has still to run.
+        /// </summary>
+        public bool IsLoading
+        {
+            get { return loadAssetInfos != null && loadAssetInfos.Count > 0; }
         }
 
         /// <summary>
@@ -129,19 +209,33 @@ namespace MiriTec
         /// </summary>
         public static RequestHandleMgr Instance()
         {
-            return default;
+            if (_instance == null)
+            {
+                _instance = new RequestHandleMgr();
+                _instance._loadingBundleList = new List<BundleRequest>();
+                _instance._cancelBundleQueue = new List<string>();
+                _instance._loadingAssetList = new List<Request>();
+                _instance._cachingAssetQueue = new Queue<Request>();
+                _instance._currentAssetList = new List<Request>();
+                _instance._reusableHandleIds = new List<int>();
+                loadAssetInfos = new Queue<ILoadInfo>();
+            }
+            return _instance;
         }
 
         public void SetLoadingBundleLimit(int limit)
         {
+            loadingBundleLimit = limit;
         }
 
         public void SetLoadingAssetLimit(int limit)
         {
+            loadingAssetLimit = limit;
         }
 
         public void SetLoadAssetsCallBack(Action<bool> callback)
         {
+            allAssetsLoadedCallback = callback;
         }
 
         /// <summary>
@@ -149,6 +243,19 @@ namespace MiriTec
         /// </summary>
         public void UpdateLoadingQueue()
         {
+            if (loadAssetInfos.Count == 0)
+                return;
+            int limit = loadingAssetLimit > 0 ? loadingAssetLimit : int.MaxValue;
+            int started = 0;
+            while (loadAssetInfos.Count > 0 && started < limit)
+            {
+                ILoadInfo info = loadAssetInfos.Dequeue();
+                _queuedInfos.Remove(info);
+                info.Excute();
+                started++;
+            }
+            if (loadAssetInfos.Count == 0)
+                allAssetsLoadedCallback?.Invoke(true);
         }
 
         /// <summary>
@@ -156,10 +263,35 @@ namespace MiriTec
         /// </summary>
         public void LoadingProgressEnded<T1>(T1 requestHandle) where T1 : Request
         {
+            _loadingAssetList.Remove(requestHandle);
+            ActiveCachingAssetRequest();
         }
 
         public void LoadingBundleProgressEnded(BundleRequest requestHandle)
         {
+            _loadingBundleList.Remove(requestHandle);
+        }
+
+        private int _Enqueue<T>(LoadAssetInfo<T> info) where T : Object
+        {
+            loadAssetInfos.Enqueue(info);
+            _queuedInfos.Add(info);
+            return info.handleID;
+        }
+
+        /// <summary>
+        /// Queues a load of an asset path from a known bundle; handleID -1 takes a new id.
+        /// </summary>
+        public int QueueLoad<T>(string assetName, string subAssetName, string bundlename, Action<T> callback, bool instantiate,
+            Request.Priority priority, int handleID = -1, Type type = null) where T : Object
+        {
+            var info = new LoadAssetInfo<T>(assetName, subAssetName, instantiate, callback, priority) { bundleName = bundlename ?? "", type = type };
+            if (handleID >= 0)
+            {
+                _reusableHandleIds.Add(info.handleID);
+                info.handleID = handleID;
+            }
+            return _Enqueue(info);
         }
 
         /// <summary>
@@ -168,27 +300,27 @@ namespace MiriTec
         public static int LoadAssetAsyncLite<T>(int type, int subType, int id, bool instantiate, Action<T> callback,
             Request.Priority priority = Request.Priority.Normal) where T : Object
         {
-            return 0;
+            return Instance()._Enqueue(new LoadAssetInfo<T>(type, subType, id, instantiate, callback, priority));
         }
 
         public static int LoadAssetAsyncLite<T>(string name, bool instantiate, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : Object
         {
-            return 0;
+            return Instance()._Enqueue(new LoadAssetInfo<T>(name, null, instantiate, callback, priority));
         }
 
         public static int LoadAssetAsyncLite<T>(long key, bool instantiate, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : Object
         {
-            return 0;
+            return Instance()._Enqueue(new LoadAssetInfo<T>(key, null, instantiate, callback, priority));
         }
 
         public static int LoadAssetAsyncLite<T>(string name, string subAssetName, bool instantiate, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : Object
         {
-            return 0;
+            return Instance()._Enqueue(new LoadAssetInfo<T>(name, subAssetName, instantiate, callback, priority));
         }
 
         public static int LoadAssetAsyncLite<T>(long key, string subAssetName, bool instantiate, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : Object
         {
-            return 0;
+            return Instance()._Enqueue(new LoadAssetInfo<T>(key, subAssetName, instantiate, callback, priority));
         }
 
         /// <summary>
@@ -196,20 +328,53 @@ namespace MiriTec
         /// </summary>
         public bool CancelAssetLoading(int handle)
         {
-            return default;
+            foreach (ILoadInfo info in _queuedInfos)
+            {
+                if (info.MarkCanceled(handle))
+                {
+                    _reusableHandleIds.Add(handle);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The asset a finished load handed out under this id, taken off the list.
+        /// </summary>
+        public Object TakeLoadedAsset(int handle)
+        {
+            if (!_loadedByHandle.TryGetValue(handle, out Object asset))
+                return null;
+            _loadedByHandle.Remove(handle);
+            _reusableHandleIds.Add(handle);
+            return asset;
         }
 
         public bool RemoveFromLoadingAssetList(Request request)
         {
-            return default;
+            return _loadingAssetList.Remove(request);
         }
 
         public void CachingAndExcute(Request assetRequest)
         {
+            if (loadingAssetLimit > 0 && _loadingAssetList.Count >= loadingAssetLimit)
+            {
+                _cachingAssetQueue.Enqueue(assetRequest);
+                return;
+            }
+            _loadingAssetList.Add(assetRequest);
+            assetRequest.TryExecute();
         }
 
         public void ActiveCachingAssetRequest()
         {
+            while (_cachingAssetQueue.Count > 0 && (loadingAssetLimit <= 0 || _loadingAssetList.Count < loadingAssetLimit))
+            {
+                Request next = _cachingAssetQueue.Dequeue();
+                _loadingAssetList.Add(next);
+                next.TryExecute();
+            }
         }
 
         /// <summary>
@@ -217,11 +382,25 @@ namespace MiriTec
         /// </summary>
         public int GenerateHandleID()
         {
-            return 0;
+            if (_reusableHandleIds.Count > 0)
+            {
+                int id = _reusableHandleIds[0];
+                _reusableHandleIds.RemoveAt(0);
+                return id;
+            }
+            return ++_lastedHandleIndex;
         }
 
         public void CancelAllLoadingRequests()
         {
+            foreach (ILoadInfo info in _queuedInfos)
+                info.MarkDirectCanceled();
+            _queuedInfos.Clear();
+            loadAssetInfos.Clear();
+            foreach (Request request in _loadingAssetList)
+                request.TryCancelAll();
+            _loadingAssetList.Clear();
+            _cachingAssetQueue.Clear();
         }
 
         /// <summary>
@@ -229,7 +408,17 @@ namespace MiriTec
         /// </summary>
         public Dictionary<Type, Request[]> GetAllRequests()
         {
-            return default;
+            var byType = new Dictionary<Type, List<Request>>();
+            foreach (Request request in _loadingAssetList)
+            {
+                if (!byType.TryGetValue(request.GetType(), out List<Request> list))
+                    byType[request.GetType()] = list = new List<Request>();
+                list.Add(request);
+            }
+            var result = new Dictionary<Type, Request[]>();
+            foreach (var pair in byType)
+                result[pair.Key] = pair.Value.ToArray();
+            return result;
         }
     }
 }

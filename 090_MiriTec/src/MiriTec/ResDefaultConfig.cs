@@ -23,9 +23,12 @@ namespace MiriTec
 
         public static bool enableLog;
 
+        /// <summary>
+        /// Assets come from asset bundles (there is no editor asset database here).
+        /// </summary>
         public static bool bundleMode
         {
-            get { return default; }
+            get { return true; }
         }
 
         /// <summary>
@@ -33,11 +36,14 @@ namespace MiriTec
         /// </summary>
         public static void SetErrorCode(ErrorCode code, string msg = null)
         {
+            errorCode = code;
+            if (msg != null)
+                XDebug.LogWarning("[Res] " + code + ": " + msg);
         }
 
         public static ErrorCode GetLastErrorCode()
         {
-            return default;
+            return errorCode;
         }
     }
 }

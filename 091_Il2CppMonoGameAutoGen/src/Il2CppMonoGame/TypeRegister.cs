@@ -40,7 +40,7 @@ namespace Il2CppMonoGame
             args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance argument is zero; the returned object is ignored
             // because the method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAll_Private_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAll_Private_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Turns a native exception into a managed throw; skipping this would silently swallow
             // failures.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace Il2CppMonoGame
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(monoSideMD5);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMD5_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMD5_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace Il2CppMonoGame
         {
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen
 				*(IntPtr*)(__args+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 				// A null instance pointer is passed because the target is static; the return value
 				// is not used, since the native method returns void.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exc);
 				// Native exceptions are reported through exc instead of unwinding across the
 				// boundary, so this check is the only point where a native failure becomes a
 				// managed throw.
@@ -102,7 +102,7 @@ namespace Il2CppMonoGameAutoGen
 				*(IntPtr*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 				*(IntPtr*)(__args+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 				// Static target, so the instance pointer is null; the void result is ignored.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exc);
 				// Turns a native exception reported through exc into a managed throw.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -196,7 +196,7 @@ namespace Il2CppMonoGameAutoGen
 				*(IntPtr*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 				*(IntPtr*)(__args+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 				// Invoked as a static method with a null instance; nothing is returned.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exc);
 				// Converts any native exception into a managed one; without it, native failures
 				// would go unseen.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -285,7 +285,7 @@ namespace Il2CppMonoGameAutoGen
 				*(IntPtr*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 				*(IntPtr*)(__args+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 				// Static call with a null instance; the return value is unused.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exc);
 				// Raises a managed exception if the native registration threw.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}

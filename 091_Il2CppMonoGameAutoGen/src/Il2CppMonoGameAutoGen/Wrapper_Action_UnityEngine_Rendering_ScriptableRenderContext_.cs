@@ -50,7 +50,7 @@ IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 // Resolves the override on the actual native object rather than calling the base slot directly. A
 // native exception comes back in __arg0 and is rethrown as a managed one; a null native result
 // becomes null.
-var __arg0 = (IntPtr)default;var __args = (IntPtr*)null;var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),(IntPtr)NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args,  ref __arg0);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0);var __resultObj = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__result);return __resultObj;
+var __arg0 = (IntPtr)default;var __args = (IntPtr*)null;var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),(IntPtr)NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args,  out __arg0);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0);var __resultObj = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__result);return __resultObj;
 }
 
 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 849379, XrefRangeEnd = 849408, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -60,7 +60,7 @@ public unsafe void DoInvoke(StructWrapper<pUnityEngine_Rendering_ScriptableRende
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 // A null obj is passed as a zero pointer rather than rejected here. The call is non-virtual, and
 // any native exception is rethrown after it returns.
-var __arg0 = (IntPtr)default;var __params = stackalloc IntPtr[1]; *__params = IL2CPP.Il2CppObjectBaseToPtr(obj);var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_StructWrapper_1_ScriptableRenderContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __arg0); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0); return ;
+var __arg0 = (IntPtr)default;var __params = stackalloc IntPtr[1]; *__params = IL2CPP.Il2CppObjectBaseToPtr(obj);var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_StructWrapper_1_ScriptableRenderContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __arg0); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0); return ;
 }
 
 

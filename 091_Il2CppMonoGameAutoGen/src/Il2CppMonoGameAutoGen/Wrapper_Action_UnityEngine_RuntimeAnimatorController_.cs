@@ -46,7 +46,7 @@ public unsafe override Il2CppSystem.Delegate GetDelegate()
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 // Virtual dispatch is resolved on the native instance. No arguments are passed, and a zero result
 // maps to null instead of an empty proxy.
-var __arg0 = (IntPtr)default;var __args = (IntPtr*)null;var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),(IntPtr)NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args,  ref __arg0);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0);var __resultObj = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__result);return __resultObj;
+var __arg0 = (IntPtr)default;var __args = (IntPtr*)null;var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),(IntPtr)NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args,  out __arg0);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0);var __resultObj = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__result);return __resultObj;
 }
 
 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 849416, XrefRangeEnd = 849434, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -55,7 +55,7 @@ public unsafe void DoInvoke(pUnityEngine_RuntimeAnimatorController obj)
 {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 // Exceptions raised inside the native DoInvoke surface here as managed exceptions.
-var __arg0 = (IntPtr)default;var __params = stackalloc IntPtr[1]; *__params = IL2CPP.Il2CppObjectBaseToPtr(obj);var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_RuntimeAnimatorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __arg0); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0); return ;
+var __arg0 = (IntPtr)default;var __params = stackalloc IntPtr[1]; *__params = IL2CPP.Il2CppObjectBaseToPtr(obj);var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_RuntimeAnimatorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __arg0); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__arg0); return ;
 }
 
 

@@ -35,7 +35,7 @@ public class Category : Il2CppSystem.Object
 		// Holds any exception raised by the native constructor; it is checked right after the
 		// call.
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -37,7 +37,7 @@ public class RendererEntity : Il2CppSystem.Object
 		// Receives any exception raised by the native constructor; zero means it completed
 		// normally.
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		// Turns a native exception into a managed one, so a failed constructor never returns a
 		// half-built object silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -84,7 +84,7 @@ public class TreeManager : UnityEngine.MonoBehaviour
 		IntPtr ptr = default(IntPtr);
 		// The native constructor is private, yet it is reachable here because the call goes
 		// through the runtime's invoke rather than through C# access rules.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -97,7 +97,7 @@ public class TreeManager : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		// Invoke returns the int result boxed as a native object.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCategoryNum_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCategoryNum_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Unboxing gives the address of the raw value, which is read as a 4-byte int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -112,7 +112,7 @@ public class TreeManager : UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllCategoryStatus_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllCategoryStatus_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The boxed native bool is one byte; any non-zero value reads as true.
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -126,7 +126,7 @@ public class TreeManager : UnityEngine.MonoBehaviour
 		// where the engine draws gizmos.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

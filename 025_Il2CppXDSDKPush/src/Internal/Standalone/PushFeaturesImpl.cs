@@ -41,7 +41,7 @@ namespace Il2CppXD.SDK.Push.Internal.Standalone
             get
             {
                 var exc = IntPtr.Zero;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_PushFeaturesImpl_0, IntPtr.Zero, null, ref exc);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_PushFeaturesImpl_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __v = returnValue;
                 var returnObject = __v == IntPtr.Zero ? null : Il2CppObjectPool.Get<PushFeaturesImpl>(__v);
@@ -54,7 +54,7 @@ namespace Il2CppXD.SDK.Push.Internal.Standalone
         public unsafe PushFeaturesImpl() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PushFeaturesImpl>.NativeClassPtr))
         {
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -69,7 +69,7 @@ namespace Il2CppXD.SDK.Push.Internal.Standalone
             var exc = IntPtr.Zero;
             // Invoked with this object as the instance; the native method is virtual and final, so
             // the call reaches this class's implementation.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -81,7 +81,7 @@ namespace Il2CppXD.SDK.Push.Internal.Standalone
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPushCallback_Public_Virtual_Final_New_Void_Action_1_XDGPushData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPushCallback_Public_Virtual_Final_New_Void_Action_1_XDGPushData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -91,7 +91,7 @@ namespace Il2CppXD.SDK.Push.Internal.Standalone
         {
             var __instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLatestPushData_Public_Virtual_Final_New_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLatestPushData_Public_Virtual_Final_New_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __v = returnValue;
             // Null is returned when the native side has no dictionary to give.

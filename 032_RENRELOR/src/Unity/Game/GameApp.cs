@@ -238,46 +238,34 @@ namespace RENRELOR.Unity.Game
         {
             try
             {
-                // Replay is reset to None before any service or state starts.
-                RENRELOR.GameReplay.Service.SetReplayState(IReplay.ReplayState.None);
-
                 // Register ignores a second registration of the same interface, so running
                 // CreateGame again keeps the first instances.
                 RENRELOR.BaseFramework.Services.Register<ICommand, CommandImpl>();
                 RENRELOR.BaseFramework.Services.Register<IInputService, InputServiceImpl>();
                 RENRELOR.BaseFramework.Services.Register<IMonoScriptDriver, MonoScriptDriverImpl>();
 
-                RENRELOR.GameEntity.Service.Init();
-                RENRELOR.GameActor.Service.Init();
-                RENRELOR.GameScene.Service.Init();
-                RENRELOR.GameCamera.Service.Init();
-                RENRELOR.GameState.Service.Init();
-                RENRELOR.GameResource.Service.Init();
+                RENRELOR.BaseFramework.Services.Register<IPlotService, PlotService>();
+                RENRELOR.BaseFramework.Services.Register<IResourceService, ResourceServiceImpl>();
 
                 // Machine is built before the hotfix check; Update, LateUpdate and the lifecycle
                 // forwards all wait for a non-null machine.
                 machine = new RENRELOR.GameState.StateMachine();
-                machine.Init(0, new RENRELOR.GameState.GameInitState());
-                // Ticks the initial state once at once, with zero delta and zero time.
-                machine.currentState.OnUpdate(0, 0);
+                machine.RegisterState((int)GameState.StarupState, new StarupState());
+                machine.ChangeState((int)GameState.StarupState);
+                // Ticks the initial state once at once, with zero delta.
+                machine.Update(0);
 
                 // ---------- User code -----------------
                 if (hotfixHandle == null)
                 {
+                    // Run by OnDllHotfixFinish_Handler once the launcher has finished its check.
                     hotfixHandle = () => {
-                        if (hotFix == null)
-                        {
-                            HotfixEnd = true;
-                        }
-                        else
-                        {
-                            HotfixEnd = hotFix.HotfixEnd();
-                        }
+                        HotfixEnd = true;
                     };
 
                     if (hotFix != null)
                     {
-                        hotFix.RegistHotfixCheckEnd(hotfixHandle);
+                        hotFix.Init(OnDllHotfixFinish_Handler);
                     }
                     else
                     {
@@ -289,13 +277,9 @@ namespace RENRELOR.Unity.Game
                     hotfixHandle();
                 }
                 
-                // Start continues only if the hotfix is already finished; otherwise the registered
-                // handle sets the flag later and GameAppEnd reacts to it.
-                if (EditorApplication.isHotfixEnd == 1)
-                {
-                   RENRELOR.GameState.States.SetNoPingState();
-                    _BeginStartGame();
-                }
+                // Start continues at once: the launcher's check runs inside HotfixState, and the
+                // registered handle sets the flag when it ends.
+                _BeginStartGame();
                 // ---------- User code -----------------
             }
             catch (Exception ex)
@@ -318,46 +302,23 @@ namespace RENRELOR.Unity.Game
         {
             try
             {
-                // Without an IHotFix the local ApplicationRun is used; otherwise the hotfix
-                // assembly's Client.GameApp is driven through reflection.
-                if (hotFix == null)
+                // Without a hotfix assembly loaded the local ApplicationRun is used; otherwise the
+                // hotfix assembly's Client.GameApp is driven through reflection.
+                System.Reflection.Assembly hotfixAss = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetType("Client.GameApp") != null);
+                if (hotfixAss == null)
                 {
                     bool ret = ApplicationRun();
 
-                    // 下载资源
+                    // 下载资源：HotfixState runs the launcher, then MonoGameState starts the game
                     if (ret)
                     {
-                        RENRELOR.GameState.States.DownloadRes();
-                        RENRELOR.GameState.States.SystemInit();
-                        machine.RegisterState(RENRELOR.GameState.States.downloadRes);
-                        machine.RegisterState(RENRELOR.GameState.States.systemInit);
-                        machine.ChangeState(RENRELOR.GameState.States.downloadRes);
-                        // False puts the download on a DownloadComponent added to this object;
-                        // true runs the download threads at once and goes straight to systemInit.
-                        if (EnvirConfiger.Current.DEBUG_ThreadOrMainDownload == false)
-                        {
-                            gameObject.AddComponent<RENRELOR.GameState.State_DownloadRes.DownloadComponent>();
-                        }
-                        else
-                        {
-                            RENRELOR.GameState.States.dn.Main_DownloadThreads();
-                            machine.ChangeState(RENRELOR.GameState.States.systemInit);
-                        }
-                        // systemInit is registered a second time here; Register's handling of
-                        // duplicates is not shown.
-                        machine.RegisterState(RENRELOR.GameState.States.systemInit);
-                    }
-                    else
-                    {
-                        machine.RegisterState(RENRELOR.GameState.States.systemInit);
-                        machine.ChangeState(RENRELOR.GameState.States.systemInit);
+                        machine.RegisterState((int)GameState.HotfixState, new HotfixState());
+                        machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
+                        machine.ChangeState((int)GameState.HotfixState);
                     }
                 }
                 else
                 {
-                    hotFix.OnComplete();
-
-                    System.Reflection.Assembly hotfixAss = hotFix.GetHotfixAssembly();
 
                     // Type and member names are looked up by string; a renamed member makes the
                     // call throw and reach the catch below.
@@ -392,21 +353,9 @@ namespace RENRELOR.Unity.Game
                     }
 
                     // 下载资源
-                    RENRELOR.GameState.States.DownloadRes();
-                    RENRELOR.GameState.States.SystemInit();
-                    machine.RegisterState(RENRELOR.GameState.States.downloadRes);
-                    machine.RegisterState(RENRELOR.GameState.States.systemInit);
-                    machine.ChangeState(RENRELOR.GameState.States.downloadRes);
-                    if (EnvirConfiger.Current.DEBUG_ThreadOrMainDownload == false)
-                    {
-                        gameObject.AddComponent<RENRELOR.GameState.State_DownloadRes.DownloadComponent>();
-                    }
-                    else
-                    {
-                        RENRELOR.GameState.States.dn.Main_DownloadThreads();
-                        machine.ChangeState(RENRELOR.GameState.States.systemInit);
-                    }
-                    machine.RegisterState(RENRELOR.GameState.States.systemInit);
+                    machine.RegisterState((int)GameState.HotfixState, new HotfixState());
+                    machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
+                    machine.ChangeState((int)GameState.HotfixState);
                 }
             }
             catch (Exception ex)
@@ -427,6 +376,8 @@ namespace RENRELOR.Unity.Game
             // throws.
             GameObject.Find("Directional Light (1)").SetActive(false);
             EditorApplication.scenarioCode = ScenarioCode.Init;
+            // The scene's launcher is the hotfix GameApp drives.
+            hotFix = FindObjectOfType<GameLauncherManagerForUpdate>();
             if (AppConst.bOpenProfiler)
             {
                 HotFixRunTimeProfile.Inst.Start();
@@ -468,10 +419,10 @@ namespace RENRELOR.Unity.Game
                 // ---------- Tick FSM -----------------
                 if (machine != null)
                 {
-                    // Machine time moves forward by the clamped dt; the current state then gets
-                    // the updated processTime.
-                    machine.Update(dt, machine.processTime + dt);
-                    machine.currentState.OnUpdate(dt, machine.processTime);
+                    // The current state ticks with the clamped dt; a finished state hands on to
+                    // the next id of GameState.
+                    machine.Update(dt);
+                    if (machine.IsCurrentStateFinish()) machine.ChangeState(machine.GetCurStateId() + 1);
                 }
                 // ---------- Tick FSM -----------------
 
@@ -484,8 +435,8 @@ namespace RENRELOR.Unity.Game
                 // ---------- User code -----------------
                 if (hotFix != null && machine != null)
                 {
-                    // The hotfix gets the raw Time.deltaTime, not the clamped dt.
-                    hotFix.Update(Time.deltaTime);
+                    // The hotfix steps its own update state once a frame.
+                    hotFix.UpdateState();
                 }
                 // ---------- User code -----------------
 
@@ -519,7 +470,7 @@ namespace RENRELOR.Unity.Game
                 // ---------- User code -----------------
                 if (hotFix != null && machine != null)
                 {
-                    hotFix.LateUpdate(Time.deltaTime);
+                    machine.LateUpdate(dt);
                 }
                 // ---------- User code -----------------
 
@@ -532,10 +483,10 @@ namespace RENRELOR.Unity.Game
 
         protected void OnApplicationPause(bool pauseStatus)
         {
-            // Lifecycle events reach the hotfix only once the state machine exists.
+            // Lifecycle events reach the script driver only once the state machine exists.
             if (hotFix != null && machine != null)
             {
-                hotFix.OnApplicationPause(pauseStatus);
+                S<IMonoScriptDriver>.Inst.OnApplicationPause(pauseStatus);
             }
         }
 
@@ -548,7 +499,7 @@ namespace RENRELOR.Unity.Game
         {
             if (hotFix != null && machine != null)
             {
-                hotFix.OnApplicationFocus(hasFocus);
+                S<IMonoScriptDriver>.Inst.OnApplicationFocus(hasFocus);
             }
         }
 
@@ -556,7 +507,7 @@ namespace RENRELOR.Unity.Game
         {
             if (hotFix != null && machine != null)
             {
-                hotFix.OnDrawGizmos();
+                S<IMonoScriptDriver>.Inst.OnDrawGizmos();
             }
         }
 
@@ -564,7 +515,7 @@ namespace RENRELOR.Unity.Game
         {
             if (hotFix != null && machine != null)
             {
-                hotFix.OnLowMemory();
+                S<IMonoScriptDriver>.Inst.OnLowMemory();
             }
             
         }
@@ -583,20 +534,21 @@ namespace RENRELOR.Unity.Game
         {
             if (hotFix != null)
             {
-                hotFix.OnComplete();
+                hotFix.Destroy();
                 hotFix = null;
             }
             if (Services.Get<IMonoScriptDriver>() is IMonoScriptDriver monoScriptDriver)
             {
                 monoScriptDriver.HotFix(gameVersion, hotfixConfig, downLoadUrl, localResVersion, size);
             }
+            hotfixHandle?.Invoke();
             action();
         }
 
         public void StartMono()
         {
-            // Throws if hotFix is null.
-            hotFix.StartMono(machine);
+            // Hands the machine on to the mono game state.
+            machine.ChangeState((int)GameState.MonoGameState);
         }
         #endregion
 
@@ -658,7 +610,7 @@ namespace RENRELOR.Unity.Game
         /// </summary>
         public void ClearPersistentData()
         {
-            File.ClearPersistentData();
+            GameLauncherManagerForUpdate.ClearPersistentData();
         }
 
         #endregion

@@ -38,4 +38,26 @@ public abstract class LCUtils : Object
     public LCUtils(nint pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// JSON options for the upload services' answers: camel-case names, matched without regard to case.
+    /// </summary>
+    public static System.Text.Json.JsonSerializerOptions NamingJsonSerializerOptions { get; } = new System.Text.Json.JsonSerializerOptions
+    {
+        PropertyNamingPolicy = System.Text.Json.JsonNamingPolicy.CamelCase,
+        PropertyNameCaseInsensitive = true
+    };
+
+    /// <summary>
+    /// Base64 with the URL-safe alphabet ('-' and '_' for '+' and '/'), as upload paths take it.
+    /// </summary>
+    public static string Base64UrlSafeEncode(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> bytes)
+    {
+        return System.Convert.ToBase64String(bytes.ToArray()).Replace('+', '-').Replace('/', '_');
+    }
+
+    public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> MD5(string text)
+    {
+        return System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(text));
+    }
 }

@@ -22,7 +22,7 @@ namespace Il2CppLeanCloud.LiveQuery
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(query);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Static_Task_1_LCLiveQuery_LCQuery_0, 0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Static_Task_1_LCLiveQuery_LCQuery_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call can return no task, and then null is returned instead of a wrapper.
 			if (result == 0)
@@ -58,7 +58,7 @@ namespace Il2CppLeanCloud.LiveQuery
 				nint* args = null;
 				// The call goes to the unboxed struct data, because the native method works on the
 				// value and not on its box.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -70,7 +70,7 @@ namespace Il2CppLeanCloud.LiveQuery
 				nint exception = default;
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -181,7 +181,7 @@ public class HostObjectMapUnitySide : Il2CppSystem.Object
 		void* intPtr = null;
 		// The native constructor runs on an object that il2cpp_object_new has already allocated.
 		// With no arguments, the argument array is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Turns a native exception into a managed throw. Without it a failed constructor would
 		// leave a half-built object and no error.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -199,7 +199,7 @@ public class HostObjectMapUnitySide : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** param_ = stackalloc void*[1];
 		*param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(o);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetCachedHandle_Public_UInt64_Object_0, intPtr, param_, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetCachedHandle_Public_UInt64_Object_0, intPtr, param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the ulong result boxed, so it is unboxed and read as eight bytes.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -217,7 +217,7 @@ public class HostObjectMapUnitySide : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** param_ = stackalloc void*[1];
 		*param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScanObjectCache_Public_Void_Action_2_Object_UInt64_0, intPtr, param_, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScanObjectCache_Public_Void_Action_2_Object_UInt64_0, intPtr, param_, out exc);
 		// Any exception thrown by the native scan, including one from the callback, comes back
 		// here as a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

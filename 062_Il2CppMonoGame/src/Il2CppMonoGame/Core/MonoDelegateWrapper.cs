@@ -34,7 +34,7 @@ public class MonoDelegateWrapper : MonoObjectWrapper
 		void** param_ = null;
 		// The method is found through the object's own virtual table, so an override in a native
 		// subclass is the one that runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Abstract_Virtual_New_Delegate_0), intPtr, param_, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Abstract_Virtual_New_Delegate_0), intPtr, param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = intPtr2;
 		object result;
@@ -58,7 +58,7 @@ public class MonoDelegateWrapper : MonoObjectWrapper
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Raises any native constructor failure as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -35,7 +35,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 		}
 
 		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 19056L, RefRangeEnd = 19060L, XrefRangeStart = 19056L, XrefRangeEnd = 19060L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 19056, RefRangeEnd = 19060, XrefRangeStart = 19056, XrefRangeEnd = 19060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void EndInvoke(IAsyncResult result)
 		{
 			// This call only checks that the wrapper still points at a live native object; its
@@ -120,7 +120,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 		}
 
 		[CallerCount(2016)]
-		[CachedScanResults(RefRangeStart = 19356L, RefRangeEnd = 21372L, XrefRangeStart = 19356L, XrefRangeEnd = 21372L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass25_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr))
 		{
@@ -443,7 +443,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 229120L, RefRangeEnd = 229121L, XrefRangeStart = 229103L, XrefRangeEnd = 229120L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229120, RefRangeEnd = 229121, XrefRangeStart = 229103, XrefRangeEnd = 229120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Il2CppReferenceArray<Type> GetTypeArray(Span<int> typeIds)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -459,7 +459,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229127L, XrefRangeEnd = 229134L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229127, XrefRangeEnd = 229134, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe int GetTypeId(Type type)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -472,7 +472,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 229187L, RefRangeEnd = 229188L, XrefRangeStart = 229182L, XrefRangeEnd = 229187L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229187, RefRangeEnd = 229188, XrefRangeStart = 229182, XrefRangeEnd = 229187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong TryGetCachedHandle(Il2CppSystem.Object obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -485,7 +485,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229195L, XrefRangeEnd = 229209L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229195, XrefRangeEnd = 229209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(UnityEngine.Object obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -496,7 +496,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229209L, XrefRangeEnd = 229219L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229209, XrefRangeEnd = 229219, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(Il2CppSystem.Object obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -507,7 +507,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(41)]
-	[CachedScanResults(RefRangeStart = 229268L, RefRangeEnd = 229309L, XrefRangeStart = 229256L, XrefRangeEnd = 229268L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229268, RefRangeEnd = 229309, XrefRangeStart = 229256, XrefRangeEnd = 229268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe int GetTypeId(Il2CppSystem.Object obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -518,7 +518,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(42)]
-	[CachedScanResults(RefRangeStart = 229324L, RefRangeEnd = 229366L, XrefRangeStart = 229309L, XrefRangeEnd = 229324L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229324, RefRangeEnd = 229366, XrefRangeStart = 229309, XrefRangeEnd = 229324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Il2CppStructArray<ulong> GetObjectHandleArray(Il2CppReferenceArray<Il2CppSystem.Object> array)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -530,7 +530,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(39)]
-	[CachedScanResults(RefRangeStart = 229385L, RefRangeEnd = 229424L, XrefRangeStart = 229366L, XrefRangeEnd = 229385L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229385, RefRangeEnd = 229424, XrefRangeStart = 229366, XrefRangeEnd = 229385, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Il2CppStructArray<ulong> GetObjectHandleArray(Il2CppReferenceArray<UnityEngine.Object> array)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -542,7 +542,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 229441L, RefRangeEnd = 229442L, XrefRangeStart = 229424L, XrefRangeEnd = 229441L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229441, RefRangeEnd = 229442, XrefRangeStart = 229424, XrefRangeEnd = 229441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Il2CppStructArray<ulong> GetObjectHandleArray<T>(Il2CppArrayBase<T> array) where T : new()
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -556,7 +556,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229442L, XrefRangeEnd = 229463L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229442, XrefRangeEnd = 229463, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void ScanObjectCache(Action<Il2CppSystem.Object, Type> callback)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -568,7 +568,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	public static unsafe nint FreeFuncPtr
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229478L, XrefRangeEnd = 229490L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229478, XrefRangeEnd = 229490, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			// The getter takes no arguments, so a null argument list is passed.
@@ -582,7 +582,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229490L, XrefRangeEnd = 229525L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229490, XrefRangeEnd = 229525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(Transform obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -593,7 +593,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 229525L, XrefRangeEnd = 229657L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229525, XrefRangeEnd = 229657, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(Collider obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -604,7 +604,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(7)]
-	[CachedScanResults(RefRangeStart = 229683L, RefRangeEnd = 229690L, XrefRangeStart = 229657L, XrefRangeEnd = 229683L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229683, RefRangeEnd = 229690, XrefRangeStart = 229657, XrefRangeEnd = 229683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(ScriptFramework.DynamicMonoBehaviour obj)
 	{
 		nint* intPtr = stackalloc nint[1];
@@ -615,7 +615,7 @@ public abstract class ObjectTranslator : Il2CppSystem.Object
 	}
 
 	[CallerCount(5)]
-	[CachedScanResults(RefRangeStart = 229716L, RefRangeEnd = 229721L, XrefRangeStart = 229690L, XrefRangeEnd = 229716L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 229716, RefRangeEnd = 229721, XrefRangeStart = 229690, XrefRangeEnd = 229716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong GetObjectHandle(ScriptFramework.DynamicScriptableObject obj)
 	{
 		nint* intPtr = stackalloc nint[1];

@@ -45,7 +45,7 @@ public class StructWrapper<T> : Il2CppSystem.Object where T : new()
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(wrapper);
 		// This is a static operator, so no instance pointer is passed and the wrapper is the only
 		// argument. A null wrapper goes in as a zero pointer.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_StructWrapper_1_T_0, 0, (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_StructWrapper_1_T_0, 0, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed, so it is read as an object pointer and not as a field
 		// pointer.

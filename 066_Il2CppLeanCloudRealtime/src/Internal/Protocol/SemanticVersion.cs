@@ -415,7 +415,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             IntPtr zero = IntPtr.Zero;
             // zero receives the native exception object, if any. RaiseExceptionIfNecessary turns a
             // non-zero value into a managed throw, so it must follow every invoke.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -429,7 +429,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             // pointer, and any native exception it causes is rethrown on the next line.
             void** arg = stackalloc void*[1 * 8];
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr__ctor_Public_Void_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr__ctor_Public_Void_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -442,7 +442,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // The copy is a separate native object. Changes to it do not reach this message.
-            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Clone_Public_Virtual_Final_New_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Clone_Public_Virtual_Final_New_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SemanticVersion>(ptr);
         }
@@ -460,7 +460,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Major_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Major_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The native getter returns its int boxed, so the value is read from the unboxed
                 // payload.
@@ -479,7 +479,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasMajor_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasMajor_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -494,7 +494,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearMajor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearMajor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -506,7 +506,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Minor_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Minor_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -519,7 +519,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasMinor_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasMinor_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -530,7 +530,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearMinor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearMinor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -542,7 +542,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Patch_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Patch_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -555,7 +555,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasPatch_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasPatch_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -566,7 +566,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearPatch_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearPatch_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -582,7 +582,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_PreRelease_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_PreRelease_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -596,7 +596,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 // managed string is converted to a new native string first.
                 void** arg = stackalloc void*[1];
                 *arg = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_set_PreRelease_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_set_PreRelease_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -609,7 +609,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasPreRelease_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasPreRelease_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -621,7 +621,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearPreRelease_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearPreRelease_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -637,7 +637,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Build_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Build_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -649,7 +649,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 IntPtr zero = IntPtr.Zero;
                 void** arg = stackalloc void*[1];
                 *arg = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_set_Build_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_set_Build_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -662,7 +662,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasBuild_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_HasBuild_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -674,7 +674,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearBuild_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ClearBuild_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -688,7 +688,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
             // A null other is passed as a zero pointer. The native Equals then decides the result,
             // so this overload raises no managed null check.
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -703,7 +703,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
             // Equality is decided by the native message comparison, not by wrapper identity. Two
             // distinct wrappers over equal native messages compare equal.
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -716,7 +716,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             IntPtr zero = IntPtr.Zero;
             // The hash comes from the native message. Wrappers that are Equal should therefore get
             // the same hash.
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -727,7 +727,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -742,7 +742,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(output);
             // The message is serialized into the native output stream. A null output reaches the
             // native method as a zero pointer.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_CodedOutputStream_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_CodedOutputStream_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -753,7 +753,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // The native method works out the encoded size from the fields currently set.
-            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_CalculateSize_Public_Virtual_Final_New_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_CalculateSize_Public_Virtual_Final_New_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -768,7 +768,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
             // The fields of other are merged into this message in place. A null other is passed
             // through as a zero pointer.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -782,7 +782,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             *arg = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(input);
             // Fields are read from the native input stream into this message. Fields already
             // present may be overwritten.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_CodedInputStream_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_CodedInputStream_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -795,7 +795,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 IntPtr zero = IntPtr.Zero;
                 void** arg = null;
                 // A static method is invoked with a zero instance pointer and no argument array.
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Parser_Public_Static_get_MessageParser_1_SemanticVersion_0, IntPtr.Zero, arg, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Parser_Public_Static_get_MessageParser_1_SemanticVersion_0, IntPtr.Zero, arg, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr ptr = obj;
                 return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<NorlaRel.Google.Protobuf.MessageParser<SemanticVersion>>(ptr);
@@ -811,7 +811,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 IntPtr zero = IntPtr.Zero;
                 void** arg = null;
                 // This is invoked statically, like Parser. A zero result comes back as null.
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Descriptor_Public_Static_get_MessageDescriptor_0, IntPtr.Zero, arg, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_get_Descriptor_Public_Static_get_MessageDescriptor_0, IntPtr.Zero, arg, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr ptr = obj;
                 return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DescriptorUtil.MessageDescriptor>(ptr);
@@ -828,7 +828,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 IntPtr zero = IntPtr.Zero;
                 // This reaches the native descriptor getter through an instance call. It throws if
                 // the wrapper has no native object.
-                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_MessageDescriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_MessageDescriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr ptr = obj;
                 return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DescriptorUtil.MessageDescriptor>(ptr);
@@ -869,7 +869,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
             public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SemanticVersion.__c>.NativeClassPtr))
             {
                 IntPtr zero = IntPtr.Zero;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -881,7 +881,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 IntPtr zero = IntPtr.Zero;
                 // The native method is called on the __c instance. A zero result comes back as
                 // null rather than as a wrapper.
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.__c.NativeMethodInfoPtr___cctor_b__66_0_Internal_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SemanticVersion.__c.NativeMethodInfoPtr___cctor_b__66_0_Internal_SemanticVersion_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SemanticVersion>(ptr);
             }

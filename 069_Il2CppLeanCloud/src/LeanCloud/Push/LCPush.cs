@@ -20,12 +20,12 @@ namespace LeanCloud.Push
         /// <summary>
         /// iOS 开发证书推送
         /// </summary>
-        public static string IOSEnvironmentDev;
+        public static string IOSEnvironmentDev = "dev";
 
         /// <summary>
         /// iOS 产品证书推送
         /// </summary>
-        public static string IOSEnvironmentProd;
+        public static string IOSEnvironmentProd = "prod";
 
         /// <summary>
         /// 获取或设置您要推送的消息。它是一个字典，每一个键值对代表推送消息，允许为数字和字符串。使用此方法推送消息时，该字典将会作为整体，包含在将要被推送的消息中。

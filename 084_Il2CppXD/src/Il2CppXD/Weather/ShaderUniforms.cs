@@ -124,7 +124,7 @@ public abstract class ShaderUniforms : Il2CppSystem.Object
             void** param = null;
             // The instance pointer is zero because the method is static. A null argument array is
             // passed because it takes no parameters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.NativeMethodInfoPtr_get_Uniforms_Public_Static_get_UniformsConfig_0, IntPtr.Zero, param, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.NativeMethodInfoPtr_get_Uniforms_Public_Static_get_UniformsConfig_0, IntPtr.Zero, param, out exc);
             // A native exception is turned into a managed one before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             ShaderUniforms.UniformsConfig result;
@@ -151,7 +151,7 @@ public abstract class ShaderUniforms : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(shaderUniformsConfig);
         // There is no instance pointer because the method is static. Any return value is ignored.
-        IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.NativeMethodInfoPtr_InitUniformsID_Public_Static_Void_ShaderUniformsConfig_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.NativeMethodInfoPtr_InitUniformsID_Public_Static_Void_ShaderUniformsConfig_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -500,7 +500,7 @@ public abstract class ShaderUniforms : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(config);
             // The new object is passed as the instance, and the config is its single argument.
-            IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.UniformsConfig.NativeMethodInfoPtr__ctor_Public_Void_ShaderUniformsConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.UniformsConfig.NativeMethodInfoPtr__ctor_Public_Void_ShaderUniformsConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -518,7 +518,7 @@ public abstract class ShaderUniforms : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.UniformsConfig.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShaderUniforms.UniformsConfig.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // An Int32 returned through runtime invoke comes back boxed. Unboxing gives a
                 // pointer to the raw value, and four bytes are read from it.

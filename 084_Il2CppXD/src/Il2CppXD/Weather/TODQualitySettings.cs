@@ -62,7 +62,7 @@ namespace Il2CppXD.Weather
             // Awake takes no arguments, but the invoke call still needs a valid argument array.
             // The expression always gives one slot, so the pointer is never null.
             var __params = stackalloc void*[0 == 0 ? 1 : 0 + 0];
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             // Turns a native exception into a managed throw. Without this line, failures inside
             // the native Awake would be silently lost.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -78,7 +78,7 @@ namespace Il2CppXD.Weather
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             var __params = stackalloc void*[0 == 0 ? 1 : 0 + 0];
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -93,7 +93,7 @@ namespace Il2CppXD.Weather
             var __params = stackalloc void*[0 == 0 ? 1 : 0 + 0];
             // Both the sky and the rain materials are chosen by the native code from the fields
             // below. Set those fields before calling this, or the switch sees the old values.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetQuality_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetQuality_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -104,7 +104,7 @@ namespace Il2CppXD.Weather
         {
             IntPtr __exception = default;
             var __params = stackalloc void*[0 == 0 ? 1 : 0 + 0];
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             // A native constructor that throws leaves an allocated native object behind this
             // wrapper.
             Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -1369,7 +1369,7 @@ namespace Il2CppXD.Weather
             // unwinding; it starts at zero and stays zero on success.
             nint exc = default;
             // The constructor takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a non-zero native exception pointer into a managed exception, so a failing
             // native constructor surfaces to the caller rather than being silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -28,7 +28,7 @@ namespace Il2CppXD.Weather
             IntPtr ex = IntPtr.Zero;
             // No arguments are passed, hence the null argument array; a null this would throw
             // before the native call is made.
-            IL2CPP.il2cpp_runtime_invoke(WeatherGroup.NativeMethodInfoPtr_InitWeatherDic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(WeatherGroup.NativeMethodInfoPtr_InitWeatherDic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             // Rethrows a native exception as a managed one so a failure inside the game code is
             // not silently lost.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -52,7 +52,7 @@ namespace Il2CppXD.Weather
 		public unsafe WeatherGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeatherGroup>.NativeClassPtr))
 		{
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(WeatherGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(WeatherGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -101,7 +101,7 @@ public class WeatherOverrideObject : ScriptableObject
         nint exception = default;
         // Passes null arguments, so only parameterless native methods may be called through this
         // helper.
-        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native exception as a managed one before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;

@@ -63,7 +63,7 @@ namespace Il2CppXD.Weather
             // made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception thrown inside the native method comes back in exc and is rethrown here
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ namespace Il2CppXD.Weather
         public unsafe WeatherProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeatherProfile>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

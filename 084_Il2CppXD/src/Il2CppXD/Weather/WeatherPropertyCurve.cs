@@ -87,7 +87,7 @@ public class WeatherPropertyCurve : ScriptableObject
         IntPtr exception = default(IntPtr);
         IntPtr* args = null;
         // The method takes no arguments, so a null argument array is passed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is rethrown here as a managed one, so failures are not lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -101,7 +101,7 @@ public class WeatherPropertyCurve : ScriptableObject
         // constructor runs here. Skip this and the fields keep their raw allocation values.
         IntPtr exception = default(IntPtr);
         IntPtr* args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

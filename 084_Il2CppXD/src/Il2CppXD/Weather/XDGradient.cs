@@ -113,7 +113,7 @@ namespace Il2CppXD.Weather
             IntPtr exception = default;
             // Any native exception is captured in the out pointer rather than thrown across the
             // boundary, and is raised as a managed exception on the next line.
-            IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -135,7 +135,7 @@ namespace Il2CppXD.Weather
                 // reference, or zero when the value is null.
                 var args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_set_colorKeys_Public_set_Void_Il2CppStructArray_1_XDGradientColorKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_set_colorKeys_Public_set_Void_Il2CppStructArray_1_XDGradientColorKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -152,7 +152,7 @@ namespace Il2CppXD.Weather
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_get_alphaKeys_Public_get_Il2CppStructArray_1_XDGradientAlphaKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_get_alphaKeys_Public_get_Il2CppStructArray_1_XDGradientAlphaKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result maps to null; otherwise the pool returns a wrapper for the same
                 // native array, so edits through it change the gradient's data.
@@ -166,7 +166,7 @@ namespace Il2CppXD.Weather
                 IntPtr exception = default;
                 var args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_set_alphaKeys_Public_set_Void_Il2CppStructArray_1_XDGradientAlphaKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_set_alphaKeys_Public_set_Void_Il2CppStructArray_1_XDGradientAlphaKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -182,7 +182,7 @@ namespace Il2CppXD.Weather
             IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(other);
-            var result = IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_XDGradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(XDGradient.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_XDGradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, which is unboxed here; reading it as any other
             // type would give a wrong value.

@@ -42,7 +42,7 @@ public class XDTextureList : global::Il2CppSystem.Object
             IntPtr exc = default(global::System.IntPtr);
             // The getter takes no parameters, so a null argument array is passed.
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureKeys_Public_get_Il2CppReferenceArray_1_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureKeys_Public_get_Il2CppReferenceArray_1_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception is rethrown here as a managed one, so intPtr is read only after a
             // call that did not throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ public class XDTextureList : global::Il2CppSystem.Object
             // object pointer itself, and a null value is passed as zero.
             IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_textureKeys_Public_set_Void_Il2CppReferenceArray_1_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_textureKeys_Public_set_Void_Il2CppReferenceArray_1_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -132,7 +132,7 @@ public class XDTextureList : global::Il2CppSystem.Object
     {
         IntPtr exc = default(global::System.IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -148,7 +148,7 @@ public class XDTextureList : global::Il2CppSystem.Object
         IntPtr exc = default(global::System.IntPtr);
         IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_XDTextureList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_XDTextureList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value types boxed, so the bool is read from the unboxed payload.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((global::System.IntPtr)intPtr);

@@ -20,7 +20,7 @@ namespace Il2CppXD.Weather
             IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(other);
-            var result = IL2CPP.il2cpp_runtime_invoke(XDTextureListKey.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(XDTextureListKey.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_XDTextureListKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed native int result is unboxed; callers should use only its sign.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);

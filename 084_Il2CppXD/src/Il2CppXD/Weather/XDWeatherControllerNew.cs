@@ -826,7 +826,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// This runs the native Start directly. Unity also calls Start itself, so a manual call
 		// runs the native code again, and any setup it does is repeated.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// This check must follow every invoke. Without it, a native exception would be silently
 		// dropped and the method would appear to succeed.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -840,7 +840,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// The native call returns the float boxed, so the result is an object pointer, not the
 		// value.
-		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetRainAmount_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetRainAmount_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// The exception check comes before the unbox. On failure, val is not a valid box and must
 		// not be dereferenced.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -857,7 +857,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// This is the parameterless overload. The handle is distinct from the float overload's,
 		// and picking the wrong handle would pass the wrong number of arguments.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetSnowTime_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetSnowTime_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -869,7 +869,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// Unity already calls Update every frame. A manual call advances whatever the native
 		// Update does one extra time in that frame.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -881,7 +881,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// SetEffect is invoked with this object as the target. An exception from native effect
 		// code is rethrown on the managed side by the next line.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetEffect_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetEffect_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -893,7 +893,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// The native method is private, but invoking it through its handle bypasses that access
 		// check, so it can run outside the order the controller expects.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetGrowOnStart_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetGrowOnStart_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -905,7 +905,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// The native UpdateGIValue is private as well. It is reachable here only through the
 		// method handle.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_UpdateGIValue_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_UpdateGIValue_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -917,7 +917,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// The native EffectSetting is private, and calling it here runs it outside the
 		// controller's own schedule.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_EffectSetting_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_EffectSetting_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -929,7 +929,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// RenderHeightMap takes no arguments. Any data it needs must already be set, for example
 		// through SetHeightMapRenderData.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_RenderHeightMap_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_RenderHeightMap_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -942,7 +942,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		// only for the duration of this call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(matrices);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetHeightMapRenderData_Public_Void_List_1_Matrix4x4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_SetHeightMapRenderData_Public_Void_List_1_Matrix4x4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -953,7 +953,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		void** ptr = null;
 		// GetSkyTime returns a boxed float, which is unboxed below after the exception check.
-		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetSkyTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetSkyTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -965,7 +965,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// GetGlowActiveTime returns a boxed float, unboxed after the exception check, the same way
 		// as GetRainAmount.
-		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetGlowActiveTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetGlowActiveTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -977,7 +977,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		void** ptr = null;
 		// GetGlowDisableTime returns a boxed float, unboxed after the exception check, the same
 		// way as GetRainAmount.
-		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetGlowDisableTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::System.IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr_GetGlowDisableTime_Public_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -992,7 +992,7 @@ public class XDWeatherControllerNew : global::UnityEngine.MonoBehaviour
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		void** ptr = null;
 		// Creating a MonoBehaviour this way does not attach it to a GameObject.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDWeatherControllerNew.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// If the native constructor throws, the exception surfaces here, after the native object
 		// has already been allocated.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -10,7 +10,7 @@ namespace RENRAZO.Utility
     {
         public IReusableObjectPool _pool_DontUse;
 
-        protected bool _disposed { get; }
+        protected internal bool _disposed { get; internal set; }
 
         public bool IsDispose => this._disposed;
 
@@ -20,6 +20,7 @@ namespace RENRAZO.Utility
                 return;
 
             // FinalRelease runs on every Dispose, whether or not the object is then re-pooled.
+            this._disposed = true;
             this.FinalRelease();
 
             if (this._pool_DontUse == null || !this._pool_DontUse.Push(this))
@@ -101,6 +102,7 @@ namespace RENRAZO.Utility
                 var index = this._pool.Count - 1;
                 var obj = this._pool[index];
                 this._pool.RemoveAt(index);
+                obj._disposed = false;
 
                 return obj;
             }

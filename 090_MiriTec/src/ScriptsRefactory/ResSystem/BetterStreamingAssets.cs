@@ -8,6 +8,7 @@ namespace ScriptsRefactory.ResSystem
     {
         public static void Initialize()
         {
+            LooseFilesImpl.Initialize(Application.dataPath, Application.streamingAssetsPath);
         }
 
         internal static class LooseFilesImpl
@@ -21,6 +22,7 @@ namespace ScriptsRefactory.ResSystem
 
             public static void Initialize(string dataPath, string streamingAssetsPath)
             {
+                s_root = streamingAssetsPath;
             }
         }
     }

@@ -13,6 +13,7 @@ namespace ScriptsRefactory.ResSystem
 
         public static void Init(Action<GameObject> warnUpFunc)
         {
+            _warnUpFunc = warnUpFunc;
         }
     }
 }

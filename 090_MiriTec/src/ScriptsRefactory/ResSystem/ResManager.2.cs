@@ -69,8 +69,21 @@ namespace ScriptsRefactory.ResSystem
 		private string _tableName;
 
 		private string _keyName;
+
+		public string GetKeyName()
+		{
+			return _keyName;
+		}
+
+		public string GetTableName()
+		{
+			return _tableName;
+		}
 	}
 
+	/// <summary>
+	/// One SQLite connection to a database file; commands on it run one at a time under dbLock.
+	/// </summary>
 	public class RENRAZOSqliteBase
 	{
 		private string _dbPath;
@@ -79,7 +92,68 @@ namespace ScriptsRefactory.ResSystem
 
 		protected bool connected;
 
-		public readonly object dbLock;
+		public readonly object dbLock = new object();
+
+		public void OpenSqlite(string path)
+		{
+			CloseSqlite();
+			_dbPath = path;
+			try
+			{
+				_dbConnection = new SqliteConnection("Data Source=" + path);
+				_dbConnection.Open();
+				connected = true;
+			}
+			catch (Exception e)
+			{
+				Debug.LogError("[RENRAZOSqlite] open failed: " + path + " " + e.Message);
+				_dbConnection = null;
+				connected = false;
+			}
+		}
+
+		public bool IsConnected()
+		{
+			return connected && _dbConnection != null;
+		}
+
+		/// <summary>
+		/// Runs a query and returns its rows as the first table of a DataSet.
+		/// </summary>
+		public System.Data.DataSet ExecuteQuery(string sql)
+		{
+			lock (dbLock)
+			{
+				var ds = new System.Data.DataSet();
+				using (var adapter = new SqliteDataAdapter(sql, _dbConnection))
+				{
+					adapter.Fill(ds);
+				}
+				return ds;
+			}
+		}
+
+		public int ExecuteNonQuery(string sql)
+		{
+			lock (dbLock)
+			{
+				using (var cmd = new SqliteCommand(sql, _dbConnection))
+				{
+					return cmd.ExecuteNonQuery();
+				}
+			}
+		}
+
+		public void CloseSqlite()
+		{
+			if (_dbConnection != null)
+			{
+				_dbConnection.Close();
+				_dbConnection.Dispose();
+				_dbConnection = null;
+			}
+			connected = false;
+		}
 	}
 }
 

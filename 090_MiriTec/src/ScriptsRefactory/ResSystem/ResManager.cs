@@ -70,14 +70,18 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void Init(Action<GameObject> callback, Func<GameObject, ValueTuple<ResIndex, ResPriority, ResSpecificInfo, int, int, int, int>> func)
         {
+            InitLoad(callback, func);
         }
 
         public static void FlushEnterScene()
         {
+            ResLoader.Update();
         }
 
         public static void FlushExitScene()
         {
+            ResLoader.Update();
+            _FlushReleases();
         }
 
         /// <summary>
@@ -85,46 +89,62 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void Tick(float time, float deltaTime)
         {
+            if (disableTick)
+                return;
+            ResLoader.Update();
         }
 
         /// <summary>
-        /// As shown, this always returns false, for any type, subType and id.
+        /// True when the index holds a path for this type, subType and id.
         /// </summary>
         public static bool ResIsExist(int type, int subType, int id)
         {
-            return false;
+            return _ResIsExist(type, subType, id);
         }
 
         public static bool IsResLoading()
         {
-            return false;
+            return RequestHandleMgr.Instance().IsLoading;
         }
         public static void Init()
         {
+            ResLoader.InitResourceSystem();
+            _EnsureTicker();
         }
 
         public static void SetLoadAssetsCallBack(Action<bool> callback)
         {
+            RequestHandleMgr.Instance().SetLoadAssetsCallBack(callback);
         }
 
         private static int InstantiateAsync<T>(string name, Action<T> callback) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(name, true, callback);
         }
 
         private static int InstantiateAsync<T>(long key, Action<T> callback) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(key, true, callback);
         }
 
         private static int InstantiateAsync<T>(int type, int subType, int id, Action<T> callback) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(type, subType, id, true, callback);
         }
 
         private static int InstantiatePrefabWrapperAsync(int type, int subType, int id, Action<GameObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<PrefabWrapper>(type, subType, id, false, wrapper =>
+            {
+                if (wrapper == null || wrapper.prefab == null)
+                {
+                    callback?.Invoke(null);
+                    return;
+                }
+                GameObject instance = ResLoader.InstantiateAsset(wrapper.prefab);
+                _TrackInstance(instance, wrapper);
+                callback?.Invoke(instance);
+            });
         }
 
         /// <summary>
@@ -133,38 +153,40 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static T LoadAssetSync<T>(string name) where T : UnityEngine.Object
         {
-            return null;
+            return _LoadSync<T>(_ResKeyToPathAndBundlePath(name), null);
         }
 
         public static T LoadAssetSync<T>(long hash) where T : UnityEngine.Object
         {
-            return null;
+            return _LoadSync<T>(_ResKeyToPathAndBundlePath(hash), null);
         }
 
         public static T LoadAssetSync<T>(string name, string subAssetName) where T : UnityEngine.Object
         {
-            return null;
+            return _LoadSync<T>(_ResKeyToPathAndBundlePath(name), subAssetName);
         }
         public static bool HasAsset(string name)
         {
-            return false;
+            return _ResKeyToPathAndBundlePath(name).Item1 != null;
         }
 
         public static T LoadAssetSyncWithBundleName<T>(string name, string bundleName) where T : UnityEngine.Object
         {
-            return null;
+            return ResLoader.TryLoadAssetSync<T>(name, bundleName);
         }
 
         public static T LoadAssetSync<T>(long hash, string subAssetName) where T : UnityEngine.Object
         {
-            return null;
+            return _LoadSync<T>(_ResKeyToPathAndBundlePath(hash), subAssetName);
         }
         /// <summary>
-        /// Returns a bool rather than a count. As shown, it always returns false.
+        /// Returns a bool rather than a count: whether any queued load was cancelled.
         /// </summary>
         public static bool CancelAll()
         {
-            return false;
+            bool any = RequestHandleMgr.Instance().IsLoading;
+            ResLoader.CancelAllLoadingRequests();
+            return any;
         }
 
         /// <summary>
@@ -172,6 +194,7 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void Cancel(int handle)
         {
+            ResLoader.Cancel(handle);
         }
 
         /// <summary>
@@ -180,12 +203,12 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static int LoadAssetAsync<T>(int type, int subType, int id, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(type, subType, id, false, callback, priority);
         }
 
         public static int LoadAssetAsync<T>(string name, Action<T> callback, Request.Priority priority = Request.Priority.Normal) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(name, false, callback, priority);
         }
 
         /// <summary>
@@ -193,15 +216,15 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static int LoadAssetAsync<T>(long key, Action<T> callback, Request.Priority priority) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(key, false, callback, priority);
         }
         public static int LoadAssetAsync<T>(string name, string subAssetName, Action<T> callback, Request.Priority priority) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(name, subAssetName, false, callback, priority);
         }
         public static int LoadAssetAsync<T>(long key, string subAssetName, Action<T> callback, Request.Priority priority) where T : UnityEngine.Object
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<T>(key, subAssetName, false, callback, priority);
         }
 
         /// <summary>
@@ -210,7 +233,7 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static bool UnLoadAsync(UnityEngine.Object asset)
         {
-            return false;
+            return _Unload(asset, false);
         }
 
         /// <summary>
@@ -218,23 +241,28 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static bool UnLoadAsync(int token)
         {
-            return false;
+            ResLoader.ReleaseAsset(token);
+            return true;
         }
 
         public static bool UnLoadSync(UnityEngine.Object asset)
         {
-            return false;
+            return _Unload(asset, true);
         }
 
         public static void Purge()
         {
+            _FlushReleases();
+            if (_resIndex != null)
+                _resIndex.Purge();
         }
         /// <summary>
         /// The Type argument picks the asset type at runtime, for callers without a compile-time T.
         /// </summary>
         public static int LoadObjectAsync(string assetName, string subAssetName, Action<UnityEngine.Object> callback, Type type)
         {
-            return 0;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(assetName);
+            return ResLoader.CreateLoadRequests(path, subAssetName, bundle, callback, false, Request.Priority.Normal, -1, type);
         }
 
         /// <summary>
@@ -242,244 +270,249 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static int LoadObjectAsync(string assetName, string subAssetName, string bundleName, Action<UnityEngine.Object> callback, Type type)
         {
-            return 0;
+            return ResLoader.CreateLoadRequests(assetName, subAssetName, bundleName, callback, false, Request.Priority.Normal, -1, type);
         }
 
         public static int LoadObjectAsync(long key, Action<UnityEngine.Object> callback, Type type)
         {
-            return 0;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(key);
+            return ResLoader.CreateLoadRequests(path, null, bundle, callback, false, Request.Priority.Normal, -1, type);
         }
 
         public static UnityEngine.Object LoadObjectSync(string assetName, string subAssetName, Type type)
         {
-            return null;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(assetName);
+            return path == null ? null : ResLoader.TryLoadAssetSync(path, subAssetName, bundle, type);
         }
 
         public static UnityEngine.Object LoadObjectSync(string assetName, string subAssetName, string bundleName, Type type)
         {
-            return null;
+            return ResLoader.TryLoadAssetSync(assetName, subAssetName, bundleName, type);
         }
 
         public static UnityEngine.Object LoadObjectSync(long key, Type type)
         {
-            return null;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(key);
+            return path == null ? null : ResLoader.TryLoadAssetSync(path, null, bundle, type);
         }
 
         public static int LoadInstantiateObjectAsync(string prefabId, Action<UnityEngine.Object> callback)
         {
-            return 0;
+            return InstantiateAsync(prefabId, callback);
         }
 
         public static int LoadInstantiateObjectAsync(long key, Action<UnityEngine.Object> callback)
         {
-            return 0;
+            return InstantiateAsync(key, callback);
         }
 
         public static int LoadInstantiateGameObjectAsync(int type, int subType, int id, Action<GameObject> callback)
         {
-            return 0;
+            if (_ResIsPrefabWrapper(type, subType))
+                return InstantiatePrefabWrapperAsync(type, subType, id, callback);
+            return InstantiateAsync(type, subType, id, callback);
         }
 
         public static int LoadInstantiateGameObjectAsync(string prefabId, Action<GameObject> callback)
         {
-            return 0;
+            return InstantiateAsync(prefabId, callback);
         }
 
         public static int LoadInstantiateGameObjectAsync(long key, Action<GameObject> callback)
         {
-            return 0;
+            return InstantiateAsync(key, callback);
         }
 
         public static int LoadInstantiateMaterialAsync(string prefabId, Action<Material> callback)
         {
-            return 0;
+            return InstantiateAsync(prefabId, callback);
         }
 
         public static int LoadInstantiateMaterialAsync(long key, Action<Material> callback)
         {
-            return 0;
+            return InstantiateAsync(key, callback);
         }
 
         public static int LoadGameObjectAsync(int type, int subType, int id, Action<GameObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<GameObject>(type, subType, id, false, callback);
         }
         public static int LoadGameObjectAsync(string path, Action<GameObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<GameObject>(path, false, callback);
         }
         public static int LoadGameObjectAsync(long key, Action<GameObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<GameObject>(key, false, callback);
         }
 
         public static bool UnLoadGameObject(GameObject instance)
         {
-            return false;
+            return _UnloadInstance(instance, false) || _Unload(instance, false);
         }
 
         public static GameObject LoadGameObjectSync(int type, int subType, int id)
         {
-            return null;
+            return _LoadSync<GameObject>(_ResKeyToPathAndBundlePath(_GetResKey(type, subType, id)), null);
         }
 
         public static GameObject LoadGameObjectSync(string path)
         {
-            return null;
+            return LoadAssetSync<GameObject>(path);
         }
 
         public static GameObject LoadUISync(string path)
         {
-            return null;
+            return LoadAssetSync<GameObject>(path);
         }
 
         public static GameObject LoadUISync(long key)
         {
-            return null;
+            return LoadAssetSync<GameObject>(key);
         }
 
         public static bool UnLoadGameObjectSync(GameObject instance)
         {
-            return false;
+            return _UnloadInstance(instance, true) || _Unload(instance, true);
         }
 
         public static GameObject LoadGameObjectSyncWithBundleName(string name, string bundleName)
         {
-            return null;
+            return LoadAssetSyncWithBundleName<GameObject>(name, bundleName);
         }
 
         public static int LoadScriptableObjectAsync(int type, int subType, int id, Action<UnityEngine.ScriptableObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<UnityEngine.ScriptableObject>(type, subType, id, false, callback);
         }
 
         public static int LoadScriptableObjectAsync(string name, Action<UnityEngine.ScriptableObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<UnityEngine.ScriptableObject>(name, false, callback);
         }
 
         public static int LoadScriptableObjectAsync(long key, Action<UnityEngine.ScriptableObject> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<UnityEngine.ScriptableObject>(key, false, callback);
         }
 
         public static bool UnloadScriptableObject(UnityEngine.ScriptableObject instance)
         {
-            return false;
+            return _Unload(instance, false);
         }
 
         public static UnityEngine.ScriptableObject LoadScriptableObjectSync(string path)
         {
-            return null;
+            return LoadAssetSync<UnityEngine.ScriptableObject>(path);
         }
 
         public static UnityEngine.ScriptableObject LoadScriptableObjectSync(long key)
         {
-            return null;
+            return LoadAssetSync<UnityEngine.ScriptableObject>(key);
         }
 
         public static bool UnloadScriptableObjectSync(UnityEngine.ScriptableObject instance)
         {
-            return false;
+            return _Unload(instance, true);
         }
 
         public static int LoadTexture2DAsync(int type, int subType, int id, Action<Texture2D> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Texture2D>(type, subType, id, false, callback);
         }
 
         public static int LoadTexture2DAsync(string name, Action<Texture2D> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Texture2D>(name, false, callback);
         }
 
         public static int LoadTexture2DAsync(long key, Action<Texture2D> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Texture2D>(key, false, callback);
         }
 
         public static bool UnloadTexture2D(Texture2D instance)
         {
-            return false;
+            return _Unload(instance, false);
         }
 
         public static TextAsset LoadTextAssetSync(long key)
         {
-            return null;
+            return LoadAssetSync<TextAsset>(key);
         }
 
         public static TextAsset LoadTextAssetSync(string name)
         {
-            return null;
+            return LoadAssetSync<TextAsset>(name);
         }
 
         public static int LoadTextAssetAsync(int type, int subType, int id, Action<TextAsset> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<TextAsset>(type, subType, id, false, callback);
         }
         public static int LoadTextAssetAsync(string path, Action<TextAsset> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<TextAsset>(path, false, callback);
         }
         public static int LoadTextAssetAsync(long key, Action<TextAsset> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<TextAsset>(key, false, callback);
         }
 
         public static bool UnloadTextAsset(TextAsset instance)
         {
-            return false;
+            return _Unload(instance, false);
         }
 
         public static int LoadSpriteAtlasAsync(string atlasName, Action<SpriteAtlas> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<SpriteAtlas>(atlasName, false, callback);
         }
 
         public static SpriteAtlas LoadSpriteAtlasSync(string atlasName)
         {
-            return null;
+            return LoadAssetSync<SpriteAtlas>(atlasName);
         }
 
         public static int LoadSpriteAtlasAsync(long key, Action<SpriteAtlas> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<SpriteAtlas>(key, false, callback);
         }
 
         public static int LoadSpriteAtlasAsync(int type, int subType, int id, Action<SpriteAtlas> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<SpriteAtlas>(type, subType, id, false, callback);
         }
 
         public static bool UnloadSpriteAtlas(SpriteAtlas instance)
         {
-            return false;
+            return _Unload(instance, false);
         }
 
         public static bool UnloadSpriteAtlasSync(SpriteAtlas instance)
         {
-            return false;
+            return _Unload(instance, true);
         }
 
 
         public static int LoadSpriteAsync(int type, int subType, int id, Action<Sprite> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Sprite>(type, subType, id, false, callback);
         }
 
         public static int LoadSpriteAsync(string name, Action<Sprite> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Sprite>(name, false, callback);
         }
 
         public static int LoadSpriteAsync(long key, Action<Sprite> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Sprite>(key, false, callback);
         }
 
         public static bool UnloadSprite(Sprite instance)
         {
-            return false;
+            return _Unload(instance, false);
         }
 
         /// <summary>
@@ -488,7 +521,12 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static int LoadSceneAsync(string key, Action<UnityEngine.SceneManagement.Scene> callback, Action<float> progressCallback, UnityEngine.SceneManagement.LoadSceneMode mode = UnityEngine.SceneManagement.LoadSceneMode.Additive)
         {
-            return 0;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(key);
+            return ResLoader.TryLoadScene(path ?? key, bundle, mode, (progress, scene) =>
+            {
+                progressCallback?.Invoke(progress);
+                callback?.Invoke(scene);
+            });
         }
 
         /// <summary>
@@ -496,7 +534,14 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static int LoadSceneAsync(int type, int subType, int id, Action<UnityEngine.SceneManagement.Scene> callback, Action<float> progressCallback, UnityEngine.SceneManagement.LoadSceneMode mode = UnityEngine.SceneManagement.LoadSceneMode.Additive)
         {
-            return 0;
+            var (path, bundle) = _ResKeyToPathAndBundlePath(_GetResKey(type, subType, id));
+            if (path == null)
+                return 0;
+            return ResLoader.TryLoadScene(path, bundle, mode, (progress, scene) =>
+            {
+                progressCallback?.Invoke(progress);
+                callback?.Invoke(scene);
+            });
         }
 
         /// <summary>
@@ -512,7 +557,8 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static bool UnloadScene(UnityEngine.SceneManagement.Scene scene, Action<UnityEngine.SceneManagement.Scene> callback)
         {
-            return false;
+            ResLoader.UnloadScene(scene.name, () => callback?.Invoke(scene));
+            return true;
         }
 
         /// <summary>
@@ -525,125 +571,125 @@ namespace ScriptsRefactory.ResSystem
 
         public static int LoadVideoClipAsync(int type, int subType, int id, Action<VideoClip> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<VideoClip>(type, subType, id, false, callback);
         }
 
         public static int LoadVideoClipAsync(string name, Action<VideoClip> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<VideoClip>(name, false, callback);
         }
 
         public static bool UnloadVideoClip(VideoClip asset)
         {
-            return false;
+            return _Unload(asset, false);
         }
         
         public static int LoadMaterialAsync(int type, int subType, int id, Action<Material> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Material>(type, subType, id, false, callback);
         }
 
         public static int LoadMaterialAsync(string path, Action<Material> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Material>(path, false, callback);
         }
 
         public static int LoadMaterialAsync(long key, Action<Material> callback)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Material>(key, false, callback);
         }
 
         public static bool UnloadMaterial(Material material)
         {
-            return false;
+            return _Unload(material, false);
         }
         public static int LoadMeshAsync(string name, Action<Mesh> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Mesh>(name, false, callBack);
         }
 
         public static int LoadMeshAsync(long key, Action<Mesh> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Mesh>(key, false, callBack);
         }
         public static int LoadSubMeshAsync(long key, string subAssetName, Action<Mesh> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Mesh>(key, subAssetName, false, callBack);
         }
 
         public static int LoadSubMeshAsync(string name, string subAssetName, Action<Mesh> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Mesh>(name, subAssetName, false, callBack);
         }
 
         public static Mesh LoadMeshSync(string name)
         {
-            return null;
+            return LoadAssetSync<Mesh>(name);
         }
 
         public static Mesh LoadMeshSync(long key)
         {
-            return null;
+            return LoadAssetSync<Mesh>(key);
         }
 
         public static bool UnLoadMesh(Mesh mesh)
         {
-            return false;
+            return _Unload(mesh, false);
         }
 
         public static int LoadAnimationClipAsync(string name, Action<AnimationClip> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<AnimationClip>(name, false, callBack);
         }
 
         public static int LoadAnimationClipAsync(long key, Action<AnimationClip> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<AnimationClip>(key, false, callBack);
         }
 
         public static int LoadRuntimeAnimatorControllerAsync(string name, Action<RuntimeAnimatorController> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<RuntimeAnimatorController>(name, false, callBack);
         }
 
         public static int LoadRuntimeAnimatorControllerAsync(long key, Action<RuntimeAnimatorController> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<RuntimeAnimatorController>(key, false, callBack);
         }
 
         public static int LoadAvatarAsync(string name, Action<Avatar> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Avatar>(name, false, callBack);
         }
 
         public static int LoadAvatarAsync(long key, Action<Avatar> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Avatar>(key, false, callBack);
         }
 
         public static int LoadSubAvatarAsync(long key, string subAssetName, Action<Avatar> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<Avatar>(key, subAssetName, false, callBack);
         }
 
         public static int LoadPhysicMaterialAsync(string name, Action<PhysicMaterial> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<PhysicMaterial>(name, false, callBack);
         }
 
         public static int LoadPhysicsMaterial2DAsync(string name, Action<PhysicsMaterial2D> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<PhysicsMaterial2D>(name, false, callBack);
         }
 
         public static int LoadPhysicMaterialAsync(long key, Action<PhysicMaterial> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<PhysicMaterial>(key, false, callBack);
         }
 
         public static int LoadPhysicsMaterial2DAsync(long key, Action<PhysicsMaterial2D> callBack)
         {
-            return 0;
+            return RequestHandleMgr.LoadAssetAsyncLite<PhysicsMaterial2D>(key, false, callBack);
         }
 
 
@@ -654,6 +700,7 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void SetBundleLoadingQueueLimit(int limit)
         {
+            RequestHandleMgr.Instance().SetLoadingBundleLimit(limit);
         }
 
         /// <summary>
@@ -661,26 +708,27 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void SetAssetLoadingQueueLimit(int limit)
         {
+            RequestHandleMgr.Instance().SetLoadingAssetLimit(limit);
         }
 
         public static void EnableLoadReleaseQueueFeature(bool enable)
         {
+            ResDefaultConfig.releaseAssetQueue = enable;
         }
 
         public static void EnableUnloadAsyncFeature(bool enable)
         {
+            _unloadAsyncEnabled = enable;
         }
 
         public static void CancelLoadSceneRes()
         {
+            ResLoader.CancelAllLoadingRequests();
         }
 
         public static ErrorCode GetLastErrorCode()
         {
-            // default(ErrorCode) is the zero value of ErrorCode. As written, this always returns
-            // that value, whatever the last load did.
-            ErrorCode result = default(ErrorCode);;
-            return result;
+            return ResDefaultConfig.GetLastErrorCode();
         }
 
         /// <summary>
@@ -689,6 +737,20 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         private static void InitLoad(Action<GameObject> callback, Func<GameObject, ValueTuple<ResIndex, ResPriority, ResSpecificInfo, int, int, int, int>> func)
         {
+            ResLoader.InitResourceSystem();
+            _EnsureTicker();
+            var (path, bundle) = _ResKeyToPathAndBundlePath(ResIndex.StartupKey);
+            GameObject prefab = path == null ? null : ResLoader.TryLoadAssetSync<GameObject>(path, bundle);
+            if (prefab == null)
+            {
+                Debug.LogError("ResManager.Init: start-up root not loaded: " + ResIndex.StartupPath);
+                return;
+            }
+            GameObject root = ResLoader.InstantiateAsset(prefab);
+            _TrackInstance(root, prefab);
+            if (func != null)
+                Init(func(root));
+            callback?.Invoke(root);
         }
 
         /// <summary>
@@ -696,6 +758,7 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         private static void Init(ValueTuple<ResIndex, ResPriority, ResSpecificInfo, int, int, int, int> param)
         {
+            InitStartUp(param.Item1, param.Item2, param.Item3, param.Item4, param.Item5, param.Item6, param.Item7);
         }
 
         /// <summary>
@@ -703,21 +766,42 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         private static void InitStartUp(ResIndex resIndex, ResPriority resPriority, ResSpecificInfo resSpecificInfo, int loadResCountLimit, int pendingCountLimit, int instantiateCallbackCountLimit, int loadSceneCountLimit)
         {
+            _resIndex = resIndex;
+            _resSpecificInfo = resSpecificInfo;
+            _resPriority = resPriority;
+            InitKey(resIndex, resSpecificInfo);
+            if (loadResCountLimit > 0)
+                RequestHandleMgr.Instance().SetLoadingAssetLimit(loadResCountLimit);
+            if (pendingCountLimit > 0)
+                RequestHandleMgr.Instance().SetLoadingBundleLimit(pendingCountLimit);
         }
 
         /// <summary>
         /// filePath is passed by ref so the caller's string can be rewritten to a loadable
-        /// location. copyFile defaults to true, so callers opt out explicitly. As shown, it returns
-        /// false and leaves filePath unchanged.
+        /// location. copyFile defaults to true, so callers opt out explicitly. It returns false and
+        /// leaves filePath unchanged when the file is in neither folder.
         /// </summary>
         public static bool GetLoadableFilePath(ref string filePath, bool copyFile = true)
         {
-            return false;
+            string persistentPath = System.IO.Path.Combine(Application.persistentDataPath, filePath);
+            if (CheckPersistentFileExists(filePath))
+            {
+                filePath = persistentPath;
+                return true;
+            }
+            if (!CheckSAFileExists(filePath))
+                return false;
+            string streamingPath = System.IO.Path.Combine(Application.streamingAssetsPath, filePath);
+            if (copyFile && CopyToPersistentDataPath(streamingPath, persistentPath))
+                filePath = persistentPath;
+            else
+                filePath = streamingPath;
+            return true;
         }
 
         private static bool CheckFileExists(string sourcePath)
         {
-            return false;
+            return System.IO.File.Exists(sourcePath);
         }
 
         /// <summary>
@@ -725,15 +809,25 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         private static bool CopyToPersistentDataPath(string sourcePath, string destinationPath)
         {
-            return false;
+            try
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(destinationPath));
+                System.IO.File.Copy(sourcePath, destinationPath, true);
+                return true;
+            }
+            catch (Exception e)
+            {
+                Debug.LogWarning("ResManager: copy to persistent failed: " + e.Message);
+                return false;
+            }
         }
         /// <summary>
         /// The IDs produced here share a space with the handles returned by async loads and passed
-        /// to Cancel. As shown, it always returns 0.
+        /// to Cancel.
         /// </summary>
         public static int GenerateHandleID()
         {
-            return 0;
+            return RequestHandleMgr.Instance().GenerateHandleID();
         }
 
         /// <summary>
@@ -741,26 +835,34 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static Texture2D GeneratePrefabThumbnail(string path, int width, int height)
         {
-            return null;
+            GameObject prefab = LoadAssetSync<GameObject>(path);
+            if (prefab == null)
+                return null;
+            // There is no preview renderer: the thumbnail is a blank texture of the asked size.
+            var thumbnail = new Texture2D(width, height);
+            thumbnail.name = prefab.name;
+            UnLoadSync(prefab);
+            return thumbnail;
         }
 
         private static void Initialize_BSA()
         {
+            BetterStreamingAssets.Initialize();
         }
 
         private static bool CheckSAFileExists(string path)
         {
-            return false;
+            return CheckFileExists(System.IO.Path.Combine(Application.streamingAssetsPath, path));
         }
 
         private static bool CheckPersistentFileExists(string path)
         {
-            return false;
+            return CheckFileExists(System.IO.Path.Combine(Application.persistentDataPath, path));
         }
 
         public static bool SAFileExists(string path)
         {
-            return false;
+            return CheckPersistentFileExists(path) || CheckSAFileExists(path);
         }
 
         /// <summary>
@@ -769,16 +871,22 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         internal static byte[] LoadFileInternal(string filePath)
         {
-            return null;
+            return CheckFileExists(filePath) ? System.IO.File.ReadAllBytes(filePath) : null;
         }
 
         public static byte[] LoadSAFile(string path)
         {
-            return null;
+            if (CheckPersistentFileExists(path))
+                return LoadFileInternal(System.IO.Path.Combine(Application.persistentDataPath, path));
+            return LoadFileInternal(System.IO.Path.Combine(Application.streamingAssetsPath, path));
         }
 
         private static void InitKey(ResIndex resIndex, ResSpecificInfo resSpecificInfo)
         {
+            if (resIndex != null)
+                resIndex.Init();
+            if (resSpecificInfo != null)
+                resSpecificInfo.Init();
         }
 
         /// <summary>
@@ -787,6 +895,8 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void ReInitResIndex(bool usingDb, bool enableCache)
         {
+            if (_resIndex != null)
+                _resIndex.ReInitResIndex(usingDb, enableCache);
         }
 
         /// <summary>
@@ -794,28 +904,67 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void UnInit()
         {
+            ResLoader.CancelAllLoadingRequests();
+            foreach (var pair in _instanceSources)
+            {
+                if (pair.Value.instance != null)
+                    UnityEngine.Object.Destroy(pair.Value.instance);
+            }
+            _instanceSources.Clear();
+            if (_resIndex != null)
+                _resIndex.UnInit();
+            _resIndex = null;
+            _resSpecificInfo = null;
+            _resPriority = null;
+            HandleMgr.Get().Clear();
+            RequestQueue.i.Clear();
+            if (_ticker != null)
+                UnityEngine.Object.Destroy(_ticker);
+            _ticker = null;
         }
 
         public static void RefreshResPool()
         {
+            _FlushReleases();
         }
 
         /// <summary>
         /// Combines the three-part type/subType/id address into the long key used by the long-key
-        /// overloads. As shown, it always returns 0.
+        /// overloads.
         /// </summary>
         public static long _GetResKey(int type, int subType, int id)
         {
-            return 0L;
+            if (_resIndex != null)
+                return _resIndex.GetKey(type, subType, id);
+            return ((long)(type & 0xFFFF) << 48) | ((long)(subType & 0xFFFF) << 32) | (uint)id;
         }
 
         /// <summary>
-        /// Item1 is the asset path and Item2 is the bundle path. As shown, it always returns a
-        /// tuple of two nulls.
+        /// Item1 is the asset path and Item2 is the bundle path; two nulls when the key is unknown.
         /// </summary>
         public static ValueTuple<string, string> _ResKeyToPathAndBundlePath(string key)
         {
-            return default(ValueTuple<string, string>);
+            if (string.IsNullOrEmpty(key))
+                return (null, null);
+            if (_resIndex != null)
+            {
+                var found = _resIndex.GetAssetAndBundlePath(key);
+                if (found.path != null)
+                    return found;
+            }
+            else if (MiriTec._R.ResIndex != null)
+            {
+                var found = MiriTec._R.ResIndex.GetPathAndBundle(ResIndex.ResInfo.GetStringHashCode(key));
+                if (!string.IsNullOrEmpty(found.path))
+                    return found;
+            }
+            if (key == ResIndex.StartupKey)
+                return (ResIndex.StartupPath, ResIndex.StartupKey);
+            // A name the index does not know that reads as an asset path is loaded from the
+            // bundle named after its file.
+            if (key.StartsWith("Assets/", StringComparison.Ordinal))
+                return (key, System.IO.Path.GetFileNameWithoutExtension(key).ToLowerInvariant());
+            return (null, null);
         }
 
         /// <summary>
@@ -824,25 +973,33 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static ValueTuple<string, string> _ResKeyToPathAndBundlePath(long keyhash)
         {
-            return default(ValueTuple<string, string>);
+            if (_resIndex != null)
+                return _resIndex.GetAssetAndBundlePath(keyhash);
+            if (MiriTec._R.ResIndex != null)
+            {
+                var found = MiriTec._R.ResIndex.GetPathAndBundle(keyhash);
+                if (!string.IsNullOrEmpty(found.path))
+                    return found;
+            }
+            return (null, null);
         }
 
         public static string _ResKeyToBundle(string key)
         {
-            return null;
+            return _ResKeyToPathAndBundlePath(key).Item2;
         }
 
         public static string _ResKeyToPath(string key)
         {
-            return null;
+            return _ResKeyToPathAndBundlePath(key).Item1;
         }
 
         /// <summary>
-        /// A private twin of ResIsExist with the same signature and the same result as shown.
+        /// A private twin of ResIsExist with the same signature and the same result.
         /// </summary>
         private static bool _ResIsExist(int type, int subType, int id)
         {
-            return false;
+            return _ResKeyToPathAndBundlePath(_GetResKey(type, subType, id)).Item1 != null;
         }
 
         /// <summary>
@@ -850,12 +1007,12 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         private static bool _ResIsPrefabWrapper(int type, int subType)
         {
-            return false;
+            return _resSpecificInfo != null && _resSpecificInfo.ResIsPrefabWrapper(type, subType);
         }
 
         public static bool _IsResIndexExist()
         {
-            return false;
+            return _resIndex != null;
         }
 
         /// <summary>
@@ -864,11 +1021,88 @@ namespace ScriptsRefactory.ResSystem
         /// </summary>
         public static void _InitAllDependencies(Dictionary<string, List<string>> bundleDepsDict, AssetBundleManifest manifest)
         {
+            if (bundleDepsDict == null || manifest == null)
+                return;
+            foreach (string bundle in manifest.GetAllAssetBundles())
+                bundleDepsDict[bundle] = new List<string>(manifest.GetAllDependencies(bundle));
         }
 
         public static string GetAssetName(long key)
         {
-            return null;
+            return _ResKeyToPathAndBundlePath(key).Item1;
+        }
+
+        private static ResPriority _resPriority = null;
+
+        private static bool _unloadAsyncEnabled = true;
+
+        private static GameObject _ticker;
+
+        /// <summary>
+        /// Instances handed out by the instantiate loaders, by instance id, with the asset each was
+        /// made from; unloading the instance destroys it and releases that asset.
+        /// </summary>
+        private static readonly Dictionary<int, (UnityEngine.Object instance, UnityEngine.Object source)> _instanceSources = new Dictionary<int, (UnityEngine.Object instance, UnityEngine.Object source)>();
+
+        internal static void _TrackInstance(UnityEngine.Object instance, UnityEngine.Object source)
+        {
+            if (instance != null && source != null)
+                _instanceSources[instance.GetInstanceID()] = (instance, source);
+        }
+
+        private static T _LoadSync<T>(ValueTuple<string, string> pathAndBundle, string subAssetName) where T : UnityEngine.Object
+        {
+            if (pathAndBundle.Item1 == null)
+                return null;
+            return ResLoader.TryLoadAssetSync<T>(pathAndBundle.Item1, subAssetName, pathAndBundle.Item2);
+        }
+
+        private static bool _Unload(UnityEngine.Object asset, bool sync)
+        {
+            if (asset == null || HandleMgr.Get().TryGetLoadedObject(asset) == null)
+                return false;
+            if (sync || !_unloadAsyncEnabled)
+                ResLoader.ReleaseAssetSync(asset);
+            else
+                ResLoader.ReleaseAsset(asset);
+            return true;
+        }
+
+        private static bool _UnloadInstance(UnityEngine.Object instance, bool sync)
+        {
+            if (instance == null || !_instanceSources.TryGetValue(instance.GetInstanceID(), out var pair))
+                return false;
+            _instanceSources.Remove(instance.GetInstanceID());
+            UnityEngine.Object.Destroy(instance);
+            _Unload(pair.source, sync);
+            return true;
+        }
+
+        /// <summary>
+        /// Runs the release queues until nothing released is left.
+        /// </summary>
+        private static void _FlushReleases()
+        {
+            int before;
+            do
+            {
+                before = HandleMgr.Get().LoadedCount;
+                HandleMgr.Get().UpdateReleaseAssetQueue();
+            } while (HandleMgr.Get().LoadedCount < before);
+            RequestQueue.i.Update();
+        }
+
+        /// <summary>
+        /// Nothing else ticks the resource system: a hidden object does, once a frame.
+        /// </summary>
+        private static void _EnsureTicker()
+        {
+            if (_ticker != null)
+                return;
+            _ticker = new GameObject("ResManagerTicker");
+            _ticker.hideFlags = HideFlags.HideAndDontSave;
+            UnityEngine.Object.DontDestroyOnLoad(_ticker);
+            _ticker.AddComponent<ResManagerTicker>();
         }
 
         /// <summary>

@@ -14,14 +14,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_GameObject_EngineUnityEngine_RendererList_ : MonoDelegateWrapper
 	{
 
-		public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr _globalDelegate
+		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr _globalDelegate
 		{
 			get
 			{
                 IntPtr handle;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
 				// A zero handle means no callback is stored and gives null.
-				MiriTec.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((MiriTec.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr)null) : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr>(handle));
+				ICallDelegates.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((ICallDelegates.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr)null) : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_ulong_out_System_IntPtr>(handle));
 				return result;
 			}
 			set
@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Dispatches through the native object's virtual table, so a subclass override runs.
-			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (delegatePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(delegatePtr);
@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			// The list is passed by reference, so the callee works on the caller's list. A null
 			// list becomes a zero pointer.
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(arg2);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_GameObject_List_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_GameObject_List_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	

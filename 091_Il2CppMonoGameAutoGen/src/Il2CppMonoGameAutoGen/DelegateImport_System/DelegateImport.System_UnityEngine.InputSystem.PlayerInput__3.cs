@@ -15,14 +15,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_InputSystem_PlayerInput_ : MonoDelegateWrapper
 	{
 		public Wrapper_Action_UnityEngine_InputSystem_PlayerInput_(IntPtr pointer) : base(pointer){ }
-		public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
 		{
 			get
 			{
 				IntPtr handle;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
 				// A zero handle gives null, so callers must test before invoking.
-				return (handle == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle);
+				return (handle == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle);
 			}
 			set{
 				// Null writes a zero pointer and clears the stored callback.
@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// The virtual lookup means a native override of this method runs.
-			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Converts a native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (delegatePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(delegatePtr);
@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PlayerInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PlayerInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		private static readonly IntPtr NativeFieldInfoPtr__globalDelegate;

@@ -15,7 +15,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_GameObject_ : MonoDelegateWrapper
 	{
 
-		public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
 		{
 			get
 			{
@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // The native static field is copied into a local handle. A zero handle means no
                 // callback is stored, and the getter then returns null instead of a wrapper.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
-				MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr)null) : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle));
+				ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr)null) : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle));
 				return result;
 			}
 			set
@@ -43,7 +43,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr exc = default(IntPtr);
 			// The method is resolved through the object's virtual table, so an override in a
 			// native subclass runs instead of the base method.
-			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is reported through exc and turned into a managed throw here.
 			// Without this check the failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	

@@ -15,14 +15,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_GameObject_int_ : MonoDelegateWrapper
 	{
 
-		public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
 		{
 			get
 			{
                 IntPtr handle;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
 				// A zero handle yields null, so callers must check before use.
-				MiriTec.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((MiriTec.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr)null) : Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(handle));
+				ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr)null) : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(handle));
 				return result;
 			}
 			set
@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Virtual dispatch: the method that runs is the native object's most derived override.
-			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr delegatePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows any native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (delegatePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(delegatePtr);

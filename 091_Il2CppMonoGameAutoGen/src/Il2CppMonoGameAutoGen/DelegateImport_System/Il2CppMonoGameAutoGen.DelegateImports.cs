@@ -36,7 +36,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_>.NativeClassPtr, 100664665);
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848495L, XrefRangeEnd = 848503L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848495, XrefRangeEnd = 848503, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe override global::Il2CppSystem.Delegate GetDelegate()
 	{
@@ -46,7 +46,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		// Resolves the override on the object's actual native class before invoking. A native
 		// subclass that overrides GetDelegate is therefore reached, not just the base
 		// implementation.
-		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a native exception reported through intPtr into a managed throw. This must happen
 		// before the return value is used, because a failed call leaves it meaningless.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +67,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		return result;
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848503L, XrefRangeEnd = 848532L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848503, XrefRangeEnd = 848532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe void DoInvoke(global::Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<global::Il2CppFenroVio.Friends.ThirdPartyFriend> obj)
 	{
@@ -79,7 +79,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// DoInvoke is private on the native side and is called directly through its handle, with
 		// no virtual lookup. Overrides are not consulted here.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// A managed exception is raised only after the native call has finished, so any side
 		// effects of the handler have already happened.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -151,13 +151,13 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_>.NativeClassPtr, 100664668);
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848532L, XrefRangeEnd = 848540L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848532, XrefRangeEnd = 848540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe override global::Il2CppSystem.Delegate GetDelegate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default;
-		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		global::Il2CppSystem.Delegate result;
@@ -172,7 +172,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		return result;
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848540L, XrefRangeEnd = 848585L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848540, XrefRangeEnd = 848585, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe void DoInvoke(global::Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<global::Il2CppFenroVio.Friends.ThirdPartyFriend> arg1, string arg2)
 	{
@@ -185,7 +185,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 		// The managed string is converted to a new native string on every call. A null string is
 		// expected to become a zero pointer.
 		ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(arg2);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_ThirdPartyFriend_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -247,13 +247,13 @@ public class Wrapper_Action_EngineUnityEngine_RendererList_ : MonoDelegateWrappe
 		Wrapper_Action_EngineUnityEngine_RendererList_.NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_Renderer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Wrapper_Action_EngineUnityEngine_RendererList_>.NativeClassPtr, 100664671);
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848585L, XrefRangeEnd = 848593L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848585, XrefRangeEnd = 848593, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe override global::Il2CppSystem.Delegate GetDelegate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default;
-		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineUnityEngine_RendererList_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_EngineUnityEngine_RendererList_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		global::Il2CppSystem.Delegate result;
@@ -268,7 +268,7 @@ public class Wrapper_Action_EngineUnityEngine_RendererList_ : MonoDelegateWrappe
 		return result;
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848593L, XrefRangeEnd = 848622L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848593, XrefRangeEnd = 848622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe void DoInvoke(global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.Renderer> obj)
 	{
@@ -277,7 +277,7 @@ public class Wrapper_Action_EngineUnityEngine_RendererList_ : MonoDelegateWrappe
 		// One slot for the single list argument.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineUnityEngine_RendererList_.NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_Renderer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_EngineUnityEngine_RendererList_.NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_Renderer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -336,13 +336,13 @@ public class Wrapper_Action_LeanCloud_Storage_LCFile_ : MonoDelegateWrapper
 		Wrapper_Action_LeanCloud_Storage_LCFile_.NativeMethodInfoPtr_DoInvoke_Private_Void_LCFile_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Wrapper_Action_LeanCloud_Storage_LCFile_>.NativeClassPtr, 100664674);
 	}
 
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848622L, XrefRangeEnd = 848630L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848622, XrefRangeEnd = 848630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe override global::Il2CppSystem.Delegate GetDelegate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default;
-		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_LeanCloud_Storage_LCFile_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		global::System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_LeanCloud_Storage_LCFile_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		global::Il2CppSystem.Delegate result;
@@ -361,7 +361,7 @@ public class Wrapper_Action_LeanCloud_Storage_LCFile_ : MonoDelegateWrapper
 	/// Holds the same single-slot argument layout and the same exception handling as the other
 	/// single-argument wrappers.
 	/// </summary>
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848630L, XrefRangeEnd = 848659L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 848630, XrefRangeEnd = 848659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe void DoInvoke(global::Il2CppLeanCloud.Storage.LCFile obj)
 	{
@@ -371,7 +371,7 @@ public class Wrapper_Action_LeanCloud_Storage_LCFile_ : MonoDelegateWrapper
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// The call runs synchronously on the calling thread. Any exception the handler raises
 		// surfaces on the next line.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_LeanCloud_Storage_LCFile_.NativeMethodInfoPtr_DoInvoke_Private_Void_LCFile_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_Action_LeanCloud_Storage_LCFile_.NativeMethodInfoPtr_DoInvoke_Private_Void_LCFile_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -70,7 +70,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_ : MonoDelegateWrapper
 		IntPtr* intPtr = null;
 		// Virtual lookup on the live object picks the most derived native override, not just this
 		// class's method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		// Throws any native exception first, so a failed call never turns into a null or bogus
 		// result.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -153,7 +153,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_UnityEngine_GameObject_ :
 		IntPtr* intPtr = null;
 		// No arguments are passed, so the argument array is null; exceptions come back through
 		// value.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Delegate result;
@@ -228,7 +228,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_bool_ : MonoDelegateWrapp
 		IntPtr value = default;
 		IntPtr* intPtr = null;
 		// Calls the most derived native GetDelegate through the object's vtable.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		// Raise before examining the result, since the return pointer has no meaning after a
 		// native exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -307,7 +307,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_float_float_string_string
 		IntPtr* intPtr = null;
 		// Virtual dispatch with a null argument array; a native exception is returned via value,
 		// not thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Delegate result;

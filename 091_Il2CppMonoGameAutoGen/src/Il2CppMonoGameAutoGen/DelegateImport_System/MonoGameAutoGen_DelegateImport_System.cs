@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // Resolve the virtual slot against this object's native class, so a native override of
             // GetDelegate runs instead of the base method. The parameter array is null because the
             // method takes no arguments.
-            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // A native exception is rethrown as a managed one before the result is used. A zero
             // result becomes null; otherwise the object pool hands back the managed wrapper for
             // that pointer.
@@ -115,7 +115,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The call is dispatched virtually on the native object with no arguments. The
             // null-check on the line above throws first if the pointer is gone.
-            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // A native exception surfaces here. A zero result is returned as null.
             Il2CppException.RaiseExceptionIfNecessary(exc);return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__0);
         }
@@ -171,7 +171,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch on the native object with an empty argument list.
-            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // A native exception is rethrown as managed. A zero pointer maps to null.
             Il2CppException.RaiseExceptionIfNecessary(exc);return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__0);
         }
@@ -227,7 +227,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch on the native object with no arguments.
-            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // A native exception is rethrown as managed. A zero pointer maps to null.
             Il2CppException.RaiseExceptionIfNecessary(exc);return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__0);
         }
@@ -285,7 +285,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch on the native object with no arguments.
-            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr exc = default(IntPtr); IntPtr* parms = null; var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // A native exception is rethrown as managed. A zero pointer maps to null.
             Il2CppException.RaiseExceptionIfNecessary(exc);return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Delegate>(__0);
         }

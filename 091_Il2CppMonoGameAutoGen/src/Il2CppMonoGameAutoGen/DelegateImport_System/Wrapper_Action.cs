@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr __exception = default;
             // Resolves the slot from the object's runtime class before invoking.
             IntPtr __methodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             Il2CppSystem.Delegate returnValue;
             // A zero result becomes null; otherwise the pooled wrapper for that pointer is
@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // Rethrows any native exception as a managed one after the call.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -43,7 +43,7 @@ public class Wrapper_Action_Client_SDKManager_DorroVan_DorroVan_ReportResult_ : 
         System.IntPtr* args = null;
         // GetDelegate is resolved through the object's virtual table, so an override in a native
         // subclass is the one that runs.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         // A managed exception thrown inside the native call comes back through exceptionPtr and is
         // rethrown here, before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -72,7 +72,7 @@ public class Wrapper_Action_Client_SDKManager_DorroVan_DorroVan_ReportResult_ : 
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // DoInvoke is private natively and called directly by its method info, with no virtual
         // dispatch.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReportResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReportResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     

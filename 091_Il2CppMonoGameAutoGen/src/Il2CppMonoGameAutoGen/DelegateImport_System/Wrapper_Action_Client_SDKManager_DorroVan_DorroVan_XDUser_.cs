@@ -38,7 +38,7 @@ public class Wrapper_Action_Client_SDKManager_DorroVan_DorroVan_XDUser_ : Il2Cpp
         System.IntPtr exceptionPtr = default;
         System.IntPtr* args = null;
         // Virtual lookup lets a native override of GetDelegate take effect.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         // Rethrows any exception raised during the native call before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         
@@ -60,7 +60,7 @@ public class Wrapper_Action_Client_SDKManager_DorroVan_DorroVan_XDUser_ : Il2Cpp
         // A null user is forwarded as a zero pointer; DoInvoke does not check it.
         System.IntPtr* args = stackalloc System.IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_XDUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_XDUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     

@@ -4,7 +4,6 @@
 using System;
 using UnityEngine;
 using Il2CppMonoGame.Core;
-using Il2CppMonoGame.CSharp.PartOfBCLImp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -45,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr ex = IntPtr.Zero;
 			// ex receives any exception thrown in native code rather than letting it unwind
 			// through managed frames.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero result maps to null; any other pointer maps to a pooled managed wrapper.
 			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Delegate>(result);
@@ -64,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // arguments as object pointers.
             IntPtr* ptrToParams = stackalloc IntPtr[1];
 			*ptrToParams = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_XDGErrorWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParams, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_XDGErrorWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParams, out ptr);
 			// Rethrows here any exception raised by the native DoInvoke.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}

@@ -4,7 +4,6 @@
 using System;
 using UnityEngine;
 using Il2CppMonoGame.Core;
-using Il2CppMonoGame.CSharp.PartOfBCLImp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -46,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			// is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			// Turns a native exception reported through ex into a managed one before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(ex);

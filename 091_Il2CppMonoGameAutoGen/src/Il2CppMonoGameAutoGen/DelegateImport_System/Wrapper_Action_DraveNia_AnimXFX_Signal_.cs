@@ -63,7 +63,7 @@ public class Wrapper_Action_DraveNia_AnimXFX_Signal_ : Il2CppMonoGame.Core.MonoD
 		IntPtr* ptr = null;
 		// The virtual slot is resolved on the actual object so that subclass overrides run; the
 		// call takes no arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Native exceptions are surfaced as managed ones here, before the return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr val = intPtr;
@@ -81,7 +81,7 @@ public class Wrapper_Action_DraveNia_AnimXFX_Signal_ : Il2CppMonoGame.Core.MonoD
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Direct invoke with no virtual lookup, because the target method is private.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 }

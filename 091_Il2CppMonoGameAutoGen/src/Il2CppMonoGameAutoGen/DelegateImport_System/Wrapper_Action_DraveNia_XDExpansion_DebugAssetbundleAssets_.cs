@@ -65,7 +65,7 @@ public class Wrapper_Action_DraveNia_XDExpansion_DebugAssetbundleAssets_ : Il2Cp
 		IntPtr* ptr = null;
 		// Uses virtual lookup on the runtime object so overrides are honoured; the null argument
 		// array means no parameters are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Rethrows a captured native exception before the returned pointer is trusted.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr val = intPtr;
@@ -83,7 +83,7 @@ public class Wrapper_Action_DraveNia_XDExpansion_DebugAssetbundleAssets_ : Il2Cp
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Called directly, since the private method needs no virtual dispatch.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DebugAssetbundleAssets_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DebugAssetbundleAssets_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// The method returns void, so only the exception slot is checked.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

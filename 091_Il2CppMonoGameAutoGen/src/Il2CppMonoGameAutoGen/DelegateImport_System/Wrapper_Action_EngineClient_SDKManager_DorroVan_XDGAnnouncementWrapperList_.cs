@@ -37,7 +37,7 @@ public class Wrapper_Action_EngineClient_SDKManager_DorroVan_XDGAnnouncementWrap
         System.IntPtr exceptionPtr = default;
         System.IntPtr* args = null;
         // Dispatched virtually, so the runtime type's GetDelegate is used.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         // Native exceptions surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         
@@ -59,7 +59,7 @@ public class Wrapper_Action_EngineClient_SDKManager_DorroVan_XDGAnnouncementWrap
         System.IntPtr exceptionPtr = default;
         System.IntPtr* args = stackalloc System.IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_XDGAnnouncementWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_XDGAnnouncementWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     

@@ -40,7 +40,7 @@ public class Wrapper_Action_EngineClient_SDKManager_DorroVan_XDGRestoredPurchase
       // Dispatch is resolved against the object's runtime class, so a native override of
       // GetDelegate runs instead of this base slot; the argument array is null because the method
       // takes no parameters.
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
       // A native exception is rethrown as a managed one before the result is read, so a failed
       // call never returns a stale pointer.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ public class Wrapper_Action_EngineClient_SDKManager_DorroVan_XDGRestoredPurchase
     IntPtr* stackPtr = stackalloc IntPtr[1];
     *stackPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
     // The token-resolved method is called directly without virtual lookup, unlike GetDelegate.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_XDGRestoredPurchaseWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_List_1_XDGRestoredPurchaseWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   

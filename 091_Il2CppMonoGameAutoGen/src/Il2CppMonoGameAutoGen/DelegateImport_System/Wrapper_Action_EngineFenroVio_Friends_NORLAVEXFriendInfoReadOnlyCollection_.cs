@@ -38,7 +38,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_NORLAVEXFriendInfoReadOnlyCol
       ulong* ptr = null;
       // Virtual lookup on the live object lets a native override of GetDelegate run; null
       // arguments because it has no parameters.
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
       // Any native exception is raised here before the returned pointer is used.
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr obj = intPtr;
@@ -55,7 +55,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_NORLAVEXFriendInfoReadOnlyCol
     IntPtr* stackPtr = stackalloc IntPtr[1];
     *stackPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
     // The method is invoked by its resolved pointer with no virtual dispatch.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   

@@ -38,7 +38,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_NORLAVEXFriendInfoReadOnlyCol
       ulong* ptr = null;
       // Resolved virtually on the object's runtime class so a native override runs; no parameters,
       // so the argument array is null.
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr obj = intPtr;
       // A zero result becomes null; otherwise the pool returns the managed wrapper.
@@ -57,7 +57,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_NORLAVEXFriendInfoReadOnlyCol
     *(stackPtr + 1) = IL2CPP.ManagedStringToIl2Cpp(arg2);
     // The string slot holds a runtime string converted from the managed one, not the managed
     // string itself.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_ReadOnlyCollection_1_NORLAVEXFriendInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   

@@ -70,7 +70,7 @@ public class Wrapper_Action_FenroVio_Common_TapException_ : MonoDelegateWrapper
 		IntPtr exception = default;
 		// Resolves the override on the object's runtime class rather than calling the stored
 		// method directly, so a subclass's GetDelegate is the one invoked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a native exception caught by the runtime into a managed throw; without this a
 		// failed call would return a meaningless pointer silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -100,7 +100,7 @@ public class Wrapper_Action_FenroVio_Common_TapException_ : MonoDelegateWrapper
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// A null argument is passed as a zero pointer and left to the native method to handle;
 		// only this proxy itself must be non-null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_TapException_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_TapException_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -69,7 +69,7 @@ public class Wrapper_Action_FenroVio_Friends_NORLAVEXFriendInfo_ : MonoDelegateW
 		IntPtr exception = default;
 		// Dispatches virtually through the object's runtime class, so an overriding native
 		// implementation is honoured.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Rethrows any native exception as managed before the return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr2 = intPtr;
@@ -96,7 +96,7 @@ public class Wrapper_Action_FenroVio_Friends_NORLAVEXFriendInfo_ : MonoDelegateW
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// The friend info may be null and is passed through as a zero pointer; the receiver must
 		// not be.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_NORLAVEXFriendInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // that runs.
             var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // A native exception is rethrown here as a managed one, so no result is read after a
             // failure.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -102,7 +102,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr __exception = default;
             // Called directly with no virtual lookup, since the native method is private and
             // cannot be overridden.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DynamicMonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DynamicMonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }

@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // the one invoked.
             var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // Must come before the result is used, because the result is not meaningful once the
             // native call has thrown.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr __exception = default;
             // Invoked directly by method pointer because a private method has no virtual slot.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DynamicScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_DynamicScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }

@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // The override is resolved on the actual native object instead of the base method.
             var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // Turns a pending native exception into a managed throw before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             IntPtr __temp1 = __result;

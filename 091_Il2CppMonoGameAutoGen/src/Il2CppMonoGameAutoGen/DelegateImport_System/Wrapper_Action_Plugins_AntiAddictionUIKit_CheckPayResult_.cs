@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // Looks up the slot on the real object so that overrides are respected.
             var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // Native exceptions surface here before the result is converted.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             IntPtr __temp1 = __result;
@@ -94,7 +94,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr __exception = default;
             // Private native method, so it is called through its direct pointer with no vtable
             // lookup.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_CheckPayResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_CheckPayResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }

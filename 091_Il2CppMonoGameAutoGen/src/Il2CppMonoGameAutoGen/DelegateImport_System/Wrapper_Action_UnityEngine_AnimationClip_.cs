@@ -69,7 +69,7 @@ public class Wrapper_Action_UnityEngine_AnimationClip_ : MonoDelegateWrapper
 		IntPtr exception = default;
 		// Virtual lookup on the live object picks the most derived native override before invoking
 		// it with no arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Native exceptions surface here as managed ones; skipping this would hide a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr2 = intPtr;
@@ -96,7 +96,7 @@ public class Wrapper_Action_UnityEngine_AnimationClip_ : MonoDelegateWrapper
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// DoInvoke is called directly, not virtually, through the method pointer resolved at type
 		// setup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -68,7 +68,7 @@ public class Wrapper_Action_UnityEngine_AsyncOperation_ : MonoDelegateWrapper
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		// Resolves the override on the object's runtime class, then invokes it with no arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Converts any exception raised inside the native call into a managed throw before the
 		// result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,7 +96,7 @@ public class Wrapper_Action_UnityEngine_AsyncOperation_ : MonoDelegateWrapper
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// A null operation goes through as a zero pointer; only a null receiver is rejected on the
 		// managed side.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = null;
             // Dispatches through the virtual table of the live object rather than through the
             // stored handle, so an override in a native subclass is the one that runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // A native exception comes back in the out slot instead of unwinding, so it must be
             // rethrown here before the return pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -71,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Calls the handle directly and not through the virtual table, so a subclass override
             // of this method is not reached.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Avatar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Avatar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -83,22 +83,22 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// A single static slot shared by every instance of this class, not one per instance.
         /// </summary>
-        public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
         {
             get
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr intPtr3;
+                ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr intPtr3;
                 if (intPtr2 == IntPtr.Zero)
                 {
-                    MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
+                    ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
                     intPtr3 = del1_ret_void_param_ulong_ulong_out_System_IntPtr;
                 }
                 else
                 {
-                    intPtr3 = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    intPtr3 = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
                 }
                 return intPtr3;
             }

@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = null;
             // Virtual dispatch on the live object, so a native subclass override of GetDelegate is
             // the one that runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             // Must come before the return value is used, since a failed native call leaves that
             // pointer meaningless.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Non-virtual call through the stored handle.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -78,22 +78,22 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// Static slot shared across all instances; replacing it changes the callback that every
         /// wrapper of this class sees.
         /// </summary>
-        public static unsafe MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
         {
             get
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr intPtr3;
+                ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr intPtr3;
                 if (intPtr2 == IntPtr.Zero)
                 {
-                    MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
+                    ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
                     intPtr3 = del1_ret_void_param_ulong_ulong_out_System_IntPtr;
                 }
                 else
                 {
-                    intPtr3 = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    intPtr3 = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
                 }
                 return intPtr3;
             }

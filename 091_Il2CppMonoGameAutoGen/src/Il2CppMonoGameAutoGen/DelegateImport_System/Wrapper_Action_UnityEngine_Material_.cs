@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0_GetDelegate_exception = default(IntPtr);
             // The virtual slot is resolved against the actual object, so an override in a native
             // subclass is the one that runs.
-            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __0_GetDelegate_exception);
+            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __0_GetDelegate_exception);
             // A managed exception thrown natively is turned into a managed one here, before the
             // return value is read.
             Il2CppException.RaiseExceptionIfNecessary(__0_GetDelegate_exception);
@@ -70,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0_DoInvoke_exception = default(IntPtr);
             // DoInvoke is private on the native side, so it is called through its method pointer
             // with no virtual lookup.
-            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, ref __0_DoInvoke_exception);
+            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, out __0_DoInvoke_exception);
             Il2CppException.RaiseExceptionIfNecessary(__0_DoInvoke_exception);
         }
 

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0_GetDelegate_exception = default(IntPtr);
             // Dispatch goes through the object's virtual slot, so a native override takes
             // priority.
-            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __0_GetDelegate_exception);
+            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __0_GetDelegate_exception);
             // Native exceptions are rethrown here as managed ones, before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(__0_GetDelegate_exception);
             var __0_GetDelegate_ret_dereferenced = ___0_GetDelegate_ret;

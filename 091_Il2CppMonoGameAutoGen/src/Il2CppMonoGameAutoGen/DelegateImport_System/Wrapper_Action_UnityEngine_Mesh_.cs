@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __0_GetDelegate_exception = default(IntPtr);
             // Resolved through the object's virtual table, so a subclass override is what runs.
-            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __0_GetDelegate_exception);
+            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __0_GetDelegate_exception);
             // Must come before the result is read, since a thrown call leaves the return value
             // meaningless.
             Il2CppException.RaiseExceptionIfNecessary(__0_GetDelegate_exception);
@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0_DoInvoke_exception = default(IntPtr);
             // The native DoInvoke is private, so it is called by its method pointer without
             // virtual dispatch.
-            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, ref __0_DoInvoke_exception);
+            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, out __0_DoInvoke_exception);
             Il2CppException.RaiseExceptionIfNecessary(__0_DoInvoke_exception);
         }
 

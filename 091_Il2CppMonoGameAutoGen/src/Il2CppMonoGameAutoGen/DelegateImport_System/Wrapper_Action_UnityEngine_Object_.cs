@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __0_GetDelegate_exception = default(IntPtr);
             // Virtual lookup on the live object lets a native subclass override GetDelegate.
-            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __0_GetDelegate_exception);
+            var ___0_GetDelegate_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __0_GetDelegate_exception);
             // Turns a native exception into a managed throw before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(__0_GetDelegate_exception);
             var __0_GetDelegate_ret_dereferenced = ___0_GetDelegate_ret;
@@ -64,7 +64,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var __1_obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
             var __0_DoInvoke_exception = default(IntPtr);
             // Direct call through the private method's pointer, with no virtual dispatch.
-            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, ref __0_DoInvoke_exception);
+            var ___0_DoInvoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1_obj, out __0_DoInvoke_exception);
             Il2CppException.RaiseExceptionIfNecessary(__0_DoInvoke_exception);
         }
 

@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr* value = (IntPtr*)null;
 			// Dispatched through the object's virtual table, so a native subclass override of
 			// GetDelegate is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			// A native exception comes back through the out pointer rather than unwinding, so it
 			// has to be rethrown here before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			// Invoked directly without a virtual lookup, because the method is private and cannot
 			// be overridden.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PhysicMaterial_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_PhysicMaterial_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -64,7 +64,7 @@ public class Wrapper_Action_UnityEngine_ScriptableObject_int_ : MonoDelegateWrap
 		// The method is resolved against this object's runtime class, so a native override of
 		// GetDelegate runs instead of the base one; it takes no arguments, so the argument array
 		// stays null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception is rethrown here before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		global::System.IntPtr intPtr3 = intPtr2;

@@ -60,7 +60,7 @@ public class Wrapper_Action_UnityEngine_Sprite_int_ : MonoDelegateWrapper
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
 		// The method is dispatched virtually on this object's class, and no arguments are passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		global::System.IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Delegate result;

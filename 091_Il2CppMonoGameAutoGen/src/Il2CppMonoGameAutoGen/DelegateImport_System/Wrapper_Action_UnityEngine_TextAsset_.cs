@@ -60,7 +60,7 @@ public class Wrapper_Action_UnityEngine_TextAsset_ : MonoDelegateWrapper
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Virtual dispatch on this object's runtime class; no arguments are passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		global::System.IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Delegate result;
@@ -89,7 +89,7 @@ public class Wrapper_Action_UnityEngine_TextAsset_ : MonoDelegateWrapper
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// A direct call to the private native method, which hands the loaded text asset to the
 		// callback.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_TextAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_TextAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Exceptions from native code surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = null;
             // Resolved through the object's virtual table so a native override is the one invoked;
             // no arguments, so the argument array is null.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr2);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr2);
             // Rethrows a native exception as a managed one; the result is not used when this
             // throws.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);

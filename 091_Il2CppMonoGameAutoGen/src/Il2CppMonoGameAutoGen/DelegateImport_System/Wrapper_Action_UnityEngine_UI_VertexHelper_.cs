@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var ptr2 = default(IntPtr);
             IntPtr* intPtr = null;
             // Virtual dispatch picks up a native override of GetDelegate.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr2);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // Zero maps to null; any other pointer goes through the object pool.
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Delegate>(value);
@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Called directly rather than through the virtual table, since the method is private
             // on the native side.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VertexHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr2);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VertexHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr2);
             // Rethrows any exception raised by the native callback.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }

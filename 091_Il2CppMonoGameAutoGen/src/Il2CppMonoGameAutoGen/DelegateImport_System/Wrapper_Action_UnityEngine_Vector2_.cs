@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = null;
             // Looked up on the object's virtual table so native overrides are respected; no
             // argument array is needed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr2);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr2);
             // Turns a native exception into a managed throw before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // A null native delegate comes back as null, not as an empty wrapper.

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             var ptr2 = default(IntPtr);
             IntPtr* intPtr = null;
             // Virtual lookup so a native override of GetDelegate is the one invoked.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr2);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr2);
             // Native exceptions surface here as managed throws.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // Zero means no delegate; otherwise the pooled wrapper is returned.

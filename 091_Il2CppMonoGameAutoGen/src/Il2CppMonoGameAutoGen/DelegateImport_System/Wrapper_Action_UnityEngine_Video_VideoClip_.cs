@@ -66,7 +66,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_ : Il2CppMonoGame.Core.M
 		IntPtr* ptr = null;
 		// The method is looked up on the object's runtime type so overrides are honoured; the null
 		// argument array matches a method with no parameters.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Rethrows any native exception captured in zero before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr val = intPtr;
@@ -84,7 +84,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_ : Il2CppMonoGame.Core.M
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Called directly without virtual lookup, since the target method is private.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VideoClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VideoClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 }

@@ -65,7 +65,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_int_ : Il2CppMonoGame.Co
 		IntPtr* ptr = null;
 		// Virtual dispatch on the object's runtime type; there are no arguments, so the array
 		// pointer is null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Any native exception is rethrown here before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr val = intPtr;

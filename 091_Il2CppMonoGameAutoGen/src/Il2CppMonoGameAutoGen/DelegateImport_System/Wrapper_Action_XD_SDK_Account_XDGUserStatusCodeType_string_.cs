@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
             IntPtr intPtr=IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0)
-                , IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                , IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (intPtr == IntPtr.Zero) ? null : (Il2CppSystem.Delegate)Il2CppObjectPool.Get<Il2CppSystem.Delegate>(intPtr);
         }
@@ -58,13 +58,13 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         {
         }
         
-        public static unsafe MiriTec.del1_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate {
+        public static unsafe ICallDelegates.del1_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate {
             get
             {
                 IntPtr field_Static_Value_Ptr;
                 IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_XD_SDK_Account_XDGUserStatusCodeType_string_.NativeFieldInfoPtr__globalDelegate, &field_Static_Value_Ptr);
                 IntPtr return_value_ptr=field_Static_Value_Ptr;
-                return return_value_ptr== IntPtr.Zero? null:Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(return_value_ptr);
+                return return_value_ptr== IntPtr.Zero? null:Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(return_value_ptr);
             }
             
             set

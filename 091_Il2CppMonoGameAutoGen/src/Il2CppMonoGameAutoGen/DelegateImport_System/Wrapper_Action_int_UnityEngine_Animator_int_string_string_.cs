@@ -72,7 +72,7 @@ public class Wrapper_Action_int_UnityEngine_Animator_int_string_string_ : MonoDe
 		IntPtr* intPtr = null;
 		// Dispatches through the object's own vtable entry, so an override in a native subclass
 		// runs instead of this base method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		// A native exception comes back through the out value and is rethrown here before the
 		// result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(value);

@@ -49,7 +49,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_float_ : MonoDeleg
 		IntPtr* args = null;
 		// Resolves the virtual override on the actual native object before invoking, so a
 		// subclass's GetDelegate runs. The method takes no arguments, hence the null args array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_UnityEngine_GameObject_string_float_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_UnityEngine_GameObject_string_float_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		// A managed exception raised natively comes back through zero and is rethrown here before
 		// the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -74,20 +74,20 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_float_ : MonoDeleg
 	/// Static slot shared by all instances of this wrapper class on the native side. Reading and
 	/// writing goes straight to native static storage.
 	/// </summary>
-	public unsafe static MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate
+	public unsafe static ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr _globalDelegate
     {
         get {
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_int_UnityEngine_GameObject_string_float_.NativeFieldInfoPtr__globalDelegate, &intPtr);
 			IntPtr intPtr2 = intPtr;
-			MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr result;
+			ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr>(intPtr2);
+				result = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr>(intPtr2);
 			}
 			return result;
         }

@@ -50,7 +50,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_
 		IntPtr* args = null;
 		// Dispatches through the native object's virtual table so overrides are honoured. No
 		// arguments are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		// A native exception is reported through zero and rethrown here, so a failed call never
 		// yields a result.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -74,13 +74,13 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_
 	/// arguments appear as ulong or IntPtr handles. Setting it replaces the callback for every
 	/// instance.
 	/// </summary>
-	public unsafe static MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr _globalDelegate
+	public unsafe static ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr _globalDelegate
     {
         get {
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_int_.NativeFieldInfoPtr__globalDelegate, &intPtr);
 			IntPtr intPtr2 = intPtr;
-			MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr result;
+			ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr result;
 			// A zero pointer in the slot means no callback is set, and the getter returns null for
 			// it.
 			if (intPtr2 == IntPtr.Zero)
@@ -89,7 +89,7 @@ public class Wrapper_Action_int_UnityEngine_GameObject_string_int_string_string_
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr>(intPtr2);
+				result = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr>(intPtr2);
 			}
 			return result;
         }

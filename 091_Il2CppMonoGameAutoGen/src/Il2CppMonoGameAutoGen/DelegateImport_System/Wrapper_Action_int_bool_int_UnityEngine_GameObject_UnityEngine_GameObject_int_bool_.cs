@@ -49,7 +49,7 @@ public class Wrapper_Action_int_bool_int_UnityEngine_GameObject_UnityEngine_Game
 		IntPtr* args = null;
 		// The virtual method is resolved against this object's native class before the call, so
 		// overrides are used. The argument list is empty.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_bool_int_UnityEngine_GameObject_UnityEngine_GameObject_int_bool_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_bool_int_UnityEngine_GameObject_UnityEngine_GameObject_int_bool_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		// This must run before the return value is read. An exception reported by the native call
 		// is rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -74,20 +74,20 @@ public class Wrapper_Action_int_bool_int_UnityEngine_GameObject_UnityEngine_Game
 	/// One native static slot is shared by all instances. The two GameObject arguments appear as
 	/// ulong in this delegate's signature.
 	/// </summary>
-	public unsafe static MiriTec.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr _globalDelegate
+	public unsafe static ICallDelegates.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr _globalDelegate
     {
         get {
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_int_bool_int_UnityEngine_GameObject_UnityEngine_GameObject_int_bool_.NativeFieldInfoPtr__globalDelegate, &intPtr);
 			IntPtr intPtr2 = intPtr;
-			MiriTec.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr result;
+			ICallDelegates.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr>(intPtr2);
+				result = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr>(intPtr2);
 			}
 			return result;
         }

@@ -49,7 +49,7 @@ public class Wrapper_Action_int_bool_int_long_string_float_bool_ : MonoDelegateW
 		IntPtr* args = null;
 		// Virtual dispatch on the native object means an override of GetDelegate is the one that
 		// runs. No arguments are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_bool_int_long_string_float_bool_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_bool_int_long_string_float_bool_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		// A native failure is surfaced as a managed exception here rather than through a zero
 		// result.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -72,13 +72,13 @@ public class Wrapper_Action_int_bool_int_long_string_float_bool_ : MonoDelegateW
 	/// In this shared static slot's signature the long stays long and the string becomes an IntPtr.
 	/// The slot is global to the class.
 	/// </summary>
-	public unsafe static MiriTec.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr _globalDelegate
+	public unsafe static ICallDelegates.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr _globalDelegate
     {
         get {
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_int_bool_int_long_string_float_bool_.NativeFieldInfoPtr__globalDelegate, &intPtr);
 			IntPtr intPtr2 = intPtr;
-			MiriTec.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr result;
+			ICallDelegates.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr result;
 			// A zero slot reads back as null; otherwise the pooled proxy is returned.
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -86,7 +86,7 @@ public class Wrapper_Action_int_bool_int_long_string_float_bool_ : MonoDelegateW
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr>(intPtr2);
+				result = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr>(intPtr2);
 			}
 			return result;
         }

@@ -49,7 +49,7 @@ public class Wrapper_Action_int_int_ : MonoDelegateWrapper
 		IntPtr* args = null;
 		// Looks up the override on the native object's actual class, then invokes it with no
 		// arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Wrapper_Action_int_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		// An exception thrown natively is rethrown here before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr intPtr2 = intPtr;
@@ -71,20 +71,20 @@ public class Wrapper_Action_int_int_ : MonoDelegateWrapper
 	/// Static slot shared across all instances. Assigning it replaces the callback globally, and
 	/// assigning null clears it.
 	/// </summary>
-	public unsafe static MiriTec.del1_ret_void_param_ulong_int_int_out_System_IntPtr _globalDelegate
+	public unsafe static ICallDelegates.del1_ret_void_param_ulong_int_int_out_System_IntPtr _globalDelegate
     {
         get {
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_int_int_.NativeFieldInfoPtr__globalDelegate, &intPtr);
 			IntPtr intPtr2 = intPtr;
-			MiriTec.del1_ret_void_param_ulong_int_int_out_System_IntPtr result;
+			ICallDelegates.del1_ret_void_param_ulong_int_int_out_System_IntPtr result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MiriTec.del1_ret_void_param_ulong_int_int_out_System_IntPtr>(intPtr2);
+				result = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_int_int_out_System_IntPtr>(intPtr2);
 			}
 			return result;
         }

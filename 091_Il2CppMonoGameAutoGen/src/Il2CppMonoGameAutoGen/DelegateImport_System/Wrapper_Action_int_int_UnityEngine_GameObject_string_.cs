@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             void** param = null;
             // Resolves the virtual override on the runtime object rather than calling the base
             // slot, so a native subclass's GetDelegate is the one invoked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // A native exception is stored in exc rather than thrown, so it has to be raised here
             // before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             void** param = null;
             // The virtual method is looked up on the instance itself, so an override in a native
             // subclass is respected.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Turns any exception reported by the native invoke into a managed throw before the
             // return value is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             void** param = null;
             // Calls through the instance's virtual slot, passing no arguments (param is null)
             // because GetDelegate takes none.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Must come before the result is used, since a failed native call leaves intPtr
             // meaningless.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             void** param = null;
             // Dispatches through the instance's virtual method so that a native override takes
             // effect.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // The native call reports errors through exc; they are rethrown here as managed
             // exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);

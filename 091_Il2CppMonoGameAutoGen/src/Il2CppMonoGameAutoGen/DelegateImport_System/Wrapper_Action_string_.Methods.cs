@@ -26,7 +26,7 @@ public partial class Wrapper_Action_string_ : Il2CppMonoGame.Core.MonoDelegateWr
 nint* param = null;
 // The method is resolved through the object's virtual table, so a native override of GetDelegate
 // is the one that runs. There are no arguments, so the argument array is null.
-nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         // A non-zero exception pointer means the native call threw. It is rethrown here as a
         // managed exception before the result is used.
@@ -56,7 +56,7 @@ var __result0 = ret;
         // Arguments are passed as an array of native pointers, one slot per parameter in
         // declaration order.
         __params[0] = IL2CPP.ManagedStringToIl2Cpp(obj);
-nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
 return;

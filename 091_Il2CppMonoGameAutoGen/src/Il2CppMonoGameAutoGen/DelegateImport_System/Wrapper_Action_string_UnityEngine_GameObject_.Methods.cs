@@ -26,7 +26,7 @@ public partial class Wrapper_Action_string_UnityEngine_GameObject_ : Il2CppMonoG
 nint* param = null;
 // Virtual dispatch on the native object, so an override in a native subclass runs. The method
 // takes no arguments, so a null argument array is passed.
-nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         // Native exceptions come back through `exception`, and are rethrown here before the return
         // value is inspected.
@@ -58,7 +58,7 @@ var __result0 = ret;
 // The scene object is passed as its existing native pointer, not as a copy.
 __params[1] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
 // Bound directly by token, without virtual lookup, because the target is private.
-nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
 return;

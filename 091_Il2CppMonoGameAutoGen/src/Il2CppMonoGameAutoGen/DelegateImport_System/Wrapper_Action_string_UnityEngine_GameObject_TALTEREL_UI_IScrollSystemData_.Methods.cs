@@ -27,7 +27,7 @@ public partial class Wrapper_Action_string_UnityEngine_GameObject_TALTEREL_UI_IS
 nint* param = null;
 // Resolved through the object's virtual table, so native overrides are honoured. There are no
 // arguments, so the argument array is null.
-nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         // Rethrows any native exception before the return pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ var __result0 = ret;
 __params[1] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
 __params[2] = IL2CPP.Il2CppObjectBaseToPtr(arg3);
 // Called directly by token with no virtual lookup, since the native method is private.
-nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_GameObject_IScrollSystemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_GameObject_IScrollSystemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
 
         // A native exception raised inside the callback surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -24,7 +24,7 @@ public partial class Wrapper_Action_string_bool_ : Il2CppMonoGame.Core.MonoDeleg
         nint exception = nint.Zero;
 nint* param = null;
 // Virtual dispatch, so a native override of GetDelegate runs. No arguments are passed.
-nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         // A native exception is rethrown here before the result is read.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -25,7 +25,7 @@ public class Wrapper_Func_bool_ : Il2CppMonoGame.Core.MonoDelegateWrapper
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Delegate>(obj) : null;
 	}
@@ -37,18 +37,18 @@ public class Wrapper_Func_bool_ : Il2CppMonoGame.Core.MonoDelegateWrapper
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
-	public static unsafe MiriTec.del1_ret_bool_param_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe ICallDelegates.del1_ret_bool_param_ulong_out_System_IntPtr _globalDelegate
 	{
 		get
 		{
 			nint value = default(nint);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &value);
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<MiriTec.del1_ret_bool_param_ulong_out_System_IntPtr>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<ICallDelegates.del1_ret_bool_param_ulong_out_System_IntPtr>(value) : null;
 		}
 		set
 		{

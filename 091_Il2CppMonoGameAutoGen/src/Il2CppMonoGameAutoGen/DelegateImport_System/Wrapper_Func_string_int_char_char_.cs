@@ -62,7 +62,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 			IntPtr intPtr = default;
 			// Resolves the override on the object's actual native class first, so a subclass's
 			// GetDelegate runs instead of the base one.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception, so the result is used only after a clean call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

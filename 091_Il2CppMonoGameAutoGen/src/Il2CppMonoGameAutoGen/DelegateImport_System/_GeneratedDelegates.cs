@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr intPtr2 = default(IntPtr);
             // Dispatch goes through the object's virtual table, so an override in a native
             // subclass runs instead of the base method.
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture2D_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture2D_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // The exception slot is checked before the return value is used. A native exception
             // becomes a managed throw, and the result is then never read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr intPtr2 = default(IntPtr);
             // A null obj is passed as a zero pointer, and the native method receives null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture2D_.NativeMethodInfoPtr_DoInvoke_Private_Void_Texture2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture2D_.NativeMethodInfoPtr_DoInvoke_Private_Void_Texture2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // Native exceptions surface here as managed exceptions. Without this check a failure
             // would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -164,7 +164,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             // No arguments are passed, so the argument array pointer is null.
             IntPtr* intPtr = (IntPtr*) IntPtr.Zero.ToPointer();
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // The native exception is raised before the returned pointer is examined.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             IntPtr intPtr4 = intPtr3;
@@ -192,7 +192,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr intPtr2 = default(IntPtr);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_.NativeMethodInfoPtr_DoInvoke_Private_Void_Texture_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_.NativeMethodInfoPtr_DoInvoke_Private_Void_Texture_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // Turns any native exception into a managed one, so a caller sees the failure.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
@@ -268,7 +268,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = (IntPtr*) IntPtr.Zero.ToPointer();
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_int_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // Native failures are raised here, before the result pointer is wrapped.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             IntPtr intPtr4 = intPtr3;
@@ -359,7 +359,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = (IntPtr*) IntPtr.Zero.ToPointer();
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_U2D_SpriteAtlas_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_U2D_SpriteAtlas_.NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Delegate result;
@@ -385,7 +385,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr intPtr2 = default(IntPtr);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_U2D_SpriteAtlas_.NativeMethodInfoPtr_DoInvoke_Private_Void_SpriteAtlas_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref intPtr2);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_U2D_SpriteAtlas_.NativeMethodInfoPtr_DoInvoke_Private_Void_SpriteAtlas_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out intPtr2);
             // Native exceptions are rethrown as managed exceptions after the call.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }

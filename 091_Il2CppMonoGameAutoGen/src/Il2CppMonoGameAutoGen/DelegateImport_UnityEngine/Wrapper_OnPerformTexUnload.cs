@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 
-using Il2CppMonoGame.Base;
 using Il2CppMonoGame;
 using Il2CppMonoGame.Core;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -9,11 +8,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppMonoGameAutoGen.ICallDelegates;
-using Il2CppMonoGameAutoGen.ReverseIcallWrappers;
-using Il2CppMonoGameAutoGen.DelegateImports;
 using UnityEngine;
 using UnityEngine.Rendering;
-using Unity.Jobs;
 
 namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine
 {
@@ -68,7 +64,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine
 
             var __exception = IntPtr.Zero;
             // Virtual dispatch on the live object picks up a native override.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), __this, null, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), __this, null, out __exception);
             // Native exceptions surface here as managed exceptions.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result1 = __result0;

@@ -68,7 +68,7 @@ public class Wrapper_UnityAction : MonoDelegateWrapper {
         System.IntPtr* param = null;
         // Unlike GetDelegate, this invokes the resolved method pointer directly with no virtual
         // lookup, so only the method found for this class runs.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     /// <summary>
@@ -283,7 +283,7 @@ public class Wrapper_UnityAction_string_ : MonoDelegateWrapper {
         *param = IL2CPP.ManagedStringToIl2Cpp(arg0);
         // The managed string is copied into a native string just above. The native method receives
         // that copy, so changes the callee makes do not reach arg0.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
         // Native exceptions are rethrown here as managed exceptions.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }

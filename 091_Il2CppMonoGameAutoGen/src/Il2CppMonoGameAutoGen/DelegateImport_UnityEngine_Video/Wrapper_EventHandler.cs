@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video
             IntPtr __exception = default;
             // The virtual slot is resolved against the actual object, not the declared method.
             IntPtr __methodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             Il2CppSystem.Delegate returnValue;
             // A zero native result maps to null instead of a pooled wrapper.
@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video
             // call.
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(source);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VideoPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoInvoke_Private_Void_VideoPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         

@@ -87,7 +87,7 @@ public sealed class del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool :
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
         // The native call reports a managed exception through intPtr instead of throwing; the
         // return value is unused because EndInvoke returns void.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Must follow the invoke directly so a failure inside the native EndInvoke surfaces as a
         // managed exception here rather than being dropped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -184,7 +184,7 @@ public sealed class del_ret_void_param_ulong_int_bool_ulong : Il2CppSystem.Multi
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_bool_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_bool_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Raised only after the invoke returns, so the native call has finished before the
         // exception is thrown.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -248,7 +248,7 @@ public sealed class del_ret_void_param_ulong_int_byte : Il2CppSystem.MulticastDe
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_byte.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_byte.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Turns a native exception reported in intPtr into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -309,7 +309,7 @@ public sealed class del_ret_void_param_ulong_int_float : Il2CppSystem.MulticastD
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Turns a native exception reported in intPtr into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // outlive the call. A null result is passed as a zero pointer, not rejected.
             IntPtr* value = stackalloc IntPtr[1];
             *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             // A native exception comes back through intPtr instead of unwinding into managed code.
             // This rethrows it as a managed exception, so it must stay directly after the invoke
             // and before anything reads the call's effects.
@@ -135,7 +135,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr intPtr = default(IntPtr);
             IntPtr* value = stackalloc IntPtr[1];
             *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_float_int_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

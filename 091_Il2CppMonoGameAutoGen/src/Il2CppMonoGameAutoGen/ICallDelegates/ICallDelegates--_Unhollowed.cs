@@ -28,7 +28,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             var ___params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
             // The native method info resolved in the static constructor selects which delegate
             // method runs; passing the wrong one would call a method with a different signature.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Quaternion_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, ref ___exception_ptr);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Quaternion_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, out ___exception_ptr);
             // A native exception comes back through the out pointer, not as a managed throw, so it
             // must be checked before the return value is touched; on failure the return pointer is
             // not unboxed.
@@ -100,7 +100,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception_ptr = IntPtr.Zero;
             var ___params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Quaternion_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, ref ___exception_ptr);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Quaternion_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // Reads the unboxed bytes as a Quaternion; layouts on both sides must agree.
             return *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(___ret);
@@ -210,7 +210,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception_ptr = IntPtr.Zero;
             var ___params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RaycastHit2D_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, ref ___exception_ptr);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RaycastHit2D_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // The RaycastHit2D value is copied out of the unboxed native memory, so its managed
             // layout must match the native struct.
@@ -266,7 +266,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exception_ptr = IntPtr.Zero;
             var ___params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RaycastHit_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, ref ___exception_ptr);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RaycastHit_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___params, out ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // The RaycastHit is copied straight from unboxed native memory; a layout mismatch
             // would yield wrong field values without any error.

@@ -259,7 +259,7 @@ public sealed class del_ret_void_param_ulong_ulong_int : Il2CppSystem.MulticastD
         // The returned pointer is ignored because the native EndInvoke returns nothing. The same
         // method handle is used on every call, so this depends on the static constructor having
         // resolved it.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_res, ref exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_res, out exc);
         // Rethrows any native exception on the managed side; without this step, a failure in the
         // native EndInvoke would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -43,7 +43,7 @@ public sealed class del_ret_void_param_int_ulong_int : Il2CppSystem.MulticastDel
         // The runtime reports a thrown native exception through __result rather than unwinding
         // into managed code. The return value is not read because EndInvoke returns void on the
         // native side.
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __result);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __result);
         // This must follow the invoke directly; skipping it would let a failed EndInvoke return
         // silently as if it had succeeded.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result);
@@ -112,7 +112,7 @@ public sealed class del_ret_void_param_int_ulong_int_int : Il2CppSystem.Multicas
         var __params = stackalloc System.IntPtr[1];
         __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
         // Native exceptions come back through __result and are rethrown on the next line.
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __result);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __result);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result);
     }
     
@@ -164,7 +164,7 @@ public sealed class del_ret_void_param_int_ulong_ulong : Il2CppSystem.MulticastD
         var __params = stackalloc System.IntPtr[1];
         __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
         // Any native exception from EndInvoke is reported through __result.
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __result);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __result);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result);
     }
     
@@ -214,7 +214,7 @@ public sealed class del_ret_void_param_long : Il2CppSystem.MulticastDelegate
         __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
         // Any native exception from EndInvoke is reported through __result and raised on the next
         // line.
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __result);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __result);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result);
     }
     

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             *(IntPtr*) intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The exception slot is passed by reference so the runtime can store a thrown managed
             // exception there instead of unwinding through native frames.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out zero);
             // This must run before the result is unboxed: when the call threw, the returned
             // pointer is not a boxed bool and reading it would be invalid.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -112,7 +112,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             // One pointer-sized slot, one per EndInvoke parameter.
             byte* intPtr = stackalloc byte[1 * IntPtr.Size];
             *(IntPtr*) intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out zero);
             // Checked before unboxing, since a failed call leaves no boxed bool to read.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);

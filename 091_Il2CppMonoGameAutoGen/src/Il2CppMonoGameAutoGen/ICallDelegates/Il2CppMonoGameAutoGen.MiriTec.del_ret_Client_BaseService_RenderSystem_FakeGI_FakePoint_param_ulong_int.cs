@@ -37,7 +37,7 @@ public sealed class del_ret_Client_BaseService_RenderSystem_FakeGI_FakePoint_par
 		// One slot, because EndInvoke takes only the IAsyncResult. A null result is passed through
 		// as a null pointer.
 		void** ptr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result) };
-		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_FakePoint_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value2);
+		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_FakePoint_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value2);
 		// A managed exception raised by the native call is rethrown here, before the unbox can
 		// read from a missing result.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -36,7 +36,7 @@ public sealed class del_ret_MonoGame_Core_UnityArrayRef_param_ulong : Il2CppSyst
 		nint value2 = default(nint);
 		// The only argument slot holds the IAsyncResult pointer, which is null if result is null.
 		void** ptr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result) };
-		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value2);
+		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value2);
 		// Any exception raised on the native side is thrown here, so the unbox below only runs
 		// after a call that did not fail.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -37,7 +37,7 @@ public sealed class del_ret_ScriptsRefactory_BaseService_RenderSystem_Brg_BrgPro
 		nint value2 = default(nint);
 		// A single slot for the IAsyncResult argument. A null result is passed as a null pointer.
 		void** ptr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result) };
-		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_BrgProp_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value2);
+		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_BrgProp_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value2);
 		// Rethrows a native exception as a managed one, before the result is unboxed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);
 		// BrgProp is returned boxed, so it is unboxed and the struct is copied out. A null box is

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.Remoting;
 using Array = System.Array;
 using Type = Il2CppSystem.Type;
 using Attribute = Il2CppSystem.Attribute;

@@ -94,7 +94,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Receives a native exception object pointer; it stays zero when EndInvoke completes
             // normally.
             System.IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, out exception);
             // Native exceptions do not propagate by themselves; without this check a failure in
             // EndInvoke would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -157,7 +157,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptrseq = stackalloc System.IntPtr[1];
             ptrseq[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             System.IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -212,7 +212,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptrseq = stackalloc System.IntPtr[1];
             ptrseq[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             System.IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -298,7 +298,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptrseq = stackalloc System.IntPtr[1];
             ptrseq[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             System.IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrseq, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -135,7 +135,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// A null result is passed as a zero pointer rather than rejected; only the delegate
 			// itself must be non-null, and the runtime decides how to treat the missing handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Turns a non-zero exception handle written by the runtime into a managed exception,
 			// so a failure inside the native EndInvoke surfaces here instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -200,7 +200,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// A null result is passed as a zero pointer rather than rejected; only the delegate
 			// itself must be non-null, and the runtime decides how to treat the missing handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -292,7 +292,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// A null result is passed as a zero pointer rather than rejected; only the delegate
 			// itself must be non-null, and the runtime decides how to treat the missing handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

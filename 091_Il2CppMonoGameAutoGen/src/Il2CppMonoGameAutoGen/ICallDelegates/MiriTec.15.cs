@@ -33,7 +33,7 @@ public sealed class del_ret_void_param_ulong_ulong_int_float : Il2CppSystem.Mult
 		*reference = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The native method returns void, so the returned pointer is ignored. Any native exception
 		// is written into exc instead of being thrown through this frame.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out exc);
 		// This turns a captured native exception into a managed throw. It must come straight after
 		// the invoke, or the failure would be lost silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -172,7 +172,7 @@ public sealed class del_ret_void_param_ulong_ulong_int_int : Il2CppSystem.Multic
 		IntPtr exc = default(IntPtr);
 		IntPtr* reference = stackalloc IntPtr[1];
 		*reference = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out exc);
 		// A native exception from EndInvoke is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -238,7 +238,7 @@ public sealed class del_ret_void_param_ulong_ulong_int_int_bool_int : Il2CppSyst
 		IntPtr exc = default(IntPtr);
 		IntPtr* reference = stackalloc IntPtr[1];
 		*reference = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out exc);
 		// A native exception from EndInvoke is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

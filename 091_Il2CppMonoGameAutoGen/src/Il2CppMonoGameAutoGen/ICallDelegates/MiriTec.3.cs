@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
             // Exceptions thrown on the native side are not propagated directly. They come back
             // through _result_ptr, which starts at zero and is only set when the call threw.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref _result_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out _result_ptr);
             // This check must run before the unbox. When the native side threw, __result is not a
             // boxed bool, and dereferencing it would read invalid memory.
             Il2CppException.RaiseExceptionIfNecessary(_result_ptr);
@@ -64,21 +64,21 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
         /// parameters follow the native order: the ulong first, then the two ints, and it returns
         /// the bool.
         /// </summary>
-        public static implicit operator MiriTec.del_ret_bool_param_ulong_int_int(System.Func<UInt64, Int32, Int32, Boolean> a) =>
-            DelegateSupport.ConvertDelegate<MiriTec.del_ret_bool_param_ulong_int_int>(a);
+        public static implicit operator ICallDelegates.del_ret_bool_param_ulong_int_int(System.Func<UInt64, Int32, Int32, Boolean> a) =>
+            DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_bool_param_ulong_int_int>(a);
         /// <summary>
         /// Combine returns the base delegate type, so the result is cast back to this class.
         /// Invoking the combined chain runs each target in order.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int operator +(del_ret_bool_param_ulong_int_int a, del_ret_bool_param_ulong_int_int b) =>
-            Il2CppSystem.Delegate.Combine(a, b).Cast<MiriTec.del_ret_bool_param_ulong_int_int>();
+            Il2CppSystem.Delegate.Combine(a, b).Cast<ICallDelegates.del_ret_bool_param_ulong_int_int>();
         /// <summary>
         /// Remove returns null when nothing is left in the chain, for example when b was the only
         /// target. The null-conditional cast lets that null through to the caller instead of
         /// throwing.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int operator -(del_ret_bool_param_ulong_int_int a, del_ret_bool_param_ulong_int_int b) =>
-            Il2CppSystem.Delegate.Remove(a, b)?.Cast<MiriTec.del_ret_bool_param_ulong_int_int>();
+            Il2CppSystem.Delegate.Remove(a, b)?.Cast<ICallDelegates.del_ret_bool_param_ulong_int_int>();
     }
     public sealed class del_ret_bool_param_ulong_int_int_bool : Il2CppSystem.MulticastDelegate {
 
@@ -104,7 +104,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             var _result_ptr = new IntPtr();
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref _result_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out _result_ptr);
             // A native exception is rethrown here, before the boxed Boolean is touched.
             Il2CppException.RaiseExceptionIfNecessary(_result_ptr);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
@@ -115,15 +115,15 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
         /// The managed Func must take the extra bool as its fourth argument, so the parameter order
         /// lines up with the native Invoke signature.
         /// </summary>
-        public static implicit operator MiriTec.del_ret_bool_param_ulong_int_int_bool(System.Func<UInt64, Int32, Int32, Boolean, Boolean> a) =>
-            DelegateSupport.ConvertDelegate<MiriTec.del_ret_bool_param_ulong_int_int_bool>(a);
+        public static implicit operator ICallDelegates.del_ret_bool_param_ulong_int_int_bool(System.Func<UInt64, Int32, Int32, Boolean, Boolean> a) =>
+            DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_bool_param_ulong_int_int_bool>(a);
         public static del_ret_bool_param_ulong_int_int_bool operator +(del_ret_bool_param_ulong_int_int_bool a, del_ret_bool_param_ulong_int_int_bool b) =>
-            Il2CppSystem.Delegate.Combine(a, b).Cast<MiriTec.del_ret_bool_param_ulong_int_int_bool>();
+            Il2CppSystem.Delegate.Combine(a, b).Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_bool>();
         /// <summary>
         /// The result is null once the last matching target is removed.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int_bool operator -(del_ret_bool_param_ulong_int_int_bool a, del_ret_bool_param_ulong_int_int_bool b) =>
-            Il2CppSystem.Delegate.Remove(a, b)?.Cast<MiriTec.del_ret_bool_param_ulong_int_int_bool>();
+            Il2CppSystem.Delegate.Remove(a, b)?.Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_bool>();
     }
     public sealed class del_ret_bool_param_ulong_int_int_float : Il2CppSystem.MulticastDelegate {
 
@@ -148,7 +148,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             var _result_ptr = new IntPtr();
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref _result_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out _result_ptr);
             // This has to run before the unbox, because __result is not a valid box when the
             // native call threw.
             Il2CppException.RaiseExceptionIfNecessary(_result_ptr);
@@ -160,15 +160,15 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
         /// The fourth parameter is a single-precision float on both the managed and the native
         /// side. Passing a double-based lambda will not bind to this conversion.
         /// </summary>
-        public static implicit operator MiriTec.del_ret_bool_param_ulong_int_int_float(System.Func<UInt64, Int32, Int32, Single, Boolean> a) =>
-            DelegateSupport.ConvertDelegate<MiriTec.del_ret_bool_param_ulong_int_int_float>(a);
+        public static implicit operator ICallDelegates.del_ret_bool_param_ulong_int_int_float(System.Func<UInt64, Int32, Int32, Single, Boolean> a) =>
+            DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_bool_param_ulong_int_int_float>(a);
         public static del_ret_bool_param_ulong_int_int_float operator +(del_ret_bool_param_ulong_int_int_float a, del_ret_bool_param_ulong_int_int_float b) =>
-            Il2CppSystem.Delegate.Combine(a, b).Cast<MiriTec.del_ret_bool_param_ulong_int_int_float>();
+            Il2CppSystem.Delegate.Combine(a, b).Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_float>();
         /// <summary>
         /// Removing the last remaining target yields null rather than an empty delegate.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int_float operator -(del_ret_bool_param_ulong_int_int_float a, del_ret_bool_param_ulong_int_int_float b) =>
-            Il2CppSystem.Delegate.Remove(a, b)?.Cast<MiriTec.del_ret_bool_param_ulong_int_int_float>();
+            Il2CppSystem.Delegate.Remove(a, b)?.Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_float>();
     }
     public sealed class del_ret_bool_param_ulong_int_int_int : Il2CppSystem.MulticastDelegate {
 
@@ -193,7 +193,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             var _result_ptr = new IntPtr();
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref _result_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out _result_ptr);
             // A native exception surfaces here, before the Boolean is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(_result_ptr);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
@@ -203,15 +203,15 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
         /// <summary>
         /// The three trailing ints follow the ulong in the same order as the native Invoke.
         /// </summary>
-        public static implicit operator MiriTec.del_ret_bool_param_ulong_int_int_int(System.Func<UInt64, Int32, Int32, Int32, Boolean> a) =>
-            DelegateSupport.ConvertDelegate<MiriTec.del_ret_bool_param_ulong_int_int_int>(a);
+        public static implicit operator ICallDelegates.del_ret_bool_param_ulong_int_int_int(System.Func<UInt64, Int32, Int32, Int32, Boolean> a) =>
+            DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_bool_param_ulong_int_int_int>(a);
         public static del_ret_bool_param_ulong_int_int_int operator +(del_ret_bool_param_ulong_int_int_int a, del_ret_bool_param_ulong_int_int_int b) =>
-            Il2CppSystem.Delegate.Combine(a, b).Cast<MiriTec.del_ret_bool_param_ulong_int_int_int>();
+            Il2CppSystem.Delegate.Combine(a, b).Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_int>();
         /// <summary>
         /// The result is null when no targets remain after the removal.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int_int operator -(del_ret_bool_param_ulong_int_int_int a, del_ret_bool_param_ulong_int_int_int b) =>
-            Il2CppSystem.Delegate.Remove(a, b)?.Cast<MiriTec.del_ret_bool_param_ulong_int_int_int>();
+            Il2CppSystem.Delegate.Remove(a, b)?.Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_int>();
     }
     public sealed class del_ret_bool_param_ulong_int_int_int_ArrayRef : Il2CppSystem.MulticastDelegate {
 
@@ -262,7 +262,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             var _result_ptr = new IntPtr();
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref _result_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out _result_ptr);
             // This check has to come before the unbox, since a throwing call leaves __result
             // unusable.
             Il2CppException.RaiseExceptionIfNecessary(_result_ptr);
@@ -274,14 +274,14 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
         /// The float comes last, after the ulong and the three ints, matching the native parameter
         /// order.
         /// </summary>
-        public static implicit operator MiriTec.del_ret_bool_param_ulong_int_int_int_float(System.Func<UInt64, Int32, Int32, Int32, Single, Boolean> a) =>
-            DelegateSupport.ConvertDelegate<MiriTec.del_ret_bool_param_ulong_int_int_int_float>(a);
+        public static implicit operator ICallDelegates.del_ret_bool_param_ulong_int_int_int_float(System.Func<UInt64, Int32, Int32, Int32, Single, Boolean> a) =>
+            DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_bool_param_ulong_int_int_int_float>(a);
         public static del_ret_bool_param_ulong_int_int_int_float operator +(del_ret_bool_param_ulong_int_int_int_float a, del_ret_bool_param_ulong_int_int_int_float b) =>
-            Il2CppSystem.Delegate.Combine(a, b).Cast<MiriTec.del_ret_bool_param_ulong_int_int_int_float>();
+            Il2CppSystem.Delegate.Combine(a, b).Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_int_float>();
         /// <summary>
         /// The result is null when the removal leaves the chain empty.
         /// </summary>
         public static del_ret_bool_param_ulong_int_int_int_float operator -(del_ret_bool_param_ulong_int_int_int_float a, del_ret_bool_param_ulong_int_int_int_float b) =>
-            Il2CppSystem.Delegate.Remove(a, b)?.Cast<MiriTec.del_ret_bool_param_ulong_int_int_int_float>();
+            Il2CppSystem.Delegate.Remove(a, b)?.Cast<ICallDelegates.del_ret_bool_param_ulong_int_int_int_float>();
     }
 }

@@ -62,7 +62,7 @@ public sealed class del_ret_byte_param_ulong : Il2CppSystem.MulticastDelegate
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Byte_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         // Native exceptions come back through exceptionPtr rather than unwinding; this rethrows
         // them as managed exceptions before the result is touched.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -146,7 +146,7 @@ public sealed class del_ret_byte_param_ulong_int : Il2CppSystem.MulticastDelegat
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Byte_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Reads the unboxed byte; the native method must return a non-null box.
         return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(__result);
@@ -214,7 +214,7 @@ public sealed class del_ret_double_param_ : Il2CppSystem.MulticastDelegate
         var __args = (void**)null;
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Double_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The double arrives boxed; unbox gives a pointer to its eight bytes.
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(__result);
@@ -235,7 +235,7 @@ public sealed class del_ret_double_param_ : Il2CppSystem.MulticastDelegate
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // A zero pointer maps to null; otherwise the pool returns a managed wrapper for the native
         // IAsyncResult.
@@ -253,7 +253,7 @@ public sealed class del_ret_double_param_ : Il2CppSystem.MulticastDelegate
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Double_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Reads the double produced by the completed asynchronous call.
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(__result);
@@ -330,7 +330,7 @@ public sealed class del_ret_double_param_ulong : Il2CppSystem.MulticastDelegate
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Double_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Requires a non-null boxed double from the native side.
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(__result);
@@ -396,7 +396,7 @@ public sealed class del_ret_float_param_ : Il2CppSystem.MulticastDelegate
         var __args = (void**)null;
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Reads four bytes as a float; reading as double here would overrun the box.
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(__result);
@@ -415,7 +415,7 @@ public sealed class del_ret_float_param_ : Il2CppSystem.MulticastDelegate
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Returns null when the native call gives no IAsyncResult.
         return __result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(__result) : null;
@@ -432,7 +432,7 @@ public sealed class del_ret_float_param_ : Il2CppSystem.MulticastDelegate
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Reads the float from the completed call; the native result must not be null.
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(__result);

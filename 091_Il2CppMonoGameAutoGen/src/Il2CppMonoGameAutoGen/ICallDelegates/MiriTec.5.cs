@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The runtime receives the argument array as void**. Each slot holds an object
             // pointer, which is how reference-type arguments are passed to il2cpp_runtime_invoke.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_int_int_int_ulong_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_int_int_int_ulong_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is only reported through the exception out-parameter. Without
             // this check it would be lost, and the unbox below would read from an invalid returned
             // pointer.
@@ -155,7 +155,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_long_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_long_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Raises any native exception before the returned pointer is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
@@ -216,7 +216,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_long_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_long_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Raises any native exception before the returned pointer is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
@@ -277,7 +277,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Raises any native exception before the returned pointer is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);

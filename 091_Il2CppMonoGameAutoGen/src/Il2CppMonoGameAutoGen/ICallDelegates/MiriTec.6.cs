@@ -74,7 +74,7 @@ public sealed class del_ret_long_param_int_int_int : Il2CppSystem.MulticastDeleg
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The method pointer was resolved once in the static constructor, so it is always set
         // before any instance method can run.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, out exception);
         // Any managed exception thrown inside the native call is stored in exception rather than
         // propagated, so this check must run before the result is unboxed; on failure returned is
         // not a usable boxed value.
@@ -127,7 +127,7 @@ public sealed class del_ret_long_param_ulong : Il2CppSystem.MulticastDelegate {
         IntPtr exception = IntPtr.Zero;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(long*)IL2CPP.il2cpp_object_unbox(returned);
     }
@@ -171,7 +171,7 @@ public sealed class del_ret_long_param_ulong_int : Il2CppSystem.MulticastDelegat
         IntPtr exception = IntPtr.Zero;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(long*)IL2CPP.il2cpp_object_unbox(returned);
     }
@@ -209,7 +209,7 @@ public sealed class del_ret_long_param_ulong_int_int_int : Il2CppSystem.Multicas
         IntPtr exception = IntPtr.Zero;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, thisPointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(long*)IL2CPP.il2cpp_object_unbox(returned);
     }
@@ -251,7 +251,7 @@ public sealed class del_ret_short_param_ulong_int : Il2CppSystem.MulticastDelega
         IntPtr exception = IntPtr.Zero;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int16_IAsyncResult_0, thisPointer, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int16_IAsyncResult_0, thisPointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native EndInvoke returns Int16, so only two bytes are read from the unboxed value; a
         // wider read would pick up memory past the value.

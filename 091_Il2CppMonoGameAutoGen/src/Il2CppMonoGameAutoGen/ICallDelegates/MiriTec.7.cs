@@ -230,7 +230,7 @@ public sealed class del_ret_ulong_param_int : Il2CppSystem.MulticastDelegate
 		// parameter, so a single stack slot is enough, and it is released when the method returns.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// This must run before the unbox. When the native call threw, exc is set and intPtr does
 		// not hold a result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

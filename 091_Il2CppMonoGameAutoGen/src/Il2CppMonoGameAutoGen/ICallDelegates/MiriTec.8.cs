@@ -205,7 +205,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             // Native exceptions are not thrown across the call; they come back through this out
             // pointer and must be checked right after the call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, thisPtr, (void**)args, out exception);
             // Rethrows any native exception as a managed one, so failures inside EndInvoke surface
             // to the caller instead of being dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -277,7 +277,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Same pattern as the single-bool wrapper: the native method takes its one argument
             // through a pointer array, and any native exception is returned through the out
             // pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, thisPtr, (void**)args, out exception);
             // Rethrows a native exception raised by EndInvoke as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

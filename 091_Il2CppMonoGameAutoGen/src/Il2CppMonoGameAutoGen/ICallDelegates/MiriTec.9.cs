@@ -29,7 +29,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			// Any exception thrown on the native side comes back through value instead of
 			// unwinding into managed code, so value must start at zero for the check below to mean
 			// anything.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			// This must run straight after the invoke; skipping it would make a failed
 			// asynchronous call look like it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Native exceptions are reported through value rather than thrown across the boundary.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		public del_ret_void_param_uint_float_ulong(IntPtr pointer)
@@ -157,7 +157,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Native exceptions are reported through value rather than thrown across the boundary.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		public del_ret_void_param_uint_uint(IntPtr pointer)
@@ -215,7 +215,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Native exceptions are reported through value rather than thrown across the boundary.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		public del_ret_void_param_uint_uint_ulong(IntPtr pointer)
@@ -274,7 +274,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Native exceptions are reported through value rather than thrown across the boundary.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		public del_ret_void_param_uint_ulong_float(IntPtr pointer)
@@ -332,7 +332,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Native exceptions are reported through value rather than thrown across the boundary.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		public del_ret_void_param_ulong(IntPtr pointer)

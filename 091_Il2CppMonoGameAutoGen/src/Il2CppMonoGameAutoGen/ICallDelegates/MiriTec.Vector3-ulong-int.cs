@@ -50,7 +50,7 @@ public sealed class del_ret_UnityEngine_Vector3_param_ulong_int : Il2CppSystem.M
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The result slot is the only argument; any managed exception raised inside the call is
         // reported through intPtr rather than thrown.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector3_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector3_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // This must run before unboxing, since a failed call leaves no boxed result to read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns a boxed Vector3, so its payload is copied out by value.

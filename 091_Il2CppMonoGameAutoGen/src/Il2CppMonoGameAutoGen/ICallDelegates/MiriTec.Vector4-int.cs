@@ -48,7 +48,7 @@ public sealed class del_ret_UnityEngine_Vector4_param_int : Il2CppSystem.Multica
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The single argument slot holds the async result; native exceptions come back through
         // intPtr.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Raised before unboxing, since a failed call gives no boxed Vector4 to read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the Vector4 out of the boxed native return value.

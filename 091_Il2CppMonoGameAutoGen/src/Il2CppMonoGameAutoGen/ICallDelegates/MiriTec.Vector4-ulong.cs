@@ -49,7 +49,7 @@ public sealed class del_ret_UnityEngine_Vector4_param_ulong : Il2CppSystem.Multi
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         // Passes the async result as the one argument; exceptions are returned through intPtr
         // rather than thrown.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Has to come before the unbox, since there is no result after a failure.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boxed Vector4 is read by value from the native box.

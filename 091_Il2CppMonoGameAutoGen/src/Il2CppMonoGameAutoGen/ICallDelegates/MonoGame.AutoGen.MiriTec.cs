@@ -56,7 +56,7 @@ public sealed class del_ret_void_param_float : Il2CppSystem.MulticastDelegate
 		// Invoke takes an array of argument pointers; EndInvoke has one parameter, so a single
 		// stack slot holds the native pointer of the result. A null result is passed as a null
 		// pointer, not rejected here.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A managed exception thrown on the native side is only reported through intPtr; this call
 		// rethrows it, so removing it would make failures silent. The returned pointer is unused
 		// because EndInvoke returns void.
@@ -128,7 +128,7 @@ public sealed class del_ret_void_param_float_float : Il2CppSystem.MulticastDeleg
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// One pointer slot is enough because EndInvoke has no out parameters in this signature.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Rethrows a native exception as a managed one; without it errors would be lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -191,7 +191,7 @@ public sealed class del_ret_void_param_float_float_float : Il2CppSystem.Multicas
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The argument array holds only the async result; this EndInvoke returns nothing.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

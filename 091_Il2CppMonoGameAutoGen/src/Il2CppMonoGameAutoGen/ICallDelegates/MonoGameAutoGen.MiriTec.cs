@@ -196,7 +196,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) result);
             // The return value is unused because the native EndInvoke returns void.
-            var num2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, ref obj1);
+            var num2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out obj1);
             // A native exception is rethrown here as a managed one; without this line a failed
             // EndInvoke would return as if it had worked.
             Il2CppException.RaiseExceptionIfNecessary(obj1);
@@ -273,7 +273,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) result);
             // The return value is unused because the native EndInvoke returns void.
-            var num2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_bool_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, ref obj1);
+            var num2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_bool_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out obj1);
             // A native exception is rethrown here as a managed one; without this line a failed
             // EndInvoke would return as if it had worked.
             Il2CppException.RaiseExceptionIfNecessary(obj1);

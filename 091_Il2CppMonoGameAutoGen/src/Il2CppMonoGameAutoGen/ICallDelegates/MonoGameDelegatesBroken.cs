@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             nint exc = default;
             // exc starts at zero and is filled only when the native method throws; the method info
             // pointer must come from the static constructor of this same class.
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, out exc);
             // The exception check must come before the unbox: when the native call throws, ret is
             // not a valid boxed value, and this line turns the captured native exception into a
             // managed one first.
@@ -149,7 +149,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             nint exc = default;
             // Same pattern as the other EndInvoke wrappers: a single IAsyncResult argument and a
             // boxed Boolean result.
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -201,7 +201,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             nint exc = default;
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -251,7 +251,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             nint exc = default;
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -298,7 +298,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             nint exc = default;
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, thisPtr, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }

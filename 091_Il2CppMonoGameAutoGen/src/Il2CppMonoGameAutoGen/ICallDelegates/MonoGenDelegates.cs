@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Only the result object is passed; the wrapped delegate itself goes in as the
             // instance argument. The runtime writes any thrown managed exception into intPtr
             // rather than unwinding through this frame.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // This must come before the unbox: when the call threw, intPtr2 carries no valid
             // result and reading it would touch unrelated memory.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *ptrArg = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // The receiver is resolved again rather than reused from the check above; both calls
             // throw when this wrapper no longer points at a native object.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptrArg, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptrArg, out exc);
             // Must run before the result is touched: when the native call threw, exc holds the
             // exception object and the returned pointer is not a valid boxed Int32.
             Il2CppException.RaiseExceptionIfNecessary(exc);

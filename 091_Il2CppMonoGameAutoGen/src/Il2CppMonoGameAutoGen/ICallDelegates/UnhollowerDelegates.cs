@@ -94,7 +94,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong : Il2CppSyste
 		param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The fourth argument receives any native exception pointer. It stays zero on success, and
 		// the next line turns a non-zero value into a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -167,7 +167,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong_int : Il2CppS
 		IntPtr zero = IntPtr.Zero;
 		void** param = stackalloc void*[1];
 		param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -226,7 +226,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong_int_bool : Il
 		IntPtr zero = IntPtr.Zero;
 		void** param = stackalloc void*[1];
 		param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -285,7 +285,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong_int_bool_int 
 		IntPtr zero = IntPtr.Zero;
 		void** param = stackalloc void*[1];
 		param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

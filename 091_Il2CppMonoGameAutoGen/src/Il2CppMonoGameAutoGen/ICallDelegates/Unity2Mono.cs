@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // The method pointer comes from the static constructor, so the class must have been
             // initialised before this runs; the native EndInvoke has no return value to read.
-            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, ref _arg1);
+            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, out _arg1);
             // Native exceptions do not unwind into managed code on their own, so this step turns a
             // non-zero exception slot into a managed throw; dropping it would swallow failures.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_arg1);
@@ -123,7 +123,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             var _arg1 = (IntPtr)0;
             var __args = stackalloc IntPtr[1];
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, ref _arg1);
+            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, out _arg1);
             // Rethrows a native exception as a managed one; without this call failures pass
             // silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_arg1);
@@ -176,7 +176,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // Invokes the native EndInvoke with the single result argument and captures any
             // exception pointer.
-            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, ref _arg1);
+            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, out _arg1);
             // Without this step a native exception would be silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_arg1);
         }
@@ -223,7 +223,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // The single argument is the async result; the exception slot is filled only on
             // failure.
-            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, ref _arg1);
+            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, out _arg1);
             // Converts a native exception into a managed throw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_arg1);
         }
@@ -270,7 +270,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // The single argument is the async result; the exception slot is filled only on
             // failure.
-            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, ref _arg1);
+            var _returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)__args, out _arg1);
             // Converts a native exception into a managed throw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_arg1);
         }

@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : ((IntPtr)0));
             // exc receives a native exception object if the call throws on the native side. It
             // stays zero on success.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This turns a native exception into a managed throw. It must run after the invoke and
             // before the method returns, or a native failure would pass without notice.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -152,7 +152,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : ((IntPtr)0));
             // The instance pointer is read again for the call itself. exc collects any native
             // exception.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This runs after the invoke so a native failure becomes a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -220,7 +220,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : ((IntPtr)0));
             // exc collects any native exception raised by the call.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_uint_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This must run after the invoke so a native failure is rethrown on the managed side.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -288,7 +288,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : ((IntPtr)0));
             // exc collects any native exception raised by the call.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This must run after the invoke so a native failure is rethrown on the managed side.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
             // Any native exception is written to exc and rethrown as a managed exception on the
             // next line, before the return value is touched.
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_XDAnimationStateInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_XDAnimationStateInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed struct is unboxed and then dereferenced, so the caller gets a copy rather
             // than a view into native memory.

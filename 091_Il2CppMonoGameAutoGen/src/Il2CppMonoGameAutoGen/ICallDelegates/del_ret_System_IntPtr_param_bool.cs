@@ -40,7 +40,7 @@ public sealed class del_ret_System_IntPtr_param_bool : Il2CppSystem.MulticastDel
         // zero pointer rather than rejected.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_System_IntPtr_param_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_System_IntPtr_param_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         // A native exception is rethrown here, so the unbox below only runs on a successful call.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns the pointer boxed, so it is unboxed and read as one

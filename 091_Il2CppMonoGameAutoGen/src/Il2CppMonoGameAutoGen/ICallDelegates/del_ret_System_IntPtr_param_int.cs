@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // here.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The exception slot is filled only if the native call throws.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // This check must run before the result is used. If the call threw, the result pointer
             // is not a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(__exception);

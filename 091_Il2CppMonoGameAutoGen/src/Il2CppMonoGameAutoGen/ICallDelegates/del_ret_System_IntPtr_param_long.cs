@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* __args = stackalloc IntPtr[1];
             // The single argument slot holds the async result pointer, which may be null.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // Must run before unboxing. After a native throw, the result is not a boxed value.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Reads the IntPtr payload out of the boxed native return value.

@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The exception slot stays zero unless the native call throws.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // Raises any native exception before the result pointer is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native return value is a boxed IntPtr, and its payload is read directly.

@@ -45,7 +45,7 @@ public sealed class del_ret_System_IntPtr_param_sbyte : Il2CppSystem.MulticastDe
         // IAsyncResult argument.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // A native exception comes back through value and is rethrown here, so the unbox below
         // runs only after a successful call.
         Il2CppException.RaiseExceptionIfNecessary(value);

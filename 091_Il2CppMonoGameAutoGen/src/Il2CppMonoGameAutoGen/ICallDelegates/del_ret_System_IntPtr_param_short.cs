@@ -43,7 +43,7 @@ public sealed class del_ret_System_IntPtr_param_short : Il2CppSystem.MulticastDe
         // Single slot for the one IAsyncResult argument passed to the native invoke.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // Rethrows any native exception before the result is unboxed.
         Il2CppException.RaiseExceptionIfNecessary(value);
         // The return comes back boxed and is read as a raw IntPtr.

@@ -42,7 +42,7 @@ public sealed class del_ret_System_IntPtr_param_uint : Il2CppSystem.MulticastDel
         // Argument pointer array with one entry for result.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // Native exceptions surface here, before the boxed return is read.
         Il2CppException.RaiseExceptionIfNecessary(value);
         // Unboxes the returned object to get the IntPtr value.

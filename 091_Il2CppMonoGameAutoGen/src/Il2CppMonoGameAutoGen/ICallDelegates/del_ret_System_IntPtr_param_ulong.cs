@@ -43,7 +43,7 @@ public sealed class del_ret_System_IntPtr_param_ulong : Il2CppSystem.MulticastDe
         // One argument slot for the IAsyncResult passed to the native call.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // A native exception is rethrown here, so a failed call never reaches the unbox.
         Il2CppException.RaiseExceptionIfNecessary(value);
         // The boxed IntPtr returned by the runtime is unboxed and read directly.

@@ -41,7 +41,7 @@ public sealed class del_ret_System_IntPtr_param_ulong_int : Il2CppSystem.Multica
         // Only the IAsyncResult is passed; the two Invoke arguments are not repeated at EndInvoke.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // Any native exception is raised before the result is touched.
         Il2CppException.RaiseExceptionIfNecessary(value);
         // The runtime returns the IntPtr boxed; it is unboxed here.

@@ -19,7 +19,7 @@ public sealed class del_ret_System_IntPtr_param_ushort : Il2CppSystem.MulticastD
         *(nint*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
         // Native exceptions are not thrown here; they come back through ___exception and are
         // rethrown on the next line.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         // The native return is a boxed IntPtr, so the raw pointer is read out of the box; a null
         // box here is not checked.
@@ -56,7 +56,7 @@ public sealed class del_ret_System_IntPtr_param_ushort : Il2CppSystem.MulticastD
     /// </summary>
     public static implicit operator del_ret_System_IntPtr_param_ushort(System.Func<ushort, nint> a)
     {
-        return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<MiriTec.del_ret_System_IntPtr_param_ushort>(a);
+        return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_System_IntPtr_param_ushort>(a);
     }
 
     public static del_ret_System_IntPtr_param_ushort operator +(del_ret_System_IntPtr_param_ushort a, del_ret_System_IntPtr_param_ushort b)

@@ -12,7 +12,7 @@ public sealed class del_ret_UnityArrayRef_param_ : Il2CppSystem.MulticastDelegat
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ___exception = default;
         void** __args = null;
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UnityArrayRef_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UnityArrayRef_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exception);
         // Any exception raised in native code is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         // UnityArrayRef comes back boxed; the struct is copied out of the box by value.
@@ -34,7 +34,7 @@ public sealed class del_ret_UnityArrayRef_param_ : Il2CppSystem.MulticastDelegat
         void** __args = stackalloc void*[2];
         *(nint*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
         *(nint*)(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         nint __resultValue = __result;
         // A zero pointer maps to null, and any other pointer is wrapped through the object pool.
@@ -52,7 +52,7 @@ public sealed class del_ret_UnityArrayRef_param_ : Il2CppSystem.MulticastDelegat
         nint ___exception = default;
         void** __args = stackalloc void*[1];
         *(nint*)__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exception);
         // Rethrows a native exception before the result is unboxed, so a failed call never reads
         // an empty result.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -85,7 +85,7 @@ public sealed class del_ret_UnityArrayRef_param_ : Il2CppSystem.MulticastDelegat
     /// </summary>
     public static implicit operator del_ret_UnityArrayRef_param_(System.Func<Il2CppMonoGame.Core.UnityArrayRef> a)
     {
-        return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<MiriTec.del_ret_UnityArrayRef_param_>(a);
+        return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<ICallDelegates.del_ret_UnityArrayRef_param_>(a);
     }
 
     public static del_ret_UnityArrayRef_param_ operator +(del_ret_UnityArrayRef_param_ a, del_ret_UnityArrayRef_param_ b)

@@ -29,7 +29,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
       nint value = default;
       // The instance passed is this delegate, which must be non-null, whereas the result argument
       // may convert to a null pointer.
-      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out value);
       // Throws before unboxing, so a failed call never reads from a missing return object.
       Il2CppException.RaiseExceptionIfNecessary(value);
       // The struct comes back boxed; unboxing and dereferencing copies it onto the managed side.

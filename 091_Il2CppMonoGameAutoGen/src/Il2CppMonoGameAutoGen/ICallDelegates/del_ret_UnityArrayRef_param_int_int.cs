@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
       nint value = default;
       // EndInvoke takes only the async result, not the two ints, since value arguments have
       // nothing to write back.
-      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out value);
       // A native exception stored in value is rethrown here, ahead of the unbox.
       Il2CppException.RaiseExceptionIfNecessary(value);
       // Copies the unboxed struct out; num points at a boxed UnityArrayRef.

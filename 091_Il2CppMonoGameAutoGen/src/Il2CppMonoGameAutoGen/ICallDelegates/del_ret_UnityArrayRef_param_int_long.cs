@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
       nint value = default;
       // Only the async result is passed; the int and long arguments play no part in EndInvoke.
-      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int_long.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+      nint num = IL2CPP.il2cpp_runtime_invoke(del_ret_UnityArrayRef_param_int_long.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out value);
       // Must come before the unbox, or a failed call would dereference an invalid return.
       Il2CppException.RaiseExceptionIfNecessary(value);
       // The boxed UnityArrayRef is copied by value into the managed return.

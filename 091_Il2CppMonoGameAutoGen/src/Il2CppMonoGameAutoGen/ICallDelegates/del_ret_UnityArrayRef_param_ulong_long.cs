@@ -6,25 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppGameApp.Core;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppGameApp.GameComponent;
-using Il2CppGameApp.Core.ResourceManagement;
-using Il2CppGameApp.Pool;
-using Il2CppGameApp.Network.CS.DataForExpand;
-using Il2CppGameApp;
-using Il2CppGameApp.AppFSM;
-using Il2CppXDGameComponent;
-using Il2CppGameApp.Network;
-using Il2CppGameApp.Core.Resource;
-using Il2CppGameApp.InitData;
-using Il2CppGameApp.Helper;
-using Il2CppGameApp.Core.DataStructure;
-using Il2CppGameApp.Service.Resource;
-using Il2CppFM;
-using Il2CppGameApp.AreaMap;
-using Il2CppPaScene;
-using Il2CppXDGameComponentProxy;
 
 namespace Il2CppMonoGameAutoGen.ICallDelegates;
 #nullable enable
@@ -71,7 +53,7 @@ public sealed class del_ret_UnityArrayRef_param_ulong_long : Il2CppSystem.Multic
         // rather than rejected.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UnityArrayRef_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A native exception is rethrown here, before the return value is unboxed, so a failed
         // call never reads a bogus box.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -35,7 +35,7 @@ public sealed class del_ret_UnityEngine_Color32_param_ulong : Il2CppSystem.Multi
         // One-slot argument array on the stack, matching the single IAsyncResult parameter.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Converts a native exception into a managed throw, so the unbox below never runs on a
         // failed call.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

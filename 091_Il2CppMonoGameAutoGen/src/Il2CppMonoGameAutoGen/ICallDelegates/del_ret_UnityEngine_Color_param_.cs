@@ -31,7 +31,7 @@ public sealed class del_ret_UnityEngine_Color_param_ : Il2CppSystem.MulticastDel
         IntPtr intPtr = default(IntPtr);
         // No parameters, so a null argument array is passed to the runtime invoke.
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Must run before unboxing, since the return pointer is not usable after a native
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ public sealed class del_ret_UnityEngine_Color_param_ : Il2CppSystem.MulticastDel
         IntPtr* intPtr2 = stackalloc IntPtr[2];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
         intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr3;
         Il2CppSystem.IAsyncResult result;
@@ -77,7 +77,7 @@ public sealed class del_ret_UnityEngine_Color_param_ : Il2CppSystem.MulticastDel
         // The IAsyncResult from BeginInvoke is the single argument.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boxed Color result is unboxed and copied by value.
         return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);

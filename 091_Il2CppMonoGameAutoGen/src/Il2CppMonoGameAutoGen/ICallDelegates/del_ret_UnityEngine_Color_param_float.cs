@@ -31,7 +31,7 @@ public sealed class del_ret_UnityEngine_Color_param_float : Il2CppSystem.Multica
         // Single stack slot holding the IAsyncResult argument.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Throws the captured native exception before the unbox, so a failed call never reads the
         // result pointer.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -31,7 +31,7 @@ public sealed class del_ret_UnityEngine_Color_param_int : Il2CppSystem.Multicast
         // Argument array sized for the single IAsyncResult parameter.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Rethrows any native exception before the boxed result is touched.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the Color value out of the boxed return.

@@ -78,7 +78,7 @@ public sealed class del_ret_UnityEngine_Matrix4x4_param_ulong_int : Il2CppSystem
         var ptrFromValue = IL2CPP.Il2CppObjectBaseToPtr(result);
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Matrix4x4_IAsyncResult_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)(&ptrFromValue), ref exception);
+            (void**)(&ptrFromValue), out exception);
         // A native exception is rethrown as a managed one before the returned object is touched.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the value-type result boxed, so it is unboxed and its Matrix4x4 is

@@ -74,7 +74,7 @@ public sealed class del_ret_UnityEngine_Matrix4x4_param_ulong_int_int : Il2CppSy
         var ptrFromValue = IL2CPP.Il2CppObjectBaseToPtr(result);
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Matrix4x4_IAsyncResult_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)(&ptrFromValue), ref exception);
+            (void**)(&ptrFromValue), out exception);
         // Any native exception is raised here, before the unbox, so a failed call never reads a
         // bogus result.
         Il2CppException.RaiseExceptionIfNecessary(exception);

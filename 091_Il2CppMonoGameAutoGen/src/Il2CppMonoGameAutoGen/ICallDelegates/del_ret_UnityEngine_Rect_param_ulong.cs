@@ -51,7 +51,7 @@ public sealed class del_ret_UnityEngine_Rect_param_ulong : Il2CppSystem.Multicas
         {
             IL2CPP.Il2CppObjectBaseToPtr(result)
         };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Rect_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Rect_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // Any native exception is turned into a managed one before the return value is touched, so
         // the unbox below never sees a failed call.
         Il2CppException.RaiseExceptionIfNecessary(zero);

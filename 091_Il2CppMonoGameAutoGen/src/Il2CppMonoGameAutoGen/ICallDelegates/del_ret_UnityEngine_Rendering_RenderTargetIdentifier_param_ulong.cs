@@ -51,7 +51,7 @@ public sealed class del_ret_UnityEngine_Rendering_RenderTargetIdentifier_param_u
         {
             IL2CPP.Il2CppObjectBaseToPtr(result)
         };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RenderTargetIdentifier_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RenderTargetIdentifier_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // This must run before the unbox below, since a failed call may return no valid box.
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The struct is returned boxed and copied out by value through the unboxed data pointer.

@@ -45,7 +45,7 @@ public sealed class del_ret_UnityEngine_Rendering_SphericalHarmonicsL2_param_ : 
         IntPtr zero = IntPtr.Zero;
         // With no parameters, a null argument array is passed in place of a stack buffer.
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_SphericalHarmonicsL2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_SphericalHarmonicsL2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // A native exception surfaces here as a managed one, so the unbox never runs on a failed
         // call.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -67,7 +67,7 @@ public sealed class del_ret_UnityEngine_Rendering_SphericalHarmonicsL2_param_ : 
             IL2CPP.Il2CppObjectBaseToPtr(callback),
             IL2CPP.Il2CppObjectBaseToPtr(@object)
         };
-        IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr intPtr = il2cppMethodInfo;
         object result;
@@ -95,7 +95,7 @@ public sealed class del_ret_UnityEngine_Rendering_SphericalHarmonicsL2_param_ : 
         {
             IL2CPP.Il2CppObjectBaseToPtr(result)
         };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_SphericalHarmonicsL2_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_SphericalHarmonicsL2_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // Exceptions raised by the target are rethrown here, before the boxed value is read.
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The boxed struct is copied out by value.

@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Single slot holding the result handle passed to the native EndInvoke.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Touch_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Touch_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
             // Raises any native exception before the returned object is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Touch comes back boxed; the dereference copies its bytes into a managed Touch.

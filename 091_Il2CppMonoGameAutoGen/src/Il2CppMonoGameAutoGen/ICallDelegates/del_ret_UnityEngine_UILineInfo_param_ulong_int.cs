@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // One argument slot for the result handle; a null handle becomes zero.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UILineInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UILineInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
             // A native failure is raised here rather than unboxing an invalid return.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // UILineInfo is returned boxed and copied out by value.

@@ -35,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector3_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // A native exception is turned into a managed one before unboxing, so a failed call
             // never reads the returned box.
             Il2CppException.RaiseExceptionIfNecessary(exception);

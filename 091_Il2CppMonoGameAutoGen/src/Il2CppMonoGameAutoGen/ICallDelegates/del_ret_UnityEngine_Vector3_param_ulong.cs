@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector3_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // This must run before unboxing so a faulted call never dereferences its return value.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the Vector3 out of the boxed return object.

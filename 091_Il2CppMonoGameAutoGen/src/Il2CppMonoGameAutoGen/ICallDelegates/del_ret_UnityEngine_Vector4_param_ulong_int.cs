@@ -47,7 +47,7 @@ public sealed class del_ret_UnityEngine_Vector4_param_ulong_int : Il2CppSystem.M
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The only argument is the async result; any native exception is returned through intPtr.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Vector4_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Checked before unboxing, since a failed call yields no usable boxed value.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the Vector4 payload out of the boxed return.

@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
             // If the native call throws, num receives the exception object.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out num);
             // This has to run before unboxing, because after a native exception the returned
             // pointer does not hold a boxed bool.
             Il2CppException.RaiseExceptionIfNecessary(num);

@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // Any exception thrown natively comes back through exc and is not thrown across the
             // boundary.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Must run before the unboxing, because on failure the return value cannot be relied
             // on as a boxed Boolean.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // Native exceptions are returned through exc and are not thrown directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Must come before the unboxing, since a failed call leaves no valid boxed result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the Boolean boxed, so it is unboxed to read it.

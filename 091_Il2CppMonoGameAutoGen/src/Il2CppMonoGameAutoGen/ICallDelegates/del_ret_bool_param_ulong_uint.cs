@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // passed as a zero pointer and is not rejected here.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception is written into exc rather than thrown. It must be raised before
             // the return value is read, because ret is not valid when exc is set.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // The native exception is surfaced before ret is unboxed, because ret is meaningless
             // when exc is set.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -40,7 +40,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // five Invoke values are not passed here.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_ulong_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception is raised before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result arrives boxed and is read as a one-byte boolean.

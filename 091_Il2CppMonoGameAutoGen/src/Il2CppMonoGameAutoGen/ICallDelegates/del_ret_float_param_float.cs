@@ -49,7 +49,7 @@ public sealed class del_ret_float_param_float : Il2CppSystem.MulticastDelegate {
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                                   (void**)___args,
-                                                  ref ___exc);
+                                                  out ___exc);
         // A native exception is rethrown here, so the unbox below never reads a failed call's
         // return.
         Il2CppException.RaiseExceptionIfNecessary(___exc);

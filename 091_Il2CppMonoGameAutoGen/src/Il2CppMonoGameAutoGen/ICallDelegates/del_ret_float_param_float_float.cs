@@ -48,7 +48,7 @@ public sealed class del_ret_float_param_float_float : Il2CppSystem.MulticastDele
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                                   (void**)___args,
-                                                  ref ___exc);
+                                                  out ___exc);
         // Any native exception is raised before the return value is touched.
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         // The result comes back boxed; unboxing yields a pointer to the float.

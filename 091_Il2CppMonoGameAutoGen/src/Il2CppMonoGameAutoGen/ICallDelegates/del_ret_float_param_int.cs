@@ -46,7 +46,7 @@ public sealed class del_ret_float_param_int : Il2CppSystem.MulticastDelegate {
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                                   (void**)___args,
-                                                  ref ___exc);
+                                                  out ___exc);
         // Rethrows a native exception so a failed call never reaches the unbox.
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         // Reads the float out of the boxed return value.

@@ -49,7 +49,7 @@ public sealed class del_ret_float_param_ulong_float : Il2CppSystem.MulticastDele
         // handle it.
         __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         var __exception = IntPtr.Zero;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, ref __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, out __exception);
         // Must run before unboxing, because after a native failure the returned box cannot be
         // relied on.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

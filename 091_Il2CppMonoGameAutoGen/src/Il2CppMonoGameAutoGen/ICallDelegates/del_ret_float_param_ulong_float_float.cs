@@ -47,7 +47,7 @@ public sealed class del_ret_float_param_ulong_float_float : Il2CppSystem.Multica
         // Only one argument is passed, because EndInvoke takes just the async result.
         __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         var __exception = IntPtr.Zero;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, ref __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, out __exception);
         // Checked before unboxing, because the result box is not valid after a native failure.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Reads the boxed native float out of the returned object.

@@ -45,7 +45,7 @@ public sealed class del_ret_float_param_ulong_int : Il2CppSystem.MulticastDelega
         // A null async result is passed through as a null pointer.
         __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         var __exception = IntPtr.Zero;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, ref __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, __this, __args, out __exception);
         // Must come before unboxing, because a failed call leaves no usable box.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Unboxes the returned object and reads it as a 4-byte float.

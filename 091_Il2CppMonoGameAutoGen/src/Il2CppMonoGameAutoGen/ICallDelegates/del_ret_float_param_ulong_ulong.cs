@@ -37,7 +37,7 @@ public sealed class del_ret_float_param_ulong_ulong : Il2CppSystem.MulticastDele
 		// One slot for the single argument; a null result goes through as a zero pointer.
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		// Must run before the unbox. When the native call fails, intPtr holds the exception and
 		// the return value cannot be read as a float.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -37,7 +37,7 @@ public sealed class del_ret_float_param_ulong_ushort : Il2CppSystem.MulticastDel
 		// One argument slot. A null result is passed as a zero pointer, not rejected here.
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ulong_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ulong_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		// Checked before unboxing, because a failed call leaves no boxed float to read.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -37,7 +37,7 @@ public sealed class del_ret_float_param_ushort : Il2CppSystem.MulticastDelegate
 		// Single argument slot; a null result is sent as a zero pointer.
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_float_param_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		// Raises any native exception before the unbox, since a failed call returns nothing to
 		// unbox.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

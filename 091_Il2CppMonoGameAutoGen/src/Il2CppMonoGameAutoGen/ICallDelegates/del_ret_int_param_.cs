@@ -33,7 +33,7 @@ public sealed class del_ret_int_param_ : Il2CppSystem.MulticastDelegate
 		IntPtr intPtr = default(IntPtr);
 		// Invoke has no parameters, so a null argument array is passed instead of a stack buffer.
 		IntPtr* ptr = default(IntPtr*);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Must precede the unbox. On failure the exception is in intPtr and there is no boxed int
 		// to read.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +52,7 @@ public sealed class del_ret_int_param_ : Il2CppSystem.MulticastDelegate
 		IntPtr* array = stackalloc IntPtr[2];
 		*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
 		array[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero native result maps to null. Otherwise the object pool supplies the managed
 		// wrapper for that pointer.
@@ -69,7 +69,7 @@ public sealed class del_ret_int_param_ : Il2CppSystem.MulticastDelegate
 		// produced.
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // A null result becomes a zero pointer instead of throwing, and how that is handled is
             // left to the native side.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             // A native exception is rethrown here before the return value is touched, so a failed
             // call never unboxes a possibly null result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

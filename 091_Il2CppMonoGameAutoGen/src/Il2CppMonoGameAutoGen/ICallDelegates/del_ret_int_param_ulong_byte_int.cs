@@ -45,7 +45,7 @@ public sealed class del_ret_int_param_ulong_byte_int : Il2CppSystem.MulticastDel
 		// The single argument slot holds the native pointer of result. A null result is passed as
 		// a zero pointer rather than rejected here.
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
 		// A native exception is rethrown as a managed one here, so the unbox below never sees a
 		// failed call's result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

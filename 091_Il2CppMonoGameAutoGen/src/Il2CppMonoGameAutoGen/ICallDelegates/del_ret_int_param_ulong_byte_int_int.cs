@@ -43,7 +43,7 @@ public sealed class del_ret_int_param_ulong_byte_int_int : Il2CppSystem.Multicas
 		IntPtr exception = default;
 		// One argument slot for result. A null result becomes a zero pointer.
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exception);
 		// Surfaces any native exception as managed before the boxed return value is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result comes back boxed. The Int32 payload is read through the unboxed pointer.

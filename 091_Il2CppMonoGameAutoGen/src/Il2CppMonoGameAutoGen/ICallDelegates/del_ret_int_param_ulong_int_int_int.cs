@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // One argument slot for the IAsyncResult, held on the stack only for this call.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             // A pending native exception is rethrown before the unboxed value is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed int return value is unboxed and read directly.

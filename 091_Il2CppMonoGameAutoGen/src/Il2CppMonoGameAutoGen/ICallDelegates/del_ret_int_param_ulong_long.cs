@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // The only argument, the IAsyncResult, lives in a one-slot stack buffer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong_long.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_int_param_ulong_long.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             // A native exception is rethrown before the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int result is unboxed from the returned object.

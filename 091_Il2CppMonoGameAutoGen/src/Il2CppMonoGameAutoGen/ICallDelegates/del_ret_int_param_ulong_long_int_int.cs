@@ -43,7 +43,7 @@ public sealed class del_ret_int_param_ulong_long_int_int : Il2CppSystem.Multicas
         nint exception = default;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-        global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         // Native exceptions are rethrown here, before unboxing, so a failed call never reads a
         // missing return value.
         Il2CppException.RaiseExceptionIfNecessary(exception);

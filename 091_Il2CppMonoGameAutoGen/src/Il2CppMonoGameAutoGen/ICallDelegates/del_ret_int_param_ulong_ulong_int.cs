@@ -43,7 +43,7 @@ public sealed class del_ret_int_param_ulong_ulong_int : Il2CppSystem.MulticastDe
         // The first call only checks that this wrapper still holds a native object. The argument
         // array holds one slot, the native pointer of result, which may be zero when result is
         // null. Any native exception is written into ptr rather than thrown.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         // This must run before unboxing, since a failed call may return no usable object.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The native call returns a boxed Int32, so the int is read straight from the unboxed

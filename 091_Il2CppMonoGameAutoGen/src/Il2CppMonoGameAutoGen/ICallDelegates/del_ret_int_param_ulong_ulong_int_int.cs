@@ -42,7 +42,7 @@ public sealed class del_ret_int_param_ulong_ulong_int_int : Il2CppSystem.Multica
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The single argument slot carries the native pointer of result, or zero when result is
         // null. Native exceptions are reported through ptr instead of being thrown.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         // This is checked before unboxing so that a failed call throws rather than reading a
         // missing return object.
         Il2CppException.RaiseExceptionIfNecessary(ptr);

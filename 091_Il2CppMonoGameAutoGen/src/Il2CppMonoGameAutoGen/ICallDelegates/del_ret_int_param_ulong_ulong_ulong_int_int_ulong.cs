@@ -46,7 +46,7 @@ public sealed class del_ret_int_param_ulong_ulong_ulong_int_int_ulong : Il2CppSy
         // The wrapper must still hold a live native object. The one argument slot holds the
         // pointer of result, which is zero for null. Native exceptions land in ptr rather than
         // being thrown here.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         // This throws any native exception before the return object is touched, because a failed
         // call may leave nothing to unbox.
         Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -23,7 +23,7 @@ public sealed class del_ret_int_param_ulong_ulong_ulong_ulong : Il2CppSystem.Mul
         // EndInvoke decides what to do with it.
         var ___arg1ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         var ___exception = IntPtr.Zero;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, out ___exception);
         // A native exception is reported through the exception out-pointer, not thrown, so it must
         // be raised here before the return value is touched.
         Il2CppException.RaiseExceptionIfNecessary(___exception);

@@ -21,7 +21,7 @@ public sealed class del_ret_int_param_ulong_ushort : Il2CppSystem.MulticastDeleg
         var ___exception = IntPtr.Zero;
         // The single argument is passed as the address of one pointer, which the runtime reads as
         // a one-element argument array.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, out ___exception);
         // Must come before unboxing: if the call threw, the return value is not a boxed int.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // Reads the 32-bit int out of the boxed native return value.

@@ -22,7 +22,7 @@ public sealed class del_ret_int_param_ulong_ushort_int : Il2CppSystem.MulticastD
         var ___exception = IntPtr.Zero;
         // Invoked through the method info resolved in the static constructor, so the type must
         // have been initialized first.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, out ___exception);
         // Turns a native exception written to the out-pointer into a managed throw before the
         // return is read.
         Il2CppException.RaiseExceptionIfNecessary(___exception);

@@ -21,7 +21,7 @@ public sealed class del_ret_int_param_ulong_ushort_int_int : Il2CppSystem.Multic
         var ___exception = IntPtr.Zero;
         // The IAsyncResult pointer is passed through a one-element argument array built from its
         // address.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, out ___exception);
         // Native exceptions arrive through the out-pointer and are rethrown here before unboxing.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // Reads the 32-bit int held in the boxed native return value.

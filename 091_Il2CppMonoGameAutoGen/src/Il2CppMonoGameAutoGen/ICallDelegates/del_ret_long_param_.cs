@@ -18,7 +18,7 @@ public sealed class del_ret_long_param_ : Il2CppSystem.MulticastDelegate
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___exception = IntPtr.Zero;
         // No arguments, so a null argument array is passed to the runtime.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception);
         // Must run before unboxing, since a failed call leaves no usable return value.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // The native long comes back boxed and is read as a 64-bit value.
@@ -35,7 +35,7 @@ public sealed class del_ret_long_param_ : Il2CppSystem.MulticastDelegate
         *___methodParams = IL2CPP.Il2CppObjectBaseToPtr(callback);
         *(___methodParams + 1) = IL2CPP.Il2CppObjectBaseToPtr(@object);
         var ___exception = IntPtr.Zero;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___methodParams, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___methodParams, out ___exception);
         // Raises any native exception before the return pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         var ___result = __retval;
@@ -53,7 +53,7 @@ public sealed class del_ret_long_param_ : Il2CppSystem.MulticastDelegate
         // A null result is passed as a zero pointer.
         var ___arg1ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
         var ___exception = IntPtr.Zero;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&___arg1ptr, out ___exception);
         // Native exceptions must be rethrown before the boxed return is read.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // Reads the long held in the boxed native return value.

@@ -40,7 +40,7 @@ public sealed class del_ret_ulong_param_ : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// With no parameters the argument array is a null pointer.
 		IntPtr* intPtrArgs = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned object is a boxed ulong; it is unboxed and read as eight bytes.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -60,7 +60,7 @@ public sealed class del_ret_ulong_param_ : Il2CppSystem.MulticastDelegate
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = num;
 		// A zero pointer from the native side maps to null, otherwise to a pooled managed wrapper.
@@ -78,7 +78,7 @@ public sealed class del_ret_ulong_param_ : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Native exceptions are rethrown here, before the result is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);

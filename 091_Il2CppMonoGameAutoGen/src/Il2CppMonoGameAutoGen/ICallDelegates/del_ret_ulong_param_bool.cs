@@ -78,7 +78,7 @@ public sealed class del_ret_ulong_param_bool : Il2CppSystem.MulticastDelegate
         // null pointer.
         void** ptr2 = stackalloc void*[1];
         ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         // Turns a native exception into a managed one before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The ulong return arrives boxed; the value is read at offset 0 of the unboxed data.

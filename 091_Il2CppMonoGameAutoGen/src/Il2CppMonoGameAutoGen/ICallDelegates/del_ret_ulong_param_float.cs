@@ -78,7 +78,7 @@ public sealed class del_ret_ulong_param_float : Il2CppSystem.MulticastDelegate
         // EndInvoke.
         void** ptr2 = stackalloc void*[1];
         ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         // Must run before unboxing, since the returned pointer is not usable when the call threw.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The result comes back as a boxed UInt64; all 8 bytes are read from the start of the

@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             System.IntPtr* intPtr = stackalloc System.IntPtr[(int)1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // il2cpp_runtime_invoke reports a managed exception through exc instead of throwing.
-            System.IntPtr exc = default; System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallDelegates.del_ret_ulong_param_int_int_int_bool_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            System.IntPtr exc = default; System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallDelegates.del_ret_ulong_param_int_int_int_bool_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This must run before unboxing, since after an exception ret is not a usable boxed
             // value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

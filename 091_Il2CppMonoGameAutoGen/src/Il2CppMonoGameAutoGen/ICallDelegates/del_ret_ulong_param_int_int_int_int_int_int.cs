@@ -33,7 +33,7 @@ public sealed class del_ret_ulong_param_int_int_int_int_int_int : Il2CppSystem.M
         void** array = stackalloc void*[1];
         // A null result is passed through as a null pointer, unlike this, which must not be null.
         array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         // Rethrows any native exception before the return value is touched, so a failed call never
         // reaches the unbox below.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -33,7 +33,7 @@ public sealed class del_ret_ulong_param_int_int_int_int_int_int_int : Il2CppSyst
         void** array = stackalloc void*[1];
         // A null result becomes a null pointer here, while this is required to be non-null.
         array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         // Surfaces a native exception as a managed one before the returned box is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The UInt64 arrives boxed; the unboxed pointer is dereferenced to read its eight bytes.

@@ -32,7 +32,7 @@ public sealed class del_ret_ulong_param_int_ulong_ulong : Il2CppSystem.Multicast
         void** array = stackalloc void*[1];
         // Passing a null result sends a null pointer; this, by contrast, must not be null.
         array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         // Any native exception is rethrown here, before the return box is dereferenced.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Reads the UInt64 out of the boxed value the runtime returns.

@@ -30,7 +30,7 @@ public sealed class del_ret_ulong_param_long : Il2CppSystem.MulticastDelegate
         void** array = stackalloc void*[1];
         // A null result is forwarded as a null pointer.
         array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         // Turns a pending native exception into a managed throw before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The return value is boxed; the UInt64 is read through the unboxed pointer.

@@ -30,7 +30,7 @@ public sealed class del_ret_ulong_param_long_int : Il2CppSystem.MulticastDelegat
         void** array = stackalloc void*[1];
         // Null is allowed here and is passed as a null pointer.
         array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         // Native exceptions are raised here, before unboxing the result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The UInt64 result is unboxed and read as eight bytes.

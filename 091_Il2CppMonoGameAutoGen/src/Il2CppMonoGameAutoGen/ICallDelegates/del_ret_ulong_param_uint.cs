@@ -42,7 +42,7 @@ public sealed class del_ret_ulong_param_uint : Il2CppSystem.MulticastDelegate
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The native call reports failure through the out exception pointer rather than by
 		// throwing, so it must be checked next.
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the ulong boxed; unboxing yields a pointer to the raw eight bytes,
 		// which are read directly.

@@ -41,7 +41,7 @@ public sealed class del_ret_ulong_param_ulong : Il2CppSystem.MulticastDelegate
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// Native exceptions come back through the out pointer, not as managed throws, so the next
 		// line must inspect it.
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result arrives boxed; the unboxed pointer is read as a raw ulong.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -38,7 +38,7 @@ public sealed class del_ret_ulong_param_ulong_byte_byte : Il2CppSystem.Multicast
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// Any native exception is written to the out pointer, not thrown, and is raised on the
 		// next line.
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads the eight raw bytes of the boxed ulong result.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
 			// passed as a null pointer, not rejected here.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(intPtr + (IntPtr.Size * 0)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			// A native exception comes back through ptr, not as a thrown error, so it must be
 			// raised before the return value is read, or a failed call would unbox a bad result.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -32,7 +32,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
 			// Holds only the async result pointer; the three ints belong to the begin call.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(intPtr + (IntPtr.Size * 0)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			// Raises any runtime exception captured in ptr before the return value is touched.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime hands back a boxed value, unboxed here and read as a ulong.

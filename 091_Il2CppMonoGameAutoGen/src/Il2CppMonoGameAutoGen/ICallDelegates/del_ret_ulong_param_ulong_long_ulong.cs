@@ -33,7 +33,7 @@ public sealed class del_ret_ulong_param_ulong_long_ulong : Il2CppSystem.Multicas
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Must come before the unbox, since on failure the returned pointer is not a boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr);

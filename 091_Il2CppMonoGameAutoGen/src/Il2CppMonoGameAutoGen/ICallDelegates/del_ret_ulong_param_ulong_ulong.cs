@@ -33,7 +33,7 @@ public sealed class del_ret_ulong_param_ulong_ulong : Il2CppSystem.MulticastDele
 		// Only the async result is passed natively, so a single stack slot is enough.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception becomes a managed throw before the result pointer is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result arrives boxed; the first eight bytes of the box payload hold the ulong.

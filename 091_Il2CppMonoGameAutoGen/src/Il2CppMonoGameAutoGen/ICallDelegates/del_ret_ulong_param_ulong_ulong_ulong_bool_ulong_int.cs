@@ -35,7 +35,7 @@ public sealed class del_ret_ulong_param_ulong_ulong_ulong_bool_ulong_int : Il2Cp
 		// One slot holds the result pointer; a null result is passed as a null pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Rethrows a native failure so the unbox below never reads a missing value.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the returned ulong from the native box.

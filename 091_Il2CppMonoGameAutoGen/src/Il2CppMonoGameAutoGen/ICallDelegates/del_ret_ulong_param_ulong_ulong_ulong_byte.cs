@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // side as a null pointer.
             __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // IL2CPP Call il2cpp_runtime_invoke
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ulong_param_ulong_ulong_ulong_byte.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ulong_param_ulong_ulong_ulong_byte.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
             // Any native exception is rethrown here, before the return value is unboxed. On
             // failure the result is never read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // managed side.
             __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // IL2CPP Call il2cpp_runtime_invoke
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ushort_param_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ushort_param_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
             // The check has to come before the unbox: if the call threw, the result pointer cannot
             // be unboxed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

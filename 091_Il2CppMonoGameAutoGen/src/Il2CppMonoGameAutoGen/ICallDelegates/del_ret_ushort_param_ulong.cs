@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // A null IAsyncResult is sent as a null pointer, with no managed-side check.
             __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // IL2CPP Call il2cpp_runtime_invoke
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ushort_param_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_ushort_param_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
             // A native exception is turned into a managed one here, so the unbox below runs only
             // after a successful call.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

@@ -38,7 +38,7 @@ public sealed class del_ret_ushort_param_ulong_int : Il2CppSystem.MulticastDeleg
         // A null result is passed on as a zero pointer, and the native EndInvoke decides what to
         // do with it.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt16_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is rethrown here before the return value is read, so a failed call
         // never reaches the unbox.
         Il2CppException.RaiseExceptionIfNecessary(exception);

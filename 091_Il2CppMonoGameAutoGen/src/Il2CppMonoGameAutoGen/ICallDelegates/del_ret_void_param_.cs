@@ -35,7 +35,7 @@ public sealed class del_ret_void_param_ : Il2CppSystem.MulticastDelegate
         nint exception = default;
         // Invoke has no parameters, so a null argument array is passed instead of a stack buffer.
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any exception thrown inside the native delegate surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -50,7 +50,7 @@ public sealed class del_ret_void_param_ : Il2CppSystem.MulticastDelegate
         // Either argument may be null and is then passed as a zero pointer.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native result maps to null. Otherwise the pooled wrapper for that pointer is
         // returned.
@@ -67,7 +67,7 @@ public sealed class del_ret_void_param_ : Il2CppSystem.MulticastDelegate
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         // The return value is ignored because the native EndInvoke returns void. Exceptions from
         // the asynchronous call are still raised on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // signature.
             void** param = stackalloc void*[1];
             param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, ptr, param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, ptr, param, out exc);
             // A native exception caught in exc is rethrown here as a managed exception; without
             // this call, failures would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

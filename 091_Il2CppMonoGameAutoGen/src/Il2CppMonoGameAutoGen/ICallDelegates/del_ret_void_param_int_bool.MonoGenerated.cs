@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // The single argument slot holds the async result, since this signature has no byref
             // values to return.
             param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, ptr, param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, ptr, param, out exc);
             // Any native exception left in exc is thrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

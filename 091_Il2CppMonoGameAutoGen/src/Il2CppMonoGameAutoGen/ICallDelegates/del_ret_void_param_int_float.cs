@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             *(IntPtr*)(intPtrPtr + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // The exception slot is filled by the runtime if the native EndInvoke throws. The
             // returned pointer carries no value because the method returns void.
-            IntPtr methodResult = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref intPtr);
+            IntPtr methodResult = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, out intPtr);
             // Turns a native exception into a managed throw. Leaving this out would let native
             // failures pass unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

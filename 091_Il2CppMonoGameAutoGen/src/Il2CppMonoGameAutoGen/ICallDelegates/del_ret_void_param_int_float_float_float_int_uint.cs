@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             *(IntPtr*)(intPtrPtr + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // Any native exception lands in the exception slot and is not returned. The void
             // method yields no usable return value.
-            IntPtr methodResult = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref intPtr);
+            IntPtr methodResult = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, out intPtr);
             // Rethrows a native exception on the managed side.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -51,7 +51,7 @@ public sealed class del_ret_void_param_ulong_float_float_float : Il2CppSystem.Mu
         *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         // The return pointer is ignored because the method is void. Errors arrive only through the
         // exception slot.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_float_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, ref value2);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_float_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, out value2);
         // Rethrows a native exception as a managed one. A zero slot means the call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }

@@ -53,7 +53,7 @@ public sealed class del_ret_void_param_ulong_float_float_uint : Il2CppSystem.Mul
         *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         // A void method, so the returned pointer carries no result. Failure is reported only
         // through the exception slot, which is passed by reference.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_float_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, ref value2);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_float_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, out value2);
         // Turns a native exception pointer into a managed exception. It does nothing when the slot
         // is still zero.
         Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -49,7 +49,7 @@ public sealed class del_ret_void_param_ulong_float_int : Il2CppSystem.MulticastD
         *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
         // Void method, so the returned pointer is unused. Any native exception is written into
         // value2.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, ref value2);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_float_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)value, out value2);
         // Raises a managed exception for a non-zero exception slot and otherwise returns normally.
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }

@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The argument slot holds the raw native pointer of the result object. A null result
             // is passed as a zero pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception is stored in exc rather than thrown, so it must be rethrown here
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);

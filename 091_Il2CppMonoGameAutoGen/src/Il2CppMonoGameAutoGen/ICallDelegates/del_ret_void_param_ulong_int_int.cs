@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // EndInvoke as a null pointer rather than failing here.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // The returned pointer is ignored because the native method returns void.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             // Rethrows any native exception as a managed one, so a native failure is not silently
             // dropped.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The argument block must match the native signature in count and order, or the
             // runtime reads the wrong pointers.
-            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_int_int_int_ulong_int_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_int_int_int_ulong_int_int_int_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // Turns a non-zero exception pointer into a managed exception; skipping this would
             // drop native errors silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

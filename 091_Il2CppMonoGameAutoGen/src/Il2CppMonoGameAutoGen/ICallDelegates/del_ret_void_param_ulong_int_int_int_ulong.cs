@@ -32,7 +32,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Single argument slot for the async result, matching the native EndInvoke signature.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A non-zero exception pointer becomes a managed exception here; otherwise nothing
             // happens.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -31,7 +31,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // One slot for the async result, the only argument the native EndInvoke expects.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // Converts a non-zero native exception pointer into a thrown managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

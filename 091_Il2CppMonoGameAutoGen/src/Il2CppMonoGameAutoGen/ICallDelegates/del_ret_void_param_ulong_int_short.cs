@@ -31,7 +31,7 @@ public sealed class del_ret_void_param_ulong_int_short : Il2CppSystem.MulticastD
         nint* args = stackalloc nint[1];
         // A null result is passed through as a null pointer rather than rejected here.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
-        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_short.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_short.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         // Any exception the native call reported through exc is rethrown as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -31,7 +31,7 @@ public sealed class del_ret_void_param_ulong_int_uint_bool : Il2CppSystem.Multic
         nint* args = stackalloc nint[1];
         // A null result becomes a null pointer and is left for the native side to handle.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
-        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_uint_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_uint_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         // Rethrows in managed code any exception the native EndInvoke reported.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -32,7 +32,7 @@ public sealed class del_ret_void_param_ulong_int_ulong : Il2CppSystem.MulticastD
         nint* args = stackalloc nint[1];
         // A null result is passed on as a null pointer.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
-        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         // Turns an exception reported by the native call into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // The native invoke reads its arguments from this array of object pointers. It lives
             // on the stack, so it is valid only for the duration of this call.
             nint* __args = stackalloc nint[1] { __ptrArg0 };
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // Rethrows a native exception as a managed one. Without this, a failure inside
             // EndInvoke would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // A one-slot argument array for the IAsyncResult pointer. It is on the stack and only
             // valid during the invoke.
             nint* __args = stackalloc nint[1] { __ptrArg0 };
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // Turns a native exception into a managed throw. This is the only way a failed
             // EndInvoke is reported.
             Il2CppException.RaiseExceptionIfNecessary(exc);

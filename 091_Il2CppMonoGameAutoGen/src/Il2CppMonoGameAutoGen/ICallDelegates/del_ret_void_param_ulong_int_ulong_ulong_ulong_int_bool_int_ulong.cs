@@ -29,7 +29,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong_int_bool_int_
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The return value is void for EndInvoke, so the result pointer is not read; only the
 		// exception slot matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception written into the out slot is rethrown here as a managed exception, so
 		// callers see failures from the asynchronous call.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -26,7 +26,7 @@ public sealed class del_ret_void_param_ulong_int_ulong_ulong_ulong_int_bool_int_
 		// One pointer slot is enough because EndInvoke takes only the async result.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Any native exception caught by the runtime call is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -25,7 +25,7 @@ public sealed class del_ret_void_param_ulong_long : Il2CppSystem.MulticastDelega
 		// A single pointer slot holds EndInvoke's only argument.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Native exceptions from the runtime call are rethrown here as managed ones.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

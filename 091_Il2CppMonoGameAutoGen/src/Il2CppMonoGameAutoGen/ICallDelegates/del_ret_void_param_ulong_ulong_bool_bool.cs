@@ -45,7 +45,7 @@ public sealed class del_ret_void_param_ulong_ulong_bool_bool : MulticastDelegate
 		// One pointer slot for the single argument passed to the native EndInvoke.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Rethrows any exception the native call reported through exc.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -44,7 +44,7 @@ public sealed class del_ret_void_param_ulong_ulong_bool_float : MulticastDelegat
 		// The native call reads its arguments from this one-slot pointer array.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A non-zero exc from the native call becomes a managed exception here.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

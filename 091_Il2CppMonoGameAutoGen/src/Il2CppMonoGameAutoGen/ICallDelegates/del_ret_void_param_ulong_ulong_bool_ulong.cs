@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The native method returns void, so the returned value is not read.
-            IntPtr rva = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_bool_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr rva = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_bool_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception is surfaced as a managed exception here. Without this it would be
             // silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);

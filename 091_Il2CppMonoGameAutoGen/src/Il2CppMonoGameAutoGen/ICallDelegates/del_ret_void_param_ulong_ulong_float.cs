@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // Nothing is returned for a void EndInvoke, so the value is unused.
-            IntPtr rva = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr rva = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Rethrows any exception raised inside the native EndInvoke as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -49,7 +49,7 @@ public sealed class del_ret_void_param_ulong_ulong_int_int_int : Il2CppSystem.Mu
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// A native exception is not thrown across the boundary. It comes back through exc instead
 		// and stays zero on success.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Rethrows any native exception as a managed one, so callers see failures from the native
 		// EndInvoke.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -44,7 +44,7 @@ public sealed class del_ret_void_param_ulong_ulong_int_int_int_int_bool_int : Il
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// Any native exception is reported through exc rather than raised directly.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Turns a nonzero exc into a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
             // A null result is passed as a null pointer, while the target object must be non-null;
             // the return pointer is ignored because the method returns void.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // The native call reports failure through the out pointer, so this check must follow
             // every invoke or errors would be silently lost.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The result handle may be null, but the target may not; the returned pointer is
             // unused because the method returns void.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Native failures come back only through the exception pointer, so they must be
             // checked here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

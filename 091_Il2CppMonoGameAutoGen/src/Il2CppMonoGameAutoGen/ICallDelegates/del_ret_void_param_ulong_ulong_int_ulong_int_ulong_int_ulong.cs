@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
             // The result pointer may be null while the target must not be; the void return value
             // is discarded.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_int_ulong_int_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Without this check a native exception raised during EndInvoke would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

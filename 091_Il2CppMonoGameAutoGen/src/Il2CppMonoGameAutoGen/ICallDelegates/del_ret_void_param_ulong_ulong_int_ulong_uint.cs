@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
             // A null result is passed as a null pointer; the return pointer is ignored for this
             // void method.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_int_ulong_uint.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // This is the only place a native failure from EndInvoke is reported.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -35,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             // EndInvoke returns void natively, so the returned pointer is ignored; failures come
             // back only through exceptionPtr.
-            System.IntPtr returnedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)(args)), ref exceptionPtr);
+            System.IntPtr returnedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)(args)), out exceptionPtr);
             // Turns a native exception recorded by the invoke into a thrown managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }

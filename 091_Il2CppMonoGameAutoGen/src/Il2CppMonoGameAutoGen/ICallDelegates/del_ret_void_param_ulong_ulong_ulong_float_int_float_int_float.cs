@@ -49,7 +49,7 @@ public sealed class del_ret_void_param_ulong_ulong_ulong_float_int_float_int_flo
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(result)
 		};
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			void* ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The result handle is passed by address as the single argument slot; any native
 			// exception lands in zero rather than being thrown.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref zero);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out zero);
 			// Turns a native exception captured in zero into a managed throw; when zero stays
 			// default nothing is raised.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			void* ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The argument array holds one slot, the address of the result pointer; native
 			// exceptions are reported through zero.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref zero);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ulong_ulong_ulong_ulong.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out zero);
 			// Throws the managed form of any native exception recorded in zero; a default zero
 			// means the call succeeded.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -24,7 +24,7 @@ public sealed class del_ret_void_param_ulong_ushort : Il2CppSystem.MulticastDele
 			void* ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// EndInvoke receives the async result through a one-element argument array; failures
 			// come back in zero.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref zero);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out zero);
 			// Raises a managed exception only if the native call set zero.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

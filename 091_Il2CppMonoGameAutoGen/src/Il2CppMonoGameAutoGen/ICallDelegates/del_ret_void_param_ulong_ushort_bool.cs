@@ -24,7 +24,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			void* ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The single argument slot points at the async result handle; a native exception is
 			// written to zero instead of thrown.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref zero);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort_bool.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out zero);
 			// Converts a non-default zero into a managed exception; otherwise returns normally.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
 			void* ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The async result handle goes in by address as the only argument; zero receives any
 			// native exception.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref zero);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_void_param_ulong_ushort_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out zero);
 			// Rethrows a native exception captured in zero as a managed one; a default zero raises
 			// nothing.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);

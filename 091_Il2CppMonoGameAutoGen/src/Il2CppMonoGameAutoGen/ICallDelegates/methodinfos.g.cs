@@ -187,7 +187,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr exception = default(System.IntPtr);
             System.IntPtr* args = stackalloc System.IntPtr[(int)1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }

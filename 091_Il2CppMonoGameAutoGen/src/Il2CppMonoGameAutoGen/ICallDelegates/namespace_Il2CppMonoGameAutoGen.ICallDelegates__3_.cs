@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // Only the async result is passed. A null result becomes a zero pointer and its
             // handling is left to the native side.
             array[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Color_param_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref il2cppException);
+            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Color_param_ulong_float.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2cppException);
             // Native exceptions come back through the out pointer and must be raised before the
             // returned value is read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

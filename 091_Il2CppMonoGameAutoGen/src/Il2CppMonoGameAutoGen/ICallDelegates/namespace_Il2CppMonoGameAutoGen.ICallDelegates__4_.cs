@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // The argument array holds one slot, the async result, which may be a zero pointer
             // when null.
             array[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Color_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref il2cppException);
+            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Color_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Color_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2cppException);
             // Any native exception is raised here; reading the return value first would use an
             // invalid result.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             var array = stackalloc void*[1];
             // A null async result is passed as a zero pointer.
             array[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Keyframe_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Keyframe_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref il2cppException);
+            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(del_ret_UnityEngine_Keyframe_param_ulong_int.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Keyframe_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2cppException);
             // Must run before unboxing; if the native call failed, its returned pointer is not a
             // valid result.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -308,7 +308,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
     // A static method is invoked with a null instance pointer. Any exception raised on the native
     // side is not thrown here; it is written into exc and surfaced by the next line, so that check
     // must stay directly after every invoke.
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     // This turns the native exception pointer into a managed throw. When exc stays zero, nothing
     // is thrown and the method returns normally.
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -322,7 +322,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
     // The native method takes no parameters, so a null argument array is passed instead of
     // allocating an empty one.
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B31E32F2_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B31E32F2_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   
@@ -332,7 +332,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
   {
     global::System.IntPtr exc = default;
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   
@@ -342,7 +342,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
   {
     global::System.IntPtr exc = default;
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B8DA8E4A_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B8DA8E4A_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   
@@ -352,7 +352,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
   {
     global::System.IntPtr exc = default;
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DAE68C4_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DAE68C4_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   
@@ -362,7 +362,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
   {
     global::System.IntPtr exc = default;
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BAC4D112_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BAC4D112_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   
@@ -372,7 +372,7 @@ public abstract class DotsAvatarICallExport : global::Il2CppSystem.Object
   {
     global::System.IntPtr exc = default;
     var __params = (global::System.IntPtr*) null;
-    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) __params, ref exc);
+    global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) __params, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     // il2cpp_runtime_invoke hands back a value-type result boxed as an Il2Cpp object, so the
     // 64-bit value is read from the unboxed payload. If a native exception was reported, the call

@@ -29,7 +29,7 @@ public abstract class StringTransportConfigICallExport : Il2CppSystem.Object
         __params__[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         // Copies the managed name into a new native string before the call.
         __params__[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params__, ref __exception__);
+        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params__, out __exception__);
         // Raises any native exception as a managed one, so a failed registration is not silently
         // ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
@@ -47,7 +47,7 @@ public abstract class StringTransportConfigICallExport : Il2CppSystem.Object
     {
         var __exception__ = default(System.IntPtr);
         var __params__ = stackalloc nint[0];
-        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params__, ref __exception__);
+        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params__, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
         // Unboxes the boxed UInt64 that the native method returns; this line is reached only when
         // no exception was raised.

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             (*(ptr + 1)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr exc = default(IntPtr);
             // Static call with a zero target pointer.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 // Native exceptions surface here as managed ones.
 Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
@@ -56,7 +56,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
         public static ulong icall_FF891684()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF891684_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF891684_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read as a 64-bit unsigned value, matching the declared native
             // return type.
@@ -68,7 +68,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
         public static ulong icall_898A3523()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unboxing rule: the native return must be a 64-bit unsigned value.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(returnValue);

@@ -99,7 +99,7 @@ public abstract class CombineDynamicObjDataICallExport : Il2CppSystem.Object
 		args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// A null instance pointer is passed because the target is static. The return value is
 		// unused since the method returns void.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Rethrows a native exception as a managed one. Without this, native failures would pass
 		// silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -114,7 +114,7 @@ public abstract class CombineDynamicObjDataICallExport : Il2CppSystem.Object
 	{
 		nint exception = default(nint);
 		void** args = null;
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exception);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native runtime returns value types boxed, so the result is unboxed and its 8 bytes
 		// are read as a ulong. This relies on the result being non-null.

@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is IntPtr.Zero because the native method is static.
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataColorICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataColorICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // Turns a native exception reported through __exception into a managed throw. The call
             // returns normally only when the native side did not throw.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             IntPtr __exception = default(IntPtr);
             // The native method takes no parameters, so no argument array is passed.
             var __args = (void**) null;
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataColorICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataColorICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // runtime_invoke returns a value-type result boxed. Unboxing yields a pointer to its
             // 8-byte payload, which is read as a ulong.

@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             // assemblyName is marshalled into a native string before the call.
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // No instance pointer is given because Register is static on the native side.
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // A native exception is rethrown here as a managed one, so nothing after this line
             // runs when the native call fails.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -93,7 +93,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             IntPtr __exception = default(IntPtr);
             // No native parameters, so the argument array is null.
             var __args = (void**) null;
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.DynamicObjDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The ulong result comes back boxed. The payload is read through the unboxed pointer.
             return *(ulong*) IL2CPP.il2cpp_object_unbox(__directPtr);

@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is zero because the native Register is static.
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.LayerMeshDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.LayerMeshDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // A native exception becomes a managed throw here. A normal return means registration
             // raised nothing natively.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             IntPtr __exception = default(IntPtr);
             // No parameters, so no argument array.
             var __args = (void**) null;
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.LayerMeshDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.LayerMeshDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The boxed ulong result is unboxed and its 8 bytes are read directly.
             return *(ulong*) IL2CPP.il2cpp_object_unbox(__directPtr);

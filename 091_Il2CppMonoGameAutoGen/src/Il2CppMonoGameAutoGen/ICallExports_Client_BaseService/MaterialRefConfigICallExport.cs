@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             var __args = stackalloc IntPtr[2];
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.MaterialRefConfigICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.MaterialRefConfigICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
         {
             IntPtr __exception = default(IntPtr);
             var __args = (void**) null;
-            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.MaterialRefConfigICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception);
+            IntPtr __directPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_Client_BaseService.MaterialRefConfigICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The ulong result arrives boxed and is read from its unboxed payload.
             return *(ulong*) IL2CPP.il2cpp_object_unbox(__directPtr);

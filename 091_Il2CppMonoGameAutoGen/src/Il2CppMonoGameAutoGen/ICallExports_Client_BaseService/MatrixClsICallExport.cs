@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             *(IntPtr*)((IntPtr)ptr + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Register is static, so the instance argument is IntPtr.Zero. Any native exception
             // comes back in val instead of being thrown across the boundary.
-            IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out val);
             // Turns a native exception reported in val into a managed one. This must follow the
             // invoke directly, before any result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
@@ -81,7 +81,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
         {
             IntPtr val = default(IntPtr);
             // The returned pointer refers to a boxed ulong, not to the value itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_icall_FF891684_Private_Static_UInt64_0, IntPtr.Zero, null, ref val);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_icall_FF891684_Private_Static_UInt64_0, IntPtr.Zero, null, out val);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
             // Unboxing yields a pointer to the raw 8 bytes, which are read as a ulong. This read
             // is only valid once the exception check above has passed.
@@ -95,7 +95,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
         public unsafe static ulong icall_898A3523()
         {
             IntPtr val = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref val);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatrixClsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out val);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

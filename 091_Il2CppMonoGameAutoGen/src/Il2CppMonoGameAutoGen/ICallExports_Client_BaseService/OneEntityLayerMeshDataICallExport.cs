@@ -83,7 +83,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             *(IntPtr*)((IntPtr)ptr + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so no instance is passed. A native failure is reported through val
             // rather than thrown.
-            IL2CPP.il2cpp_runtime_invoke(OneEntityLayerMeshDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(OneEntityLayerMeshDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out val);
             // Must run before returning, or a native failure in Register would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
         }
@@ -96,7 +96,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
         {
             IntPtr val = default(IntPtr);
             // Passing null for the arguments is correct only because the native method takes none.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(OneEntityLayerMeshDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref val);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(OneEntityLayerMeshDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out val);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
             // Reads 8 bytes from the unboxed value. The width must match the native UInt64 return
             // type.

@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
             *(IntPtr*)((IntPtr)ptr + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so the instance is IntPtr.Zero. Exceptions come back through val.
-            IL2CPP.il2cpp_runtime_invoke(OneLayerMeshDataConfigICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(OneLayerMeshDataConfigICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out val);
             // Raises any native exception as a managed one, before control returns to the caller.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
         }
@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService
         {
             IntPtr val = default(IntPtr);
             // The result pointer is a boxed value and is only read after the exception check.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(OneLayerMeshDataConfigICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref val);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(OneLayerMeshDataConfigICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out val);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
             // Dereferences the unboxed data as an 8-byte unsigned integer.
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -51,7 +51,7 @@ public abstract class StructDynamicObjDataICallExport : Il2CppSystem.Object
         __params__[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so no instance pointer is passed; the returned object is unused because
         // the method returns void.
-        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params__, ref __exception__);
+        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params__, out __exception__);
         // Turns a native exception reported through the out pointer into a managed one; without
         // this, native failures would be silently dropped.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
@@ -91,7 +91,7 @@ public abstract class StructDynamicObjDataICallExport : Il2CppSystem.Object
         // Zero-length buffer because the native method takes no arguments; a pointer is still
         // passed because the invoke call expects one.
         var __params__ = stackalloc nint[0];
-        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params__, ref __exception__);
+        var __result__ = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params__, out __exception__);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
         // The native method returns a boxed UInt64, so the result is unboxed and read as a ulong;
         // if the call threw, the previous line has already raised and this read never runs.

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService_DownLoadSystem
             (*(ptr + 1)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr exc = default(IntPtr);
             // Invoked as a static method with a zero target pointer.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 // A native exception is rethrown as a managed one.
 Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
@@ -92,7 +92,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
             (*(ptr + 1)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr exc = default(IntPtr);
             // Static invoke: the target pointer is zero and no result is read.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 // Raises any native exception before returning.
 Il2CppException.RaiseExceptionIfNecessary(exc);
             return;

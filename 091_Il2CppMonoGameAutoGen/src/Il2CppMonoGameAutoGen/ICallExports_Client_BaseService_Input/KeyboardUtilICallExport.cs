@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService_Input
             (*(ptr + 1)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr exc = default(IntPtr);
             // Static call: the target pointer is zero and the result is unused.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 // Turns a native exception into a managed throw before returning.
 Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
@@ -52,7 +52,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
         public static int icall_BDE6A132()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BDE6A132_Private_Static_Int32_0, IntPtr.Zero, null, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BDE6A132_Private_Static_Int32_0, IntPtr.Zero, null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read as a 32-bit int, which must match the native return type.
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -63,7 +63,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
         public static ulong icall_898A3523()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the boxed result as a 64-bit unsigned value; reading it at another width would
             // misread memory.

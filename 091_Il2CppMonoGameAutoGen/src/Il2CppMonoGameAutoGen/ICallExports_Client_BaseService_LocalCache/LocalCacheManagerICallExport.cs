@@ -62,7 +62,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_BaseService_LocalCache
             // exception object.
             IntPtr exc = default(IntPtr);
             // Static method, so the instance pointer is zero.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 // Must run before the return so a native exception becomes a managed one instead of being lost.
 Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
@@ -73,7 +73,7 @@ Il2CppException.RaiseExceptionIfNecessary(exc);
         public static bool icall_28466D24()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_28466D24_Private_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_28466D24_Private_Static_Boolean_0, IntPtr.Zero, null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
             // A value-type result comes back boxed, so it is unboxed and read as a bool; the
             // native method must return that exact type.

@@ -40,7 +40,7 @@ public abstract class FakeGIManagerICallExport : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(host),
 			IL2CPP.ManagedStringToIl2Cpp(assemblyName)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -52,7 +52,7 @@ public abstract class FakeGIManagerICallExport : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
 		// The call takes no arguments and yields a boxed UInt64.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reads the unboxed value as an unsigned 64-bit integer; reading it as a signed type would
 		// change large values.

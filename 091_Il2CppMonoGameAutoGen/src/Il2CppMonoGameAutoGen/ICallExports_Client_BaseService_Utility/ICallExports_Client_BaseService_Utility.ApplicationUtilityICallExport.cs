@@ -54,7 +54,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 		};
 		// Null instance pointer because the target is static; the return value is unused since the
 		// method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -66,7 +66,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// A null argument array is valid here because the native method takes no parameters.
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_691C5BE0_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_691C5BE0_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -77,7 +77,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B7904_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B7904_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,7 +88,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ACC960B3_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ACC960B3_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DF1C4937_Private_Static_Int64_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DF1C4937_Private_Static_Int64_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed Int64, so the result is unboxed and read as eight bytes;
 		// an exception is raised before this point, so a failed call never reaches the unbox.
@@ -113,7 +113,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6C1687FA_Private_Static_Int64_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6C1687FA_Private_Static_Int64_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(long*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -125,7 +125,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_932B6517_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_932B6517_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -136,7 +136,7 @@ public abstract class ApplicationUtilityICallExport : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5D2006C1_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5D2006C1_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

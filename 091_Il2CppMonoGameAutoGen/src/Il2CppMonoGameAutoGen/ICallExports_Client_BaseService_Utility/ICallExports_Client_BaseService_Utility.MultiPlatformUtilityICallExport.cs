@@ -27,7 +27,7 @@ public abstract class MultiPlatformUtilityICallExport : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(host),
 			IL2CPP.ManagedStringToIl2Cpp(assemblyName)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -39,7 +39,7 @@ public abstract class MultiPlatformUtilityICallExport : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// No parameters, so no argument buffer is allocated.
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F24A3387_Private_Static_Void_0, IntPtr.Zero, (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F24A3387_Private_Static_Void_0, IntPtr.Zero, (void**)param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

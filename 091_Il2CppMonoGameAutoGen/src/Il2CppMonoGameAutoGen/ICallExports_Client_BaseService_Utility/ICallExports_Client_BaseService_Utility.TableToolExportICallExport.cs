@@ -37,7 +37,7 @@ public abstract class TableToolExportICallExport : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(host),
 			IL2CPP.ManagedStringToIl2Cpp(assemblyName)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows any native exception as a managed one, so a failed registration is never
 		// silent.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

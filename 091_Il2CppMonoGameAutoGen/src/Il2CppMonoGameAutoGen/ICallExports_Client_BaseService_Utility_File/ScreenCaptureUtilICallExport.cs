@@ -113,7 +113,7 @@ public abstract class ScreenCaptureUtilICallExport : Il2CppSystem.Object
         __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero; the result is ignored because the native
         // method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out ret);
         // Any native exception is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
@@ -125,7 +125,7 @@ public abstract class ScreenCaptureUtilICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // No arguments are passed to these parameterless native calls.
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7F71D093_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7F71D093_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The returned value-type struct is unboxed and copied by value out of the boxed object,
         // so the caller gets its own copy rather than a reference into native memory.
@@ -138,7 +138,7 @@ public abstract class ScreenCaptureUtilICallExport : Il2CppSystem.Object
     {
         IntPtr ret = IntPtr.Zero;
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_231C8880_Private_Static_Int32_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_231C8880_Private_Static_Int32_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // Unboxes a 32-bit integer result; a null box would make this dereference fail.
         return *(Int32*)IL2CPP.il2cpp_object_unbox(__result);
@@ -150,7 +150,7 @@ public abstract class ScreenCaptureUtilICallExport : Il2CppSystem.Object
     {
         IntPtr ret = IntPtr.Zero;
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E80142CA_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E80142CA_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // Unboxes an unsigned 64-bit result; the same non-null requirement applies.
         return *(UInt64*)IL2CPP.il2cpp_object_unbox(__result);

@@ -41,7 +41,7 @@ public abstract unsafe class IconTransformCollectorICallExport : Il2CppSystem.Ob
         *args = IL2CPP.Il2CppObjectBaseToPtr(host);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call with a null instance pointer; the void result is not read.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exceptionPtr);
         // Rethrows any native exception raised during registration as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }

@@ -82,7 +82,7 @@ public abstract class RenderPipelineManagerExternalICallExport : Il2CppSystem.Ob
         __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero; the returned object is not used because
         // the method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out ret);
         // Converts a native exception into a managed throw so failures are never silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
@@ -94,7 +94,7 @@ public abstract class RenderPipelineManagerExternalICallExport : Il2CppSystem.Ob
         IntPtr ret = IntPtr.Zero;
         // A null argument array is passed because the native method takes no parameters.
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_556F908C_Private_Static_Void_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_556F908C_Private_Static_Void_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

@@ -80,7 +80,7 @@ public abstract class MeshStreamingListConfigICallExport : Il2CppSystem.Object
         var __params = stackalloc IntPtr[2];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out ret);
         // Native exceptions surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
@@ -92,7 +92,7 @@ public abstract class MeshStreamingListConfigICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // No arguments are passed to this parameterless native method.
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The boxed 64-bit result is unboxed and copied out; this assumes the native method
         // returns a non-null boxed UInt64.

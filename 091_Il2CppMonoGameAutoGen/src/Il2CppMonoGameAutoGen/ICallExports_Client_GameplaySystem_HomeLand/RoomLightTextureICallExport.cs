@@ -90,7 +90,7 @@ public abstract class RoomLightTextureICallExport : Il2CppSystem.Object
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invocation, so the instance argument is zero.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out ret);
         // Rethrows any native exception captured in ret.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
@@ -102,7 +102,7 @@ public abstract class RoomLightTextureICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // Null argument list for a parameterless call.
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8F6658F7_Private_Static_Int32_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8F6658F7_Private_Static_Int32_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // Reads a 32-bit integer out of the boxed result; a null result would make this
         // dereference fail.

@@ -75,7 +75,7 @@ public abstract class Texture3DExtensionsICallExport : Il2CppSystem.Object
         var __params = stackalloc IntPtr[2];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out ret);
         // Native failures become managed exceptions here.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
@@ -87,7 +87,7 @@ public abstract class Texture3DExtensionsICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // The native method takes no arguments.
         var __params = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, ref ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__params, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The boxed result is read as an unsigned 64-bit value; it must be non-null.
         return *(UInt64*)IL2CPP.il2cpp_object_unbox(__result);

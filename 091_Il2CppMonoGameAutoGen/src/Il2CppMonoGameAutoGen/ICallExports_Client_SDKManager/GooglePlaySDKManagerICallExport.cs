@@ -51,7 +51,7 @@ public abstract unsafe class GooglePlaySDKManagerICallExport : Il2CppSystem.Obje
         // value do not reach the native side.
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Null instance pointer because the target is static; the void result pointer is ignored.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exceptionPtr);
         // A native exception comes back through exceptionPtr and is rethrown here as a managed
         // exception, before any result would be read.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -64,7 +64,7 @@ public abstract unsafe class GooglePlaySDKManagerICallExport : Il2CppSystem.Obje
         IntPtr exceptionPtr = default(IntPtr);
         // Null argument array is valid for a method with no parameters.
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The runtime returns value types boxed; unboxing yields a pointer to the 8-byte payload,
         // which is read as ulong.
@@ -77,7 +77,7 @@ public abstract unsafe class GooglePlaySDKManagerICallExport : Il2CppSystem.Obje
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Same boxed-result read as above; it only runs once the exception check has passed.
         return *(ulong*)IL2CPP.il2cpp_object_unbox(resultPtr);

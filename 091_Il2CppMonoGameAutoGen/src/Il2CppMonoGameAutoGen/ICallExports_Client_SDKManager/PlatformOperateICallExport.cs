@@ -95,7 +95,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, so the instance pointer is zero; the result of a void method is
         // discarded.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exceptionPtr);
         // Must run before anything else uses the call's outcome, so a native failure surfaces as a
         // managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -109,7 +109,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
         void** args = null;
         // No parameters, so a null argument array is passed; the returned pointer carries no value
         // for a void method.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7B8C75DA_Private_Static_Void_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7B8C75DA_Private_Static_Void_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -119,7 +119,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B29E9EC1_Private_Static_Boolean_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B29E9EC1_Private_Static_Boolean_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The boxed Boolean payload is read as a one-byte bool after the exception check.
         return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -131,7 +131,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_95FB3D46_Private_Static_Boolean_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_95FB3D46_Private_Static_Boolean_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
@@ -142,7 +142,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C0061674_Private_Static_Int32_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C0061674_Private_Static_Int32_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The boxed Int32 payload is read as 4 bytes; the read width must match the native return
         // type.
@@ -155,7 +155,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_38BDCDAF_Private_Static_Int64_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_38BDCDAF_Private_Static_Int64_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The boxed Int64 payload is read as 8 bytes; reading it as int would drop the high half.
         return *(long*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -167,7 +167,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4E0F2E86_Private_Static_Int32_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4E0F2E86_Private_Static_Int32_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
@@ -178,7 +178,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E75C427F_Private_Static_Int32_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E75C427F_Private_Static_Int32_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
@@ -189,7 +189,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5E9A703F_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5E9A703F_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The struct is copied out of the boxed payload, so the caller holds a value copy and not
         // the box.
@@ -202,7 +202,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2236F271_Private_Static_Void_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2236F271_Private_Static_Void_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -212,7 +212,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_70445D2A_Private_Static_Void_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_70445D2A_Private_Static_Void_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -222,7 +222,7 @@ public abstract unsafe class PlatformOperateICallExport : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = null;
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5B21496F_Private_Static_Void_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5B21496F_Private_Static_Void_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 

@@ -568,7 +568,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A zero instance pointer marks a static call. The return value is ignored because the
             // native method returns void.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             // Turns a native exception into a managed one. It must run before any use of the
             // result, or a failed call would be read as a success.
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
@@ -585,7 +585,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             IntPtr* __args = null;
             // The runtime returns the struct boxed as a native object, so the value must be
             // unboxed before use.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_61828B3B_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_61828B3B_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             // The exception is checked before unboxing, because a failed invoke gives no usable
             // boxed value.
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
@@ -601,7 +601,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_720F2DA8_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_720F2DA8_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -612,7 +612,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3B95911B_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3B95911B_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -623,7 +623,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_57F1FDBB_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_57F1FDBB_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -634,7 +634,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_57A48728_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_57A48728_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -645,7 +645,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AE2D4FFC_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AE2D4FFC_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -656,7 +656,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9C6A1C69_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9C6A1C69_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -667,7 +667,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7362D059_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7362D059_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -678,7 +678,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A1632C69_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A1632C69_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -689,7 +689,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_86D5B6_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_86D5B6_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -700,7 +700,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_802F763C_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_802F763C_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -711,7 +711,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_507A6C19_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_507A6C19_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -722,7 +722,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7D7013AC_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7D7013AC_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -733,7 +733,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6B05C60_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6B05C60_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -744,7 +744,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_235B75C1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_235B75C1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -755,7 +755,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F8FD4989_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F8FD4989_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -766,7 +766,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CE92C438_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CE92C438_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -777,7 +777,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_74D9B865_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_74D9B865_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -788,7 +788,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D86FEFF_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D86FEFF_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -799,7 +799,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B70A1D73_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B70A1D73_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -810,7 +810,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DA0BBFE2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DA0BBFE2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -821,7 +821,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92B5BAA3_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92B5BAA3_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -832,7 +832,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             // Reads exactly 8 bytes from the boxed data. If the native return type were ever
             // changed to anything other than a 64-bit value, this read would return garbage
@@ -846,7 +846,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             var __method_call_exception = IntPtr.Zero;
             IntPtr* __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __method_call_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __method_call_exception);
             Il2CppException.RaiseExceptionIfNecessary(__method_call_exception);
             // The exception check on the line above must stay ahead of this read, for the same
             // reason as in the array wrappers.

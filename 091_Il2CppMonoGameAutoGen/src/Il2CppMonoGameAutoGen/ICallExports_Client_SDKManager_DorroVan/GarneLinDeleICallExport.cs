@@ -60,7 +60,7 @@ public abstract class GarneLinDeleICallExport : Il2CppSystem.Object
         *(IntPtr*)(1 * sizeof(IntPtr) + (nint)ptr) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance pointer is zero. Any native exception is written into
         // intPtr rather than thrown here.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Turns a native exception into a managed one. The return value is ignored because the
         // native method returns void.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ public abstract class GarneLinDeleICallExport : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns a boxed value. It is unboxed and read as 64 bits, so a null
         // result here would fault instead of raising an exception.

@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static native methods take a null instance, and the argument array holds one pointer
 			// per parameter in declaration order: the host first, then the name.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out nativeException);
 			// A native exception is reported through the out pointer, not thrown; this call turns
 			// it into a managed exception, so it must come before any use of the result.
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
@@ -86,7 +86,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 			IntPtr* args = null;
 			// A parameterless native method is given a null argument array, so nothing is
 			// allocated on the stack here.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 			// The boxed result is unboxed and read as a 64-bit value; this read assumes the native
 			// method really returns a UInt64, so a change to the native signature would need a
@@ -160,7 +160,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// As in the error export, the call is static with the host and name in parameter
 			// order, and a native exception is raised afterwards.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -169,7 +169,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 		{
 			IntPtr nativeException = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 			// The result is read as a boxed 64-bit value, just as in the other export classes.
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -225,7 +225,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The argument order must match the native Register signature: host first, then
 			// assembly name.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 
@@ -234,7 +234,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
 		{
 			IntPtr nativeException = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref nativeException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out nativeException);
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 			// The boxed return is unboxed as a UInt64, so it has to match the native return type.
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);

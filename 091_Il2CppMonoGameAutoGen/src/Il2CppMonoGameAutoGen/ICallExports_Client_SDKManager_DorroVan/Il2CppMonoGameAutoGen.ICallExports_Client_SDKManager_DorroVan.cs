@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             ((System.IntPtr*)__params)[(int)1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The static method is invoked with a zero instance pointer; the returned pointer is
             // unused because the native method returns void.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, out exc);
             // Any native failure during registration surfaces here as a managed exception, so a
             // caller that catches it should treat the host registration as incomplete.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             void** __params = null;
             // A null parameter block is allowed here only because the native method takes no
             // arguments; passing a non-null block of the wrong length would misalign the call.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out exc);
             // An exception thrown on the native side is not raised by il2cpp_runtime_invoke
             // itself; it is only written into exc, and this call rethrows it as a managed
             // exception. Removing it would let a failed call return an unboxed garbage value.
@@ -126,7 +126,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             void** __params = stackalloc void*[2];
             ((System.IntPtr*)__params)[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             ((System.IntPtr*)__params)[(int)1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -136,7 +136,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             System.IntPtr exc = default(System.IntPtr);
             void** __params = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -147,7 +147,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             System.IntPtr exc = default(System.IntPtr);
             void** __params = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -213,7 +213,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             void** __params = stackalloc void*[2];
             ((System.IntPtr*)__params)[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             ((System.IntPtr*)__params)[(int)1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -223,7 +223,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             System.IntPtr exc = default(System.IntPtr);
             void** __params = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref exc);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(returnValue);
         }

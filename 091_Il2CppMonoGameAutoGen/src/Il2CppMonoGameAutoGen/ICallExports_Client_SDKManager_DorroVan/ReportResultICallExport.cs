@@ -55,7 +55,7 @@ public abstract class ReportResultICallExport : Il2CppSystem.Object
 		__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static invocation with a null instance; the void result is ignored.
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ret);
 		// A non-zero ret means the native side threw; it is raised here as a managed exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
@@ -66,7 +66,7 @@ public abstract class ReportResultICallExport : Il2CppSystem.Object
 		System.IntPtr ret = default;
 		// No parameters are passed to this native method.
 		void** __params = null;
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		// Unboxes the returned object and reads it as a UInt64.
 		return *(ulong*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPtr);

@@ -74,7 +74,7 @@ public abstract class XDAccessTokenICallExport : Il2CppSystem.Object
         *(IntPtr*)(1 * sizeof(IntPtr) + (nint)ptr) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Zero as the instance pointer marks a static call. Passing an object pointer here would
         // be a different call.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Must run before anything relies on the call having succeeded, because a native failure
         // only shows up through intPtr.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +90,7 @@ public abstract class XDAccessTokenICallExport : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The unboxed 64-bit value is read directly from native memory, and its meaning is defined
         // on the native side.

@@ -60,7 +60,7 @@ public abstract class XDConfigICallExport : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static method, so the instance pointer is zero. Native exceptions are reported through
 		// the out pointer instead of unwinding.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -70,7 +70,7 @@ public abstract class XDConfigICallExport : Il2CppSystem.Object
 	{
 		IntPtr exception = default;
 		IntPtr* parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the ulong boxed; the value is read from the unboxed payload.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -50,7 +50,7 @@ public abstract class XDGAnnouncementDictionaryWrapperICallExport : Il2CppSystem
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The null instance marks a static call; any native exception is collected into the
 		// exception variable.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		// Rethrows a native exception as a managed one so callers never see a silent failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -62,7 +62,7 @@ public abstract class XDGAnnouncementDictionaryWrapperICallExport : Il2CppSystem
 		IntPtr exception = default;
 		IntPtr* parms = null;
 		// No arguments, so a null argument array is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the returned object to get the ulong identifier.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -48,7 +48,7 @@ public abstract class XDGAnnouncementListWrapperICallExport : Il2CppSystem.Objec
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so no instance; failure comes back through the exception pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		// Turns a recorded native exception into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -60,7 +60,7 @@ public abstract class XDGAnnouncementListWrapperICallExport : Il2CppSystem.Objec
 		IntPtr exception = default;
 		IntPtr* parms = null;
 		// Parameterless export, so the argument array is null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result arrives boxed and is dereferenced as a ulong.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

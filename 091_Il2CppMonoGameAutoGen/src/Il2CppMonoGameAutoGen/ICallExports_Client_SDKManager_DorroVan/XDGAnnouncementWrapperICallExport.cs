@@ -112,7 +112,7 @@ public abstract class XDGAnnouncementWrapperICallExport : Il2CppSystem.Object
 		// The managed string is converted to a native runtime string before the call.
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static invoke with no instance; exceptions are captured, not thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		// Raises a managed exception if the native call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -124,7 +124,7 @@ public abstract class XDGAnnouncementWrapperICallExport : Il2CppSystem.Object
 		IntPtr exception = default;
 		IntPtr* parms = null;
 		// No parameters, so a null argument pointer is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parms, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the ulong out of the boxed return object.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -99,7 +99,7 @@ public abstract class XDGRestoredPurchaseWrapperICallExport : Il2CppSystem.Objec
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static method, so the instance argument is IntPtr.Zero; returnPtr is not read because
 		// Register returns void.
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ret);
 		// Turns a native exception reported through ret into a managed throw, so failures are not
 		// silently dropped.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -111,7 +111,7 @@ public abstract class XDGRestoredPurchaseWrapperICallExport : Il2CppSystem.Objec
 		System.IntPtr ret = default;
 		// This native method takes no arguments, so a null argument array is passed.
 		void** __params = null;
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		// The native call returns a boxed UInt64; unboxing yields a pointer to its payload, which
 		// is read as a ulong.

@@ -49,7 +49,7 @@ public abstract class XDGSkuDetailInfoAndroidWrapperICallExport : Il2CppSystem.O
 		__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Null instance pointer because Register is static.
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ret);
 		// Rethrows any native exception as a managed one.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
@@ -59,7 +59,7 @@ public abstract class XDGSkuDetailInfoAndroidWrapperICallExport : Il2CppSystem.O
 	{
 		System.IntPtr ret = default;
 		void** __params = null;
-		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, ref ret);
+		System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, __params, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		// Reads the unboxed UInt64 payload of the returned object.
 		return *(ulong*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPtr);

@@ -30,7 +30,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             IntPtr exc = IntPtr.Zero;
             // Static method, so the instance pointer is zero; any native exception lands in exc
             // instead of unwinding through this frame.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
             // Rethrows the captured native exception as a managed one; without this check a native
             // failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -102,7 +102,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             IntPtr exc = IntPtr.Zero;
             // No arguments, so the argument pointer is null and no stack buffer is needed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6573FF48_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6573FF48_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -119,7 +119,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         public unsafe static void icall_F5B153FB()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F5B153FB_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F5B153FB_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -134,7 +134,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         public unsafe static void icall_C075DD33()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C075DD33_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C075DD33_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -212,7 +212,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
             IntPtr exc = IntPtr.Zero;
             // Uses this class's own Register pointer, resolved in its static constructor, not the
             // other class's.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -253,7 +253,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan
         {
             IntPtr exc = IntPtr.Zero;
             // The return value is an object pointer to a boxed ulong, not the number itself.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the ulong boxed as an Il2Cpp object, so the value is read
             // from the unboxed data pointer; if the call threw, the line above raises before this

@@ -120,7 +120,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Coffee_UIExtensions
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Passing IntPtr.Zero as the instance is required because the native Register is
             // static; the returned pointer is unused since the method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Any exception thrown on the native side comes back through exc rather than
             // unwinding, so skipping this check would let failed registrations pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -186,7 +186,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client___New
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // IntPtr.Zero stands in for the instance because the target is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Native exceptions are surfaced here; without this check a failure would go
             // unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -200,7 +200,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client___New
             // This method takes no arguments, so a null argument array is passed instead of a
             // stackalloc buffer.
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exc);
             // The exception check must come before unboxing, because after a native exception the
             // result pointer cannot be relied on.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -268,7 +268,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Client_UI
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // IntPtr.Zero stands in for the instance because the target is static; the returned
             // pointer is unused.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Surfaces any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

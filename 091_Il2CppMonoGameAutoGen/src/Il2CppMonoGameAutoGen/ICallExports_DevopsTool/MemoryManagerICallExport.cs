@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DevopsTool {
             System.IntPtr __exception = IntPtr.Zero;
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // Native exceptions are surfaced as managed exceptions before the method returns.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DevopsTool {
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static void icall_565DFFB8() {
             System.IntPtr __exception = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_icall_565DFFB8_Private_Static_Void_0, IntPtr.Zero, (void**) null, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_icall_565DFFB8_Private_Static_Void_0, IntPtr.Zero, (void**) null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DevopsTool {
         public static System.UInt64 icall_898A3523() {
             System.IntPtr __exception = IntPtr.Zero;
             // The native invoke returns the UInt64 result boxed as a native object.
-            System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref __exception);
+            System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MemoryManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Unboxes the native object and reads the raw 8-byte value. The exception check above
             // must run first, because after a native throw the returned pointer may not hold a

@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia
 			// Converted to a native string, because the native method cannot take a managed string
 			// directly.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Rethrows any native failure here, before the call is treated as complete.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia
 			// There are no parameters, so the argument array is null.
 			IntPtr* ptr = null;
 			// A static method, so the instance pointer is zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_85BE7005_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_85BE7005_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed result is unboxed and read as a 4-byte int; the width must match the
 			// native Int32 return.
@@ -83,7 +83,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia
 			IntPtr* ptr = null;
 			// The same pattern as the method above: no arguments and a static target, with any
 			// exception checked before unboxing.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1A525FE4_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1A525FE4_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

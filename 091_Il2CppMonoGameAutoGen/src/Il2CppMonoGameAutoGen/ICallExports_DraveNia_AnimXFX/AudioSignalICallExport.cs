@@ -81,7 +81,7 @@ public abstract unsafe class AudioSignalICallExport : Il2CppSystem.Object
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Null instance because the method is static; any native error surfaces through the
         // exception pointer.
-        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
         // Converts a native failure into a managed exception before returning.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -97,7 +97,7 @@ public abstract unsafe class AudioSignalICallExport : Il2CppSystem.Object
         IntPtr exception = default;
         // No parameters, so no argument buffer is allocated.
         void** __args = null;
-        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxes the returned object and reads its 64-bit value; this relies on the exception
         // check above having passed.

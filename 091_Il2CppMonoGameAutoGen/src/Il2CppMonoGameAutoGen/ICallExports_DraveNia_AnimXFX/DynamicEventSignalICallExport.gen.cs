@@ -118,7 +118,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
             *(System.IntPtr*) (__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is IntPtr.Zero because the target is static. The returned
             // object is ignored, since the method returns void.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Turns a native exception into a managed throw. Without this, a failed registration
             // would return silently.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -134,7 +134,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
         {
             var __exception = System.IntPtr.Zero;
             // A null argument array is passed because the native method takes no parameters.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call boxes its ulong result, so the value is read by unboxing and
             // dereferencing as 8 bytes.

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
             *(System.IntPtr*) (__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so no instance pointer is passed. The void result is
             // discarded.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Rethrows any native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
         {
             var __exception = System.IntPtr.Zero;
             // The method takes no arguments, so the argument array is null.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result comes back boxed. Unboxing reads the 8-byte ulong payload.
             return *(ulong*) IL2CPP.il2cpp_object_unbox(__result);

@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
             *(System.IntPtr*) (__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The call is static, so the instance pointer is zero. The result is unused for a void
             // method.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Native exceptions surface here as managed throws.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_AnimXFX
         {
             var __exception = System.IntPtr.Zero;
             // No parameters are passed, so the argument pointer is null.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Dereferences the unboxed payload as a ulong. This relies on the native return type
             // being UInt64, as the field name records.

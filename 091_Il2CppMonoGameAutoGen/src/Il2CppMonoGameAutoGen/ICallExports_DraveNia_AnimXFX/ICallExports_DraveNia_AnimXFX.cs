@@ -74,7 +74,7 @@ public abstract class LogicSignalICallExport : Il2CppSystem.Object
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the native Register is static. Any native
         // exception is written into intPtr instead of unwinding through managed frames.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // This turns a captured native exception into a managed throw. Without it, a failed
         // registration would return silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -86,7 +86,7 @@ public abstract class LogicSignalICallExport : Il2CppSystem.Object
     {
         nint intPtr = default(nint);
         // The native method takes no arguments, so null is passed as the argument array.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // il2cpp_runtime_invoke returns the UInt64 result as a boxed object, so the value is read
         // through the unboxed pointer. If the invoke raised, the exception is thrown before this
@@ -126,7 +126,7 @@ public abstract class SignalICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }
@@ -180,7 +180,7 @@ public abstract class StopAudioSignalICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -189,7 +189,7 @@ public abstract class StopAudioSignalICallExport : Il2CppSystem.Object
     public unsafe static ulong icall_898A3523()
     {
         nint intPtr = default(nint);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boxed UInt64 result is unboxed and read as eight bytes. This only happens after the
         // exception check, so a failed call never reaches the dereference.
@@ -232,7 +232,7 @@ public abstract class StopSignalICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -241,7 +241,7 @@ public abstract class StopSignalICallExport : Il2CppSystem.Object
     public unsafe static ulong icall_898A3523()
     {
         nint intPtr = default(nint);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The unbox happens after RaiseExceptionIfNecessary, which means a native failure surfaces
         // as a managed exception and no garbage value is read.
@@ -283,7 +283,7 @@ public abstract class TEventICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }
@@ -319,7 +319,7 @@ public abstract class VfxSignalICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -328,7 +328,7 @@ public abstract class VfxSignalICallExport : Il2CppSystem.Object
     public unsafe static ulong icall_898A3523()
     {
         nint intPtr = default(nint);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Reading through the unboxed pointer assumes the native method really returns UInt64, as
         // the field name states. A wrong token here would make this read the wrong type.

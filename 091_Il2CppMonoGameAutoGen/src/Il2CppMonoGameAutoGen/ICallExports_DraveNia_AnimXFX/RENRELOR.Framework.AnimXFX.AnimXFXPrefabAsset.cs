@@ -52,7 +52,7 @@ public abstract unsafe class AnimXFXPrefabAssetICallExport : Il2CppSystem.Object
         *__args = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance argument is null; the void result is not read.
-        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -66,7 +66,7 @@ public abstract unsafe class AnimXFXPrefabAssetICallExport : Il2CppSystem.Object
         IntPtr exception = default;
         // A null argument array is passed because the native method takes no parameters.
         void** __args = null;
-        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
         // Check the exception before unboxing, since a failed call may leave no valid return
         // object.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_Expansion
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Null instance pointer, because the target is a static method; the return value is
 			// unused for this void call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Throws the native exception as a managed one, so callers see registration failures.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_Expansion
 			IntPtr intPtr = default(IntPtr);
 			// A parameterless native method, so no argument array is passed.
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2125EB7D_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2125EB7D_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result comes back boxed and is read as one byte through a bool pointer, matching
 			// the native Boolean return.
@@ -95,7 +95,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_Expansion
 			IntPtr* ptr = null;
 			// A static call with no arguments; the result is boxed and unboxed below only after
 			// the exception check.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Read as 8 bytes; changing the target type to a narrower one would truncate the
 			// native UInt64.

@@ -52,7 +52,7 @@ public abstract unsafe class PriorityManagerICallExport : Il2CppSystem.Object
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the target is static; the result is discarded
         // as the method returns void.
-        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+        var __returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
         // Rethrows a native exception as a managed one, so a failed registration never returns
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -74,7 +74,7 @@ public abstract class ClipWrapICallExport : Il2CppSystem.Object
         ptr[1] = value;
         // IntPtr.Zero as the instance because the target is static; the returned object is unused
         // since Register returns void.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // Turns a native exception reported through exc into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -87,7 +87,7 @@ public abstract class ClipWrapICallExport : Il2CppSystem.Object
     public unsafe static ulong icall_898A3523()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the ulong boxed, so it is unboxed and read as 8 bytes.
         return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(num);

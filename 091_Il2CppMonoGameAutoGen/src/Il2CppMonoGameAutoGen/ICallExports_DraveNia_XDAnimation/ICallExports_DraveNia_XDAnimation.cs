@@ -85,7 +85,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so no instance pointer; the argument array holds exactly two entries in
             // the native signature's order, host first, then the assembly name.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Converts a native exception reported through intPtr into a managed throw; without it
             // a failed registration would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -100,7 +100,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             // A static method with no parameters: the instance pointer is IntPtr.Zero and the
             // argument array is null. Any native exception is written into intPtr rather than
             // thrown.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, out intPtr);
             // Must run before the unbox below; if the call failed, intPtr2 is not a valid boxed
             // value, so the exception is raised first.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -154,7 +154,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -164,7 +164,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the boxed UInt64 result only after the exception check above has passed.
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -217,7 +217,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Same argument layout as the other Register methods: host pointer, then the native
             // string.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RendererInfoICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RendererInfoICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -227,7 +227,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RendererInfoICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RendererInfoICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The null argument array reflects the native signature, which takes no parameters.
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -132,7 +132,7 @@ public abstract class LookAtConfigICallExport : Il2CppSystem.Object
         ptr[1] = value;
         // Static call, so there is no instance pointer; the boxed result is ignored because the
         // method is void.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,7 +146,7 @@ public abstract class LookAtConfigICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         // A null argument array is passed because the native method takes no parameters.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the returned object and reads 8 bytes as a ulong; this only holds while the
         // native return type stays UInt64.

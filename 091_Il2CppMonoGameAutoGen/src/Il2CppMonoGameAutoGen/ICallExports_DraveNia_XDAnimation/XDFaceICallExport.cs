@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             IntPtr exc = XDFaceICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
             // A null instance pointer marks the call as static. The argument array lives on the
             // stack, so it is valid only for the length of this call.
-            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, out intPtr);
             // A native failure becomes a managed exception here. Without this line, errors
             // reported by registration would be silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

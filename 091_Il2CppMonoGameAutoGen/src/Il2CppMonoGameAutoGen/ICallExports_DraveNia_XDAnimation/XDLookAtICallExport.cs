@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             IntPtr exc = XDLookAtICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
             // A null instance makes this a static invocation, and the stack arguments last only
             // for this call.
-            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, out intPtr);
             // A native error surfaces here as a managed exception instead of being ignored.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -74,7 +74,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
             IntPtr exc = XDMaskAimMixerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
             // A null instance pointer marks a static method. The argument block is stack memory
             // and is invalid once this method returns.
-            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(exc, ((IntPtr)(void*)null), (void**)intPtrArr, out intPtr);
             // Any exception from native registration is rethrown in managed code here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
 			// The managed string is converted to a native string before the call, because the
 			// native method cannot read a managed string.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Turns a native exception into a managed throw, so the invoke result is never used
 			// after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDAnimation
 			IntPtr intPtr = default(IntPtr);
 			// The native method takes no parameters, so a null argument array is passed.
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The invoke returns the ulong boxed; it is unboxed and read as exactly 8 bytes, which
 			// must match the native return type.

@@ -53,7 +53,7 @@ public abstract class PendantSlotItemICallExport : Il2CppSystem.Object
         *A_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call with no instance pointer.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -69,7 +69,7 @@ public abstract class PendantSlotItemICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // No arguments, so a null argument array is passed.
         IntPtr* A_0 = null;
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)A_0, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)A_0, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The ulong comes back boxed. It is unboxed and read as 64 bits before returning.
         return *(ulong*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -135,7 +135,7 @@ public abstract class DebugAssetbundleAssetsICallExport : Il2CppSystem.Object
         *A_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke with no instance pointer.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         // Throws a managed exception if the native side failed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -191,7 +191,7 @@ public abstract class MeshBoneDataICallExport : Il2CppSystem.Object
         *A_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The method is static, so no instance pointer is passed.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         // Turns a native exception into a managed one before Register returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -8,11 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Modules;
 using UnityEngine;
-using RENRELOR.GameFrame.Runtime.XIDC.Accessors.XMono;
-using Il2CppMonoGameAutoGen.UnityEngine;
-using Il2CppMonoGameAutoGen.UnityEngineExtensions;
 #pragma warning disable CS0108,CS1591,CS8632
 namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
 {
@@ -62,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
             };
             // Static method, so the instance pointer is zero. A runtime exception is returned in
             // the out pointer, not thrown here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Turns a non-zero exception pointer into a managed throw; without this line a failed
             // registration would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,7 +69,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
         public unsafe static ulong icall_898A3523()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns a boxed value; unboxing gives a pointer to its 8 bytes, read here
             // as an unsigned 64-bit value.

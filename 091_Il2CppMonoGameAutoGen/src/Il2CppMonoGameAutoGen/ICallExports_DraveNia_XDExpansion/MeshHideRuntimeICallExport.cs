@@ -8,11 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Modules;
 using UnityEngine;
-using RENRELOR.GameFrame.Runtime.XIDC.Accessors.XMono;
-using Il2CppMonoGameAutoGen.UnityEngine;
-using Il2CppMonoGameAutoGen.UnityEngineExtensions;
 #pragma warning disable CS0108,CS1591,CS8632
 namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
 {
@@ -91,7 +87,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
             };
             // Static call with a zero instance pointer; a thrown runtime exception is written to
             // the local, not raised.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Raises the captured exception as a managed one, so registration failures show up to
             // the caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);

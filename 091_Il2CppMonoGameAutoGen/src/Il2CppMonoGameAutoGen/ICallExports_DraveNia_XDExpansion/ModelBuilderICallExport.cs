@@ -8,11 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Modules;
 using UnityEngine;
-using RENRELOR.GameFrame.Runtime.XIDC.Accessors.XMono;
-using Il2CppMonoGameAutoGen.UnityEngine;
-using Il2CppMonoGameAutoGen.UnityEngineExtensions;
 #pragma warning disable CS0108,CS1591,CS8632
 namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
 {
@@ -55,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
             };
             // Zero instance pointer because the method is static; errors come back in the
             // exception pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Without this, a failed registration would return normally.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -66,7 +62,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DraveNia_XDExpansion
         {
             IntPtr exception = default;
             // No arguments, so a null argument array is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result arrives boxed; unboxing gives a pointer to its 8 bytes, read as an
             // unsigned 64-bit value. The exception check runs before this so a failed call is

@@ -57,7 +57,7 @@ public abstract class ModelScaleICallExport: Il2CppSystem.Object
         *ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
         *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A zero instance pointer is passed because the target is static.
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, out exc);
         // Turns a native exception into a managed one; without this the failure would pass
         // silently and execution would carry on.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ public abstract class ModelScaleICallExport: Il2CppSystem.Object
         IntPtr exc = new IntPtr();
         // A method with no parameters takes a null argument array.
         IntPtr* ptrs = null;
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A46783E_Private_Static_Int32_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A46783E_Private_Static_Int32_0, IntPtr.Zero, (void**) ptrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Int32 result comes back boxed, so it is unboxed and read through an int pointer.
         return *(int*) IL2CPP.il2cpp_object_unbox(retval);
@@ -82,7 +82,7 @@ public abstract class ModelScaleICallExport: Il2CppSystem.Object
     {
         IntPtr exc = new IntPtr();
         IntPtr* ptrs = null;
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) ptrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same unboxing as above, read as a 64-bit unsigned value; the pointer type must match the
         // native return type or the read is wrong.

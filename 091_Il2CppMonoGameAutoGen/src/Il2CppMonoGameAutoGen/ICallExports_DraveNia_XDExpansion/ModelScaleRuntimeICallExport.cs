@@ -56,7 +56,7 @@ public abstract class ModelScaleRuntimeICallExport: Il2CppSystem.Object
         *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, so the instance pointer is zero; the return value is unused because
         // Register returns void.
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, out exc);
         // Rethrows any native exception on the managed side before returning.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -76,7 +76,7 @@ public abstract class SignificanceDebugICallExport: Il2CppSystem.Object
         *ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
         *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so no instance pointer is passed.
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, out exc);
         // Any native exception surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

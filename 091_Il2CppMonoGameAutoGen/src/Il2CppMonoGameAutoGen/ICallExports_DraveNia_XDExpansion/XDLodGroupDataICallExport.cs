@@ -54,7 +54,7 @@ public abstract class XDLodGroupDataICallExport: Il2CppSystem.Object
         *ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
         *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, and the result is ignored since the method returns void.
-        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, ref exc);
+        IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptrs, out exc);
         // Passes native failures on as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

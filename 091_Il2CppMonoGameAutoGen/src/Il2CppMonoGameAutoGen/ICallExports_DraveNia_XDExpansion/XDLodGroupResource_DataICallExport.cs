@@ -58,7 +58,7 @@ public abstract unsafe class XDLodGroupResource_DataICallExport : Il2CppSystem.O
         *__args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, so the instance pointer is zero.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, out exception);
         // Turns any native exception into a managed throw before control returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -68,7 +68,7 @@ public abstract unsafe class XDLodGroupResource_DataICallExport : Il2CppSystem.O
     public static UInt64 icall_898A3523() {
         nint exception = default;
         // No parameters are passed, so the argument array pointer is null.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed native return value is unboxed and read as a UInt64.
         return *(UInt64*)IL2CPP.il2cpp_object_unbox(returnValue);

@@ -69,7 +69,7 @@ public abstract unsafe class XDLod_DataICallExport : Il2CppSystem.Object {
         *__args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the target method is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -81,7 +81,7 @@ public abstract unsafe class XDLod_DataICallExport : Il2CppSystem.Object {
     public static UInt64 icall_898A3523() {
         nint exception = default;
         // A null argument array matches the native method, which takes no parameters.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result comes back boxed, so it is unboxed and read as a 64-bit unsigned
         // value.

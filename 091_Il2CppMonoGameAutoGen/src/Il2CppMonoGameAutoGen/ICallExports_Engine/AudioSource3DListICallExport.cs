@@ -78,7 +78,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
                 };
                 // Static methods are invoked with a zero instance pointer, and the return value is
                 // ignored because the native method returns void.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, args, out exc);
                 // Any exception thrown on the native side comes back through exc rather than
                 // unwinding into managed code, so it must be checked and rethrown here before
                 // control returns to the caller.
@@ -96,7 +96,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
                 // No arguments are passed, so a null argument array is handed to the runtime
                 // invoke.
                 void** args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exc);
                 // This check has to come before the unbox below; if the native call threw, the
                 // return value is not a valid boxed ulong.
                 Il2CppException.RaiseExceptionIfNecessary(exc);

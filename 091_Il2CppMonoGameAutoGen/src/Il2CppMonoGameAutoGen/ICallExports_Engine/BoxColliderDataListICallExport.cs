@@ -119,7 +119,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
             // call.
             var exceptionPtr = default(IntPtr);
             // Static methods are invoked with a zero instance pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__stack_args, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__stack_args, out exceptionPtr);
             // Rethrows any native exception as a managed one, so a failed registration is not
             // silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -131,7 +131,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
         {
             var exceptionPtr = default(IntPtr);
             // With no parameters, a null argument array is passed.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exceptionPtr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The native invoke returns the UInt64 boxed as an object, so the value is read
             // through the unboxed data pointer; this assumes the invoke succeeded, which the

@@ -133,7 +133,7 @@ public abstract class FakePointLightListICallExport : Il2CppSystem.Object
         *(ptr + 1) = (void*)ptrAssemblyName;
         // The instance argument is IntPtr.Zero because the target is static. The returned value is
         // ignored, since the native method returns void.
-        var temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        var temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Any exception thrown on the native side comes back through intPtr rather than unwinding
         // into managed code, so this check must follow every invoke. If it is left out, native
         // failures pass silently and the caller keeps going with no result.
@@ -152,7 +152,7 @@ public abstract class FakePointLightListICallExport : Il2CppSystem.Object
         // The native method takes no parameters, so a null argument array is passed instead of a
         // stackalloc buffer.
         void** ptr = null;
-        var tempPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        var tempPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // il2cpp_runtime_invoke returns a boxed object for value-type results, so the ulong is
         // read by unboxing rather than from tempPtr itself. This runs only after the exception

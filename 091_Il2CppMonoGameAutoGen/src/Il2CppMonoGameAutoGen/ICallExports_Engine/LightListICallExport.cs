@@ -103,7 +103,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine {
 			*(intPtr + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The method is static, so the instance pointer is zero. A native exception is written
 			// to num instead of being thrown across the boundary.
-			nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LightListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)intPtr, ref num);
+			nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LightListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)intPtr, out num);
 			// A nonzero exception pointer becomes a managed exception here, so a failed
 			// registration never returns normally.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -119,7 +119,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine {
 			nint num = default;
 			// The native method takes no parameters, so a null argument array is passed.
 			void** value = null;
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LightListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, value, ref num);
+			nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LightListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, value, out num);
 			// This must run before unboxing, because a call that threw produced no result object
 			// to read.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -123,7 +123,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
             *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The return value is unused because the native method returns void; only the
             // exception slot matters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Any exception thrown on the native side is rethrown here as a managed exception
             // after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -141,7 +141,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
             // than an empty allocation.
             IntPtr* args = null;
             // A null instance pointer is passed because the target is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc);
             // The exception slot is checked before the result is read, so a native failure
             // surfaces as a managed exception instead of reading a result that was never produced.
             Il2CppException.RaiseExceptionIfNecessary(exc);

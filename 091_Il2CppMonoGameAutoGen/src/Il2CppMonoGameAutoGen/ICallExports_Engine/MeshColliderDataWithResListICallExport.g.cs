@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
 			var __params = stackalloc void*[2];
 			__params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			__params[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**)__params, ref __exception);
+			var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**)__params, out __exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
 		{
 			var __exception = default(global::System.IntPtr);
 			var __params = (void**) null;
-			var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**)__params, ref __exception);
+			var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**)__params, out __exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 			return *(ulong*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
 		}

@@ -7,7 +7,6 @@ using Il2CppMonoGameAutoGen;
 using UnityEngine;
 using UnityEngine.U2D;
 using UnityEngine.UI;
-using UnityEngine.XR;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_Engine
 {
@@ -121,7 +120,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
             IntPtr exc = default;
             // A static method is invoked with a null instance and a null argument array because it
             // takes no parameters.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, out exc);
             // This must run before the result is read. After a failed call, __result carries no
             // usable value, and unboxing it would dereference a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,7 +143,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine
             IntPtr exc = default;
             // The return value is discarded because the target method returns void, and only exc
             // is inspected.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -137,7 +137,7 @@ public abstract class CombineDynamicObjDataListICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // IntPtr.Zero is passed as the instance because the target is static. A native exception
         // is written to exc instead of unwinding through this frame.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows a native exception as a managed one. Without this check, a failed registration
         // would return as if it had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -150,7 +150,7 @@ public abstract class CombineDynamicObjDataListICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // The target takes no parameters, so a null argument array is passed.
         void** zeroAsPtr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, zeroAsPtr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, zeroAsPtr, out exc);
         // This check runs before the unbox, so a call that raised a native exception throws here
         // and its result is never read.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -93,7 +93,7 @@ public unsafe abstract class DigHoleDynamicObjDataListICallExport : Il2CppSystem
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance argument is zero. Any native exception is written to exc
         // instead of unwinding through managed frames.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exc);
         // Turns a native exception into a managed one here; without this check a failed
         // registration would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -108,7 +108,7 @@ public unsafe abstract class DigHoleDynamicObjDataListICallExport : Il2CppSystem
     {
         IntPtr exc = default;
         // A null argument array is passed because the native method has no parameters.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value types boxed, so the result is unboxed and read as 8 bytes. If
         // ret were null after an exception, the check above has already thrown, so this line only

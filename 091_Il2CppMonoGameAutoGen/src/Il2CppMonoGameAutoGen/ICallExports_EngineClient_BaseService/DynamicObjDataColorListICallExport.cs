@@ -188,7 +188,7 @@ public abstract class DynamicObjDataColorListICallExport : Il2CppSystem.Object
 		// The target is a static method, so the instance pointer is 0; the return value is ignored
 		// because the method returns void.
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, 0,
-			(void**)array, ref exception);
+			(void**)array, out exception);
 		// Turns a native exception into a managed one, so a failed registration surfaces here and
 		// is not silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -203,7 +203,7 @@ public abstract class DynamicObjDataColorListICallExport : Il2CppSystem.Object
 		nint exception = default;
 		// Takes no arguments, so the argument array is null.
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, 0,
-			null, ref exception);
+			null, out exception);
 		// Must run before unboxing, because when the engine throws, the returned pointer does not
 		// refer to a valid boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -91,7 +91,7 @@ public abstract class DynamicObjDataListICallExport : Il2CppSystem.Object
         *(ptr + 1) = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static methods are invoked with a null instance, so IntPtr.Zero is passed as the target
         // and the argument array holds only the two parameters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // il2cpp_runtime_invoke reports a managed-side exception through exc instead of throwing,
         // so it must be checked after every call; skipping this silently swallows native failures.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +107,7 @@ public abstract class DynamicObjDataListICallExport : Il2CppSystem.Object
         void** intPtrs = null;
         // The result is only valid after the exception check below; if exc is set, num must not be
         // unboxed.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtrs, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A ulong return comes back boxed as a runtime object; unboxing yields a pointer to the
         // raw 8-byte value, which is read directly. This relies on the native method really

@@ -75,7 +75,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_BaseService {
             // A null instance pointer is passed because the method is static; any native exception
             // is written into exception rather than thrown, and result is unused since Register
             // returns void.
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((IntPtr)0), ((void**)arguments), ref exception);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((IntPtr)0), ((void**)arguments), out exception);
             // A native exception only becomes a managed one here, so this check has to follow
             // every invoke or the error is silently lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -126,7 +126,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_BaseService {
             var exception = ((IntPtr)0);
             // The native method takes no parameters, so a null argument block is passed.
             var arguments = ((void**)null);
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, ((IntPtr)0), arguments, ref exception);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, ((IntPtr)0), arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns a boxed object for a value-type result, so the ulong
             // is read by unboxing it and dereferencing the pointer to its data; reading result

@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_BaseService
             // Passing zero as the instance pointer is what makes this a static call; the native
             // method info pointer comes from the static constructor, so Register cannot run before
             // that lookup.
-            IL2CPP.il2cpp_runtime_invoke(StructDynamicObjDataListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(StructDynamicObjDataListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)ptr2, out ptr);
             // The invoke never throws by itself; it writes any native exception into ptr, and this
             // call turns a non-zero value into a managed exception. Removing it would make native
             // failures pass silently.
@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_BaseService
             // an empty buffer.
             void** ptr2 = null;
             // The returned value is the boxed result object, not the ulong itself.
-            nint result = IL2CPP.il2cpp_runtime_invoke(StructDynamicObjDataListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)ptr2, ref ptr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(StructDynamicObjDataListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)ptr2, out ptr);
             // Checked before unboxing so that a failed call raises instead of reading through a
             // possibly null result.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -139,7 +139,7 @@ public abstract class FakePointListICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // IntPtr.Zero is passed as the instance because the native method is static. The result is
         // not read, since the method returns void.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // This must run right after the invoke. It turns a native exception written into exc into
         // a managed throw, so callers never go on as if the call had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -152,7 +152,7 @@ public abstract class FakePointListICallExport : Il2CppSystem.Object
         System.IntPtr exc = default(System.IntPtr);
         // The native method takes no parameters, so no argument array is built.
         void** args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns its ulong boxed, so the value is read through the unboxed
         // pointer. This line must stay after the exception check, because a call that threw gives

@@ -142,7 +142,7 @@ public abstract class SkuDetailBeanAndroidWrapperListICallExport : Il2CppSystem.
 			IL2CPP.ManagedStringToIl2Cpp(assemblyName)
 		};
 		// A zero instance pointer is passed because the target method is static.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows any captured native exception as a managed one, so a failed registration
 		// surfaces to the caller instead of passing silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -157,7 +157,7 @@ public abstract class SkuDetailBeanAndroidWrapperListICallExport : Il2CppSystem.
 		// passed.
 		void** args = null;
 		// The runtime returns the value-type result boxed as a native object, not as a raw ulong.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc);
 		// Raises before the unbox below, so a failed call never reads from the returned pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reads the 8-byte value out of the boxed object. This relies on the native return type

@@ -149,7 +149,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_SDKManager_DorroVan
 			args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The method is static and returns void, so the instance is IntPtr.Zero and ret
 			// carries nothing useful.
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDGAnnouncementDictionaryWrapperListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDGAnnouncementDictionaryWrapperListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)args, out exc);
 			// Converts a native exception left in exc into a managed throw. Without this check a
 			// failed registration would return silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,7 +165,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_SDKManager_DorroVan
 			void** args = null;
 			// Static method, so the instance pointer is IntPtr.Zero. If the static constructor
 			// failed to resolve this method, the invoke gets a zero method pointer.
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDGAnnouncementDictionaryWrapperListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDGAnnouncementDictionaryWrapperListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, args, out exc);
 			// This must run before the result is unboxed. If the native call threw, ret holds no
 			// valid box, and dereferencing it would fault instead of surfacing the managed
 			// exception.

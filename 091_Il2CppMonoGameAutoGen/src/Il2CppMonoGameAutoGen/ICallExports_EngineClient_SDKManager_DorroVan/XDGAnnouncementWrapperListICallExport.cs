@@ -95,7 +95,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_SDKManager_DorroVan
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Register returns void, so the boxed return value is never read; only the exception
             // slot matters.
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**) __args, ref ret);
+            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**) __args, out ret);
             // Turns a native exception captured in ret into a managed throw; without it a failed
             // registration would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -179,7 +179,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineClient_SDKManager_DorroVan
             var __args = (System.IntPtr*) 0;
             // The null instance pointer marks a static call; every entry on this class is static,
             // so no object handle is ever passed here.
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**) __args, ref ret);
+            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**) __args, out ret);
             // Must run before the unbox below: when the native side threw, ret holds the exception
             // and the return value is not usable, so checking afterwards could dereference an
             // invalid box.

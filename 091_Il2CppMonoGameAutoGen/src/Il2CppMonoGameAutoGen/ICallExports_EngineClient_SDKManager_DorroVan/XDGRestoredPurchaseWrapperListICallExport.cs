@@ -151,7 +151,7 @@ public abstract class XDGRestoredPurchaseWrapperListICallExport : Il2CppSystem.O
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance argument is IntPtr.Zero because Register is static; the returned pointer is
         // unused since the method returns void.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDGRestoredPurchaseWrapperListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDGRestoredPurchaseWrapperListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out zero);
         // The native side reports a thrown exception through the out pointer rather than the
         // return value, so this check must follow the invoke directly; skipping it would let a
         // managed caller continue as if registration had succeeded.
@@ -168,7 +168,7 @@ public abstract class XDGRestoredPurchaseWrapperListICallExport : Il2CppSystem.O
         IntPtr zero = IntPtr.Zero;
         // A null argument array is passed because this native method takes no parameters.
         void** obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDGRestoredPurchaseWrapperListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, obj, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDGRestoredPurchaseWrapperListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, obj, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns its ulong boxed, so the result is unboxed and read here; this
         // dereference assumes the invoke did not fail, which the check on the line above enforces

@@ -107,7 +107,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_XDAnimation
             // A static method is invoked, so the instance argument is default (null). Any managed
             // exception thrown natively is written into ptr rather than propagated, which is why
             // ptr is passed by ref and checked on the next line.
-            global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RendererInfoListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default, (void**)ptrToParams, ref ptr);
+            global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RendererInfoListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default, (void**)ptrToParams, out ptr);
             // Converts a native exception captured in ptr into a managed throw; without this check
             // a failure inside Register would pass silently and the caller would continue as if
             // registration succeeded.
@@ -121,7 +121,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_XDAnimation
             global::System.IntPtr ptr = default;
             // The native method takes no arguments, so a null argument array is passed.
             void** ptrToParams = default;
-            global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RendererInfoListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, default, (void**)ptrToParams, ref ptr);
+            global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RendererInfoListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, default, (void**)ptrToParams, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // il2cpp_runtime_invoke boxes a value-type result, so the returned pointer is to a
             // boxed UInt64; unboxing yields the address of the 64-bit payload, which is read

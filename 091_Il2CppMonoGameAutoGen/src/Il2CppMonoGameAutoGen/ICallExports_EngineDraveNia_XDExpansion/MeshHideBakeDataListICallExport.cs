@@ -31,7 +31,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_XDExpansion
             *(__args+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is zero because the method is static; the return value is
             // ignored since the native method returns void.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
             // Turns a native exception into a managed one here, so callers see the failure instead
             // of continuing after a failed registration.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineDraveNia_XDExpansion
             // The native method takes no parameters, so a null argument array is passed.
             void** __args = null;
             // Static call, so there is no instance pointer.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
             // Raise before unboxing: if the native call threw, returnValue cannot be unboxed and
             // must not be read.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -51,7 +51,7 @@ public abstract class NORLAVEXFriendInfoReadOnlyCollectionICallExport : Il2CppSy
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke with a zero instance pointer; Register has no result to read.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // Propagates a native failure from registration as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineFenroVio_Friends
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static method, so the instance argument is IntPtr.Zero; the void result is ignored
 			// and only the exception out-parameter matters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ThirdPartyFriendReadOnlyCollectionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ThirdPartyFriendReadOnlyCollectionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// A native exception is written to intPtr rather than thrown; this line turns it into
 			// a managed exception, so it must directly follow the invoke.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineRENRAZO_Physics
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// No instance for a static call; the returned object pointer is unused because
 			// Register returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDColliderListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDColliderListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Must follow the invoke directly so a native failure is raised before the caller
 			// continues.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineRENRAZO_Physics
 		{
 			IntPtr intPtr = default(IntPtr);
 			// No arguments, so the argument block is null rather than an empty stack allocation.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDColliderListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDColliderListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, out intPtr);
 			// Checked before unboxing: after a native exception the result pointer cannot be
 			// relied on as a boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -31,7 +31,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The method is static, so the instance pointer is IntPtr.Zero. The returned object is
             // ignored because the native method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out val);
             // val receives any native exception. Raising it here stops a failed registration from
             // returning silently.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
 			IntPtr val = default(IntPtr);
 			// The native method takes no parameters, so no argument array is passed.
 			IntPtr* param = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, ref val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, out val);
 			// The native side reports a thrown exception through val, not through the return
 			// value. This call turns a non-zero val into a managed exception before the result is
 			// touched.

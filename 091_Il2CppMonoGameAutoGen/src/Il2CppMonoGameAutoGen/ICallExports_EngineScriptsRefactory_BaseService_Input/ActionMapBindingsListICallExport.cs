@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             // The native call goes through the cached method handle with a null instance, since
             // Register is static; data must stay valid for the whole call, which stackalloc
             // guarantees because it lives until this method returns.
-            System.IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, data, ref ret);
+            System.IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, data, out ret);
             // Any managed exception thrown on the native side comes back through ret rather than
             // as a thrown exception, so this check is what turns it into a managed throw; skipping
             // it would let the failure pass silently.
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             System.IntPtr ret = IntPtr.Zero;
             // The native method takes no parameters, so a null argument block is passed.
             void** data = null;
-            System.IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, data, ref ret);
+            System.IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, data, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The native runtime returns the ulong result boxed as an object, so it has to be
             // unboxed and read through a pointer; this assumes val is non-null, which holds only

@@ -71,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             *(parameters + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero. The native method returns void, so
             // the return value carries nothing and is not read.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, out exception);
             // This converts a native exception into a managed throw. It must come right after the
             // invoke so that a failed registration is never taken as a success.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             // A zero-length buffer, because the native method takes no arguments. A non-null
             // pointer is still passed to the invoke.
             var parameters = stackalloc void*[0];
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)parameters, out exception);
             // Throws before the unbox below, so a failed call never reads a return value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native return comes back boxed. It is unboxed and read as a 64-bit unsigned

@@ -65,7 +65,7 @@ public abstract class BrgHierarchyListICallExport : global::Il2CppSystem.Object
         __args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static methods take no instance, hence the zero target pointer. The result is unused
         // because the native method returns void.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
         // Native exceptions are reported through the out pointer rather than thrown, so this check
         // is what turns a native failure into a managed exception; skipping it would hide the
         // failure.
@@ -80,7 +80,7 @@ public abstract class BrgHierarchyListICallExport : global::Il2CppSystem.Object
         // The native method takes no arguments, so a null argument array is passed instead of an
         // empty buffer.
         var __args = (void*)null;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The invoke returns a boxed ulong; unboxing yields a pointer to its payload, read here as
         // 8 bytes. A null result would make this dereference fault, so the native method is

@@ -115,7 +115,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr __exc = default;
             // A null instance pointer is passed because the target method is static.
-            IntPtr __retVal = IL2CPP.il2cpp_runtime_invoke(__NativeMethodInfo, default, (void**)__args, ref __exc);
+            IntPtr __retVal = IL2CPP.il2cpp_runtime_invoke(__NativeMethodInfo, default, (void**)__args, out __exc);
             // Checked before returning so a native exception surfaces as a managed Il2CppException
             // instead of being silently dropped; the return value is ignored because the method is
             // void.
@@ -130,7 +130,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             // The method takes no parameters, so a null argument array is passed.
             void** __args = null;
             IntPtr __exc = default;
-            IntPtr __retVal = IL2CPP.il2cpp_runtime_invoke(__NativeMethodInfo, default, (void**)__args, ref __exc);
+            IntPtr __retVal = IL2CPP.il2cpp_runtime_invoke(__NativeMethodInfo, default, (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // il2cpp_runtime_invoke boxes a value-type result, so the ulong is read out of the
             // boxed object; if the native side returned null this dereference would fault, and no

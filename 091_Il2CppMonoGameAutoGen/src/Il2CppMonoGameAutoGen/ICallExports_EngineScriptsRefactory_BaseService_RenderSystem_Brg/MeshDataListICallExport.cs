@@ -69,7 +69,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             *(__params + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is zero because the target is static. The void return value is
             // ignored.
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MeshDataListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MeshDataListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out __exception_local);
             // Rethrows a native exception as a managed one; this must follow the invoke directly,
             // or a native failure would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -84,7 +84,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             var __exception_local = (System.IntPtr) 0;
             // A null argument array is valid here because the native method takes no parameters.
             var __params = (void**) null;
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MeshDataListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MeshDataListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, out __exception_local);
             // Checked before unboxing: if the call threw, the return pointer cannot be
             // dereferenced.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

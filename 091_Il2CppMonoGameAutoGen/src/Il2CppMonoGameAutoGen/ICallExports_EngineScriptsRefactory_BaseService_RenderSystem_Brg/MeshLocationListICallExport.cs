@@ -149,7 +149,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance pointer is IntPtr.Zero; the argument array
             // order must match the native signature, host first and then the name.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exception);
             // A native exception is only reported through the out pointer, so this check must run
             // right after the invoke or a failure passes silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -166,7 +166,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             // This routine takes no arguments, so a null argument array is passed instead of a
             // stackalloc buffer.
             void** intPtr = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call hands back a boxed object even for a ulong result, so the value is
             // read by unboxing the returned pointer; reading returnValue directly would give the

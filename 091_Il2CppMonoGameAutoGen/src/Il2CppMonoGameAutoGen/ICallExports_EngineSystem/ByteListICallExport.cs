@@ -136,7 +136,7 @@ public abstract class ByteListICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         nint exc = default;
         // Static native method, so the instance pointer is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // Any exception raised natively during registration is rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -148,7 +148,7 @@ public abstract class ByteListICallExport : Il2CppSystem.Object
     {
         nint exc = default;
         // Called with no arguments, so a null argument array is passed.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native result is unboxed and read as a 64-bit unsigned value; the pointer is
         // dereferenced directly, so the native method must return a boxed value of that size.

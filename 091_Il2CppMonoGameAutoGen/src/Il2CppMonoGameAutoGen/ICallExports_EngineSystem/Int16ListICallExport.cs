@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             ptr[1 * sizeof(void*) / sizeof(void*)] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero. Any native exception is written to
             // intPtr instead of being thrown.
-            IL2CPP.il2cpp_runtime_invoke(Int16ListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Int16ListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
             // Converts a non-zero native exception pointer into a managed throw; with zero it
             // returns and nothing happens.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -96,7 +96,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
         {
             IntPtr intPtr = default;
             // Null argument block because the native method takes no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int16ListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Int16ListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the ulong boxed as an Il2Cpp object; unboxing yields a
             // pointer to the raw 8-byte value, which is read directly. A null result would fault

@@ -166,7 +166,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             // is passed by reference so the runtime can report a thrown native exception instead
             // of unwinding through managed frames; the returned pointer is not used because the
             // method returns nothing.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default(System.IntPtr), args, ref ex);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default(System.IntPtr), args, out ex);
             // This must run right after the invoke: if the exception slot is non-zero it is
             // rethrown as a managed exception, otherwise the call returns normally. Skipping it
             // would silently swallow native failures.
@@ -190,7 +190,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             var ex = default(System.IntPtr);
             // No arguments are needed, so a null argument array is passed rather than an empty
             // stack buffer.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, default(System.IntPtr), ((void**) null),ref ex);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, default(System.IntPtr), ((void**) null),out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native call hands back a boxed value rather than a raw one, so the result must
             // be unboxed and read as a 64-bit unsigned integer; reading the returned pointer

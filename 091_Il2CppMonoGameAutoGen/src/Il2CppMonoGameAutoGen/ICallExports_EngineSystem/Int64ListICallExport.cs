@@ -137,7 +137,7 @@ public abstract class Int64ListICallExport : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The target is static, so the instance pointer is IntPtr.Zero. Any native exception is
 		// written into num rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out num);
 		// Turns a non-zero exception pointer into a managed exception. It must run before any
 		// result is used.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -149,7 +149,7 @@ public abstract class Int64ListICallExport : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		// The native method takes no parameters, so the argument array is null.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A value-type return comes back boxed. Unboxing gives a pointer to the payload, which is
 		// read as 8 bytes.

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine.Assertions;
 using UnityEngine.Scripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -117,7 +116,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             IntPtr exc = IntPtr.Zero;
             // Static native method, so the instance pointer is zero; a native exception is
             // reported through exc instead of being thrown across the boundary.
-            IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IntPtr.Zero, (void**)ptrPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IntPtr.Zero, (void**)ptrPtr, out exc);
             // Converts a non-zero exc into a managed exception; with a zero exc this returns
             // without effect.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -130,7 +129,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             void** ptrPtr = null;
             IntPtr exc = IntPtr.Zero;
             // No arguments, so a null argument array is passed.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IntPtr.Zero, (void**)ptrPtr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualInvokeData, IntPtr.Zero, (void**)ptrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the UInt64 as a boxed object; unboxing yields a pointer to
             // the raw 8-byte value, which is read directly. This assumes the call did not fault,

@@ -73,7 +73,7 @@ public abstract class StringStringDictionaryICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         nint exc = default;
         // Null instance pointer because the native method is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // Rethrows a native exception as a managed one, so a failed registration surfaces to the
         // caller instead of passing silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +85,7 @@ public abstract class StringStringDictionaryICallExport : Il2CppSystem.Object
     {
         nint exc = default;
         // No arguments are passed, so the argument array is null.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native runtime returns the value type boxed; it is unboxed and read as a 64-bit
         // unsigned value.

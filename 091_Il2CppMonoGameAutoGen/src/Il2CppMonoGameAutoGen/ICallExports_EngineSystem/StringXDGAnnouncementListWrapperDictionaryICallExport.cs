@@ -7,7 +7,6 @@ using Il2CppMonoGameAutoGen;
 using UnityEngine;
 using UnityEngine.U2D;
 using UnityEngine.UI;
-using UnityEngine.XR;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
 {
@@ -78,7 +77,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             IntPtr exc = default;
             // This invokes the parameterless static method. A thrown exception is reported through
             // exc rather than propagated directly.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The 64-bit result is read from the boxed payload only after the exception check has
             // passed.
@@ -92,7 +91,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineSystem
             // freshly allocated runtime copy of assemblyName.
             var __params = stackalloc IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(host), IL2CPP.ManagedStringToIl2Cpp(assemblyName)};
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out exc);
             // A runtime exception thrown during registration resurfaces here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);

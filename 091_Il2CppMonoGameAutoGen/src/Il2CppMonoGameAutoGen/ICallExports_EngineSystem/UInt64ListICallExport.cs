@@ -67,7 +67,7 @@ public abstract class UInt64ListICallExport : Il2CppSystem.Object
     intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
     // Static method, so the instance argument is IntPtr.Zero; the two-slot argument array must
     // match the native signature of host then assembly name in that order.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UInt64ListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UInt64ListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exc);
     // Converts a native exception captured in exc into a managed throw; without it a native
     // failure would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public abstract class UInt64ListICallExport : Il2CppSystem.Object
     // Starts as null so a non-null value after the call signals a native exception.
     IntPtr exc = (IntPtr) (void*) null;
     // No arguments and no instance, so both pointers passed are null.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UInt64ListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UInt64ListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exc);
     // Must run before the unbox, since a failed call leaves no valid boxed result to read.
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The native call returns a boxed UInt64, so the result is unboxed and read through a pointer;

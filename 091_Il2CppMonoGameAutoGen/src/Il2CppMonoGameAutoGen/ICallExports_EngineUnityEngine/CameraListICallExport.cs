@@ -155,7 +155,7 @@ public abstract class CameraListICallExport : global::Il2CppSystem.Object
         // A static method is invoked with a zero instance pointer. The arguments are passed as an
         // array of native object pointers, in the same order as the native signature: host first,
         // then the assembly name.
-        var returnIl2cppVal = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) __args, ref __exception);
+        var returnIl2cppVal = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) __args, out __exception);
         // A native exception is reported only through the out pointer, and invoke does not throw
         // on its own. This check turns a non-zero pointer into a managed exception before control
         // returns to the caller.
@@ -169,7 +169,7 @@ public abstract class CameraListICallExport : global::Il2CppSystem.Object
         // Starts as zero so that a call which raises nothing leaves it unchanged and the check
         // below passes.
         var __exception = global::System.IntPtr.Zero;
-        var returnIl2cppVal = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, null, ref __exception);
+        var returnIl2cppVal = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, null, out __exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The native call returns a boxed ulong; unboxing yields a pointer to its payload, which
         // is read here. A null return would make this dereference fail, so the native method is

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Internal;
 using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
 
@@ -142,7 +141,7 @@ public abstract class ComponentListICallExport : Il2CppSystem.Object
         *(intPtr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A zero instance pointer is passed because the native method is static; the argument
         // block is read in parameter order, host first and then the name.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
         // A native exception is surfaced as a managed one here, before any result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -153,7 +152,7 @@ public abstract class ComponentListICallExport : Il2CppSystem.Object
     {
         nint exc = default(nint);
         // A null argument block matches the native method's empty parameter list.
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime hands back the ulong result boxed, so the value is read through the unboxed
         // pointer rather than from the returned handle itself.

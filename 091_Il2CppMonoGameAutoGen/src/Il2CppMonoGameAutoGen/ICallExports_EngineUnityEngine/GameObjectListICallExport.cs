@@ -82,7 +82,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             *(ptr2 + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the target is static; the returned object
             // is unused since the method returns void.
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)ptr2, ref ptr);
+            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)ptr2, out ptr);
             // Any exception the native method raised is written into ptr instead of propagating;
             // this call turns it into a managed throw, so it must run before the result is used or
             // the method returns.
@@ -131,7 +131,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             System.IntPtr ptr = default(System.IntPtr);
             // A null argument array is passed because this native method takes no parameters.
             void** ptr2 = default(void**);
-            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, ptr2, ref ptr);
+            System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, ptr2, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native invoke hands back a boxed value for a value-type return, so the ulong is
             // read out of the box; if the call fails, the exception check above throws first and

@@ -107,7 +107,7 @@ public abstract class MaterialListICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance argument is IntPtr.Zero because the target method is static. Any native
         // exception is returned through ex instead of unwinding into managed code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out ex);
         // Rethrows a native exception as a managed one. Without this check, a failed registration
         // would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -118,7 +118,7 @@ public abstract class MaterialListICallExport : Il2CppSystem.Object
     {
         IntPtr ex = IntPtr.Zero;
         // The argument array is null because the method takes no parameters.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ex);
         // This check must come before the unbox. When the native call throws, the returned pointer
         // carries no boxed result and must not be dereferenced.
         Il2CppException.RaiseExceptionIfNecessary(ex);

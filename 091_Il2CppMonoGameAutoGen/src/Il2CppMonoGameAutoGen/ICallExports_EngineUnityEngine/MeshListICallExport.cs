@@ -118,7 +118,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine {
             // The static method is invoked with a zero instance pointer because it has no
             // receiver. Any native exception is written into __exception rather than thrown, so
             // the return value must not be trusted until the next line has checked it.
-            __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __stackptr, ref __exception);
+            __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __stackptr, out __exception);
             // This converts a non-zero native exception pointer into a managed exception, so
             // Register only returns normally when the native side completed without error.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -132,7 +132,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine {
             IntPtr* __stackptr = null;
             IntPtr __returnValue;
             IntPtr __exception = default;
-            __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __stackptr, ref __exception);
+            __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __stackptr, out __exception);
             // The exception check must come before the unbox below, since after a native failure
             // the returned pointer cannot be unboxed as a ulong.
             Il2CppException.RaiseExceptionIfNecessary(__exception);

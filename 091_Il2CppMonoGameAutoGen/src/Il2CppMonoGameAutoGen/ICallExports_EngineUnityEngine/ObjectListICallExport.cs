@@ -122,7 +122,7 @@ public abstract class ObjectListICallExport : Il2CppSystem.Object
     // Static native methods are invoked with a null instance pointer. Any native exception is
     // written into the exception pointer instead of being thrown, so the check on the next line is
     // the only way it reaches managed code.
-    IL2CPP.il2cpp_runtime_invoke(ObjectListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(ObjectListICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out exception);
     // Rethrows a native failure as a managed exception, so callers see it as a throw from
     // Register.
     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -139,7 +139,7 @@ public abstract class ObjectListICallExport : Il2CppSystem.Object
     // exception.
     IntPtr exception = IntPtr.Zero;
     // Passes null for the argument array because the native method takes no parameters.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ObjectListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ObjectListICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The native call returns the ulong boxed, so the result is an object pointer; unboxing yields
     // the address of the raw 8-byte value, which is read directly instead of converting the

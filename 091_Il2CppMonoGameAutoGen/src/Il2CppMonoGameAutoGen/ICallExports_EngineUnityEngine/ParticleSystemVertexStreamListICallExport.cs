@@ -24,7 +24,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine {
             *(IntPtr*)((ulong)(nint)ptr2 + (ulong)1 * (ulong)unchecked((uint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero. The native result is not read
             // because Register returns void; only the exception slot matters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Any exception thrown on the native side lands in ptr rather than unwinding through
             // managed frames, so it must be checked here to surface as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine {
             // The native method takes no parameters, so a null argument array is passed instead of
             // stack space.
             IntPtr* ptr2 = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The runtime returns value types boxed, so the result is unboxed and the first eight
             // bytes read as the ulong. This assumes the invoke succeeded; the exception check

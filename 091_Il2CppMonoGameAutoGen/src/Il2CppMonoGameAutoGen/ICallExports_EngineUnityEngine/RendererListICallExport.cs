@@ -112,7 +112,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is zero because the target is static. The result is unused
             // because the native method returns void.
-            System.IntPtr __result_318 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref __stack_exception_318);
+            System.IntPtr __result_318 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __stack_exception_318);
             // Turns a native exception captured by the invoke into a managed throw. It must come
             // right after the invoke, before anything relies on the call having completed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__stack_exception_318);
@@ -127,7 +127,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             System.IntPtr __stack_exception_462 = default;
             // The method takes no parameters, so no argument block is passed.
             System.IntPtr** __args = null;
-            System.IntPtr __result_462 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, ref __stack_exception_462);
+            System.IntPtr __result_462 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, out __stack_exception_462);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__stack_exception_462);
             // The invoke returns the ulong boxed as a native object. Unboxing yields a pointer to
             // its payload, and the dereference copies the 64-bit value out. This runs only after

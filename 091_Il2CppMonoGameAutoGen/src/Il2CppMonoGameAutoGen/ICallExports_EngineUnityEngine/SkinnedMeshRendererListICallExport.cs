@@ -109,7 +109,7 @@ public abstract class SkinnedMeshRendererListICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The second argument is 0 because the target is static and has no instance; arguments go
         // as an array of native pointers, in the order of the native signature.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, 0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, 0, (void**)args, out exception);
         // Any native exception is written into the exception slot rather than thrown, so it must
         // be checked here to surface as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -124,7 +124,7 @@ public abstract class SkinnedMeshRendererListICallExport : Il2CppSystem.Object
     {
         nint exception = default;
         // No arguments are passed, so the argument array is null.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, 0, null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, 0, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed UInt64; unboxing yields a pointer to its payload, read
         // here as ulong. A null result would make this dereference fail.

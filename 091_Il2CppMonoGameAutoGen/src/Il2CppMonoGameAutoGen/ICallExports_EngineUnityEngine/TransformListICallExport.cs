@@ -121,7 +121,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             // Static method, so the instance argument is IntPtr.Zero. The runtime writes any
             // thrown native exception into ptr instead of unwinding through managed frames; the
             // return value is unused because Register returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Must run right after the invoke: it turns a non-zero exception pointer into a
             // managed exception, so callers never continue past a failed registration silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -137,7 +137,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
         {
             IntPtr ptr = default(IntPtr);
             // No arguments are passed, so the argument block is null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native call returns a boxed ulong; unboxing gives a pointer to the raw value,
             // which is read directly. If an exception was raised, the previous line throws before

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Il2CppGameApp;
 using Il2CppInterop;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
@@ -132,7 +131,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             IntPtr exception = default(IntPtr);
             // IntPtr.Zero is passed as the instance because the target is static; the argument
             // array order must match the native signature, host first, then assembly name.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,IntPtr.Zero, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,IntPtr.Zero, (void**)arguments, out exception);
             // Native exceptions are reported only through this out pointer and never unwind into
             // managed code; without this check a failed registration would pass silently and the
             // host would be left without the line-info functions.
@@ -149,7 +148,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
         {
             IntPtr exception = default(IntPtr);
             // No arguments are taken, so a null argument array is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0,IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0,IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns a boxed managed object, not the raw value; unboxing yields a
             // pointer to the 8-byte payload, which is read as a ulong. Reading result directly

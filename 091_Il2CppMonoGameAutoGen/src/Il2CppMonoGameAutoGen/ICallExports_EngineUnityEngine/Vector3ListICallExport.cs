@@ -137,7 +137,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             *(nint*)((byte*)ptr2 + 1 * sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero. The returned object is ignored
             // because Register returns void.
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)ptr2, ref ptr);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)ptr2, out ptr);
             // The native invoke reports managed exceptions through the out pointer rather than
             // throwing; this check must run before anything uses the result, or a failed call
             // would pass silently.
@@ -151,7 +151,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             nint ptr = default(nint);
             // A method with no parameters takes a null argument array instead of an empty buffer.
             nint* param = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, ref ptr);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native call returns a boxed UInt64 object; unboxing yields a pointer to the raw
             // value, which is read here. A null result from a failed call is never reached because

@@ -30,7 +30,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             // Static method, so the instance pointer is IntPtr.Zero. The argument array holds
             // native pointers in declaration order: host first, then the converted string;
             // swapping them would pass mismatched types to the native side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref arg1);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out arg1);
             // The native call reports a thrown exception through arg1 instead of unwinding; this
             // check turns a non-null value into a managed exception, so it must stay right after
             // the invoke or the failure is silently lost.
@@ -43,7 +43,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
         {
             nint __arg1 = default;
             // No arguments, so null is passed for the argument array.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref __arg1);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out __arg1);
             // Must come before the unbox: on a native exception the result pointer cannot be read
             // as a boxed value.
             Il2CppException.RaiseExceptionIfNecessary(__arg1);

@@ -133,7 +133,7 @@ public abstract class ListVectorDataListICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance pointer is zero because the target method is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // This turns a native exception written into exc into a managed throw. It has to run right
         // after the invoke, before any result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -146,7 +146,7 @@ public abstract class ListVectorDataListICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // The argument array is null because the target method takes no parameters.
         IntPtr* intPtr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value-type results boxed, so the ulong is read through the unboxed
         // pointer. This read must stay after the exception check, because a failed call returns no

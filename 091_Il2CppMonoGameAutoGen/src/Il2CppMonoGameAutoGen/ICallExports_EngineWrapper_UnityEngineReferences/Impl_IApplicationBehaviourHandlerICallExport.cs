@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineWrapper_UnityEngineReferences
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Passes IntPtr.Zero as the instance because the target is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // A native exception captured in exc is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -101,7 +101,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine_Tool_LocalModeTool {
             // a value it can read.
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Passes IntPtr.Zero as the instance because Register is static.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LocalModeToolICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LocalModeToolICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out __exception);
             // Rethrows a native exception as a managed one. Skipping this check would make native
             // failures pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

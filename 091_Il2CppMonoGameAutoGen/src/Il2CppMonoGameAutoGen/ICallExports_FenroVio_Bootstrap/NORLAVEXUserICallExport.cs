@@ -39,7 +39,7 @@ public abstract class NORLAVEXUserICallExport : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -50,7 +50,7 @@ public abstract class NORLAVEXUserICallExport : Il2CppSystem.Object
         void** ptr = null;
         // il2cpp_runtime_invoke boxes value-type results, so the returned pointer is an object,
         // not the raw value.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ptr, out intPtr);
         // Rethrow first: if the call failed, intPtr2 is not a valid boxed result and must not be
         // unboxed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

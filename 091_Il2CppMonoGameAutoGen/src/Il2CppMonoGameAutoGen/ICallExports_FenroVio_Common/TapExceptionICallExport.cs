@@ -61,7 +61,7 @@ public abstract class TapExceptionICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero; the return value is unused because
         // Register returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // Any exception thrown natively comes back through intPtr and is rethrown here as a
         // managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -24,7 +24,7 @@ public abstract class ThirdPartyFriendICallExport : Il2CppSystem.Object
         __args[ 1 ] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp( assemblyName );
 
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
     }
 
@@ -36,7 +36,7 @@ public abstract class ThirdPartyFriendICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523()
     {
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
         // The result must be a boxed 64-bit unsigned value; the unboxed bytes are read as a ulong
         // without a type check.

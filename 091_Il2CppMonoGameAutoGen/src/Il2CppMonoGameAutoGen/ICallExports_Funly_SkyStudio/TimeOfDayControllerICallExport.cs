@@ -92,7 +92,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Funly_SkyStudio
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static native method, so the instance argument is IntPtr.Zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Rethrows any exception the native side reported through exc.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -55,7 +55,7 @@ public abstract class AkPositionArrayICallExport : Il2CppSystem.Object
 		*ptr = obj;
 		IntPtr obj2 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = obj2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out zero);
 		// The invoke does not throw itself. A native exception comes back through the zero
 		// out-argument and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

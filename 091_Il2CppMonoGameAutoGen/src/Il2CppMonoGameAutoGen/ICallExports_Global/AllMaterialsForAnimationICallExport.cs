@@ -61,7 +61,7 @@ public abstract class AllMaterialsForAnimationICallExport : Il2CppSystem.Object
 		// expects an Il2Cpp string, not a .NET one.
 		IntPtr obj2 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = obj2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out zero);
 		// Checked after the call so a failure during native registration surfaces to the caller
 		// instead of being dropped.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

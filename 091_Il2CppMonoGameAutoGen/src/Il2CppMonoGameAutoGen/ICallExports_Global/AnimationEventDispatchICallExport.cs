@@ -44,7 +44,7 @@ public abstract class AnimationEventDispatchICallExport : Il2CppSystem.Object
 		*ptr = obj;
 		IntPtr obj2 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = obj2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out zero);
 		// The invoke result is unused because Register returns void. Only the exception slot is
 		// checked.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -99,7 +99,7 @@ public abstract class AudioSource3DICallExport : Il2CppSystem.Object
 		*ptr = obj;
 		IntPtr obj2 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = obj2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out zero);
 		// Native failures arrive only through this out value, so leaving out the check would hide
 		// registration errors.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -49,7 +49,7 @@ public abstract class AutoFixedPostionTestDatasICallExport : Il2CppSystem.Object
 		*ptr = obj;
 		IntPtr obj2 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = obj2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 	
@@ -61,7 +61,7 @@ public abstract class AutoFixedPostionTestDatasICallExport : Il2CppSystem.Object
 		// No arguments, so a null argument array is passed to the invoke.
 		IntPtr* ptr = null;
 		// The native method returns a boxed UInt64 object, not the raw value.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Unbox gives a pointer to the boxed value, which is read as ulong. This runs only after
 		// the exception check, because on failure the result is not a valid box.

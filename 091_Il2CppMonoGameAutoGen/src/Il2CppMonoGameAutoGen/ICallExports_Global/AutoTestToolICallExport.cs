@@ -50,7 +50,7 @@ public abstract class AutoTestToolICallExport : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// A null instance pointer is passed because the target is static.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		// A native exception comes back through exceptionPtr rather than unwinding, so this check
 		// must run before anything uses the result.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -63,7 +63,7 @@ public abstract class AutoTestToolICallExport : Il2CppSystem.Object
 		IntPtr exceptionPtr = default(IntPtr);
 		// A null argument array is valid here because the native method takes no parameters.
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2BE82D62_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2BE82D62_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The boxed result is unboxed and its struct copied out; this relies on the managed struct
 		// layout matching the native one exactly.
@@ -76,7 +76,7 @@ public abstract class AutoTestToolICallExport : Il2CppSystem.Object
 	{
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3A76E5C1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3A76E5C1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The int return comes back boxed, so the raw value is read from the unboxed pointer.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -88,7 +88,7 @@ public abstract class AutoTestToolICallExport : Il2CppSystem.Object
 	{
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}

@@ -108,7 +108,7 @@ public abstract class BakeFakeGIV2ICallExport : Il2CppSystem.Object
 		// runtime expects object pointers in every slot.
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so the instance pointer is zero.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		// Raise any native exception before returning so callers see the failure.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
@@ -120,7 +120,7 @@ public abstract class BakeFakeGIV2ICallExport : Il2CppSystem.Object
 		IntPtr exceptionPtr = default(IntPtr);
 		// No parameters, so a null argument array is passed.
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The ulong result is boxed by the runtime and read back through the unboxed pointer.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -132,7 +132,7 @@ public abstract class BakeFakeGIV2ICallExport : Il2CppSystem.Object
 	{
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}

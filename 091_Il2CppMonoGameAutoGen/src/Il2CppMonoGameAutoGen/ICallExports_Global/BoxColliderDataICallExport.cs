@@ -102,7 +102,7 @@ public abstract class BoxColliderDataICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance argument is IntPtr.Zero because the native Register is static.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
         // Turns a native exception into a managed throw, so a failed registration is not silently
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);

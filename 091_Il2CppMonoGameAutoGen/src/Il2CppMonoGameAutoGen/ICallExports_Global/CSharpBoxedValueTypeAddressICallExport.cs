@@ -71,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The method is static, so the instance pointer passed is zero; any exception thrown
             // natively is written to returnedException rather than raised.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref returnedException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out returnedException);
             // This rethrows a native exception as a managed one, so a failed registration never
             // returns silently.
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -87,7 +87,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr returnedException = IntPtr.Zero;
             // The native method has no parameters, so a null argument array is passed.
             IntPtr* __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref returnedException);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             // The runtime returns the value boxed, so it is unboxed and read as eight bytes; a
             // null result would be dereferenced here without a check.

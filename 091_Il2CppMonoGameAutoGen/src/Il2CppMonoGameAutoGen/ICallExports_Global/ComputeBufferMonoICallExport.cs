@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so a zero instance pointer is passed; a native exception comes back
             // in returnedException and is raised on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref returnedException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
         }
 
@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             IntPtr returnedException = IntPtr.Zero;
             IntPtr* __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref returnedException);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             // The result comes back boxed and is unboxed into eight bytes; a null result is not
             // checked before reading.

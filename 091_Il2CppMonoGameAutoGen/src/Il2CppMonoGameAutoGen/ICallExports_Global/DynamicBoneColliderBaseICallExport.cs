@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static invoke with a zero instance; any native exception is returned through
             // returnedException rather than thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref returnedException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out returnedException);
             // Rethrows a native failure so a failed registration never goes unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
         }

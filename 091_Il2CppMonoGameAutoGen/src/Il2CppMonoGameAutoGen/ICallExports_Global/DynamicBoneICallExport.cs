@@ -155,7 +155,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             // string is not kept after the call returns.
             __il2cppMethodParams[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target pointer is zero because Register is static. Its void result is not used.
-            var __il2cppRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __il2cppMethodParams, ref __il2cppExceptionStore);
+            var __il2cppRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __il2cppMethodParams, out __il2cppExceptionStore);
             // This must come right after the invoke. If the native call threw, it rethrows on the
             // managed side here; without it, a failed registration would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionStore);

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the target instance is IntPtr.Zero; the result is unused because
             // the native method returns void.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FakePointLightICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FakePointLightICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Rethrows a native exception as a managed one, so a failed registration never goes
             // unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);

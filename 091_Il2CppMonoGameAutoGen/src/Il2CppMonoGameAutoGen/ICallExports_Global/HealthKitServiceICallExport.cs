@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             // method cannot read a managed one.
             args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance is IntPtr.Zero; the void result is ignored.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // A native failure surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             // Nothing is passed in, so the argument array is null.
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_997EB871_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_997EB871_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime returns the int boxed; it is unboxed and read as a 4-byte int.
             // Change the type here only if the native return type changes.
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static int icall_BBD6ED8()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_BBD6ED8_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_BBD6ED8_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
@@ -90,7 +90,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static int icall_5B88B8E9()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_5B88B8E9_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_5B88B8E9_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
@@ -103,7 +103,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static bool icall_5654E9A4()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_5654E9A4_Private_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_5654E9A4_Private_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads one byte as bool from the unboxed value; the read type must match the native
             // return type.
@@ -115,7 +115,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static bool icall_B189E8F2()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_B189E8F2_Private_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HealthKitServiceICallExport.NativeMethodInfoPtr_icall_B189E8F2_Private_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }

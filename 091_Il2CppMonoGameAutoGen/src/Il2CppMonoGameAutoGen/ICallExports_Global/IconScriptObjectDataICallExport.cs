@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             System.IntPtr __result = default(System.IntPtr);
             // The method is static, so the instance pointer is zero. Any managed exception thrown
             // on the native side comes back through ptr.
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // Rethrows a native exception as a managed one before anything else runs.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed ulong is unboxed and copied out. This assumes the native method really
             // returns a UInt64.

@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *args = IL2CPP.Il2CppObjectBaseToPtr(host);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call: no instance, and the void result is unused.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Impl_IPriorityAgentICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Impl_IPriorityAgentICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // Rethrows a native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -43,7 +43,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             System.IntPtr __result = default(System.IntPtr);
             // Zero is passed as the instance because the target is static. Errors are reported
             // through ptr, not through the return value.
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_351F0D46_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_351F0D46_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Dereferences the unboxed payload as a ulong. A different native return type would be
             // read as garbage.

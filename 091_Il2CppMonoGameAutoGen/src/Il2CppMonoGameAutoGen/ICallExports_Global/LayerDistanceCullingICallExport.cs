@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             System.IntPtr __result = default(System.IntPtr);
             // The call is static, so no instance is passed. A native exception lands in ptr.
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // Surfaces a native exception as a managed throw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxes the returned object and reads it as a ulong.
             return *(ulong*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);

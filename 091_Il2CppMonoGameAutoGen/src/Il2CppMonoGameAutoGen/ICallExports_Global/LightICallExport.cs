@@ -87,7 +87,7 @@ public abstract class LightICallExport : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Zero instance pointer because Register is static.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		// Native exceptions come back through exceptionPtr and are only raised here, so this line
 		// must stay straight after the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -99,7 +99,7 @@ public abstract class LightICallExport : Il2CppSystem.Object
 	{
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The boxed ulong result is unboxed and its value read directly.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);

@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr il2CppException = default;
             // The instance pointer is zero because Register is static, and its void result is not
             // used.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             // Propagates native failures as managed exceptions, so a failed registration is not
             // silently skipped.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -72,7 +72,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             IntPtr il2CppException = default;
             // No arguments are passed, matching the parameterless native signature.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // Unboxes the runtime's boxed result and reads it as an unsigned 64-bit value.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             System.IntPtr __result = default(System.IntPtr);
             // Static target, so the instance is zero. ptr receives any native exception.
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // Throws in managed code if the native call raised an exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Reads the boxed result as a ulong. This relies on the native method returning
             // UInt64.

@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             System.IntPtr __result = default(System.IntPtr);
             // The call is static, so the instance is zero. A native exception comes back through
             // ptr, and the return value is ignored.
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // Rethrows a native exception before returning.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8B6C657B_Private_Static_Boolean_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8B6C657B_Private_Static_Boolean_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxes the result and reads one bool from the boxed payload.
             return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -93,7 +93,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B13B2ED0_Private_Static_UnityArrayRef_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B13B2ED0_Private_Static_UnityArrayRef_0, System.IntPtr.Zero, (void**)__args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Reads the boxed memory as a UnityArrayRef. The layout must match the native struct,
             // or the fields come back misaligned.
@@ -108,7 +108,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // The void return means any failure shows up only here, as a thrown exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -121,7 +121,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
 
             var __args = (System.IntPtr*)System.IntPtr.Zero;
             System.IntPtr __result = default(System.IntPtr);
-            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3C11F2E3_Private_Static_Void_0, System.IntPtr.Zero, (void**)__args, ref ptr);
+            __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3C11F2E3_Private_Static_Void_0, System.IntPtr.Zero, (void**)__args, out ptr);
             // Rethrows any native exception. There is no return value to check.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }

@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(arguments + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr il2CppException = default;
             // A null instance pointer is passed because the target method is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             // Native exceptions come back through the out pointer instead of unwinding, so they
             // must be rethrown here or they would be silently lost.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static ulong icall_898A3523()
         {
             IntPtr il2CppException = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The native invoke returns a boxed value. The pointer is unboxed and read as eight
             // bytes to match the UInt64 return type in the method name.

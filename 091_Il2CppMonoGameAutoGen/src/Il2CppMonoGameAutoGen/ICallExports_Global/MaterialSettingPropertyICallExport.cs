@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr il2CppException = default;
             // The target is static, so the instance pointer is zero. The return pointer is unused
             // because Register returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             // Turns any native exception into a managed throw, so registration failures are not
             // ignored.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public unsafe static ulong icall_898A3523()
         {
             IntPtr il2CppException = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The result is boxed by the runtime. Unboxing and reading a ulong depends on the
             // native method really returning UInt64.

@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(arguments + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Filled by the runtime only on failure. It is checked straight after the invoke.
             IntPtr il2CppException = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
 
@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr il2CppException = default;
             // The call takes no arguments and returns void, so both the argument array and the
             // result are discarded.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_835BD461_Private_Static_Void_0, IntPtr.Zero, null, ref il2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_835BD461_Private_Static_Void_0, IntPtr.Zero, null, out il2CppException);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }

@@ -100,7 +100,7 @@ public abstract class MeshColliderDataICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is used because the target is static.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
         // Rethrows a native failure as a managed exception to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

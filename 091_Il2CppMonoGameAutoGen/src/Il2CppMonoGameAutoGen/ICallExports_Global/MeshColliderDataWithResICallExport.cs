@@ -102,7 +102,7 @@ public abstract class MeshColliderDataWithResICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance is IntPtr.Zero because Register is static on the native side.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
         // Raises any native exception as a managed one, so the caller learns that registration
         // failed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

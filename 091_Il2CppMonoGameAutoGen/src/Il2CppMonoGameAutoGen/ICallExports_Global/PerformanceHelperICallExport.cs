@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(arguments + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // This slot receives a native exception pointer if the invoke throws.
             IntPtr il2CppException = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
 
@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             IntPtr il2CppException = default;
             // A static call, so no instance is passed. The returned pointer is a boxed UInt64.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // Assumes a non-failing call returned a boxed value. It is read as eight bytes.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(nint*) ptr_0009 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(nint*) ((nuint) ptr_0009 + (nuint) 1 * (nuint) sizeof(nint)) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so the instance pointer is zero and the void result is dropped.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.PointICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) ptr_0009, ref exception_0009);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.PointICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) ptr_0009, out exception_0009);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0009);
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_004F = default;
             void** ptr_004F = null;
-            var obj_004F = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.PointICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) ptr_004F, ref exception_004F);
+            var obj_004F = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.PointICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) ptr_004F, out exception_004F);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_004F);
             // The UInt64 result comes back boxed and is read as eight bytes after unboxing.
             return *(ulong*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj_004F);

@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr il2CppException = default;
             // A static invoke, so the instance pointer is zero. The return value is ignored
             // because Register is void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref il2CppException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out il2CppException);
             // Surfaces a native exception as a managed throw instead of letting it pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }

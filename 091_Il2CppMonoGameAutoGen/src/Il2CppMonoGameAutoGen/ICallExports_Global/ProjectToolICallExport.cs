@@ -41,7 +41,7 @@ public abstract class ProjectToolICallExport : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The zero instance pointer is used because the method is static; any managed exception
 		// thrown natively comes back through the last argument rather than being raised.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows the native exception as a managed one; without this a failed call would return
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +52,7 @@ public abstract class ProjectToolICallExport : Il2CppSystem.Object
 	public unsafe static int icall_979E62C6()
 	{
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_979E62C6_Private_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_979E62C6_Private_Static_Int32_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Value-type results come back boxed, so the pointer is unboxed and read as a 32-bit
 		// integer; the width must match the native return type.
@@ -64,7 +64,7 @@ public abstract class ProjectToolICallExport : Il2CppSystem.Object
 	public unsafe static bool icall_AF6EBA40()
 	{
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_AF6EBA40_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_AF6EBA40_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -74,7 +74,7 @@ public abstract class ProjectToolICallExport : Il2CppSystem.Object
 	public unsafe static ulong icall_898A3523()
 	{
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ProjectToolICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             _args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is zero because the target is static. Any native exception is
             // not thrown here; it is written into ptr instead.
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)_args, ref ptr);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)_args, out ptr);
             // This turns a native exception reported through ptr into a managed throw. It must run
             // before returning, or the failure would be silently lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -316,7 +316,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             System.IntPtr ptr = default;
             // The call takes no arguments, so a null argument array is passed.
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, null, ref ptr);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, System.IntPtr.Zero, null, out ptr);
             // The native exception is raised before the result is unboxed, because when the call
             // fails the returned object is not a valid box.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -330,7 +330,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public static unsafe int icall_70E84FD5()
         {
             System.IntPtr ptr = default;
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_70E84FD5_Private_Static_Int32_0, System.IntPtr.Zero, null, ref ptr);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_70E84FD5_Private_Static_Int32_0, System.IntPtr.Zero, null, out ptr);
             // The check comes before the unbox for the same reason: a failed call returns no
             // usable result object.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -344,7 +344,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         public static unsafe ulong icall_898A3523()
         {
             System.IntPtr ptr = default;
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, ref ptr);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, out ptr);
             // The result must not be read until this check has passed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The result is unboxed the same way as the other UInt64 getter. Only the method

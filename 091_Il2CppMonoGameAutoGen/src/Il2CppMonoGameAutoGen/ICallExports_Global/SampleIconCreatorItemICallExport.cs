@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *args = IL2CPP.Il2CppObjectBaseToPtr(host);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is IntPtr.Zero; the void result is discarded.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SampleIconCreatorItemICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SampleIconCreatorItemICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
             // A native failure surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -57,7 +57,7 @@ public abstract class SceneColliderDataICallExport : Il2CppSystem.Object {
 		param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		param[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// A zero instance pointer is passed because Register is static.
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, out ret);
 		// Rethrows a native exception as a managed one, so a failed registration surfaces to the
 		// caller instead of being lost.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);

@@ -34,7 +34,7 @@ public abstract class SceneLoaderNotifyICallExport : Il2CppSystem.Object {
 		param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		param[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so the instance pointer is zero.
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -47,7 +47,7 @@ public abstract class SceneLoaderNotifyICallExport : Il2CppSystem.Object {
 		System.IntPtr ret = default;
 		// The native method takes no arguments, so a null argument array is passed.
 		System.IntPtr* param = null;
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		// The native runtime returns the ulong boxed, so it is unboxed and read as 8 bytes; this
 		// only happens after the exception check, so a failed call never reads a missing box.

@@ -34,7 +34,7 @@ public abstract class SceneWatchRecordICallExport : Il2CppSystem.Object {
 		param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		param[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static native method, so no instance pointer is passed.
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -46,7 +46,7 @@ public abstract class SceneWatchRecordICallExport : Il2CppSystem.Object {
 		System.IntPtr ret = default;
 		// No arguments, so the argument array is null.
 		System.IntPtr* param = null;
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)param, out ret);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 		// The result comes back boxed, so it is unboxed as a 64-bit value only after the exception
 		// check has passed.

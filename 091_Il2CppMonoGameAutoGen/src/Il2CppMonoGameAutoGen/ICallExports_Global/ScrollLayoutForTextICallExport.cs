@@ -36,7 +36,7 @@ public abstract class ScrollLayoutForTextICallExport : Il2CppSystem.Object {
 		// Argument order must match the native signature: the host first, then the assembly name.
 		param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 		param[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, ref ret);
+		var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)param, out ret);
 		// Turns a native failure into a managed exception, so the registration error reaches the
 		// caller.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);

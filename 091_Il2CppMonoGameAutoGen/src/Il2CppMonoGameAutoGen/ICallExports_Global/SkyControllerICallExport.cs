@@ -29,7 +29,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             args[1 * 1] = IL2CPP.ManagedStringToIl2Cpp((string)assemblyName);
             // Static method, so the instance pointer is zero; the return value is ignored because
             // the native method returns void.
-            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc_0);
+            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc_0);
             // Rethrows a native exception as a managed one, so a failed registration surfaces to
             // the caller instead of passing silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr exc_0 = IntPtr.Zero;
             // The native method takes no parameters, so a null argument array is passed.
             IntPtr* args = null;
-            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_351F0D46_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc_0);
+            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_351F0D46_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
             // The native call returns a boxed 64-bit value; it is unboxed and read as ulong, so
             // the result must be boxed by the runtime before this read.

@@ -24,7 +24,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             args[1 * 1] = IL2CPP.ManagedStringToIl2Cpp((string)assemblyName);
             // Static call with no instance; any native failure is reported through the exception
             // slot, not the return value.
-            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc_0);
+            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
         }
         

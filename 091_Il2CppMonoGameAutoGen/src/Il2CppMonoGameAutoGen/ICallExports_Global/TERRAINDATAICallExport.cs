@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr* args = stackalloc IntPtr[2 * 1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
             args[1 * 1] = IL2CPP.ManagedStringToIl2Cpp((string)assemblyName);
-            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc_0);
+            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc_0);
             // Converts a native exception into a managed throw so registration failures are not
             // lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr exc_0 = IntPtr.Zero;
             // No parameters, so no argument array is needed.
             IntPtr* args = null;
-            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc_0);
+            var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_0);
             // Reads the boxed 64-bit result directly from the unboxed pointer; this reads invalid
             // memory if the native method's return type ever changes.

@@ -3,8 +3,6 @@ using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Il2CppNotNullableAttribute = Il2CppInterop.Runtime.Il2CppSystem.Runtime.CompilerServices.NotNullAttribute;
-using Il2CppNullableAttribute = Il2CppInterop.Runtime.Il2CppSystem.Runtime.CompilerServices.NullableAttribute;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_Global
 {
@@ -163,7 +161,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             // A null instance pointer is passed because the target is static. Any native exception
             // is written into __exception_0 rather than thrown, so the check on the next line must
             // stay directly after the invoke or a failure would pass silently.
-            var __result_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.TerrainLaunchDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception_0);
+            var __result_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.TerrainLaunchDataICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception_0);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_0);
         }
 
@@ -173,7 +171,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             var __exception_0 = default(IntPtr);
             // The target takes no parameters, so a null argument array is passed.
             void** __args = null;
-            var __result_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.TerrainLaunchDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __exception_0);
+            var __result_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.TerrainLaunchDataICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __exception_0);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_0);
             // The native call returns a boxed UInt64, so the result is unboxed and read as a
             // ulong. This assumes the invoke succeeded; if the native side threw, the previous

@@ -27,7 +27,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(nint*) ((nuint) ptr_000E + (nuint) 1 * (nuint) sizeof(nint)) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A zero instance pointer is passed because the target is static; the return value is
             // ignored since Register returns void.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) ptr_000E, ref exception_000E);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero, (void**) ptr_000E, out exception_000E);
             // Turns a non-zero native exception into a managed throw, so a failure in the native
             // call is never silently lost.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_000E);
@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             void** ptr_0016 = null;
             // The native runtime returns value-type results boxed, so the result must be unboxed
             // before it can be read.
-            var obj_0016 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_3E18E45A_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0016, ref exception_0016);
+            var obj_0016 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_3E18E45A_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0016, out exception_0016);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0016);
             // Copies the struct out of the boxed object; the value is read by pointer, so the
             // managed layout of UnityArrayRef must match the native one exactly.
@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_0047 = default;
             void** ptr_0047 = null;
-            var obj_0047 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_85B2A055_Private_Static_Boolean_0, global::System.IntPtr.Zero, (void**) ptr_0047, ref exception_0047);
+            var obj_0047 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_85B2A055_Private_Static_Boolean_0, global::System.IntPtr.Zero, (void**) ptr_0047, out exception_0047);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0047);
             // Reads the unboxed result as a one-byte bool; this relies on the native Boolean
             // having the same size as the managed bool.
@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_0078 = default;
             void** ptr_0078 = null;
-            var obj_0078 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_C2EB410F_Private_Static_Boolean_0, global::System.IntPtr.Zero, (void**) ptr_0078, ref exception_0078);
+            var obj_0078 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_C2EB410F_Private_Static_Boolean_0, global::System.IntPtr.Zero, (void**) ptr_0078, out exception_0078);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0078);
             return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj_0078);
         }
@@ -86,7 +86,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             void** ptr_00A9 = null;
             // No result is read here because the native method returns void; only the exception
             // slot is checked.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_AEFF535E_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) ptr_00A9, ref exception_00A9);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_AEFF535E_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) ptr_00A9, out exception_00A9);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_00A9);
         }
         private unsafe static readonly nint NativeMethodInfoPtr_icall_FB986983_Private_Static_Void_byref_ArrayRef_byref_ArrayRef_0;
@@ -114,7 +114,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_0162 = default;
             void** ptr_0162 = null;
-            var obj_0162 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_9A6C035D_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0162, ref exception_0162);
+            var obj_0162 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_9A6C035D_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0162, out exception_0162);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0162);
             return *(global::Il2CppMonoGame.Core.UnityArrayRef*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj_0162);
         }
@@ -126,7 +126,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_0173 = default;
             void** ptr_0173 = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_6EB2ED1_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) ptr_0173, ref exception_0173);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_6EB2ED1_Private_Static_Void_0, global::System.IntPtr.Zero, (void**) ptr_0173, out exception_0173);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0173);
         }
         private unsafe static readonly nint NativeMethodInfoPtr_icall_2BE29E10_Private_Static_Void_byref_ArrayRef_Boolean_0;
@@ -142,7 +142,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_0197 = default;
             void** ptr_0197 = null;
-            var obj_0197 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_93166693_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0197, ref exception_0197);
+            var obj_0197 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_93166693_Private_Static_UnityArrayRef_0, global::System.IntPtr.Zero, (void**) ptr_0197, out exception_0197);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_0197);
             return *(global::Il2CppMonoGame.Core.UnityArrayRef*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj_0197);
         }
@@ -157,7 +157,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             nint exception_01AB = default;
             void** ptr_01AB = null;
-            var obj_01AB = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) ptr_01AB, ref exception_01AB);
+            var obj_01AB = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppMonoGameAutoGen.ICallExports_Global.ThemisSDKManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**) ptr_01AB, out exception_01AB);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_01AB);
             // Reads all eight bytes of the boxed result as an unsigned 64-bit value; a different
             // native return type would be misread here.

@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(IntPtr*)(__args + 0) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)(__args + 1) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Null instance pointer because the target is static; the void result is ignored.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Turns a native exception into a managed one, so a failed registration surfaces to
             // the caller instead of passing silently.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr __exception = IntPtr.Zero;
             // Null argument array is valid here because the native method takes no parameters.
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call returns a boxed UInt64; unboxing reads the raw 8-byte value from the
             // object.

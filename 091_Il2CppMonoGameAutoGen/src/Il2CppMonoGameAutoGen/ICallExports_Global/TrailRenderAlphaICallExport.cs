@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(IntPtr*)(__args + 0) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)(__args + 1) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance argument is a null pointer.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Rethrows any native exception as managed before returning.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -24,7 +24,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             *(IntPtr*)(__args + 0) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)(__args + 1) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // No target instance is passed because Register is static.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
             // Propagates a failure from native registration as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             IntPtr __exception = IntPtr.Zero;
             // The native method has no parameters, so no argument array is built.
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __exception);
             // Must precede the unbox: after a throw the result pointer holds no value.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Copies the 8-byte UInt64 out of the boxed native result.

@@ -204,7 +204,7 @@ public abstract class TreeLoadICallExport : Il2CppSystem.Object
         IntPtr exc = default;
         // IntPtr.Zero is the instance because the method is static. The return value is ignored
         // since the native method returns void.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, out exc);
         // Rethrows a native exception as a managed one, so failures are never silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -217,7 +217,7 @@ public abstract class TreeLoadICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_FE83F966()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value types boxed, so the result is unboxed and the first 8 bytes
         // are read as a ulong. A null return would be dereferenced here.

@@ -58,7 +58,7 @@ public abstract class UnityWeakReferenceICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         IntPtr exc = default;
         // Static invoke with a null instance. The void result is discarded.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, out exc);
         // Rethrows any native exception recorded during the invoke.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -68,7 +68,7 @@ public abstract class UnityWeakReferenceICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523()
     {
         IntPtr exc = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the boxed native return value and reads it as a 64-bit unsigned value.
         return *(ulong*) (IL2CPP.il2cpp_object_unbox(intPtr));

@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_LeanCloud_Push
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Turns an exception raised by the native Register into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_LeanCloud_Storage
             // passes as a null pointer.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // IntPtr.Zero is the instance argument because the native method is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Rethrows any native exception as a managed one, so callers see failures from the
             // native Register.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_LeanCloud_Storage
             IntPtr exc = default(IntPtr);
             // The native method takes no parameters, so a null argument array is passed.
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6682EA83_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6682EA83_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed; it is unboxed and copied out as a UnityArrayRef value.
             return *(UnityArrayRef*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -88,7 +88,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_LeanCloud_Storage
         {
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_44748C46_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_44748C46_Private_Static_UnityArrayRef_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(UnityArrayRef*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_LeanCloud_Storage
         {
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the unboxed result as an unsigned 64-bit value.
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(ptr);

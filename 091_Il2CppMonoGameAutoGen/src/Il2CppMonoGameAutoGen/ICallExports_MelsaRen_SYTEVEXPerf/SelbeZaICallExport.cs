@@ -98,8 +98,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// Forwards the host and assembly name to the native Register. Both arguments are converted
         /// to native pointers before the call.
         /// </summary>
-        [Attributes.CallerCount(1)]
-        [Attributes.CachedScanResults(RefRangeStart = 832071, RefRangeEnd = 832072, XrefRangeStart = 831796, XrefRangeEnd = 832071, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(1)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 832071, RefRangeEnd = 832072, XrefRangeStart = 831796, XrefRangeEnd = 832071, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static void Register(IDotnetHost host, string assemblyName) {
             // Receives any native exception object; it stays zero when the call completes
             // normally.
@@ -112,7 +112,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
             *(ptrArray + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A zero instance pointer marks a static call. The return value is ignored because the
             // native method returns void.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             // Turns a native exception into a managed one. Without this check, a native failure
             // would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -122,31 +122,31 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// Parameterless void invoker. A null argument array is valid because the native method
         /// takes no arguments.
         /// </summary>
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832085, XrefRangeEnd = 832092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832085, XrefRangeEnd = 832092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static void icall_FF889CD1() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
             // The returned pointer is discarded because there is no result to read.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF889CD1_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF889CD1_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832105, XrefRangeEnd = 832112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832105, XrefRangeEnd = 832112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static void icall_71833027() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_71833027_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_71833027_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832112, XrefRangeEnd = 832119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832112, XrefRangeEnd = 832119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static void icall_962207A() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_962207A_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_962207A_Private_Static_Void_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -154,14 +154,14 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// Returns a native Int32. The runtime boxes value-type results, so the value is read by
         /// unboxing the returned object.
         /// </summary>
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832192, XrefRangeEnd = 832199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832192, XrefRangeEnd = 832199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static int icall_2C55B0D1() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
             // For a non-void method, the object pointer is the boxed return value and must be
             // unboxed to its exact native type.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2C55B0D1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2C55B0D1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             // The exception check must come before the unbox, because after a failure the returned
             // pointer cannot be relied on.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -170,12 +170,12 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
             return *(int*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832241, XrefRangeEnd = 832248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832241, XrefRangeEnd = 832248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static int icall_2CBB893() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2CBB893_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2CBB893_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
@@ -184,53 +184,53 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// Returns a native Single read from the boxed result. Reading it as an int would
         /// reinterpret the same four bytes as different bits.
         /// </summary>
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832320, XrefRangeEnd = 832327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832320, XrefRangeEnd = 832327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static float icall_438513F4() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_438513F4_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_438513F4_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The cast to float must match the Single return type of the native method.
             return *(float*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832327, XrefRangeEnd = 832334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832327, XrefRangeEnd = 832334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static float icall_43E773D9() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_43E773D9_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_43E773D9_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832334, XrefRangeEnd = 832341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832334, XrefRangeEnd = 832341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static int icall_3707C6B1() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3707C6B1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3707C6B1_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832341, XrefRangeEnd = 832348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832341, XrefRangeEnd = 832348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static int icall_345D68BB() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_345D68BB_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_345D68BB_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
 
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832348, XrefRangeEnd = 832355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832348, XrefRangeEnd = 832355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static float icall_9A8AC7AA() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9A8AC7AA_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9A8AC7AA_Private_Static_Single_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(objectPointer);
         }
@@ -239,12 +239,12 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// Returns the UnityArrayRef struct by value: the whole struct is copied out of the boxed
         /// result, and its layout must match the native struct exactly.
         /// </summary>
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832355, XrefRangeEnd = 832363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832355, XrefRangeEnd = 832363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static UnityArrayRef icall_9B5CC066() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9B5CC066_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9B5CC066_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The struct is copied when it is dereferenced, so the caller receives its own value
             // rather than a reference into the boxed object.
@@ -254,12 +254,12 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MelsaRen_SYTEVEXPerf {
         /// <summary>
         /// Returns a native Boolean read from the boxed result.
         /// </summary>
-        [Attributes.CallerCount(0)]
-        [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832363, XrefRangeEnd = 832370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832363, XrefRangeEnd = 832370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static bool icall_6E1E9BA5() {
             IntPtr ptr = default;
             IntPtr* ptrArray = null;
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6E1E9BA5_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6E1E9BA5_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Reads a single byte as bool from the unboxed data.
             return *(bool*)IL2CPP.il2cpp_object_unbox(objectPointer);

@@ -100,7 +100,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MiriTec
             // The third argument is null because Register is static, so there is no instance to
             // invoke on. Any managed exception thrown natively is written into __exception rather
             // than propagating, which is why it starts as zero and is checked afterwards.
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, ref __exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, out __exception);
             // This must run straight after the invoke. A native failure is only reported through
             // __exception, and skipping this check would let the call appear to succeed silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

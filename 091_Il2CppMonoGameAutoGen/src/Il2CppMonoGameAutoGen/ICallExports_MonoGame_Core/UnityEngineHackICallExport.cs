@@ -33,7 +33,7 @@ public abstract class UnityEngineHackICallExport : Il2CppSystem.Object
         *A_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so there is no instance pointer.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         // Turns a native exception into a managed one before returning.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

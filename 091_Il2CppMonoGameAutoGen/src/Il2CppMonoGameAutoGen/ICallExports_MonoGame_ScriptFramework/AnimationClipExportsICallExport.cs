@@ -40,7 +40,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so no instance is passed; exceptions come back through ptr.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Turns a native exception into a managed throw so registration failures surface to
             // the caller.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Surfaces any native exception from registration as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             IntPtr* ptr2 = null;
             // The result comes back boxed; intPtr points to an IL2CPP object, not to the raw
             // value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6177AA74_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6177AA74_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Must run before unboxing: when the call throws, intPtr is not a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Reads the unboxed payload as an unsigned 64-bit value; the width must match the
@@ -77,7 +77,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
         {
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6CD902D0_Private_Static_Int64_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6CD902D0_Private_Static_Int64_0, (IntPtr)null, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Signed 64-bit read, unlike the neighbouring unsigned getters; changing the type
             // would misread negative values.
@@ -90,7 +90,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
         {
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4924BF93_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4924BF93_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxes an unsigned 64-bit result; the exception check above must come first.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -103,7 +103,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
             // The void call's return pointer is ignored; only the exception slot is checked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B200B371_Private_Static_Void_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B200B371_Private_Static_Void_0, (IntPtr)null, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Rethrows a native registration failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             IntPtr ptr = default(IntPtr);
             // No arguments, so the argument array pointer stays null.
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F6372862_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F6372862_Private_Static_UInt64_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Checked before unboxing, since a failed call leaves no valid boxed result.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Returns the handle as an unsigned 64-bit value unboxed from the native result.

@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static native call with a null instance; errors are reported through ptr.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Without this check a native failure during registration would be silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }

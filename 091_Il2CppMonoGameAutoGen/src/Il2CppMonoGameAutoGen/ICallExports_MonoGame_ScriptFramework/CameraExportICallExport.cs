@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework {
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(host);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // No instance is passed because Register is static; the result pointer is unused.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Rethrows any native exception so a failed registration does not go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }

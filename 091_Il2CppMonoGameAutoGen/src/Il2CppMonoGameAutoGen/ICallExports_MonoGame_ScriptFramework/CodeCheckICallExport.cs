@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             // passed on as whatever the conversion yields.
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the native method is static.
-            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ret);
+            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ret);
             // Rethrows a native exception as a managed one. Without it, failures would pass
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             var ret = default(IntPtr);
             // A null argument block is passed because the native method takes no parameters.
             void* __args = null;
-            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_863E25BB_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) __args, ref ret);
+            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_863E25BB_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) __args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The boxed native result is unboxed and copied out by value. The result pointer must
             // not be null when this runs.
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
         {
             var ret = default(IntPtr);
             void* __args = null;
-            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_88BE38E9_Private_Static_Void_0, IntPtr.Zero, (void**) __args, ref ret);
+            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_88BE38E9_Private_Static_Void_0, IntPtr.Zero, (void**) __args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
         

@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static native method, so no instance pointer is passed. Exceptions come back through
             // ret.
-            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ret);
+            var __result_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ret);
             // Surfaces a native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }

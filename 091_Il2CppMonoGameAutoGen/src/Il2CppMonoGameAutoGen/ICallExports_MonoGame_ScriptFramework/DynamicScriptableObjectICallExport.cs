@@ -48,7 +48,7 @@ public abstract class DynamicScriptableObjectICallExport : Il2CppSystem.Object
         *intPtr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(intPtr + 1) = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The return value is ignored because the native method returns void.
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref value);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out value);
         // Rethrows a native exception as a managed one; without this a failure during registration
         // would go unnoticed.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -64,7 +64,7 @@ public abstract class DynamicScriptableObjectICallExport : Il2CppSystem.Object
         IntPtr value = default(IntPtr);
         // A null argument array is valid here because the native method has no parameters.
         void** intPtr = null;
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref value);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out value);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         // The runtime returns value types boxed, so the result is unboxed and read as an 8-byte
         // ulong.

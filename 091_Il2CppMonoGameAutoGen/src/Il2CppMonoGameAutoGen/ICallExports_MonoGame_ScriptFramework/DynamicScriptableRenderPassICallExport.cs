@@ -38,7 +38,7 @@ public abstract class DynamicScriptableRenderPassICallExport : Il2CppSystem.Obje
         void** intPtr = stackalloc void*[2];
         *intPtr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(intPtr + 1) = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref value);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out value);
         // Native exceptions surface here as managed exceptions instead of being silently dropped.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
     }
@@ -54,7 +54,7 @@ public abstract class DynamicScriptableRenderPassICallExport : Il2CppSystem.Obje
         IntPtr value = default(IntPtr);
         // Passing no arguments is correct because the native method takes none.
         void** intPtr = null;
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref value);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out value);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         // The boxed native result is unboxed and read as 8 bytes; the value is only meaningful if
         // the native method really returns UInt64.

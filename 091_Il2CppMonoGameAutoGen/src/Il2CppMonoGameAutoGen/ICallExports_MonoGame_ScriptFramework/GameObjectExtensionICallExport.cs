@@ -176,7 +176,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             *(ptrs + 0) = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The result is ignored because the native method returns void.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
             // Rethrows a captured native exception as a managed one, so failures reach the caller
             // rather than being dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -194,7 +194,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             // A null argument array is valid here only because the native method takes zero
             // parameters.
             IntPtr* ptrs = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BA2D3576_Private_Static_Void_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_BA2D3576_Private_Static_Void_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* ptrs = stackalloc IntPtr[2];
             *(ptrs + 0) = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
             // Surfaces a native exception as a managed one before returning.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -70,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
         {
             IntPtr exc = default;
             IntPtr* ptrs = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A065923_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A065923_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the value through the unboxed pointer. This relies on the boxed value having
             // bool layout.
@@ -83,7 +83,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
         {
             IntPtr exc = default;
             IntPtr* ptrs = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2E30D4D6_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2E30D4D6_Private_Static_Int32_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the value through the unboxed pointer as a 32-bit int, matching the Int32
             // return in the field name.

@@ -64,7 +64,7 @@ public abstract class Impl_IMonoScriptEngineICallExport : Il2CppSystem.Object
         // The target is null because Register is static. Any exception thrown on the native side
         // comes back through the exception out-parameter, not as a managed throw, so it has to be
         // checked right after the call.
-        IL2CPP.il2cpp_runtime_invoke(Impl_IMonoScriptEngineICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Impl_IMonoScriptEngineICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out exception);
         // This turns a non-zero native exception pointer into a managed exception. Without it a
         // failed registration would return quietly and look like success.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -148,7 +148,7 @@ public abstract class Impl_IYieldObjectEnumeratorICallExport : Il2CppSystem.Obje
         };
         // Register is static, so the target is null. Native failures are reported only through the
         // exception out-parameter.
-        IL2CPP.il2cpp_runtime_invoke(Impl_IYieldObjectEnumeratorICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Impl_IYieldObjectEnumeratorICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out exception);
         // This must run right after the invoke, or a native failure is lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -197,7 +197,7 @@ public abstract class InputExportsICallExport : Il2CppSystem.Object
         };
         // Register is static, so the target is null, and any error comes back through the
         // exception out-parameter.
-        IL2CPP.il2cpp_runtime_invoke(InputExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out exception);
         // This raises the captured native exception so that a failed registration does not pass
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -246,7 +246,7 @@ public abstract class InputFieldExportsICallExport : Il2CppSystem.Object
         };
         // Register is static, so the target is null, and the call has no managed return value to
         // inspect.
-        IL2CPP.il2cpp_runtime_invoke(InputFieldExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputFieldExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out exception);
         // This check is the only signal that native registration failed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* ptrs = stackalloc IntPtr[2];
             *(ptrs + 0) = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
             // Rethrows any native exception as a managed one after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

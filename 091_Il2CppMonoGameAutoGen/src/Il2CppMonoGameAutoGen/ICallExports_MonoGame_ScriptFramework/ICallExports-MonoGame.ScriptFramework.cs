@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// ret is unused because the target returns void; only exc is inspected afterward.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ResExtensionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ResExtensionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			// Rethrows a native exception as a managed one, so a failed registration surfaces to
 			// the caller instead of being silently ignored.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -112,7 +112,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SceneExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SceneExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -158,7 +158,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SceneLoaderNotifyExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SceneLoaderNotifyExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -197,7 +197,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ScriptEngineHelperICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ScriptEngineHelperICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -240,7 +240,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ScrollRectEventExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ScrollRectEventExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -285,7 +285,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ShaderWarmupControllerExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ShaderWarmupControllerExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -303,7 +303,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = null;
 			// A null instance pointer is passed because every bound method is static; the same
 			// holds for each Register call.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ShaderWarmupControllerExportICallExport.NativeMethodInfoPtr_icall_816D4811_Private_Static_Single_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ShaderWarmupControllerExportICallExport.NativeMethodInfoPtr_icall_816D4811_Private_Static_Single_0, IntPtr.Zero, (void**)ptrs, out exc);
 			// Any managed exception raised on the IL2CPP side is only reported through exc, so
 			// this check must run before ret is unboxed or a failed call would be read as a
 			// result.
@@ -350,7 +350,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(StructSizeCheckHelperICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(StructSizeCheckHelperICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -393,7 +393,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(TextAssetExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(TextAssetExportICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -443,7 +443,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			*ptrs = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptrs + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(TypeNameDynamicComponentICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(TypeNameDynamicComponentICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrs, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -119,7 +119,7 @@ public abstract class EngineEditorExportICallExport : Il2CppSystem.Object
         // Static method, so the instance pointer is zero. Any native exception is captured in exc
         // instead of unwinding through managed frames, which is why exc must be checked before the
         // call is treated as done.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // Must run after every invoke: without it a native failure would be silently dropped and
         // Register would appear to succeed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -136,7 +136,7 @@ public abstract class EngineEditorExportICallExport : Il2CppSystem.Object
         // The target takes no parameters, so a null argument array is passed instead of allocating
         // slots.
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DC79F28F_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_DC79F28F_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // il2cpp_runtime_invoke returns a boxed bool; unboxing yields a pointer to the raw value,
         // which is read directly. A null return from the call would fault here rather than throw a
@@ -150,7 +150,7 @@ public abstract class EngineEditorExportICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D3B7D989_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D3B7D989_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -164,7 +164,7 @@ public abstract class EngineEditorExportICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B62B0FE8_Private_Static_Vector3_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B62B0FE8_Private_Static_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result comes back boxed, so the Vector3 is copied out of the box by value;
         // later changes to the box do not reach the returned struct.
@@ -177,7 +177,7 @@ public abstract class EngineEditorExportICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_50959F52_Private_Static_Vector3_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_50959F52_Private_Static_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(UnityEngine.Vector3*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -232,7 +232,7 @@ public abstract class FileUtilityExtensionICallExport : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -246,7 +246,7 @@ public abstract class FileUtilityExtensionICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_97D3E1C8_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_97D3E1C8_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -290,7 +290,7 @@ public abstract class GUIEventDispatcherICallExport : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

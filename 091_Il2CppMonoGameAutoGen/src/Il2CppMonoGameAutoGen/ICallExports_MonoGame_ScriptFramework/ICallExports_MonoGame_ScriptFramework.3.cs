@@ -48,7 +48,7 @@ public abstract class UnsafeUtilityExportICallExport : Il2CppSystem.Object
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because Register is static. The void result is never
         // read.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         // Must run before anything uses the call's outcome, so a native failure surfaces here
         // rather than later.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -103,7 +103,7 @@ public abstract class XDMemoryInfoExportICallExport : Il2CppSystem.Object
         IntPtr* A_2 = stackalloc IntPtr[2];
         *A_2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)A_2 + (nuint)1u * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)A_2, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -119,7 +119,7 @@ public abstract class XDMemoryInfoExportICallExport : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // A null argument array fits a native method that takes no parameters.
         IntPtr* A_0 = null;
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ED574B3A_Private_Static_Int64_0, IntPtr.Zero, (void**)A_0, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ED574B3A_Private_Static_Int64_0, IntPtr.Zero, (void**)A_0, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the long boxed, so it is unboxed and read as 64 bits. The boxed
         // object is never used again.

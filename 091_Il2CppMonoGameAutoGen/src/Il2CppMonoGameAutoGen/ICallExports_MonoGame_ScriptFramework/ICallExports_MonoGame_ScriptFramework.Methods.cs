@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is zero because the method is static. The returned object is
             // not used, since the method returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // This turns a non-zero native exception into a managed throw. Without it, a failed
             // registration would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         [CallerCount(0)]
@@ -57,7 +57,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr intPtr = default(IntPtr);
             // A null argument array is valid here because the native method takes no parameters.
             void** obj = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, obj, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, obj, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native result comes back boxed. Unboxing gives a pointer to its 8-byte payload,
             // which is read as ulong.
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance is zero because this Register handle belongs to a static method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         public ModelBuilderExportICallExport(IntPtr pointer) : base(pointer)

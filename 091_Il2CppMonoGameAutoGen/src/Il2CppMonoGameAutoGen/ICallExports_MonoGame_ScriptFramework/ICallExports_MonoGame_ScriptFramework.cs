@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // IntPtr.Zero is passed as the instance because the target routine is static. The
             // return value is unused since the routine returns void.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exception);
             // Any exception object the native side reported through the out pointer is rethrown as
             // a managed exception here; skipping this line would silently ignore native failures.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -134,7 +134,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -167,7 +167,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -228,7 +228,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -241,7 +241,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             // The routine takes no parameters, so a null argument array is passed instead of a
             // stack buffer.
             void** __args = null;
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref exception);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the ulong boxed as an object; unboxing yields a pointer to
             // the raw value, which is read directly. A null return would be dereferenced here, so

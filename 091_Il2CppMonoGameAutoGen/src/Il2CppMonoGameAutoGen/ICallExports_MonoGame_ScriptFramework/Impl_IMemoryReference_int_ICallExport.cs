@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
         /// Static call with a zero instance. A native failure is raised here as a managed
         /// exception.
         /// </summary>
-        [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 915329, RefRangeEnd = 915330, XrefRangeStart = 915318, XrefRangeEnd = 915329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]public static unsafe void Register(Il2CppXD.DaltaBex.XMonoRuntime.IDotnetHost host, string assemblyName) { IntPtr arg1 = default; var __args = stackalloc IntPtr[2]; __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host); __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);  var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref arg1);Il2CppException.RaiseExceptionIfNecessary(arg1); }
+        [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 915329, RefRangeEnd = 915330, XrefRangeStart = 915318, XrefRangeEnd = 915329, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]public static unsafe void Register(Il2CppXD.DaltaBex.XMonoRuntime.IDotnetHost host, string assemblyName) { IntPtr arg1 = default; var __args = stackalloc IntPtr[2]; __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host); __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);  var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out arg1);Il2CppException.RaiseExceptionIfNecessary(arg1); }
         /// <summary>
         /// Wraps an existing native instance.
         /// </summary>

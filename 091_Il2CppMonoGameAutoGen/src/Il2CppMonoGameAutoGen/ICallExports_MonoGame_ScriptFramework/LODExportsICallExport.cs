@@ -73,7 +73,7 @@ public abstract class LODExportsICallExport : Il2CppSystem.Object
         // The instance pointer is zero because the method is static. A native exception comes back
         // in intPtr instead of being thrown, so the next line must follow to raise it as a managed
         // exception.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -38,7 +38,7 @@ public abstract class LayerMaskUtilityICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The call is static, so there is no instance. Errors come back through intPtr and are
         // raised by the next line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -29,7 +29,7 @@ public abstract class MonoCoroutineHelperICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so no instance pointer is passed; a native exception lands in intPtr
         // instead of being thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Rethrows any native exception as a managed one; without it a failed registration would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

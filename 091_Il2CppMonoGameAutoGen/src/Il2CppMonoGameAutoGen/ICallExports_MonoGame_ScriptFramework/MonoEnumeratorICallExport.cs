@@ -25,7 +25,7 @@ public abstract class MonoEnumeratorICallExport : Il2CppSystem.Object
         *ptr = (host != null) ? IL2CPP.Il2CppObjectBaseToPtr(host) : ((IntPtr)0);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Null instance pointer because the target is static; exceptions come back through intPtr.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Turns a captured native exception into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

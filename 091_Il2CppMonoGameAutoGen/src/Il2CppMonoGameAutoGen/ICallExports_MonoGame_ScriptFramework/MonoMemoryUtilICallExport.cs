@@ -26,7 +26,7 @@ public abstract class MonoMemoryUtilICallExport : Il2CppSystem.Object
         *ptr = (host != null) ? IL2CPP.Il2CppObjectBaseToPtr(host) : ((IntPtr)0);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // No instance pointer since the target is static; a native exception is written to intPtr.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -36,7 +36,7 @@ public abstract class MonoMemoryUtilICallExport : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         // Takes no arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D75EF3_Private_Static_UInt64_0, (IntPtr)0, (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D75EF3_Private_Static_UInt64_0, (IntPtr)0, (void**)null, out intPtr);
         // Must run before unboxing: on a native exception the result pointer cannot be unboxed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns its ulong boxed; this reads the 8 bytes straight from the

@@ -32,7 +32,7 @@ public abstract class MonoObjectStatisticICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Target is static, so the instance pointer is zero; native exceptions come back in
         // intPtr.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Rethrows a native exception instead of letting registration fail quietly.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

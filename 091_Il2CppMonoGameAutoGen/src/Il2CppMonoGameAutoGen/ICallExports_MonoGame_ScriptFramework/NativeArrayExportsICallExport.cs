@@ -26,7 +26,7 @@ public abstract class NativeArrayExportsICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // No instance pointer because the target is static; native exceptions are captured in
         // intPtr.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Converts a captured native exception into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

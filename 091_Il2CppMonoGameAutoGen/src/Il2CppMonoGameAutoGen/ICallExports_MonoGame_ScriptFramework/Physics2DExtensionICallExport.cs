@@ -28,7 +28,7 @@ public abstract class Physics2DExtensionICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, so zero is passed as the instance; a native exception is written to
         // intPtr.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Rethrows any native exception so a failed registration is not missed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

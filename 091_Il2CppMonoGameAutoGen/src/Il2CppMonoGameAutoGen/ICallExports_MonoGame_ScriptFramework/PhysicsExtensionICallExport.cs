@@ -387,7 +387,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // IntPtr.Zero is the instance argument, which a static method requires. The void
             // return means the result is not used.
-            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+            var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
             // Must follow the invoke directly. Without it, a native failure would pass silently,
             // and Register would return as if it had succeeded.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

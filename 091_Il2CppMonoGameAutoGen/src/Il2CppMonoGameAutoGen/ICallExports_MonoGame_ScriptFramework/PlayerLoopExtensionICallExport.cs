@@ -48,7 +48,7 @@ public abstract class PlayerLoopExtensionICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         nint exc = default;
         // Null instance pointer because Register is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // A native exception comes back through exc rather than unwinding, so it is rethrown here
         // as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);

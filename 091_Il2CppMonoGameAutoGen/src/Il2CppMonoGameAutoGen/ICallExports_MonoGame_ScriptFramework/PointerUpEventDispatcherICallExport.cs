@@ -34,7 +34,7 @@ public abstract class PointerUpEventDispatcherICallExport : Il2CppSystem.Object
         args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         nint exc = default;
         // Static call, so the instance pointer is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // A native failure is reported through exc and rethrown here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

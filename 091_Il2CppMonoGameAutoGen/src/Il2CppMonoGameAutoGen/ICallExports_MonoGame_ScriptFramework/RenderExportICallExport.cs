@@ -58,7 +58,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
         IntPtr* __args = stackalloc IntPtr[2];
         *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -69,7 +69,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Color icall_9B7F3243()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9B7F3243_Private_Static_Color_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9B7F3243_Private_Static_Color_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Color*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -81,7 +81,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Color icall_107BCB4F()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_107BCB4F_Private_Static_Color_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_107BCB4F_Private_Static_Color_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Color*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -93,7 +93,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe Int32 icall_A118BC04()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A118BC04_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A118BC04_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -105,7 +105,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Color icall_36F39945()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_36F39945_Private_Static_Color_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_36F39945_Private_Static_Color_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Color*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -117,7 +117,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UInt64 icall_9A64BED()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9A64BED_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9A64BED_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UInt64*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -129,7 +129,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe Int32 icall_5A930AE7()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5A930AE7_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5A930AE7_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -140,7 +140,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Color icall_6D634215()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6D634215_Private_Static_Color_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6D634215_Private_Static_Color_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Color*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -152,7 +152,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe Int32 icall_641A243F()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_641A243F_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_641A243F_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -164,7 +164,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe Single icall_930E7D77()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_930E7D77_Private_Static_Single_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_930E7D77_Private_Static_Single_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Single*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -176,7 +176,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe Int32 icall_F3D3D7D0()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F3D3D7D0_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F3D3D7D0_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -188,7 +188,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Rendering.SphericalHarmonicsL2 icall_86D018A9()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_86D018A9_Private_Static_SphericalHarmonicsL2_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_86D018A9_Private_Static_SphericalHarmonicsL2_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Rendering.SphericalHarmonicsL2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -200,7 +200,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UInt64 icall_EBCEA0F3()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EBCEA0F3_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EBCEA0F3_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UInt64*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -212,7 +212,7 @@ public abstract class RenderExportICallExport : Il2CppSystem.Object
     public static unsafe UInt64 icall_298B75BB()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_298B75BB_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_298B75BB_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UInt64*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }

@@ -31,7 +31,7 @@ public abstract class RenderSettingsExportsICallExport : Il2CppSystem.Object
         IntPtr* __args = stackalloc IntPtr[2];
         *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -41,7 +41,7 @@ public abstract class RenderSettingsExportsICallExport : Il2CppSystem.Object
     public static unsafe UnityEngine.Rendering.SphericalHarmonicsL2 icall_B84D1628()
     {
         IntPtr exception = default;
-        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B84D1628_Private_Static_SphericalHarmonicsL2_0, IntPtr.Zero, null, ref exception);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B84D1628_Private_Static_SphericalHarmonicsL2_0, IntPtr.Zero, null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(UnityEngine.Rendering.SphericalHarmonicsL2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }

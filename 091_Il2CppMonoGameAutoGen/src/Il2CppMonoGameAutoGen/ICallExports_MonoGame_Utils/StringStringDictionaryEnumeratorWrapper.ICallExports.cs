@@ -43,7 +43,7 @@ public abstract class StringStringDictionaryEnumeratorWrapperICallExport : Il2Cp
         __args[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The returned value is unused because the native method returns void.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         // Surfaces any native exception from registration as a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_MonoGame_Utils {
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is null because Register is static; any native exception is
             // written into ptr rather than thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)null, (void**)ptr2, out ptr);
             // Rethrows a native exception as a managed one; without this a failed registration
             // would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

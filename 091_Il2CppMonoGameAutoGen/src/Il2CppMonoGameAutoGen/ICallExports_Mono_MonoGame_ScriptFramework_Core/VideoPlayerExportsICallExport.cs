@@ -49,7 +49,7 @@ public abstract class VideoPlayerExportsICallExport : Il2CppSystem.Object
         nint* ptr = stackalloc nint[(int)checked(unchecked((uint)sizeof(nint)) * 2u)];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public abstract class VideoPlayerExportsICallExport : Il2CppSystem.Object
     {
         nint exc = default(nint);
         nint* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_icall_2D9DF1CA_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_icall_2D9DF1CA_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -76,7 +76,7 @@ public abstract class VideoPlayerExportsICallExport : Il2CppSystem.Object
     {
         nint exc = default(nint);
         nint* ptr = null;
-        nint value = IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_icall_700F86C6_Private_Static_Single_0, IntPtr.Zero, (void**)ptr, ref exc);
+        nint value = IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_icall_700F86C6_Private_Static_Single_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reads four bytes from the unboxed result; this relies on the native method returning
         // Single.

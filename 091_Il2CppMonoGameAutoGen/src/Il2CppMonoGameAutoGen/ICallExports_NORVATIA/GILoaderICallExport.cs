@@ -46,8 +46,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_NORVATIA {
         /// Passes the host and assembly name on to the native Register. The arguments are
         /// marshalled by position.
         /// </summary>
-        [Attributes.CallerCount(1)]
-        [Attributes.CachedScanResults(RefRangeStart = 832429, RefRangeEnd = 832430, XrefRangeStart = 832370, XrefRangeEnd = 832429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(1)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 832429, RefRangeEnd = 832430, XrefRangeStart = 832370, XrefRangeEnd = 832429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static void Register(IDotnetHost host, string assemblyName) {
             IntPtr ptr = default;
             // Slot 0 holds the host and slot 1 the assembly name, matching the native parameter
@@ -57,7 +57,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_NORVATIA {
             *(ptrArray + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance pointer is zero. Any native exception is written to
             // ptr.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, ref ptr);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, out ptr);
             // Rethrows a native failure as a managed exception so that a failed registration is
             // never silent.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -39,7 +39,7 @@ public abstract class XDNavigationExtensionsICallExport : Il2CppSystem.Object
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance argument is zero; a non-zero value would be taken as an
         // object pointer.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         // Without this check a native failure inside registration would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

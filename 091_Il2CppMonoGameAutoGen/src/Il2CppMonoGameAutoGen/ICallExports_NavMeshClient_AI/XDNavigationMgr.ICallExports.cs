@@ -47,7 +47,7 @@ public abstract class XDNavigationMgrICallExport : Il2CppSystem.Object
         // Converts the wrapper object to its underlying native pointer for the argument array.
         __args[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -57,7 +57,7 @@ public abstract class XDNavigationMgrICallExport : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, (IntPtr)0, __args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, (IntPtr)0, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Reads the eight-byte payload of the boxed return value as a ulong.
         return *(ulong*) IL2CPP.il2cpp_object_unbox(__retval);
@@ -69,7 +69,7 @@ public abstract class XDNavigationMgrICallExport : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, __args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, __args, out exception);
         // Any native exception surfaces before the unbox, so a failed call never reads the return
         // value.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -57,7 +57,7 @@ public abstract class CheckPayResultICallExport : Il2CppSystem.Object
         __args[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the target is static.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         // A native exception is rethrown here as a managed exception, so callers see the failure
         // rather than a silent no-op.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ public abstract class CheckPayResultICallExport : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, __args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed ulong; unboxing yields a pointer to its eight bytes,
         // which are read directly.

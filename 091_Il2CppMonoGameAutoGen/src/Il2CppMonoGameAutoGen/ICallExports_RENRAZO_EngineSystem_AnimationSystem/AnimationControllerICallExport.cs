@@ -308,7 +308,7 @@ public abstract class AnimationControllerICallExport : Il2CppSystem.Object {
 		// The target is static, so the instance argument is zero. The native method returns void,
 		// so the result carries nothing to read. An exception thrown on the native side is written
 		// into exception instead of propagating out of this call.
-		var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArrayStore, ref exception);
+		var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArrayStore, out exception);
 		// Turns a non-zero native exception pointer into a managed exception thrown from here.
 		// Without this call, a failing registration would return as if it had worked. When
 		// exception is still zero, nothing is thrown.

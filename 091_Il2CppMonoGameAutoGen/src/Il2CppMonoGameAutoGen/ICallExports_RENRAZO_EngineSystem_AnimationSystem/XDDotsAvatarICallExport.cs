@@ -270,7 +270,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
       // The instance argument is zero because the target method is static. The exception pointer
       // is passed by reference so the runtime can report a failure without throwing across the
       // native boundary.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)ptr, out intPtr);
       // Turns a non-zero native exception pointer into a managed throw. Without this check, a
       // native failure would be silently ignored.
       Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Instance pointer is zero because the target is static; any native exception lands in
 			// exc instead of unwinding through managed frames.
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
 			// Turns a non-zero exc into a managed exception, so failures in native registration
 			// reach the caller rather than being dropped.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 			nint exc = default(nint);
 			// A null argument array is passed because the native method takes no parameters.
 			void** ptr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call hands back a boxed object; unboxing reads its payload as a ulong, so
 			// the declared return type of the native method must stay UInt64 or this read
@@ -84,7 +84,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 		public static bool icall_3E9AAE30() {
 			nint exc = default(nint);
 			void** ptr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_3E9AAE30_Private_Static_Boolean_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_3E9AAE30_Private_Static_Boolean_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing rule as the ulong case: the native method must return a boxed Boolean
 			// for this read to be correct.
@@ -95,7 +95,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 		public static ulong icall_898A3523() {
 			nint exc = default(nint);
 			void** ptr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarManagerICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads the boxed UInt64 result; relies on the native method returning a value type,
 			// since a null result would make the unbox fail.
@@ -133,7 +133,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarModelBuilderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarModelBuilderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -141,7 +141,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 		public static ulong icall_898A3523() {
 			nint exc = default(nint);
 			void** ptr = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarModelBuilderICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatarModelBuilderICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed UInt64 read as in the manager binding; the native return type and this
 			// cast must change together.
@@ -166,7 +166,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar_PartICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsAvatar_PartICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		public XDDotsAvatar_PartICallExport(nint pointer) : base(pointer) { }
@@ -211,7 +211,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_EngineSystem_AnimationSyste
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsMeshHideRuntimeICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XDDotsMeshHideRuntimeICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		public XDDotsMeshHideRuntimeICallExport(nint pointer) : base(pointer) { }

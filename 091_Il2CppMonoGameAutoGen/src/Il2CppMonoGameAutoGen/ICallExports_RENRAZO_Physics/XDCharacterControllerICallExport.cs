@@ -115,7 +115,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_Physics
             // Static method, so the instance pointer is 0. The argument array must hold exactly
             // two slots, in the order of the native signature: host object first, then the IL2CPP
             // string.
-            nint z = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)stack, ref IL2CPPExceptionPtr);
+            nint z = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)stack, out IL2CPPExceptionPtr);
             // A native exception is not thrown by il2cpp_runtime_invoke itself; it only lands in
             // IL2CPPExceptionPtr. This call turns a non-zero pointer into a managed exception.
             // Without it a failed registration would go unnoticed. The returned pointer z is not

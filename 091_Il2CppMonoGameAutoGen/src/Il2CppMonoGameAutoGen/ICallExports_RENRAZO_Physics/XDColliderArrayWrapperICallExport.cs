@@ -59,7 +59,7 @@ public abstract class XDColliderArrayWrapperICallExport : Il2CppSystem.Object
 		*(intPtrRef + 1) = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The instance pointer is zero because Register is static; any native exception is written
 		// into val.
-		nint ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtrRef, ref val);
+		nint ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtrRef, out val);
 		// Turns a native exception reported through val into a managed throw; when val is zero the
 		// call returns normally.
 		Il2CppException.RaiseExceptionIfNecessary(val);

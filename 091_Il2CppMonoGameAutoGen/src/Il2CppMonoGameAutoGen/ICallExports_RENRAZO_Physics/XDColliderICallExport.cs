@@ -132,7 +132,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_Physics
             // side raised an exception.
             IntPtr exception = IntPtr.Zero;
             // A static method, so the instance argument is zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out exception);
             // Turns a native exception into a managed one here, before returning, so callers never
             // continue after a failed registration.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -147,7 +147,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_Physics
         {
             IntPtr exception = IntPtr.Zero;
             // Passing null for the argument list matches a native method with no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2AE9BCAE_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2AE9BCAE_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
             // Checked before unboxing, since a failed call gives no usable result to read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed; the value is read from the box's payload, so
@@ -163,7 +163,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_Physics
         public static unsafe ulong icall_B6142EA8()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6142EA8_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6142EA8_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
             // Checked before unboxing, since a failed call gives no usable result to read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Read as ulong to match the native UInt64 return; reading it as a narrower type would
@@ -180,7 +180,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_RENRAZO_Physics
         {
             IntPtr exception = IntPtr.Zero;
             // The return value is ignored because the native method returns void.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AA20587A_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AA20587A_Private_Static_Void_0, IntPtr.Zero, null, out exception);
             // Still checked, since a void call can fail on the native side too.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

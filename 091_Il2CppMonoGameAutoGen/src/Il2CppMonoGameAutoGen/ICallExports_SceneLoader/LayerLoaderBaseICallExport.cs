@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_SceneLoader
 			var __params = stackalloc System.IntPtr[2];
 			*__params = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(__params + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerLoaderBaseICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerLoaderBaseICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			// Checked right after the invoke so a failure is not silently ignored.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			

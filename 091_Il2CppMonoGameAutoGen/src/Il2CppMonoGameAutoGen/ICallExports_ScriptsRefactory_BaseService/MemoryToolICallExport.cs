@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
             *(IntPtr*)((ulong)ptr2 + (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Raises a managed exception if registration threw on the native side.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -64,7 +64,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService
         {
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C79CD55E_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C79CD55E_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The flag comes back boxed, so it is read from the unboxed payload as a bool.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);

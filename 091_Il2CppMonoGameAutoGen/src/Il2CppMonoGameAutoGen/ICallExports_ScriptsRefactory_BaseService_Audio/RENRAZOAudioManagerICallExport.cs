@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 			*(__params + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A null instance pointer is passed because the target is static; the result is
 			// ignored since the method returns void.
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			// Must follow the invoke directly so a native failure is never mistaken for success.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			
@@ -91,7 +91,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 		{
 			var ___Exception = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_4C97D2BD_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_4C97D2BD_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			// The native call returns a boxed value, so it is unboxed and read as a 64-bit
 			// unsigned integer; a null result would make this read invalid.
@@ -111,7 +111,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 		{
 			var ___Exception = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_42933B40_Private_Static_Boolean_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_42933B40_Private_Static_Boolean_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			// Reading the wrong width here would yield garbage, so the pointer type must match the
 			// native return type.
@@ -131,7 +131,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 		{
 			var ___Exception = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_44507AA0_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_44507AA0_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			// Unboxed as a 64-bit unsigned value, like the other UInt64 wrappers.
 			return *(System.UInt64*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___ret);
@@ -150,7 +150,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 		{
 			var ___Exception = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_C945FA8F_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_C945FA8F_Private_Static_UInt64_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			// Unboxed as a 64-bit unsigned value, like the other UInt64 wrappers.
 			return *(System.UInt64*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___ret);
@@ -169,7 +169,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 		{
 			var ___Exception = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
-			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_EB8F6277_Private_Static_Void_0, System.IntPtr.Zero, (void**)__params, ref ___Exception);
+			System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RENRAZOAudioManagerICallExport.NativeMethodInfoPtr_icall_EB8F6277_Private_Static_Void_0, System.IntPtr.Zero, (void**)__params, out ___Exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Exception);
 			
 		}

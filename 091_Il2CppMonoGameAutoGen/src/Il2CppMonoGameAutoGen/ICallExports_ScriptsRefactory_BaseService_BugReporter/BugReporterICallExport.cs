@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_BugRep
       intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) host);
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // The instance argument is IntPtr.Zero because the native method is static.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(BugReporterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(BugReporterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

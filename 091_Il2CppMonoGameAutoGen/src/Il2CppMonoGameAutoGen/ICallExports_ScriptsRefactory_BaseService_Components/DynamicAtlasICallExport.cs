@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Compon
       intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) host);
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // Any native exception is captured in exception and raised on the next line.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(DynamicAtlasICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(DynamicAtlasICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

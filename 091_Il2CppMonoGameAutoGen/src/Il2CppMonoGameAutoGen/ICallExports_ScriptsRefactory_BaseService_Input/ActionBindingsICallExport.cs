@@ -55,7 +55,7 @@ public abstract class ActionBindingsICallExport : Il2CppSystem.Object
         @params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         @params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the native method is static.
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionBindingsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionBindingsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), out exc);
         // A native exception is rethrown as a managed one here, so a failed registration never
         // returns quietly.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,7 +66,7 @@ public abstract class ActionBindingsICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523() {
         IntPtr exc = default;
         IntPtr* @params = default;
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionBindingsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionBindingsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result comes back boxed, so it is unboxed and read as eight bytes; a null result
         // would make this dereference fail.

@@ -55,7 +55,7 @@ public abstract class ActionMapBindingsICallExport : Il2CppSystem.Object
         @params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         @params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The method is static, so a zero instance pointer is supplied.
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionMapBindingsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionMapBindingsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), out exc);
         // Any exception raised on the native side surfaces here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -65,7 +65,7 @@ public abstract class ActionMapBindingsICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523() {
         IntPtr exc = default;
         IntPtr* @params = default;
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionMapBindingsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ActionMapBindingsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native result is unboxed and read as a 64-bit unsigned value.
         return *(ulong*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

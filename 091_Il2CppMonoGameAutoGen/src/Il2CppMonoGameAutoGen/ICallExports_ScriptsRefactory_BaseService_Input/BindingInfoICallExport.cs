@@ -83,7 +83,7 @@ public abstract class BindingInfoICallExport : Il2CppSystem.Object
         @params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
         @params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The call is made against a null instance because the target method is static.
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BindingInfoICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BindingInfoICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ((void**)@params), out exc);
         // Native failures are turned into managed exceptions rather than ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -93,7 +93,7 @@ public abstract class BindingInfoICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523() {
         IntPtr exc = default;
         IntPtr* @params = default;
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BindingInfoICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BindingInfoICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, ((void**)@params), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The return value arrives boxed and is read as eight bytes after unboxing.
         return *(ulong*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

@@ -88,7 +88,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The null second argument marks this as a static call with no instance. The returned
             // object is ignored because the method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out val);
             // Any native exception is written into val instead of being thrown. This line turns it
             // into a managed exception, so it must come straight after the invoke and before any
             // use of its result.
@@ -105,7 +105,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
             nint val = default(nint);
             // A method without parameters is invoked with a null argument array.
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out val);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)val);
             // The native call returns the ulong as a boxed object, so it is unboxed and read as 8
             // bytes. This runs only after the exception check above, because after a failure there

@@ -88,7 +88,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // Static method, so the instance argument is IntPtr.Zero; a thrown native exception lands in
       // exception rather than unwinding here.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exception);
       // Rethrows any native exception as a managed one, so a failure in Register surfaces to the
       // caller.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -102,7 +102,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
     public static unsafe ulong icall_FE83F966()
     {
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The boxed result is unboxed and read as a 64-bit value; this relies on the native return
       // type being UInt64 as the field name states.
@@ -117,7 +117,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
     public static unsafe ulong icall_898A3523()
     {
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputSystemMgrICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(ulong*) IL2CPP.il2cpp_object_unbox(num);
     }

@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
       intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) host);
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // Null instance because the native method is static.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualMouseManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualMouseManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
     public static unsafe ulong icall_FE83F966()
     {
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualMouseManagerICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualMouseManagerICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Assumes the native call returns a boxed UInt64, matching the field's signature.
       return *(ulong*) IL2CPP.il2cpp_object_unbox(num);

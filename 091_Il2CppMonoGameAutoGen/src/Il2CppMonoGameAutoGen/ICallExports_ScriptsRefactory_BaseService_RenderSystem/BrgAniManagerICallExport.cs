@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
       void** __args = stackalloc void*[2];
       __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
       __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exception);
       // Converts any native exception into a managed throw before Register returns.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -72,7 +72,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
       IntPtr exception = IntPtr.Zero;
       // No parameters, so the argument array is left null.
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Copies the 64-bit value out of the boxed result. If the call threw, the line above has
       // already thrown, so this line is never reached with an undefined result.
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
     public static ulong icall_898A3523() {
       IntPtr exception = IntPtr.Zero;
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out exception);
       // The exception check must stay before the unbox, because the result is not valid when the
       // native call failed.
       Il2CppException.RaiseExceptionIfNecessary(exception);

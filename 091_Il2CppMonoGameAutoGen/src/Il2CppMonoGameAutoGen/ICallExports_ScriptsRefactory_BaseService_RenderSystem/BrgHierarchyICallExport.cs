@@ -24,7 +24,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A static method, so the instance pointer is zero; a thrown native exception comes
 			// back through exc rather than unwinding here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Turns a non-zero exc into a managed exception, so a failed registration never
 			// returns normally.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			IntPtr exc = default;
 			IntPtr intPtr = default;
 			// The method takes no arguments, so a zero argument array is passed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the 64-bit value boxed; unboxing and reading eight bytes
 			// yields the plain ulong.

@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A static call with a zero instance pointer; native failures are reported through
 			// exc.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Rethrows any native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -35,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			IntPtr exc = default;
 			IntPtr intPtr = default;
 			// No arguments are passed, so the argument array pointer is zero.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads the boxed 64-bit result back as a ulong.
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 		{
 			IntPtr exc = default;
 			IntPtr intPtr = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}

@@ -22,7 +22,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A static invoke with no instance; exc carries any native exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Raises a managed exception if the native side threw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
 			IntPtr exc = default;
 			IntPtr intPtr = default;
 			// A call with no parameters, so a zero argument array is passed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed; unboxing gives the 64-bit value.
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);

@@ -32,7 +32,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
             ptr2[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 
             // Call the original method.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             
             // Check for exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
             void** ptr2 = null;
 
             // Call the original method.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr2, out ptr);
             
             // Check for exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

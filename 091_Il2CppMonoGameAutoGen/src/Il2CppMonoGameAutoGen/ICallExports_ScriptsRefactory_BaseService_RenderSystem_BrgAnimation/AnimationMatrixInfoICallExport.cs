@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
       void** __args = stackalloc void*[2];
       __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
       __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exception);
       // Rethrows a native failure as a managed exception. Without it, a failed registration would
       // return normally.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,7 +82,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Render
       IntPtr exception = IntPtr.Zero;
       // The target takes no parameters, so no argument array is allocated.
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Reads the boxed 64-bit result through the unboxed pointer.
       return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

@@ -82,7 +82,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
       __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // IntPtr.Zero is passed as the instance because the target is static. The result is ignored
       // because Register returns void.
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out exception);
       // Turns a native exception into a managed throw. It must come before any use of the result,
       // which is undefined when the call failed.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
       IntPtr exception = IntPtr.Zero;
       // This native method takes no parameters, so a null argument array is enough.
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C1A3755D_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C1A3755D_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The runtime returns the value type boxed. Unboxing yields a pointer into the box, and the
       // dereference copies the struct out by value.
@@ -116,7 +116,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
     public static global::Il2CppMonoGame.Core.UnityArrayRef icall_C36A68F3() {
       IntPtr exception = IntPtr.Zero;
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C36A68F3_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C36A68F3_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(global::Il2CppMonoGame.Core.UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -131,7 +131,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
     public static global::Il2CppMonoGame.Core.UnityArrayRef icall_20DFEA79() {
       IntPtr exception = IntPtr.Zero;
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_20DFEA79_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_20DFEA79_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(global::Il2CppMonoGame.Core.UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -146,7 +146,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
     public static global::Il2CppMonoGame.Core.UnityArrayRef icall_7DF6146F() {
       IntPtr exception = IntPtr.Zero;
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7DF6146F_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7DF6146F_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(global::Il2CppMonoGame.Core.UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -161,7 +161,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSys
     public static ulong icall_898A3523() {
       IntPtr exception = IntPtr.Zero;
       void** __args = null;
-      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref exception);
+      IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The unsigned 64-bit result arrives boxed like any other value type and is read out by
       // dereferencing the unboxed pointer.

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Co
             void** ptr = stackalloc void*[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)(nint)ptr + ((ulong)checked((nuint)1u) * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Rethrows any exception the native call reported through intPtr.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Co
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed UInt64; unboxing yields a pointer to the raw 8-byte
             // value, which is read directly.

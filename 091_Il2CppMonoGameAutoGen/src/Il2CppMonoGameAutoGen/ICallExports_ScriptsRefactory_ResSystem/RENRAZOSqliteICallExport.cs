@@ -64,7 +64,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem
             *(IntPtr*)((ulong)(nint)ptr + ((ulong)checked((nuint)1u) * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance argument is IntPtr.Zero; the return value is
             // ignored because Register returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // A native exception comes back through intPtr rather than unwinding, so it must be
             // checked and rethrown here or it would be lost silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -5,10 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppMonoGame.Core;
-using Il2CppMonoGameAutoGen.ICallExports_Base;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq.Expressions;
-using Il2CppXD.DaltaBex.HRX;
 using Il2CppXD.DaltaBex.XMonoRuntime;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem;
@@ -201,7 +198,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The target pointer is zero because the method is static. The return value is unused
 		// because the native method returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Must come right after the invoke. A native failure is raised here as a managed
 		// exception, so the caller never carries on as if registration succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,7 +215,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 		// Starts at zero so that only a real native exception is raised on the next line but one.
 		IntPtr intPtr = default(IntPtr);
 		// A null argument array is passed because the native method takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C652AEFA_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C652AEFA_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		// Has to run before the unbox. When the native call throws, the returned pointer is not a
 		// valid boxed value, and unboxing it would read invalid memory.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -233,7 +230,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Same pattern as above: zero means the call completed without a native exception.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2125EB7D_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2125EB7D_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		// Checked before the unbox for the same reason as the other wrappers: a failed call leaves
 		// no boxed result to read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -247,7 +244,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_984DA272_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_984DA272_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -259,7 +256,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_E9E94FAC_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_E9E94FAC_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -275,7 +272,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_DF984E0B_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_DF984E0B_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out intPtr);
 		// Must come before the struct copy. A failed call leaves no boxed struct to read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the full UnityArrayRef value. The layout of the managed struct must match the
@@ -289,7 +286,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D5575388_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D5575388_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Same struct copy as the other UnityArrayRef wrapper, with the same layout rule.
 		return *(UnityArrayRef*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -303,7 +300,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	public unsafe static long icall_9AE334A9()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_9AE334A9_Private_Static_Int64_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_9AE334A9_Private_Static_Int64_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads eight bytes from the boxed result. The type here has to match the native return
 		// type, because a narrower read would drop the high bits.
@@ -316,7 +313,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D2DBD2FC_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D2DBD2FC_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -328,7 +325,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_F610972_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_F610972_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -340,7 +337,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_41570D23_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_41570D23_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -352,7 +349,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D8EE0173_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D8EE0173_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -364,7 +361,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_1F81E568_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_1F81E568_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -376,7 +373,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_184FFB41_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_184FFB41_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -388,7 +385,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_63996218_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_63996218_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -400,7 +397,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D52DA236_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_D52DA236_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -416,7 +413,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2C81F59E_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2C81F59E_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Without this line, a native failure in a void call would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -427,7 +424,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_4B7A1DF2_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_4B7A1DF2_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Surfaces a native failure that would otherwise go unseen.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -438,7 +435,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		// Exception slot for this call. It stays zero unless the native side throws.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C554FB4E_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C554FB4E_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -450,7 +447,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_2DD37DD8_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Surfaces a native failure that would otherwise go unseen.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -461,7 +458,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Exception slot for this call. It stays zero unless the native side throws.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_5FB403EF_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_5FB403EF_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -473,7 +470,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_72E9D20B_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_72E9D20B_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Surfaces a native failure that would otherwise go unseen.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -484,7 +481,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_E674835C_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_E674835C_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Surfaces a native failure that would otherwise go unseen.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -497,7 +494,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	public unsafe static int icall_C50728B1()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C50728B1_Private_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_C50728B1_Private_Static_Int32_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads four bytes from the boxed result. The type has to match the native return type
 		// exactly.
@@ -509,7 +506,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	public unsafe static int icall_23578320()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_23578320_Private_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_23578320_Private_Static_Int32_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads four bytes from the boxed result, checked against exceptions first like every
 		// other wrapper.
@@ -522,7 +519,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is discarded because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_5981D489_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_5981D489_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		// Surfaces a native failure that would otherwise go unseen.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -532,7 +529,7 @@ public abstract class ResManagerICallExport : Il2CppSystem.Object
 	public unsafe static bool icall_F07511BB()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_F07511BB_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResManagerICallExport.NativeMethodInfoPtr_icall_F07511BB_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the boolean out of the boxed result returned by the runtime.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));

@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_ZenroNor_ScriptFra
             void** parameters = stackalloc void*[2];
             *parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
             *(IntPtr*)((nuint)parameters + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

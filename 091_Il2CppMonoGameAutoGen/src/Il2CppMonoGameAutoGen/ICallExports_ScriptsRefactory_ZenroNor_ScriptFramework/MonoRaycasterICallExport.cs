@@ -50,7 +50,7 @@ public unsafe abstract class MonoRaycasterICallExport: Il2CppSystem.Object
         var il2cppMethodIntPtr = NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
         // Static method, so the instance pointer is zero; a native exception lands in the
         // exception out value rather than unwinding.
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, out exception);
         // Turns a non-zero native exception into a managed throw, so callers never see a
         // half-finished registration silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,7 +67,7 @@ public unsafe abstract class MonoRaycasterICallExport: Il2CppSystem.Object
         void* obj0 = null;
         IntPtr exception = IntPtr.Zero;
         var il2cppMethodIntPtr = NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0;
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)obj0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)obj0, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed ulong; unboxing gives a pointer into that box, read once
         // and copied out as the result.

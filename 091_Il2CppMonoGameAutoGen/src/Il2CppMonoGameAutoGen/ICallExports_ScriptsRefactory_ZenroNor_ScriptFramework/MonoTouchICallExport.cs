@@ -50,7 +50,7 @@ public unsafe abstract class MonoTouchICallExport: Il2CppSystem.Object
         var il2cppMethodIntPtr = NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
         // Null instance because the target is static; failures come back through the exception
         // value.
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, out exception);
         // Rethrows any native exception as managed so a failed registration is not ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
@@ -64,7 +64,7 @@ public unsafe abstract class MonoTouchICallExport: Il2CppSystem.Object
         void* obj0 = null;
         IntPtr exception = IntPtr.Zero;
         var il2cppMethodIntPtr = NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0;
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)obj0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)obj0, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result arrives boxed; the value is copied out of the box before returning.
         var unboxed = IL2CPP.il2cpp_object_unbox(arg);

@@ -42,7 +42,7 @@ public unsafe abstract class SliderExportsICallExport: Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         var il2cppMethodIntPtr = NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
         // Static target, so no instance; errors are reported through the exception value.
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, out exception);
         // Converts a native failure into a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 

@@ -35,7 +35,7 @@ public unsafe abstract class ToggleExportsICallExport: Il2CppSystem.Object
 
         IntPtr exception = IntPtr.Zero;
         var il2cppMethodIntPtr = NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;
-        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, ref exception);
+        var arg = IL2CPP.il2cpp_runtime_invoke(il2cppMethodIntPtr, IntPtr.Zero, (void**)il2cppMethodE_1_ptr0, out exception);
         // A native exception here is rethrown as managed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 

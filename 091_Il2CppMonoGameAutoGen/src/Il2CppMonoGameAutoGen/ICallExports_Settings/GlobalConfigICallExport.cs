@@ -100,7 +100,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
             *(IntPtr*)((nuint)parameters + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance argument is IntPtr.Zero; the void return means ret is
             // not read.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)parameters, out exception);
             // Must follow the invoke directly so a native failure surfaces before any result is
             // used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +116,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2A3023B_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2A3023B_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool comes back boxed, so it is unboxed and read as one byte; reading it
             // before the exception check could dereference a null result.
@@ -129,7 +129,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6BB343D_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6BB343D_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -140,7 +140,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AC04CB83_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AC04CB83_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -155,7 +155,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B3B63808_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B3B63808_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The struct layout must match the native UnityArrayRef exactly; a size mismatch reads
             // past the boxed data.
@@ -168,7 +168,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3E0128F1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3E0128F1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -179,7 +179,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_556B863F_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_556B863F_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -190,7 +190,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1B27AFA1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1B27AFA1_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -201,7 +201,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B58D9E14_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B58D9E14_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -215,7 +215,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EA34C364_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EA34C364_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -226,7 +226,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D5D5D7DD_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D5D5D7DD_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -237,7 +237,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6C2B1434_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6C2B1434_Private_Static_Int32_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -248,7 +248,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Settings
         {
             IntPtr exception = IntPtr.Zero;
             void** parameters = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67651A5F_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67651A5F_Private_Static_Boolean_0, IntPtr.Zero, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -37,7 +37,7 @@ public abstract class Impl_IDisposableICallExport : Il2CppSystem.Object
         __args[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(host);
         // The managed string is copied into a new native string for the call.
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         // Rethrows native errors so that a failed registration is not ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -51,7 +51,7 @@ public abstract class Int32ArrayWrapperICallExport : Il2CppSystem.Object
         IntPtr* __args = stackalloc IntPtr[2];
         __args[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, ref exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)__args, out exception);
         // Turns a native exception into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

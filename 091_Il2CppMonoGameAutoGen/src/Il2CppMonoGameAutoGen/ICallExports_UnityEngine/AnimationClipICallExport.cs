@@ -59,7 +59,7 @@ public abstract class AnimationClipICallExport : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Any exception is written to the out parameter rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Raises the captured exception so a failed registration is not silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -75,7 +75,7 @@ public abstract class AnimationClipICallExport : Il2CppSystem.Object
 		IntPtr exception = default;
 		// The target is static, so the instance is IntPtr.Zero; the result is a boxed object
 		// pointer, not the value.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
 		// Must run before unboxing, since the result is not usable after a runtime exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxing yields a pointer to the boxed payload, which is read here as a 64-bit unsigned

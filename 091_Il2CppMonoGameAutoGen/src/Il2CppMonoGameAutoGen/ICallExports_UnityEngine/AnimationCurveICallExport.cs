@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(ptrArray + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is IntPtr.Zero because the target is static; the returned
             // object is not used since the method returns void.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Turns a native exception into a managed one, so a failed registration surfaces as a
             // thrown exception and never as a silent return.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default;
             // Null argument array because the native method takes no parameters.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime hands back the UInt64 result as a boxed object, so it is unboxed and
             // read as a raw 8-byte value.

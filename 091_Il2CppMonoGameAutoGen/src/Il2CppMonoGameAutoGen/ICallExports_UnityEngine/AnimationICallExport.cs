@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *ptrArray = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptrArray + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so no instance pointer is passed; the void return value is ignored.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Surfaces a native failure during registration as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

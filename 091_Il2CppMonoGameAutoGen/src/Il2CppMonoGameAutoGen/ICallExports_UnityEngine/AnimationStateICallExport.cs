@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *ptrArray = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             *(ptrArray + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so a zero instance pointer is passed and the void result is ignored.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Rethrows any native exception raised during registration.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default;
             // Null argument array because the native method takes no parameters.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the result and reads it as 8 bytes.
             return *(ulong*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

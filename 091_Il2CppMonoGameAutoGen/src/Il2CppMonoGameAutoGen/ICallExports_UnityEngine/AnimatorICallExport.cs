@@ -30,7 +30,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr __exception_ptr = IntPtr.Zero;
             // Static method, so the instance pointer is zero; the boxed return is discarded
             // because the native method returns void.
-            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref __exception_ptr);
+            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out __exception_ptr);
             // Any exception thrown on the native side comes back through this out pointer rather
             // than unwinding, and is rethrown here as a managed exception; skipping this call
             // would silently drop native failures.

@@ -25,7 +25,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr __exception_ptr = IntPtr.Zero;
             // Static native method with no return value, so the instance pointer is zero and the
             // result is ignored.
-            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref __exception_ptr);
+            _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out __exception_ptr);
             // Native exceptions come back through the out pointer and are rethrown here.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // Receives any native exception instead of letting it unwind through the invoke.
             IntPtr exc = IntPtr.Zero;
             // No parameters, so a null argument array is passed.
-            var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, ref exc);
+            var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the controller handle boxed; unboxing reads the raw 64-bit
             // value. This runs only after the exception check, so a failed call never gets its

@@ -30,7 +30,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // A null instance pointer is passed because the target is static. The returned pointer is
       // ignored since the method returns void.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exc);
       // A native exception is written into exc rather than thrown. This rethrows it as a managed
       // exception, so any failure surfaces here and not later.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe bool icall_64FF19B()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_64FF19B_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_64FF19B_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A value-type result comes back boxed, so it is unboxed and read through a pointer of the
       // exact native return type. Reading it with a mismatched type would misinterpret the bytes.
@@ -87,7 +87,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_698A37A0()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_698A37A0_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_698A37A0_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The struct is copied out of the boxed result by value. The caller gets its own copy, not a
       // view onto the native box.
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_F2CCA6F5()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_F2CCA6F5_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_F2CCA6F5_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(UnityArrayRef*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -109,7 +109,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_505E2ED7()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_505E2ED7_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_505E2ED7_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(UnityArrayRef*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -119,7 +119,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_F27F85A7()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_F27F85A7_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_F27F85A7_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(UnityArrayRef*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -129,7 +129,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_8099A67()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_8099A67_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_8099A67_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(UnityArrayRef*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -139,7 +139,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe UnityArrayRef icall_1FB64E9A()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_1FB64E9A_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_1FB64E9A_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(UnityArrayRef*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -149,7 +149,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe int icall_C772DDE3()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_C772DDE3_Private_Static_Int32_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_C772DDE3_Private_Static_Int32_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Reads a 4-byte integer from the box. This must stay int to match the Int32 return in the
       // cached method's signature.
@@ -161,7 +161,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe int icall_CB442864()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_CB442864_Private_Static_Int32_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_CB442864_Private_Static_Int32_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(int*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -171,7 +171,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe int icall_FEE911A9()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_FEE911A9_Private_Static_Int32_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_FEE911A9_Private_Static_Int32_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(int*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -181,7 +181,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe bool icall_E78403E8()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_E78403E8_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_E78403E8_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) IL2CPP.il2cpp_object_unbox(num1);
     }
@@ -191,7 +191,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe void icall_2DD39917()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_2DD39917_Private_Static_Void_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_2DD39917_Private_Static_Void_0, IntPtr.Zero, (void**) null, out exc);
       // The boxed result is ignored because the native method returns void. Only the exception
       // check has an effect.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -202,7 +202,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe ulong icall_898A3523()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ApplicationICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Reads the full 8 bytes as unsigned. A narrower or signed read would truncate or misread
       // values above the Int32 or Int64 range.

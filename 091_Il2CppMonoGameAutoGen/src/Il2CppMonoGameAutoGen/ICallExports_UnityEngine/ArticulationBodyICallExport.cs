@@ -21,7 +21,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
       IntPtr* intPtrPtr = stackalloc IntPtr[2];
       *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArticulationBodyICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArticulationBodyICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

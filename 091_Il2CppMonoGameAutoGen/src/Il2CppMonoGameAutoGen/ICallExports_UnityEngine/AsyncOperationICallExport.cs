@@ -21,7 +21,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
       IntPtr* intPtrPtr = stackalloc IntPtr[2];
       *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
       intPtrPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(AsyncOperationICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(AsyncOperationICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
     public static unsafe ulong icall_898A3523()
     {
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(AsyncOperationICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(AsyncOperationICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Unboxes the result as an 8-byte unsigned value, matching the UInt64 return of the cached
       // method.

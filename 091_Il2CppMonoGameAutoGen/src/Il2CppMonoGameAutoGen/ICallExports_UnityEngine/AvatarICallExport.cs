@@ -49,7 +49,7 @@ public abstract class AvatarICallExport : Il2CppSystem.Object
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static method, so the instance pointer is IntPtr.Zero; any native exception is written
 		// into intPtr rather than thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows a native exception as a managed one; without this, registration failures would
 		// pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

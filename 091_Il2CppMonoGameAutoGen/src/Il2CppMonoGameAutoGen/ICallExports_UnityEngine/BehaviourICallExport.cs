@@ -50,7 +50,7 @@ public abstract class BehaviourICallExport : Il2CppSystem.Object
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Invoked with no instance since Register is static; the exception slot is filled by the
 		// runtime on failure.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BehaviourICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BehaviourICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Converts a captured native exception into a thrown managed one so the caller sees
 		// registration failures.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -38,7 +38,7 @@ public abstract class BoxCollider2DICallExport : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so no instance pointer; failures come back through intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoxCollider2DICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoxCollider2DICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Surfaces a native exception as managed instead of ignoring it.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

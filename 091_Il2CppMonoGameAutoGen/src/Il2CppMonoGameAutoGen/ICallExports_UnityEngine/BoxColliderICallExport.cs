@@ -55,7 +55,7 @@ public abstract class BoxColliderICallExport : Il2CppSystem.Object
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Register is static, so the instance argument is IntPtr.Zero and any exception pointer
 		// lands in intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoxColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoxColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Throws the native exception as managed so a failed registration is not silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

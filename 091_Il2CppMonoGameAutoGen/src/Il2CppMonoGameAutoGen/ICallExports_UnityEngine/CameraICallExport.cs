@@ -392,7 +392,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The static method is invoked with a zero instance pointer, as static methods have no
             // target object.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)args, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)args, out exception);
             // Checked straight after the call, so a native exception becomes a managed one before
             // anything else runs.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -408,7 +408,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             nint exception = default;
             // The null argument array matches a native method that has no parameters.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E09EEEA_Private_Static_UInt64_0, (nint)0, (void**)null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E09EEEA_Private_Static_UInt64_0, (nint)0, (void**)null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // For a value-type return, runtime_invoke hands back a boxed object. Unboxing gives a
             // pointer to the ulong inside the box, and that value is copied out here. This depends
@@ -422,7 +422,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public static unsafe ulong icall_69DC34A6()
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, (nint)0, (void**)null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, (nint)0, (void**)null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same pattern: an eight-byte ulong is read from the boxed result.
             return *(ulong*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -433,7 +433,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public static unsafe int icall_140726BD()
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_140726BD_Private_Static_Int32_0, (nint)0, (void**)null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_140726BD_Private_Static_Int32_0, (nint)0, (void**)null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Only four bytes are read here, matching the Int32 return type in the field name.
             return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -444,7 +444,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public static unsafe global::Il2CppMonoGame.Core.UnityArrayRef icall_858373E()
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_858373E_Private_Static_UnityArrayRef_0, (nint)0, (void**)null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_858373E_Private_Static_UnityArrayRef_0, (nint)0, (void**)null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The whole struct is copied out of the box, so later changes to the boxed object do
             // not reach the caller.

@@ -29,7 +29,7 @@ public abstract class CanvasGroupICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Passing IntPtr.Zero as the instance is what a static method needs. Any native exception
         // comes back through intPtr rather than being thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native exception as a managed one; without this a failed registration would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

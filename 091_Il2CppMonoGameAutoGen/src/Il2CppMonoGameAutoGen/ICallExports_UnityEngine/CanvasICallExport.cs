@@ -44,7 +44,7 @@ public abstract class CanvasICallExport : Il2CppSystem.Object
         // A managed string is converted to an Il2Cpp string here, so the native method receives a
         // runtime string and not a .NET one.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Surfaces any exception raised inside native Register as a managed exception to the
         // caller.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -60,7 +60,7 @@ public abstract class CanvasICallExport : Il2CppSystem.Object
         void** param = null;
         // A static call, so no instance pointer is passed. The return value is unused because the
         // method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_78A5731C_Private_Static_Void_0, IntPtr.Zero, param, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_78A5731C_Private_Static_Void_0, IntPtr.Zero, param, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -145,7 +145,7 @@ public abstract class CanvasRendererICallExport : Il2CppSystem.Object {
         *(ptr_236085472 + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A zero instance pointer is passed because the native Register is static. The native
         // return value is never used, since the method returns void.
-        nint ret_165404236_1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CanvasRendererICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((nint)0), ((void**)ptr_236085472), ref exc_82068036);
+        nint ret_165404236_1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CanvasRendererICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((nint)0), ((void**)ptr_236085472), out exc_82068036);
         // A native exception is returned through exc instead of being thrown, so this check is
         // what turns it into a managed exception. Without it, a failed registration would go
         // unnoticed.

@@ -51,7 +51,7 @@ public abstract class CapsuleColliderICallExport : Il2CppSystem.Object {
         *(ptr_236085472 + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because Register is static; the void return is
         // ignored.
-        nint ret_165404236_1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CapsuleColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((nint)0), ((void**)ptr_236085472), ref exc_82068036);
+        nint ret_165404236_1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CapsuleColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, ((nint)0), ((void**)ptr_236085472), out exc_82068036);
         // This rethrows any native exception that was captured in exc as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_82068036);
     }

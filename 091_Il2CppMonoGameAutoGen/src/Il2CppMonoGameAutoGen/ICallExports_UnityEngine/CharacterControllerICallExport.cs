@@ -111,7 +111,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
             *(IntPtr*)(array + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the native Register is static.
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,
-                (IntPtr)0, (void**)array, ref ptr);
+                (IntPtr)0, (void**)array, out ptr);
             // Turns a native exception into a managed one, so a failed registration surfaces to
             // the caller instead of being silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

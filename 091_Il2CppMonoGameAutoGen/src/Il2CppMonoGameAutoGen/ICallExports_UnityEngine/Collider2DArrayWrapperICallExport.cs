@@ -65,7 +65,7 @@ public abstract class Collider2DArrayWrapperICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A static method is invoked, so the instance pointer is zero; any native exception is
         // written into value and not thrown here.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out value);
         // Raises the native exception as a managed one; without this call, a failed registration
         // would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(value);

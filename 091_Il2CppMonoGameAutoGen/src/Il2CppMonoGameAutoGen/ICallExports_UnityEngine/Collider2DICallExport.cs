@@ -82,7 +82,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
             // The static target takes a null instance. Register returns void, so there is no
             // result to unbox.
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,
-                (IntPtr)0, (void**)array, ref ptr);
+                (IntPtr)0, (void**)array, out ptr);
             // Propagates any native error from registration to the managed caller.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }

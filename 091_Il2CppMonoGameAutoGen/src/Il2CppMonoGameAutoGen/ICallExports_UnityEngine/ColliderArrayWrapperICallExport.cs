@@ -61,7 +61,7 @@ public abstract class ColliderArrayWrapperICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke, so the instance is zero; a native failure is reported through value and
         // not through the return.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out value);
         // Turns a native exception reported in value into a managed throw so that a failed
         // registration is not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(value);

@@ -92,7 +92,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
             // Null instance because the target is static. The return value is unused since the
             // method returns void.
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,
-                (IntPtr)0, (void**)array, ref ptr);
+                (IntPtr)0, (void**)array, out ptr);
             // Rethrows a native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }

@@ -40,7 +40,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
             *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)(array + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0,
-                (IntPtr)0, (void**)array, ref ptr);
+                (IntPtr)0, (void**)array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -57,7 +57,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
             uint* array = null;
             var ptr2 =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0,
-                    (void**)array, ref ptr);
+                    (void**)array, out ptr);
             // This must run before unboxing: on failure the result pointer is not a valid boxed
             // value.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -139,7 +139,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(IntPtr*)((ulong)ptr + (ulong)(1 * sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero; the argument array must stay in the
             // same order and count as the native Register parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
             // Turns a native exception written during the call into a managed throw; without this
             // a failed registration would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -39,7 +39,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             nint* ptr = stackalloc nint[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)ptr + (ulong)(1 * sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
             // Rethrows any native exception as a managed one so registration failures reach the
             // caller.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -32,7 +32,7 @@ public abstract unsafe class CursorICallExport : Il2CppSystem.Object
 		__args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The instance pointer is zero because the target is static. The result is discarded
 		// because the native method returns void.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
 		// This must run before anything else is done with the call's outcome, so a native
 		// exception becomes a managed one and is not silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -49,7 +49,7 @@ public abstract unsafe class CursorICallExport : Il2CppSystem.Object
 		var exception = default(IntPtr);
 		// A null argument array is valid here because the native method takes no parameters.
 		var __args = (void**)null;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C6E85DCD_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C6E85DCD_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native runtime returns value types boxed. Unboxing gives a pointer to the raw bool,
 		// which is read directly. If the result pointer were zero this read would fault.
@@ -62,7 +62,7 @@ public abstract unsafe class CursorICallExport : Il2CppSystem.Object
 	{
 		var exception = default(IntPtr);
 		var __args = (void**)null;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AA952F59_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AA952F59_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed-result pattern as above, here reading a 32-bit int.
 		return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -74,7 +74,7 @@ public abstract unsafe class CursorICallExport : Il2CppSystem.Object
 	{
 		var exception = default(IntPtr);
 		var __args = (void**)null;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the full 64-bit unsigned value from the boxed result, so no bits are truncated.
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

@@ -28,7 +28,7 @@ public abstract unsafe class CustomYieldInstructionICallExport : Il2CppSystem.Ob
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static native call, so no instance pointer is passed. It returns nothing that is used.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
 		// Rethrows any native exception as a managed one before the method returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

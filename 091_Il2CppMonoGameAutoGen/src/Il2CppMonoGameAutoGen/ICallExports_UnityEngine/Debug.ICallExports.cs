@@ -25,7 +25,7 @@ public abstract unsafe class DebugICallExport : Il2CppSystem.Object
 		var __args = stackalloc IntPtr[2];
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
 		// Converts a native exception reported through the out pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -37,7 +37,7 @@ public abstract unsafe class DebugICallExport : Il2CppSystem.Object
 		var exception = default(IntPtr);
 		var __args = (void**)null;
 		// A null argument list matches the parameterless native method.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the native result and copies the 64-bit value out of it.
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

@@ -26,7 +26,7 @@ public abstract unsafe class DisplayICallExport : Il2CppSystem.Object
 		var __args = stackalloc IntPtr[2];
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
 		// Surfaces native failures as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -38,7 +38,7 @@ public abstract unsafe class DisplayICallExport : Il2CppSystem.Object
 		var exception = default(IntPtr);
 		var __args = (void**)null;
 		// The result comes back boxed even though it is a struct.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_76FF47A2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_76FF47A2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The whole UnityArrayRef struct is copied out of the boxed result. Its managed layout
 		// must match the native one for this copy to be correct.

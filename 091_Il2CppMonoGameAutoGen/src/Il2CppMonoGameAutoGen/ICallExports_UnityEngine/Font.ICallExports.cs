@@ -26,7 +26,7 @@ public abstract unsafe class FontICallExport : Il2CppSystem.Object
 		var __args = stackalloc IntPtr[2];
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		__args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exception);
 		// Any native exception becomes a managed throw at this point.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -38,7 +38,7 @@ public abstract unsafe class FontICallExport : Il2CppSystem.Object
 		var exception = default(IntPtr);
 		var __args = (void**)null;
 		// The native method takes no arguments, so the argument pointer is null.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Returns the unboxed 64-bit result.
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

@@ -64,7 +64,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(System.IntPtr*) ((IntPtr) árgûménts + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance argument is IntPtr.Zero; a native exception comes back
             // through ret rather than being thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, out ret);
             // Rethrows any native exception as a managed one before control returns to the caller.
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr ret = default(IntPtr);
             // Parameterless native call, so a null argument array is passed.
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E41FF13C_Private_Static_Color_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E41FF13C_Private_Static_Color_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The native result is a boxed Color; unboxing yields a pointer to its payload, which
             // is copied out by value here.
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EEBABA1B_Private_Static_Color_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EEBABA1B_Private_Static_Color_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // Same unbox-and-copy as the other Color getter; only the method pointer differs.
             return *(global::UnityEngine.Color*) (IL2CPP.il2cpp_object_unbox(il2cppMethodInfo));
@@ -101,7 +101,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_91787A72_Private_Static_Matrix4x4_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_91787A72_Private_Static_Matrix4x4_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // Copies the full 4x4 matrix out of the boxed native result.
             return *(global::UnityEngine.Matrix4x4*) (IL2CPP.il2cpp_object_unbox(il2cppMethodInfo));
@@ -113,7 +113,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The boxed UInt64 result is read straight from the unboxed payload pointer.
             return *(System.UInt64*) (IL2CPP.il2cpp_object_unbox(il2cppMethodInfo));

@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *árgûménts = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(System.IntPtr*) ((IntPtr) árgûménts + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance pointer is zero because Register is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
             // No arguments, so the argument array pointer stays null.
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // Unboxes the returned native object and copies out the 64-bit value.
             return *(System.UInt64*) (IL2CPP.il2cpp_object_unbox(il2cppMethodInfo));

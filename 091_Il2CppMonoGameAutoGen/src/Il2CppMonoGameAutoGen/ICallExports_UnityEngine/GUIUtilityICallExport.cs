@@ -46,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *árgûménts = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(System.IntPtr*) ((IntPtr) árgûménts + 1 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Any exception raised natively is returned through ret and checked on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_804A6795_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_804A6795_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // UnityArrayRef is returned boxed and copied out by value, so later changes on the
             // native side do not show in this copy.
@@ -69,7 +69,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr ret = default(IntPtr);
             IntPtr* árgûménts = (IntPtr*) null;
-            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, ref ret);
+            IntPtr il2cppMethodInfo = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) árgûménts, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // Reads the 64-bit value from the unboxed native result.
             return *(System.UInt64*) (IL2CPP.il2cpp_object_unbox(il2cppMethodInfo));

@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             arguments[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the method is static; any return value is
             // ignored.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out exception);
             // Must run before returning so a native failure during registration surfaces here
             // instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -108,7 +108,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static ulong icall_898A3523()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed; unboxing gives a pointer to the raw 64-bit
             // value, which is copied out by dereferencing it.

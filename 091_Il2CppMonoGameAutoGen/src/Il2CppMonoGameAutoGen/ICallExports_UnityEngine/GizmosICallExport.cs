@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
             arguments[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance pointer is zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static global::UnityEngine.Color icall_E41FF13C()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E41FF13C_Private_Static_Color_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E41FF13C_Private_Static_Color_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Color is a value type and comes back boxed; the struct is copied out of the box, so
             // the result does not depend on the box afterwards.
@@ -72,7 +72,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static global::UnityEngine.Matrix4x4 icall_91787A72()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_91787A72_Private_Static_Matrix4x4_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_91787A72_Private_Static_Matrix4x4_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Matrix4x4 is read the same way, by reinterpreting the unboxed data; the managed and
             // native layouts must match for the copied values to be correct.
@@ -94,7 +94,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr exception = IntPtr.Zero;
             // No arguments and no instance, so both the instance pointer and the argument array
             // are empty.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same as the UInt64 read in GameObjectICallExport: the boxed 64-bit result is unboxed
             // and dereferenced.

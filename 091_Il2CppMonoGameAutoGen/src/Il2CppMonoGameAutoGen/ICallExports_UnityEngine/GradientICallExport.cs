@@ -81,7 +81,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(__params + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static native method: the instance pointer is IntPtr.Zero, and the two slots of
             // __params must stay in the order of the native signature, host first, then the name.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out __exception);
             // Any native exception is only captured in __exception by the invoke, so this rethrow
             // must follow it before anything else runs.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -93,7 +93,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr __exception = default;
             // Takes no arguments, so the argument array is null.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call hands back the ulong as a boxed object, so the value is read from
             // the unboxed payload; a null result here would be dereferenced.

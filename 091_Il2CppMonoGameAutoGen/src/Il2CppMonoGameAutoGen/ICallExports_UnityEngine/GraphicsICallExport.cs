@@ -152,7 +152,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The instance argument is IntPtr.Zero because the target is static. Register returns
 			// nothing, so the value returned by the invoke is not read.
-			IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// If the native side threw, the exception is turned into a managed exception and
 			// raised here. Without this step a native failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -171,7 +171,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 			void** ptr = null;
 			// il2cpp_runtime_invoke returns value-type results as a boxed native object. The value
 			// itself comes from unboxing that object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_8F5E64E6_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_8F5E64E6_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check has to come before the unbox. After a throw the returned object
 			// cannot be relied on, so reading it first would dereference an invalid result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -187,7 +187,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_18873AF9_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_18873AF9_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Same pattern, read as a 4-byte int. Its token is the one after icall_8F5E64E6's in
 			// the static constructor.
@@ -204,7 +204,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_E5C95CE_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_E5C95CE_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// System.Boolean is one byte in the box, so exactly one byte is read. Any nonzero byte
 			// reads as true.
@@ -217,7 +217,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_9F6B48BA_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_9F6B48BA_Private_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Read as a 4-byte int, like the other Int32 wrappers.
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -233,7 +233,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 			void** ptr = null;
 			// The method returns void, so the invoke result is not read. Only the exception slot
 			// matters.
-			IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_BB06C3_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_BB06C3_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -243,7 +243,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_C8DB889A_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_C8DB889A_Private_Static_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// One byte is read, the same as in the other Boolean wrapper.
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -258,7 +258,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicsICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Eight bytes are read from the box. Reading them through int would cut off the upper
 			// half.

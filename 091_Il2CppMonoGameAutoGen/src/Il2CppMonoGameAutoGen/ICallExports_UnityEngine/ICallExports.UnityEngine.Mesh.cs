@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             nint ex = default;
             // The instance argument is zero because the target is static. The call blocks until
             // the native Register returns.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out ex);
             // Turns a native exception into a managed one. It must come straight after the invoke
             // so that a failed registration stops here and is not silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // With no parameters, the args pointer is null and the instance is zero because the
             // method is static. The ulong result comes back as a boxed native object, not as a raw
             // value.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ex);
             // Has to run before unboxing. When the native method throws, no valid boxed result
             // exists, and unboxing would read through a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -48,7 +48,7 @@ public abstract unsafe class RandomICallExport : Il2CppSystem.Object
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance argument is IntPtr.Zero; any native exception is written
         // into ret rather than thrown.
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out ret);
         // Rethrows a native exception as a managed one, so Register fails loudly instead of
         // returning silently.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -62,7 +62,7 @@ public abstract unsafe class RandomICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // The native method takes no parameters, so a null argument array is passed.
         void** __args = null;
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_31D4A2EE_Private_Static_Single_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_31D4A2EE_Private_Static_Single_0, IntPtr.Zero, __args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The float comes back boxed; it is unboxed and read directly from the native object.
         return *(float*)IL2CPP.il2cpp_object_unbox(__result);

@@ -53,7 +53,7 @@ public abstract unsafe class RectOffsetICallExport : Il2CppSystem.Object
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Null instance pointer because the target is static; native failures are reported through
         // ret.
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -65,7 +65,7 @@ public abstract unsafe class RectOffsetICallExport : Il2CppSystem.Object
         IntPtr ret = IntPtr.Zero;
         // No parameters, so no argument array is needed.
         void** __args = null;
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The result is a boxed UInt64, unboxed and dereferenced to return the raw value.
         return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

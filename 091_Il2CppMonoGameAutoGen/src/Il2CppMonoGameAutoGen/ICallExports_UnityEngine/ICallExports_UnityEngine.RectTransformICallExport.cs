@@ -79,7 +79,7 @@ public abstract unsafe class RectTransformICallExport : Il2CppSystem.Object
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Invoked as a static method with no instance; the boxed return of a void method is
         // ignored.
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out ret);
         // Converts any exception reported by the native side into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }

@@ -40,7 +40,7 @@ public abstract unsafe class RectTransformUtilityICallExport : Il2CppSystem.Obje
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call with a null instance; native errors surface through ret.
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref ret);
+        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out ret);
         // Propagates a native exception to the managed caller.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }

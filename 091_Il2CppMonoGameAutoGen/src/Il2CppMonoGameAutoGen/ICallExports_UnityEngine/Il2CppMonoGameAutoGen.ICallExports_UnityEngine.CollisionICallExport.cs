@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Maps;
 using Il2CppMonoGameAutoGen.ICallExports_UnityEngine;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
@@ -52,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The instance argument is IntPtr.Zero because the target is static.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args,
-				ref ex);
+				out ex);
             // A native exception comes back through ex rather than being thrown, so this converts
             // it into a managed throw; without it failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -66,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // The native method takes no parameters, so a null argument array is passed.
             var __args = (void**)null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args,
-				ref ex);
+				out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The UInt64 result arrives boxed as a native object and is unboxed and read by value
             // here.

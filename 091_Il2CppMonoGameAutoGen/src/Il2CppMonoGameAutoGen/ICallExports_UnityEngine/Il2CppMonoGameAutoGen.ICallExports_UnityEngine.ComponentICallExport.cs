@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Maps;
 using Il2CppMonoGameAutoGen.ICallExports_UnityEngine;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
@@ -72,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so no instance pointer is passed.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args,
-				ref ex);
+				out ex);
             // Rethrows any native exception captured in ex as a managed exception; skipping this
             // hides failures inside Register.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -86,7 +85,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // No arguments for this native method, so the argument array is null.
             var __args = (void**)null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args,
-				ref ex);
+				out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Unboxes the native boxed UInt64 returned by the invoke.
             return *(UInt64*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Maps;
 using Il2CppMonoGameAutoGen.ICallExports_UnityEngine;
 
 namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
@@ -75,7 +74,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Invoked with a null instance because Register is static.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args,
-				ref ex);
+				out ex);
             // Turns an exception captured from the native side into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }

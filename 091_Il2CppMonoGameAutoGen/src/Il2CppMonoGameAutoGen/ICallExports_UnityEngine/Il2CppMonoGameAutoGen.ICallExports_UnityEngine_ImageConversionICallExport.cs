@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             var __exception = IntPtr.Zero;
             // Static call, so the instance pointer is zero; the native exception, if any, comes
             // back through the ref argument instead of unwinding into managed code.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
         }

@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             var __exception = IntPtr.Zero;
             // The result is void, so the returned object pointer is ignored; only the exception
             // slot is checked.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
         }
@@ -85,7 +85,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             var __exception = IntPtr.Zero;
             // Value-type results arrive boxed; the exception check must come first because the
             // result is not valid when an exception was raised.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3B420157_Private_Static_Boolean_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3B420157_Private_Static_Boolean_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             // Reads the bool out of the boxed native object; unboxing yields a pointer to the
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4EC6E46_Private_Static_Boolean_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4EC6E46_Private_Static_Boolean_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -115,7 +115,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F21D7211_Private_Static_Vector3_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F21D7211_Private_Static_Vector3_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             // Dereferencing copies the struct, so the caller's value stays valid whatever later
@@ -132,7 +132,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2C38E9B7_Private_Static_Vector2_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2C38E9B7_Private_Static_Vector2_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(global::UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(__result);
@@ -147,7 +147,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_22046581_Private_Static_Int32_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_22046581_Private_Static_Int32_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -159,7 +159,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C0C5A604_Private_Static_Boolean_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C0C5A604_Private_Static_Boolean_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -175,7 +175,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6A3A9E72_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6A3A9E72_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(global::Il2CppMonoGame.Core.UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
@@ -190,7 +190,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FEF3EA08_Private_Static_Void_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FEF3EA08_Private_Static_Void_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
         }
@@ -204,7 +204,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             var __args = stackalloc void*[0];
             var __exception = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out __exception);
             if (__exception != System.IntPtr.Zero)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);

@@ -36,7 +36,7 @@ public abstract class LODGroupICallExport : Il2CppSystem.Object {
 			__vParams[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static method, so the instance argument is zero. The returned object is unused
 			// because Register returns void.
-			var __mRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__vParams, ref __vRet);
+			var __mRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__vParams, out __vRet);
 			// Converts a native exception reported in __vRet into a managed throw; without this a
 			// failure on the native side would pass silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vRet);
@@ -53,7 +53,7 @@ public abstract class LODGroupICallExport : Il2CppSystem.Object {
 		public static unsafe float icall_C897F5AD() {
 			var __vRet = new IntPtr();
 			// No parameters, so the argument block is null and the instance is zero.
-			var __mRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C897F5AD_Private_Static_Single_0, IntPtr.Zero, null, ref __vRet);
+			var __mRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C897F5AD_Private_Static_Single_0, IntPtr.Zero, null, out __vRet);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__vRet);
 			// A float result comes back boxed as a native object; unboxing yields a pointer to its
 			// payload, which is read as a 4-byte float. This must stay after the exception check,

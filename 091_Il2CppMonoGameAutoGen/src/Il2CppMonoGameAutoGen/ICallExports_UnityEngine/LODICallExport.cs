@@ -68,7 +68,7 @@ public abstract class LODICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Called with no instance because the native method is static; any exception is returned
         // through value.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out value);
         // Surfaces a native exception so that a failed registration does not go unseen.
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
@@ -80,7 +80,7 @@ public abstract class LODICallExport : Il2CppSystem.Object
         IntPtr value = default(IntPtr);
         // The native method takes no parameters, so a null argument array is passed.
         void** intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, intPtr, ref value);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, intPtr, out value);
         // This check has to come before the unbox, because a failed call leaves no usable result
         // to read.
         Il2CppException.RaiseExceptionIfNecessary(value);

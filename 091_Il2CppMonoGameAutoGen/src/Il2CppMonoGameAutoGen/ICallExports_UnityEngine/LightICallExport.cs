@@ -244,7 +244,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(param + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Register is static, so the instance argument is a zero pointer. The native method
             // returns void, so the returned pointer carries no result and is not read.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default(System.IntPtr), (void**)param, ref exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, default(System.IntPtr), (void**)param, out exc);
             // Turns a native exception into a managed one. It must run straight after the invoke
             // so a failure inside native Register reaches the caller instead of being silently
             // dropped.

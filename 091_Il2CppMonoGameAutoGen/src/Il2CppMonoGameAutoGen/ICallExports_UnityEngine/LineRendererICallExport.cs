@@ -149,7 +149,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // This is a static method, so the instance argument is IntPtr.Zero. The return pointer
             // is ignored because Register returns void. The params array must hold exactly two
             // entries, in the order the native signature declares: host first, then assemblyName.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out exc);
             // Native exceptions are only reported through exc, so this check must follow the
             // invoke directly. Without it, a failure inside the native Register would pass
             // silently and the caller would assume the calls were registered.

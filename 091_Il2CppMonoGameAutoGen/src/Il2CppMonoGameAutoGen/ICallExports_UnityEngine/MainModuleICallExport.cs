@@ -238,7 +238,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // is first converted to a native string.
             __params__[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is zero.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero , (void**)__params__, ref __exception__);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, global::System.IntPtr.Zero , (void**)__params__, out __exception__);
             // Must come straight after the invoke, so a native failure surfaces before any caller
             // continues as if registration succeeded.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
@@ -253,7 +253,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // an empty allocation.
             var __params__ = (global::System.IntPtr*)null;
             // The native call runs as a static method, so the instance pointer is zero.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**)__params__, ref __exception__);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, global::System.IntPtr.Zero, (void**)__params__, out __exception__);
             // Checked before the unbox, because when the call throws, ret does not carry a valid
             // result.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);

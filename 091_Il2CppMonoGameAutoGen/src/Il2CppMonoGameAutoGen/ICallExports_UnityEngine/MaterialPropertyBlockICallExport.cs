@@ -90,7 +90,7 @@ public abstract class MaterialPropertyBlockICallExport : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// A zero instance pointer is passed because Register is static; the returned object is
 		// unused since the method returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MaterialPropertyBlockICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MaterialPropertyBlockICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Turns a runtime exception reported through intPtr into a managed exception, so a failed
 		// registration surfaces to the caller instead of passing silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +106,7 @@ public abstract class MaterialPropertyBlockICallExport : Il2CppSystem.Object
     IntPtr zero = IntPtr.Zero;
     // A null argument array is passed because this method takes no parameters.
     void** voidPtr = null;
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MaterialPropertyBlockICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, voidPtr, ref zero);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MaterialPropertyBlockICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, voidPtr, out zero);
     Il2CppException.RaiseExceptionIfNecessary(zero);
     // The runtime returns the ulong boxed, so it is unboxed and read as a 64-bit value; this read
     // only happens after the exception check has passed.

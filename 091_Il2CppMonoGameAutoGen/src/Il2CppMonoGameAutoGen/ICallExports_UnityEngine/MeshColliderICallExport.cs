@@ -60,7 +60,7 @@ public abstract class MeshColliderICallExport : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so the instance pointer is zero; the void result is ignored.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshColliderICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows a runtime-side failure as a managed exception so registration errors are not
 		// lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

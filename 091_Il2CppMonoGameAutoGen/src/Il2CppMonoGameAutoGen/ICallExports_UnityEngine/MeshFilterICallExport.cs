@@ -54,7 +54,7 @@ public abstract class MeshFilterICallExport : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static invoke with a zero instance pointer; the return value is unused.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshFilterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshFilterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Surfaces a runtime exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

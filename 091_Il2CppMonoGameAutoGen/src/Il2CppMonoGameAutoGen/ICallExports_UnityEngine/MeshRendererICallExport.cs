@@ -37,7 +37,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the native Register method is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, out exception);
             // A native exception is caught in the exception slot and rethrown here as a managed
             // exception, so a failed registration does not pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -123,7 +123,7 @@ public abstract unsafe class MinMaxCurveICallExport : Il2CppSystem.Object {
         // A zero instance pointer is passed because the target is static. Any managed exception
         // thrown natively comes back through the exception out-parameter rather than propagating
         // directly.
-        var VAR_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)VAR_0, ref VAR_exc);
+        var VAR_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)VAR_0, out VAR_exc);
         // This must run right after the invoke so a native exception surfaces as a managed one
         // before any caller continues; a zero exception pointer means the call completed normally.
         Il2CppException.RaiseExceptionIfNecessary(VAR_exc);
@@ -134,7 +134,7 @@ public abstract unsafe class MinMaxCurveICallExport : Il2CppSystem.Object {
     public static ulong icall_898A3523() {
         System.IntPtr VAR_1 = default;
         // No argument array is needed because this export takes no parameters.
-        var VAR_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, ref VAR_1);
+        var VAR_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, out VAR_1);
         Il2CppException.RaiseExceptionIfNecessary(VAR_1);
         // The native call returns a boxed ulong, so the result pointer is unboxed and read as a
         // 64-bit value; a null result here would be dereferenced without a check.

@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // The managed string is converted to a native string first, because invoke takes only
             // native object pointers.
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public MonoBehaviourICallExport(IntPtr pointer) : base(pointer)

@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(IntPtr*)((ulong)(nint)ptr + (ulong)unchecked(checked(unchecked((nuint)1u) * (nuint)unchecked((uint)sizeof(IntPtr))))) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A static method is invoked with a null instance (0). The native side writes any
             // thrown exception into exc instead of unwinding through managed frames.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.Texture3DICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.Texture3DICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
             // This must run right after the invoke, so a native exception surfaces as a managed
             // one before the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,7 +134,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)host);
             *(IntPtr*)((ulong)(nint)ptr + (ulong)unchecked(checked(unchecked((nuint)1u) * (nuint)unchecked((uint)sizeof(IntPtr))))) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TextureICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TextureICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -146,7 +146,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // No arguments are passed, so a null argument array is valid for a parameterless
             // static method.
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TextureICallExport.NativeMethodInfoPtr_icall_C1106254_Private_Static_Int32_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TextureICallExport.NativeMethodInfoPtr_icall_C1106254_Private_Static_Int32_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native return value comes back boxed. Unboxing yields a pointer to the raw
             // 4-byte int, which is copied out here. Reading it as a wider type would take bytes
@@ -212,7 +212,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)host);
             *(IntPtr*)((ulong)(nint)ptr + (ulong)unchecked(checked(unchecked((nuint)1u) * (nuint)unchecked((uint)sizeof(IntPtr))))) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -226,7 +226,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_2A4A81BE_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_2A4A81BE_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is unboxed to a pointer at the float payload. Dereferencing it
             // without the exception check above could read from a null result when the call threw.
@@ -239,7 +239,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_22C8D1CE_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_22C8D1CE_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -250,7 +250,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_E0A869BA_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_E0A869BA_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -261,7 +261,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_591BDF0D_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_591BDF0D_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -272,7 +272,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_5C52AA42_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_5C52AA42_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -287,7 +287,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_790BBFD3_Private_Static_Int32_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_790BBFD3_Private_Static_Int32_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -298,7 +298,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_91296A5F_Private_Static_Single_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_91296A5F_Private_Static_Single_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -313,7 +313,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_67BF7322_Private_Static_Double_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_67BF7322_Private_Static_Double_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(double*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -328,7 +328,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine.TimeICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ulong*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }

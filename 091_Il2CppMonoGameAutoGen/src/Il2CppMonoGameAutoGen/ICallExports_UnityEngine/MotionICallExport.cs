@@ -40,7 +40,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // through the exception slot.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, out exception);
             // Checked straight after invoke, before any result is used, so that a native error
             // surfaces at this call.
             Il2CppException.RaiseExceptionIfNecessary(exception);

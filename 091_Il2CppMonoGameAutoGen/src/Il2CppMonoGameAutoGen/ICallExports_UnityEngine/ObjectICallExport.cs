@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             var __params = stackalloc IntPtr[2];
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void **)__params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,7 +81,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* __params = null;
             // The result of invoke is a boxed native object, even though the method returns a
             // plain value.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void **)__params, ref exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void **)__params, out exception);
             // The exception check must run before unboxing, because after a native throw the
             // return pointer cannot be used.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -161,7 +161,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 			*(IntPtr*)((ulong)ptr + (ulong)((nint)1) * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The instance argument is zero because the native method is static; the returned
 			// pointer is unused since the method returns void.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Must follow the invoke directly so a native failure surfaces before the caller
 			// continues.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -174,7 +174,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
 			IntPtr exc = default(IntPtr);
 			// A null argument array is passed because the native method takes no parameters.
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_156C8B30_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_156C8B30_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		

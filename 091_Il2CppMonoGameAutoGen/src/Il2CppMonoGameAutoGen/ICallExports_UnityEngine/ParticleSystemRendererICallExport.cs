@@ -161,7 +161,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // match the native signature's parameter order: host first, then the assembly name.
             // Reordering or omitting a slot passes the wrong pointer to the native side with no
             // managed type check.
-            var __il2cpp_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__il2cpp_arg_array, ref __il2cpp_return_value);
+            var __il2cpp_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__il2cpp_arg_array, out __il2cpp_return_value);
             
             // il2cpp_runtime_invoke reports a native exception through the ref out-parameter, not
             // by throwing. This line turns a non-zero value into a managed exception, so dropping

@@ -60,7 +60,7 @@ public unsafe abstract class PhysicMaterialICallExport : Il2CppSystem.Object
         // own object.
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A zero instance pointer is passed because the target is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, out num);
         // The call writes any native exception into num; checking it right away keeps a failed
         // registration from passing silently.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -94,7 +94,7 @@ public unsafe abstract class PhysicMaterialICallExport : Il2CppSystem.Object
     {
         nint num = default(nint);
         nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, ref num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // The native result comes back boxed; unboxing and reading eight bytes gives the ulong.
         // The read assumes a non-null box, which a static ulong return always yields when no

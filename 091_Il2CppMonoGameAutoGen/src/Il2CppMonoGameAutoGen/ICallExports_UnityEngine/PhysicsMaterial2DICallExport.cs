@@ -45,7 +45,7 @@ public unsafe abstract class PhysicsMaterial2DICallExport : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static target, so the instance argument is zero.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, out num);
         // Throws the managed form of any native exception the invoke reported.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -67,7 +67,7 @@ public unsafe abstract class PhysicsMaterial2DICallExport : Il2CppSystem.Object
         nint num = default(nint);
         nint* intPtr = null;
         // No parameters, so the argument block is null.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, ref num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // Unboxes the returned object and reads it as an eight-byte ulong.
         return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);

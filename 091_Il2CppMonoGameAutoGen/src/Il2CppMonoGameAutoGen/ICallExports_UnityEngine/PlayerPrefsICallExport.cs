@@ -55,7 +55,7 @@ public unsafe abstract class PlayerPrefsICallExport : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Zero instance pointer because Register is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, out num);
         // Raises any native exception recorded in num instead of letting the call return normally.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -84,7 +84,7 @@ public unsafe abstract class PlayerPrefsICallExport : Il2CppSystem.Object
     {
         nint num = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D05D685_Private_Static_Void_0, new nint(0L), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D05D685_Private_Static_Void_0, new nint(0L), (void**)intPtr, out num);
         // The only failure signal from a void native call is num, so it must be checked here.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -97,7 +97,7 @@ public unsafe abstract class PlayerPrefsICallExport : Il2CppSystem.Object
     {
         nint num = default(nint);
         nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, ref num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, new nint(0L), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // Result arrives boxed; reading it as ulong assumes the native return is a 64-bit unsigned
         // value.

@@ -43,7 +43,7 @@ public unsafe abstract class PolygonCollider2DICallExport : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
         intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, new nint(0L), (void**)intPtr, out num);
         // Turns a native exception reported in num into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }

@@ -41,7 +41,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static methods are invoked with a zero instance pointer. The result is not used because
 		// the native method returns void.
-		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// This runs before returning so that a native failure surfaces to the caller as an
 		// exception rather than being skipped silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 		nint exc = default(nint);
 		// A null argument array is valid here because the native method declares no parameters.
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D2500BE0_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D2500BE0_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		// Checked before unboxing, because when the native call throws there is no boxed result to
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92FDBE0C_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92FDBE0C_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -86,7 +86,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE6F0340_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE6F0340_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -99,7 +99,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_54C7370_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_54C7370_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -112,7 +112,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D6D5EA66_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D6D5EA66_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same pattern as the int getters, but the boxed payload is read as a 32-bit float.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -126,7 +126,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_10D9E05D_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_10D9E05D_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -139,7 +139,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EB50E100_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EB50E100_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -152,7 +152,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E253B218_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E253B218_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -165,7 +165,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D9B18703_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D9B18703_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -178,7 +178,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_75064A85_Private_Static_Vector3_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_75064A85_Private_Static_Vector3_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The cast to Vector3* depends on the native struct having the same layout as
 		// UnityEngine.Vector3.
@@ -193,7 +193,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FA8435A5_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FA8435A5_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -206,7 +206,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_172F616A_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_172F616A_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -219,7 +219,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F7719D93_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F7719D93_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -232,7 +232,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67279F5C_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67279F5C_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -245,7 +245,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A79D1ED7_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A79D1ED7_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -258,7 +258,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6892B7C_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B6892B7C_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -271,7 +271,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67B64F89_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_67B64F89_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -284,7 +284,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9545DE8F_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9545DE8F_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -297,7 +297,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_262EFC5_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_262EFC5_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -310,7 +310,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_51583399_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_51583399_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -323,7 +323,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_44565161_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_44565161_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -336,7 +336,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ACF4174B_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_ACF4174B_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -349,7 +349,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D0BDC18A_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D0BDC18A_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -362,7 +362,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3FBAC010_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3FBAC010_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -375,7 +375,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4BD070CC_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4BD070CC_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -388,7 +388,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C9ED209_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C9ED209_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reading this payload through a narrower type would drop the high 32 bits.
 		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -402,7 +402,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_25C03E41_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_25C03E41_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -415,7 +415,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CDCBAC00_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CDCBAC00_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -428,7 +428,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_98DAD0E0_Private_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_98DAD0E0_Private_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -441,7 +441,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_60BFC608_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_60BFC608_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -454,7 +454,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_79F2E515_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_79F2E515_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -467,7 +467,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CA9A74BA_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_CA9A74BA_Private_Static_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -480,7 +480,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9F88E0BE_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_9F88E0BE_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -493,7 +493,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3D4A20E2_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3D4A20E2_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -506,7 +506,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A5E8D182_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A5E8D182_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -518,7 +518,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_318D027A_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_318D027A_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -533,7 +533,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* param = null;
 		// The return pointer is ignored, since a void native method produces no boxed value.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D157D34_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D157D34_Private_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -544,7 +544,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D155AD0_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_2D155AD0_Private_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -556,7 +556,7 @@ public abstract class QualitySettingsICallExport : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* param = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E706683B_Private_Static_Int32_0, IntPtr.Zero, (void**)param, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E706683B_Private_Static_Int32_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

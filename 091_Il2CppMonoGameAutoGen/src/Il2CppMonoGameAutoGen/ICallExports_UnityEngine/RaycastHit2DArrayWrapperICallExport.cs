@@ -61,7 +61,7 @@ public abstract class RaycastHit2DArrayWrapperICallExport : Il2CppSystem.Object
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Any runtime exception lands in the out parameter instead of unwinding here, so the next
 		// line must run before anything else.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Rethrows the captured runtime exception as a managed one; without it a failed
 		// registration passes silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

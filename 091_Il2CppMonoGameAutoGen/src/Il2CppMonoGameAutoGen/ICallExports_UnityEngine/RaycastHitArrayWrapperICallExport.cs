@@ -59,7 +59,7 @@ public abstract class RaycastHitArrayWrapperICallExport : Il2CppSystem.Object
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Exceptions are reported through the out parameter rather than thrown, so the check below
 		// is required.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Surfaces a runtime failure during registration as a managed exception instead of
 		// ignoring it.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

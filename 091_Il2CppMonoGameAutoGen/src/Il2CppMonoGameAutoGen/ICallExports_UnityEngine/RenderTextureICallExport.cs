@@ -132,7 +132,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
 			*(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A static method is invoked, so the instance pointer is zero; a native exception is
 			// not thrown here but written into the exception slot.
-			IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
 			// Turns a native exception reported through the slot into a managed throw, so the call
 			// never returns quietly after a native failure.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -145,7 +145,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine {
 			// This entry takes no arguments, so a null argument array is passed instead of a stack
 			// buffer.
 			void** ptr = null;
-			IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B245CB7_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B245CB7_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exception);
 			// Must come before the unbox below, since after a native exception the returned
 			// pointer cannot be relied on.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

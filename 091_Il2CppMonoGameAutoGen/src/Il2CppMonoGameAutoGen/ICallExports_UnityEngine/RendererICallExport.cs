@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.Scripting;
 using UnityEngine.U2D;
@@ -47,7 +46,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             *(param + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance argument is IntPtr.Zero. A native exception does not
             // propagate from here; the runtime stores its pointer in exc instead.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, out exc);
             // Must follow the invoke directly. It turns a non-zero exc into a thrown managed
             // exception, so a native failure in Register is never silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.Scripting;
 using UnityEngine.U2D;
@@ -36,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* param = stackalloc IntPtr[(int) 2];
             *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
             *(param + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, out exc);
             // Throws the native exception, if any, as a managed one before Register returns.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -55,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             // This method takes no arguments, so no argument array is allocated and null is
             // passed.
             IntPtr* param = null;
-            IntPtr expr35 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_691C5BE0_Private_Static_UInt64_0, IntPtr.Zero, (void**) param, ref exc);
+            IntPtr expr35 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_691C5BE0_Private_Static_UInt64_0, IntPtr.Zero, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the ulong boxed; unboxing gives a pointer to its raw eight
             // bytes, read at offset 0. This comes after the exception check, because on a native
@@ -71,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A4F39232_Private_Static_Void_0, IntPtr.Zero, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A4F39232_Private_Static_Void_0, IntPtr.Zero, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -83,7 +82,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         {
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr expr35 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) param, ref exc);
+            IntPtr expr35 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ulong*) ((IntPtr) IL2CPP.il2cpp_object_unbox(expr35) + 0);
         }

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.Scripting;
 using UnityEngine.U2D;
@@ -33,7 +32,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* param = stackalloc IntPtr[(int) 2];
             *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) host);
             *(param + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) param, out exc);
             // Turns a native exception from Register into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             __params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance argument is IntPtr.Zero; the void result is ignored
             // and failure is reported only through ret.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out ret);
             // Rethrows any native exception as a managed one, so a failed registration surfaces to
             // the caller instead of being silently lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);

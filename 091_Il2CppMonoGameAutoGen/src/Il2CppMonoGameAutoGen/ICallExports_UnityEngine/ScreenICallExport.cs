@@ -35,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             var __params = stackalloc System.IntPtr[2];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             __params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__params, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             return ;
         }
@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static int icall_E449D2F9()
         {
             System.IntPtr ret = default;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E449D2F9_Private_Static_Int32_0, System.IntPtr.Zero, null, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E449D2F9_Private_Static_Int32_0, System.IntPtr.Zero, null, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             // The pointer cast must match the native return type exactly; reading a boxed value as
             // a wider type would read past it.
@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static int icall_3F0F3D98()
         {
             System.IntPtr ret = default;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3F0F3D98_Private_Static_Int32_0, System.IntPtr.Zero, null, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3F0F3D98_Private_Static_Int32_0, System.IntPtr.Zero, null, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             var __returnVal = *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             return __returnVal;
@@ -69,7 +69,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static bool icall_8C87480C()
         {
             System.IntPtr ret = default;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8C87480C_Private_Static_Boolean_0, System.IntPtr.Zero, null, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8C87480C_Private_Static_Boolean_0, System.IntPtr.Zero, null, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             var __returnVal = *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             return __returnVal;
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static Il2CppMonoGame.Core.UnityArrayRef icall_3712DE78()
         {
             System.IntPtr ret = default;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3712DE78_Private_Static_UnityArrayRef_0, System.IntPtr.Zero, null, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3712DE78_Private_Static_UnityArrayRef_0, System.IntPtr.Zero, null, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             var __returnVal = *(Il2CppMonoGame.Core.UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             return __returnVal;
@@ -91,7 +91,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
         public unsafe static System.UInt64 icall_898A3523()
         {
             System.IntPtr ret = default;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, System.IntPtr.Zero, null, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             var __returnVal = *(System.UInt64*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             return __returnVal;

@@ -208,7 +208,7 @@ public abstract class ShaderICallExport : Il2CppSystem.Object {
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static native methods take a zero instance pointer. Any native exception lands in
         // ___exception rather than unwinding through managed frames.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out ___exception);
         // This must run straight after the invoke, so that a native failure surfaces as a managed
         // exception before any result is used. The return value is discarded because the method is
         // void.
@@ -225,7 +225,7 @@ public abstract class ShaderICallExport : Il2CppSystem.Object {
         var ___exception = IntPtr.Zero;
         // The native method takes no parameters, so a null argument array is passed.
         var __args = (void**)null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5D113115_Private_Static_Single_0, IntPtr.Zero, __args, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5D113115_Private_Static_Single_0, IntPtr.Zero, __args, out ___exception);
         // Check for a native exception before unboxing, because a failed call may return no valid
         // box.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -240,7 +240,7 @@ public abstract class ShaderICallExport : Il2CppSystem.Object {
     public static unsafe UnityArrayRef icall_B5E7AA0C() {
         var ___exception = IntPtr.Zero;
         var __args = (void**)null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B5E7AA0C_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B5E7AA0C_Private_Static_UnityArrayRef_0, IntPtr.Zero, __args, out ___exception);
         // Check for a native exception before unboxing, because the return value is meaningful
         // only when the call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -255,7 +255,7 @@ public abstract class ShaderICallExport : Il2CppSystem.Object {
     public static unsafe float icall_52581AB1() {
         var ___exception = IntPtr.Zero;
         var __args = (void**)null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_52581AB1_Private_Static_Single_0, IntPtr.Zero, __args, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_52581AB1_Private_Static_Single_0, IntPtr.Zero, __args, out ___exception);
         // Check for a native exception before unboxing, because the return value is meaningful
         // only when the call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -269,7 +269,7 @@ public abstract class ShaderICallExport : Il2CppSystem.Object {
     public static unsafe bool icall_6D674534() {
         var ___exception = IntPtr.Zero;
         var __args = (void**)null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6D674534_Private_Static_Boolean_0, IntPtr.Zero, __args, ref ___exception);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_6D674534_Private_Static_Boolean_0, IntPtr.Zero, __args, out ___exception);
         // Check for a native exception before unboxing, because the return value is meaningful
         // only when the call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(___exception);

@@ -84,7 +84,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
         // string object rather than a managed reference.
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // A null instance pointer is passed because the method is static.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
         // Turns a native exception into a managed one; without this, failures inside registration
         // would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -99,7 +99,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D2EA3E81_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D2EA3E81_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Value-type results come back boxed; the pointer is unboxed and the struct copied out, so
         // the caller gets a value rather than a view into the native box.
@@ -112,7 +112,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_109FA5E2_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_109FA5E2_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The same unboxing pattern as above, read as a 32-bit integer; the reader's type must
         // match the native return type or the value is misread.
@@ -125,7 +125,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_49A73F6C_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_49A73F6C_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -136,7 +136,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5C5CDD3E_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_5C5CDD3E_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -147,7 +147,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_201F269D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_201F269D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -158,7 +158,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7477AFDA_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7477AFDA_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -169,7 +169,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1200290D_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1200290D_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -180,7 +180,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AD3A08B5_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_AD3A08B5_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -191,7 +191,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4FD260CC_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4FD260CC_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -202,7 +202,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_363D019A_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_363D019A_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The boxed result is read as a one-byte bool, matching the native Boolean return.
         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -214,7 +214,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3A0015C8_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_3A0015C8_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(UnityArrayRef*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -225,7 +225,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FAE17B6B_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FAE17B6B_Private_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -236,7 +236,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1BADBCA8_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_1BADBCA8_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -252,7 +252,7 @@ public abstract class SystemInfoICallExport : Il2CppSystem.Object
     {
         var __exception = default(IntPtr);
         void* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Read as an unsigned 64-bit value; narrowing it to a smaller type would lose the upper
         // bits.

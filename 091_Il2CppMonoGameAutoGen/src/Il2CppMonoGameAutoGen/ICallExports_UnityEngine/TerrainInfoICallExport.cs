@@ -44,7 +44,7 @@ public abstract class TerrainInfoICallExport : Il2CppSystem.Object
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
         __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so no instance pointer is passed.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception);
         // A native exception thrown during registration is raised here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

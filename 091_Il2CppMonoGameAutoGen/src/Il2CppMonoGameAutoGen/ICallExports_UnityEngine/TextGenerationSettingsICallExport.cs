@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             __args_array_stack[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The method is static, so the instance pointer is zero. It returns void, so __result
             // is never read.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_array_stack, ref ___exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_array_stack, out ___exc);
             // Turns a captured native exception into a managed throw. Without it, a failed
             // registration would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
@@ -55,7 +55,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr ___exc = default(IntPtr);
             // The native method takes no parameters, so a null argument array is passed.
             IntPtr* __args_array_stack = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, (void**)__args_array_stack, ref ___exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, (void**)__args_array_stack, out ___exc);
             // This check must run before the unbox. When the call throws, __result holds no boxed
             // value to read.
             Il2CppException.RaiseExceptionIfNecessary(___exc);

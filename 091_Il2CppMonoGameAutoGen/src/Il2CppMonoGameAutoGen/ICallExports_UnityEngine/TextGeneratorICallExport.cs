@@ -73,7 +73,7 @@ public abstract class TextGeneratorICallExport : Il2CppSystem.Object
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)host);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // No instance is passed because the native method is static.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Turns a native failure into a managed exception instead of returning silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -87,7 +87,7 @@ public abstract class TextGeneratorICallExport : Il2CppSystem.Object
         IntPtr* ptr = null;
         // This call has the same name as the one in the text asset wrapper, but it goes through
         // this class's own handle and token.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Reads the unboxed 64-bit value from the boxed result object.
         return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

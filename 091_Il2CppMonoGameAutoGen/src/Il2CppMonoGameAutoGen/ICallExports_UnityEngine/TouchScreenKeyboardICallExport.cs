@@ -58,7 +58,7 @@ public unsafe abstract class TouchScreenKeyboardICallExport : Il2CppSystem.Objec
         *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The return value is unused because the native method returns void.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exc);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exc);
         // Rethrows a native exception as a managed one so the caller sees the failure.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -72,7 +72,7 @@ public unsafe abstract class TouchScreenKeyboardICallExport : Il2CppSystem.Objec
     {
         IntPtr exc = default;
         void** __args = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A62FEB9B_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, ref exc);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A62FEB9B_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Boxed bool is unboxed; this relies on the native method always returning a boxed value
         // when no exception was raised.
@@ -85,7 +85,7 @@ public unsafe abstract class TouchScreenKeyboardICallExport : Il2CppSystem.Objec
     {
         IntPtr exc = default;
         void** __args = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C6E85DCD_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, ref exc);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_C6E85DCD_Private_Static_Boolean_0, IntPtr.Zero, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }

@@ -75,7 +75,7 @@ public unsafe abstract class TrailRendererICallExport : Il2CppSystem.Object
         *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The void result is ignored.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref exc);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out exc);
         // Turns a native exception into a managed one for the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

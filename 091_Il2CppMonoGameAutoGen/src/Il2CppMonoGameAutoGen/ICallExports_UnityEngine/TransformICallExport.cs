@@ -143,7 +143,7 @@ public abstract class TransformICallExport : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance argument is IntPtr.Zero because Register is static. Its return value is
         // ignored since the native method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TransformICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TransformICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Turns a non-zero native exception pointer into a managed exception, so a failed
         // registration does not pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -20,7 +20,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr* __args_array_stack = stackalloc IntPtr[2];
             __args_array_stack[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args_array_stack[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_array_stack, ref ___exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_array_stack, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         
@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine
             IntPtr ___exc = default(IntPtr);
             IntPtr* __args_array_stack = null;
             // No arguments and no instance are passed; only the result is used.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, (void**)__args_array_stack, ref ___exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, (void**)__args_array_stack, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // This runs only after the exception check above, because a failed call leaves no
             // boxed ulong to unbox.

@@ -27,7 +27,7 @@ public abstract class UnityObjectExtensionICallExport : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityObjectExtensionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityObjectExtensionICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

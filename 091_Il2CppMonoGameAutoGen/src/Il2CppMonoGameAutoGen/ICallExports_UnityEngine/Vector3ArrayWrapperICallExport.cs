@@ -58,7 +58,7 @@ public abstract class Vector3ArrayWrapperICallExport : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The out parameter collects any runtime exception; nothing is thrown at this point.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Without this check an exception raised during registration would be swallowed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -22,7 +22,7 @@ public abstract class WaitForEndOfFrameICallExport : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WaitForEndOfFrameICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WaitForEndOfFrameICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -38,7 +38,7 @@ public abstract class WaitForEndOfFrameICallExport : Il2CppSystem.Object
         // The method takes no parameters, so a null argument array is passed to
         // il2cpp_runtime_invoke.
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WaitForEndOfFrameICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WaitForEndOfFrameICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // The exception is checked before unboxing, because on failure intPtr2 may not point at a
         // boxed value.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

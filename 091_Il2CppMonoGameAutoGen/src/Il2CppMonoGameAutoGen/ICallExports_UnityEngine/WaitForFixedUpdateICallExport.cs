@@ -37,7 +37,7 @@ public abstract class WaitForFixedUpdateICallExport : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 969413u, RefRangeEnd = 969414u, XrefRangeStart = 969402u, XrefRangeEnd = 969413u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 969413, RefRangeEnd = 969414, XrefRangeStart = 969402, XrefRangeEnd = 969413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Register(IDotnetHost host, string assemblyName)
 	{
 		IntPtr ptr = default(IntPtr);
@@ -47,19 +47,19 @@ public abstract class WaitForFixedUpdateICallExport : Il2CppSystem.Object
 		ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call, so the instance pointer is zero; any native exception is written to ptr
 		// rather than thrown.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		// Turns a captured native exception into a managed throw; without it a failed registration
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 969414u, XrefRangeEnd = 969425u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 969414, XrefRangeEnd = 969425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong icall_898A3523()
 	{
 		IntPtr ptr = default(IntPtr);
 		// No arguments, so a null argument array is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native result comes back boxed; it is unboxed and read as a 64-bit value, so the
 		// native return type must stay UInt64.

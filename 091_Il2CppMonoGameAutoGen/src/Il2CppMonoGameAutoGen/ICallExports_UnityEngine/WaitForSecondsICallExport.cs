@@ -34,7 +34,7 @@ public abstract class WaitForSecondsICallExport : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 969436u, RefRangeEnd = 969437u, XrefRangeStart = 969425u, XrefRangeEnd = 969436u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 969436, RefRangeEnd = 969437, XrefRangeStart = 969425, XrefRangeEnd = 969436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Register(IDotnetHost host, string assemblyName)
 	{
 		IntPtr ptr = default(IntPtr);
@@ -43,7 +43,7 @@ public abstract class WaitForSecondsICallExport : Il2CppSystem.Object
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
 		ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Exceptions are reported through ptr, not thrown, so the next line is required.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

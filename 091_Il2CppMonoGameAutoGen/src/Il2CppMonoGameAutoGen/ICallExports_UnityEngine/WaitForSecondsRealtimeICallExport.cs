@@ -38,7 +38,7 @@ public abstract class WaitForSecondsRealtimeICallExport : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 969469u, RefRangeEnd = 969470u, XrefRangeStart = 969448u, XrefRangeEnd = 969469u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 969469, RefRangeEnd = 969470, XrefRangeStart = 969448, XrefRangeEnd = 969469, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Register(IDotnetHost host, string assemblyName)
 	{
 		IntPtr ptr = default(IntPtr);
@@ -47,7 +47,7 @@ public abstract class WaitForSecondsRealtimeICallExport : Il2CppSystem.Object
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
 		ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// No receiver because the method is static; errors land in ptr.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		// Without this check a native failure would be ignored and registration would appear to
 		// succeed.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

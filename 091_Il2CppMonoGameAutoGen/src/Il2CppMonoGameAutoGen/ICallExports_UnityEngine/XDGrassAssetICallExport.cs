@@ -74,7 +74,7 @@ public abstract class XDGrassAssetICallExport : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 969628u, RefRangeEnd = 969629u, XrefRangeStart = 969490u, XrefRangeEnd = 969628u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 969628, RefRangeEnd = 969629, XrefRangeStart = 969490, XrefRangeEnd = 969628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Register(IDotnetHost host, string assemblyName)
 	{
 		IntPtr ptr = default(IntPtr);
@@ -84,18 +84,18 @@ public abstract class XDGrassAssetICallExport : Il2CppSystem.Object
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
 		ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Static call with no receiver; any native exception is stored in ptr.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		// Raises the captured native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 969799u, XrefRangeEnd = 969810u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 969799, XrefRangeEnd = 969810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe ulong icall_898A3523()
 	{
 		IntPtr ptr = default(IntPtr);
 		// Parameterless, so the argument array is null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Result arrives boxed and is read as a 64-bit unsigned value; this depends on the native
 		// return type staying UInt64.

@@ -125,7 +125,7 @@ public abstract class XDGrassRendererICallExport : Il2CppSystem.Object
         *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance pointer is zero. Argument order must match the native
         // signature: host first, then the name.
-        IL2CPP.il2cpp_runtime_invoke(XDGrassRendererICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(XDGrassRendererICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // Turns a non-zero exception pointer into a managed exception after the call, so failures
         // surface in the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);

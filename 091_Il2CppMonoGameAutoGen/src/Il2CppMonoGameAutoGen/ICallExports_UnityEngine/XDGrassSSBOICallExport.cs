@@ -39,7 +39,7 @@ public abstract class XDGrassSSBOICallExport : Il2CppSystem.Object
         nint* ptr = stackalloc nint[(int)checked(unchecked((uint)sizeof(nint)) * 2u)];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        IL2CPP.il2cpp_runtime_invoke(XDGrassSSBOICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(XDGrassSSBOICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -52,7 +52,7 @@ public abstract class XDGrassSSBOICallExport : Il2CppSystem.Object
     {
         nint exc = default(nint);
         nint* ptr = null;
-        nint value = IL2CPP.il2cpp_runtime_invoke(XDGrassSSBOICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, ref exc);
+        nint value = IL2CPP.il2cpp_runtime_invoke(XDGrassSSBOICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The invoke returns a boxed value; unboxing and reading eight bytes yields the ulong.
         // This assumes the native method really returns UInt64, as its name says.

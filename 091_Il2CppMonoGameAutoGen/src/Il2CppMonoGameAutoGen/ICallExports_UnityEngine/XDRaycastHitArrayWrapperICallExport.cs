@@ -58,7 +58,7 @@ public abstract class XDRaycastHitArrayWrapperICallExport : Il2CppSystem.Object
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// Runtime exceptions come back in the out parameter, so the following check must not be
 		// skipped.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Turns a captured runtime exception into a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -23,7 +23,7 @@ public abstract class AssertICallExport : Il2CppSystem.Object
         __args[ 1 ] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp( assemblyName );
 
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
     }
 

@@ -35,7 +35,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Register is static, so the instance pointer is zero. Any managed exception raised on
 			// the native side is not thrown here but written into arg.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			// This turns a non-zero exception pointer from the native call into a thrown managed
 			// exception. Without it, a failed registration would go unnoticed.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -84,7 +84,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -124,7 +124,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -198,7 +198,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// As in the other classes, the native Register receives the host and the assembly name
 			// in that order.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -210,7 +210,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			// The native method takes no parameters, so a null argument array is passed instead of
 			// a stackalloc buffer.
 			IntPtr* param = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, IntPtr.Zero, (void**)param, out arg);
 			// The exception check has to come before the unbox, so that a failed call throws
 			// instead of reading a result that does not exist.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -316,7 +316,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_EventSystems
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// A failure inside the native Register comes back through arg and is raised on the
 			// next line.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -28,7 +28,7 @@ public abstract class UIBehaviourICallExport : Il2CppSystem.Object
         IntPtr ___exc   = default;
         // Static call, so the instance pointer is zero; the result is unused because the method
         // returns void.
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
     }
 

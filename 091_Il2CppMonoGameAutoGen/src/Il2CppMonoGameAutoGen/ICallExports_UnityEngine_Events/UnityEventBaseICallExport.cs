@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Events
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)ptr + (ulong)((long)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventBaseICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventBaseICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Rethrows any native exception as a managed one, so registration failures surface to
             // the caller.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Events
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)ptr + (ulong)((long)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Raises the native exception, if any, before the method returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Events
         {
             IntPtr intPtr = default;
             // No parameters, so the argument pointer is null and the target is static.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityEventICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed ulong is read only after the exception check, because a failed call has no
             // valid result object.

@@ -101,7 +101,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
         *(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The target is static, so no instance is passed; the returned pointer is unused because
         // the method returns nothing.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         // Turns a native exception into a managed one, so callers see the game's error instead of
         // a silent failure.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -119,7 +119,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
         // A null argument array is how a parameterless method is invoked.
         var args = (IntPtr*)null;
         // The runtime returns value types boxed, so the float must be unboxed below.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92F6C0CA_Private_Static_Single_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_92F6C0CA_Private_Static_Single_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reads the float straight out of the box; this must follow the exception check, because a
         // failed call gives no box to read.
@@ -134,7 +134,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
         // return.
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_25658186_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_25658186_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -144,7 +144,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FA7876AE_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FA7876AE_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -154,7 +154,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A61C7A7_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_4A61C7A7_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -164,7 +164,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_134B0575_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_134B0575_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -174,7 +174,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF889CD1_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FF889CD1_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -184,7 +184,7 @@ public abstract unsafe class InputSystemICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7CBF10BD_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7CBF10BD_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

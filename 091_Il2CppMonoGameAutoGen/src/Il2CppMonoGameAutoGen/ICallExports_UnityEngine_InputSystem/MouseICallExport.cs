@@ -50,7 +50,7 @@ public abstract unsafe class MouseICallExport : Il2CppSystem.Object
         var args = stackalloc IntPtr[2];
         *args = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public abstract unsafe class MouseICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_69DC34A6_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the 64-bit result only after the exception check, since a failed call returns no
         // box.
@@ -79,7 +79,7 @@ public abstract unsafe class MouseICallExport : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         var args = (IntPtr*)null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(ulong*)IL2CPP.il2cpp_object_unbox(ret);
     }

@@ -81,7 +81,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_InputSystem
             *(IntPtr*)((ulong)ptr + (ulong)((long)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance pointer is IntPtr.Zero; the return value is void and
             // is not read.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Turns a native exception into a managed throw; without it a failed registration
             // would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,7 +97,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_InputSystem
         {
             IntPtr intPtr = default;
             // A null argument array is used because the native method takes no parameters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_12733AB2_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_12733AB2_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The value-type result comes back boxed, so it is unboxed and copied by value; this
             // step must follow the exception check, because a failed call leaves no result to
@@ -114,7 +114,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_InputSystem
         public unsafe static UnityArrayRef icall_C320861F()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_C320861F_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_C320861F_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(UnityArrayRef*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -127,7 +127,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_InputSystem
         public unsafe static UnityArrayRef icall_E4DC959A()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_E4DC959A_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_E4DC959A_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(UnityArrayRef*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -140,7 +140,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_InputSystem
         public unsafe static bool icall_3BBA38C4()
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_3BBA38C4_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputICallExport.NativeMethodInfoPtr_icall_3BBA38C4_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the unboxed value as a one-byte bool, which must match how the native side
             // stores it.

@@ -41,7 +41,7 @@ public abstract class InputSystemUIInputModuleICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Invoked with no instance; any native exception is returned through intPtr.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native exception as a managed one so a failed registration does not pass
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -16,7 +16,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Networking {
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Null instance because the method is static.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Surfaces any native exception as a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(__result);
         }
@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Networking {
             var __result = default(IntPtr);
             // No parameters, so the argument array is null.
             var __args = (void**)null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args, out __result);
             Il2CppException.RaiseExceptionIfNecessary(__result);
             // The boxed UInt64 result is unboxed and its 64 bits are copied out; a null result
             // pointer here would be dereferenced.

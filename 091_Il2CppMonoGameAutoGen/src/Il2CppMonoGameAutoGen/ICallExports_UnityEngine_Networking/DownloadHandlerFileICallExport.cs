@@ -15,7 +15,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Networking {
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static invoke; the return value is ignored because the method returns void.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Throws on a native exception so a failed registration is never ignored.
             Il2CppException.RaiseExceptionIfNecessary(__result);
         }

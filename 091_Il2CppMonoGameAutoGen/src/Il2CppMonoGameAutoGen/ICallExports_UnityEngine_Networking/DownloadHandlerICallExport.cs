@@ -40,7 +40,7 @@ public unsafe abstract class DownloadHandlerICallExport : Il2CppSystem.Object
 		intPtr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// A static method is invoked with a zero instance pointer; a native exception lands in exc
 		// rather than unwinding through this frame.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// This must follow the invoke, so that a native error is rethrown as a managed exception
 		// and not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -118,7 +118,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
         IntPtr ex = default;
         // The static method takes no instance, so IntPtr.Zero is passed as the target. Any
         // exception thrown natively comes back through ex rather than unwinding into managed code.
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, ref ex);
+        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, out ex);
         // Without this check a native failure during registration would go unnoticed, and later
         // script calls would hit internal calls that were never registered.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -136,7 +136,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
         // side threw.
         IntPtr ex = default;
         // A null argument block is valid here only because the native method takes no parameters.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_52221D95_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_52221D95_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns the struct boxed, so the pointer is unboxed and the
         // UnityArrayRef is copied out by value. If the call threw, the exception is raised on the
@@ -149,7 +149,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe UnityArrayRef icall_B755958D()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_B755958D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_B755958D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -159,7 +159,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe UnityArrayRef icall_4AF3504D()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_4AF3504D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_4AF3504D_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -169,7 +169,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe UnityArrayRef icall_93F6B7CE()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_93F6B7CE_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_93F6B7CE_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -179,7 +179,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe UnityArrayRef icall_F15CB971()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_F15CB971_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_F15CB971_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -189,7 +189,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe UnityArrayRef icall_1DBC79E2()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_1DBC79E2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_1DBC79E2_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(UnityArrayRef*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -203,7 +203,7 @@ public abstract class UnityWebRequestICallExport : Il2CppSystem.Object
     public static unsafe ulong icall_898A3523()
     {
         IntPtr ex = default;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, ref ex);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnityWebRequestICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The boxed result is read as an 8-byte ulong. This matches the UInt64 return type
         // recorded in the field name.
@@ -257,7 +257,7 @@ public abstract class UploadHandlerICallExport : Il2CppSystem.Object
         *ptr3 = ptr;
         ptr3[1] = ptr2;
         IntPtr ex = default;
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadHandlerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, ref ex);
+        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadHandlerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -303,7 +303,7 @@ public abstract class UploadHandlerRawICallExport : Il2CppSystem.Object
         *ptr3 = ptr;
         ptr3[1] = ptr2;
         IntPtr ex = default;
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadHandlerRawICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, ref ex);
+        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadHandlerRawICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr3, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

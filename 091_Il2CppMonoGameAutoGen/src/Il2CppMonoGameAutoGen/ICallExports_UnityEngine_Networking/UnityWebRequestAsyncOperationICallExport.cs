@@ -22,7 +22,7 @@ public unsafe abstract class UnityWebRequestAsyncOperationICallExport : Il2CppSy
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
 		intPtr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -33,7 +33,7 @@ public unsafe abstract class UnityWebRequestAsyncOperationICallExport : Il2CppSy
 		IntPtr exc = default(IntPtr);
 		// The native method takes no arguments, so a null argument array is passed.
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns a boxed value, so it is unboxed and read as an unsigned 64-bit
 		// number; this read assumes a non-null result.

@@ -16,7 +16,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Playables {
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so no instance pointer is passed.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Rethrows any native exception so registration errors surface to the caller.
             Il2CppException.RaiseExceptionIfNecessary(__result);
         }

@@ -17,7 +17,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Playables {
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static invoke with a null instance; exceptions come back through __result rather
             // than being thrown.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Without this check a failed registration would look like success.
             Il2CppException.RaiseExceptionIfNecessary(__result);
         }

@@ -22,7 +22,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Profiling {
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because Register is static; the return value is
             // unused for a void method.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Turns a native exception into a managed throw, so a failed registration never
             // returns silently.
             Il2CppException.RaiseExceptionIfNecessary(__result);
@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Profiling {
             var __result = default(IntPtr);
             // The method takes no parameters, so a null argument array is passed.
             var __args = (void**)null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F1362F11_Private_Static_Void_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_F1362F11_Private_Static_Void_0, IntPtr.Zero, __args, out __result);
             Il2CppException.RaiseExceptionIfNecessary(__result);
         }
         [CallerCount(0)]
@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Profiling {
         public static unsafe long icall_B95EC400() {
             var __result = default(IntPtr);
             var __args = (void**)null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B95EC400_Private_Static_Int64_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_B95EC400_Private_Static_Int64_0, IntPtr.Zero, __args, out __result);
             Il2CppException.RaiseExceptionIfNecessary(__result);
             // IL2CPP boxes value-type results; unboxing yields a pointer to the raw 64-bit value,
             // which is read directly.
@@ -52,7 +52,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Profiling {
         public static unsafe long icall_A352F61B() {
             var __result = default(IntPtr);
             var __args = (void**)null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A352F61B_Private_Static_Int64_0, IntPtr.Zero, __args, ref __result);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_A352F61B_Private_Static_Int64_0, IntPtr.Zero, __args, out __result);
             Il2CppException.RaiseExceptionIfNecessary(__result);
             // Same unboxing as above: the boxed Int64 is dereferenced in place and copied out
             // before returning.

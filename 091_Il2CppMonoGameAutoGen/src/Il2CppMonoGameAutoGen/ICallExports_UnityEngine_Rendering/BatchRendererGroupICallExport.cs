@@ -168,7 +168,7 @@ public unsafe abstract class BatchRendererGroupICallExport : Il2CppSystem.Object
         param[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // The instance argument is zero because the target method is static. The return value is
         // ignored since the native method returns void.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)param, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)param, out exc);
         // This turns a native exception reported through exc into a managed throw. It must come
         // straight after the invoke so a failed call never continues as if it succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -183,7 +183,7 @@ public unsafe abstract class BatchRendererGroupICallExport : Il2CppSystem.Object
         // passed.
         void** param = null;
         // The instance argument is zero because the native method is static.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D95188B0_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)param, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D95188B0_Private_Static_UnityArrayRef_0, IntPtr.Zero, (void**)param, out exc);
         // The check must precede the unbox. If the call failed, ret is not a usable boxed value,
         // and reading it would fault instead of surfacing the native exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -202,7 +202,7 @@ public unsafe abstract class BatchRendererGroupICallExport : Il2CppSystem.Object
         void** param = null;
         // The method is static and returns void, so the instance is zero and ret carries nothing
         // to read.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_15DAAC46_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_15DAAC46_Private_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
         // A native exception is rethrown here as a managed one. Without this call, a failure in
         // the native method would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -216,7 +216,7 @@ public unsafe abstract class BatchRendererGroupICallExport : Il2CppSystem.Object
         // No parameters are declared, so a null argument array is passed.
         void** param = null;
         // The method is static and returns void, so the instance is zero and ret is not read.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E5AFB3E3_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_E5AFB3E3_Private_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
         // A native exception is rethrown here. Skipping this would let a native failure go
         // unreported to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -601,7 +601,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering {
             // A zero instance pointer is passed because Register is static.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0,
-                (void**)ptr, ref intPtr);
+                (void**)ptr, out intPtr);
             // Must run before anything that relies on the call having succeeded. It turns a
             // non-zero exception slot into a thrown managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -619,7 +619,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering {
             // zero instance pointer because it is static.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, (void**)null,
-                ref intPtr);
+                out intPtr);
             // Throws before the unbox below. If the call failed, the returned object pointer is
             // not a valid boxed value, so the read must not happen.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

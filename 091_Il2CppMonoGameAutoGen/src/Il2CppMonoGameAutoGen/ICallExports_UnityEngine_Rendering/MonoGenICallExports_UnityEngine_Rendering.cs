@@ -28,7 +28,7 @@ public abstract class CommandBufferPoolICallExport : Il2CppSystem.Object {
 		// cannot take a .NET string.
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 		// The static method has no instance, so IntPtr.Zero is passed as the target.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception is only captured into exc by the invoke. This call turns it into a
 		// managed throw, so it must follow the invoke and come before any further use of native
 		// state.
@@ -44,7 +44,7 @@ public abstract class CommandBufferPoolICallExport : Il2CppSystem.Object {
 		// The method takes no arguments, so a null argument array is passed instead of a stack
 		// buffer.
 		void** intPtr = null;
-		IntPtr info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_17A5BC0_Private_Static_UInt64_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_17A5BC0_Private_Static_UInt64_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the ulong boxed as an object, so the result is read through the
 		// unboxed data pointer. A null or non-ulong result here would be dereferenced without a
@@ -98,7 +98,7 @@ public abstract class RenderPipelineAssetICallExport : Il2CppSystem.Object {
 		IntPtr* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -183,7 +183,7 @@ public abstract class VolumeICallExport : Il2CppSystem.Object {
 		IntPtr* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -256,7 +256,7 @@ public abstract class VolumeProfileICallExport : Il2CppSystem.Object {
 		IntPtr* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)host);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -283,7 +283,7 @@ public abstract class VolumeProfileICallExport : Il2CppSystem.Object {
 		// The method has no parameters, so a null argument array is passed instead of allocating
 		// one.
 		void** intPtr = null;
-		IntPtr info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The ulong comes back boxed, so it is unboxed and read in place. Nothing checks the
 		// result before the dereference, so a null return would fault here.

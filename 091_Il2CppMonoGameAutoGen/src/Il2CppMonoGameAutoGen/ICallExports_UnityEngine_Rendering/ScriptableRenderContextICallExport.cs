@@ -98,7 +98,7 @@ public abstract unsafe class ScriptableRenderContextICallExport : Il2CppSystem.O
         *__args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
         *(__args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Passing zero as the instance pointer marks this as a static call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, nint.Zero, (void**)__args, out exception);
         // A native exception, if one was raised, is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -111,7 +111,7 @@ public abstract unsafe class ScriptableRenderContextICallExport : Il2CppSystem.O
     public static UInt64 icall_898A3523() {
         nint exception = default;
         // No arguments are passed, so the argument array pointer is null.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, ref exception);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, nint.Zero, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the result boxed, so it is unboxed and read as a 64-bit unsigned
         // value.

@@ -54,7 +54,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering_Universal
             *(__0 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Null instance because the target is static; the result is unused since the method
             // returns void.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }

@@ -63,7 +63,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering_Universal
             *__0 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__0 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so no instance pointer is passed.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, out __exception);
             // Rethrows any native exception as a managed one so failures are not silently lost.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

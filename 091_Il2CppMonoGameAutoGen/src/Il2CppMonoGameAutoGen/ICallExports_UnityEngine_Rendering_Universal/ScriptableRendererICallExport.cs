@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering_Universal
             *__0 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__0 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static call, so the instance argument is zero and the void result is ignored.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, out __exception);
             // Turns a native exception into a managed throw before returning.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

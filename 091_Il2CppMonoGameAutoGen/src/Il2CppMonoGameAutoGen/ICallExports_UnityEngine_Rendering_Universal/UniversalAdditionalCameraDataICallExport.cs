@@ -66,7 +66,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Rendering_Universal
             *__0 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__0 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static target, so no instance is passed and the void result is ignored.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, out __exception);
             // Raises a managed exception if the native call failed, so callers see registration
             // errors.
             Il2CppException.RaiseExceptionIfNecessary(__exception);

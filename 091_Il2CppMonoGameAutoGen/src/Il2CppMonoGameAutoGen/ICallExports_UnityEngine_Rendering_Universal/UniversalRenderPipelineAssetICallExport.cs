@@ -335,7 +335,7 @@ public abstract class UniversalRenderPipelineAssetICallExport : Il2CppSystem.Obj
     ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
     // If the native method throws, its exception object is written to exc instead of crossing into
     // managed code. The call itself returns nothing useful for a void method.
-    IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ptr, out exc);
     // Turns a non-zero exc into a managed exception. This must happen before returning, or a
     // native failure would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -351,7 +351,7 @@ public abstract class UniversalRenderPipelineAssetICallExport : Il2CppSystem.Obj
     IntPtr exc = default (IntPtr);
     IntPtr* voidPtr = null;
     // For a value-type return, il2cpp_runtime_invoke hands back a boxed object, not the raw int.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_40D1541F_Private_Static_Int32_0, IntPtr.Zero, (void**) voidPtr, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_40D1541F_Private_Static_Int32_0, IntPtr.Zero, (void**) voidPtr, out exc);
     // The exception check comes before the unbox, because after a throw num is not a usable boxed
     // result.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -371,7 +371,7 @@ public abstract class UniversalRenderPipelineAssetICallExport : Il2CppSystem.Obj
     IntPtr exc = default (IntPtr);
     IntPtr* voidPtr = null;
     // The static call with no arguments means both the instance and the argument array are null.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_298C474D_Private_Static_Int32_0, IntPtr.Zero, (void**) voidPtr, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_298C474D_Private_Static_Int32_0, IntPtr.Zero, (void**) voidPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The read width has to match the native return type. Reading a different size would take the
     // wrong bytes from the box.
@@ -389,7 +389,7 @@ public abstract class UniversalRenderPipelineAssetICallExport : Il2CppSystem.Obj
     IntPtr exc = default (IntPtr);
     IntPtr* voidPtr = null;
     // The result is boxed just like the int wrappers, only wider.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) voidPtr, ref exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(UniversalRenderPipelineAssetICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) voidPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The value is read as 8 bytes from inside the box, matching the UInt64 return type.
     return *(ulong*) IL2CPP.il2cpp_object_unbox(num);

@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_SceneManagement
             *__0 = IL2CPP.Il2CppObjectBaseToPtr(host);
             *(__0 + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static method, so the instance argument is IntPtr.Zero.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __0, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -71,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_SceneManagement
             IntPtr __exception = default;
             // No arguments, so a null argument array is passed.
             var __0 = (IntPtr*) null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __0, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __0, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned boxed object is unboxed and read as an unsigned 64-bit value; a null
             // result would fault here.

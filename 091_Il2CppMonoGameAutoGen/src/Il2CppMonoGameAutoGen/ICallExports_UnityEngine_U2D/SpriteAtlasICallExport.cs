@@ -10,7 +10,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.U2D;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using static Il2CppXD.DaltaBex.XMonoRuntime.GlobalFunctions;
 #pragma warning disable CS0169
 #pragma warning disable CS0618
 #pragma warning disable CS0649
@@ -51,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D
             __args[(int)0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
             __args[(int)1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A static call: the instance argument is zero and the result is discarded.
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D.SpriteAtlasICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref exc);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D.SpriteAtlasICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
@@ -69,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D
             #pragma warning restore CS0618 // Type or member is obsolete
             // The native method takes no parameters, so a null argument array is passed.
             void** __args = null;
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D.SpriteAtlasICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, __args, ref exc);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_U2D.SpriteAtlasICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, __args, out exc);
             // Must run before the result is read, because a failed invoke leaves no valid boxed
             // return value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -46,7 +46,7 @@ public abstract class BaseMeshEffectICallExport : Il2CppSystem.Object
 
         // A static method is invoked, so the instance pointer is zero. Any native exception is
         // written into the local passed by reference rather than thrown across the boundary.
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(BaseMeshEffectICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(BaseMeshEffectICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         // Rethrows a native exception as a managed one; without it a failed registration would go
         // unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);

@@ -41,7 +41,7 @@ public abstract class ButtonClickedEventICallExport : Il2CppSystem.Object
         *__args_local = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)host);
         *(IntPtr*) ((nint) __args_local + sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonClickedEventICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonClickedEventICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);
     }
     
@@ -54,7 +54,7 @@ public abstract class ButtonClickedEventICallExport : Il2CppSystem.Object
     {
         var __exception_local_cornerRadius = default(IntPtr);
         var __args_local = (void**) null;
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonClickedEventICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonClickedEventICallExport.NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, __args_local, out __exception_local_cornerRadius);
         // Checked before unboxing, because after a native exception the result pointer cannot be
         // relied on.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);

@@ -43,7 +43,7 @@ public abstract class ButtonICallExport : Il2CppSystem.Object
         *(IntPtr*) ((nint) __args_local + sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 
         // The return value is unused because the registered method returns void.
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(ButtonICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);
     }
     

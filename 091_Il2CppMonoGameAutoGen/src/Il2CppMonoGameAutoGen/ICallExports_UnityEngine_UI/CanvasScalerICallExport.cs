@@ -90,7 +90,7 @@ public abstract class CanvasScalerICallExport : Il2CppSystem.Object
         *(IntPtr*) ((nint) __args_local + sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 
         // Passing zero as the instance is correct only because every method here is static.
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(CanvasScalerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(CanvasScalerICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         // Turns a native failure into a managed exception so the caller sees a failed
         // registration.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);

@@ -41,7 +41,7 @@ public abstract class ContentSizeFitterICallExport : Il2CppSystem.Object
 
         // Static invoke with zero instance; native exceptions come back through the reference
         // local, not by throwing.
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(ContentSizeFitterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(ContentSizeFitterICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         // Without this check a native failure during registration would be silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);
     }

@@ -67,7 +67,7 @@ public abstract class GraphicICallExport : Il2CppSystem.Object
 
         // Only registration is called from the managed side; the other pointers resolved above are
         // not used by any wrapper.
-        var __result_local = IL2CPP.il2cpp_runtime_invoke(GraphicICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, ref __exception_local_cornerRadius);
+        var __result_local = IL2CPP.il2cpp_runtime_invoke(GraphicICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args_local, out __exception_local_cornerRadius);
         // Raises a native exception as managed so a registration failure reaches the caller.
         Il2CppException.RaiseExceptionIfNecessary(__exception_local_cornerRadius);
     }

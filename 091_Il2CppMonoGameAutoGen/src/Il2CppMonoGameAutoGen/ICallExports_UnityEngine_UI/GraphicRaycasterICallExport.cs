@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // A null instance pointer is passed because the target is static; the void result is
             // ignored.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref __exception_local);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);
             // Rethrows any native exception as a managed one, so failures inside Register surface
             // to the caller.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
             __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // Invoked without an instance pointer because Register is static.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, ref __exception_local);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);
             // Raises any exception the native side reported; without this, failures would pass
             // silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

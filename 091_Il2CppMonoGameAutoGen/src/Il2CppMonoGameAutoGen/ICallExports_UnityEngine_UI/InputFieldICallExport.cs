@@ -29,7 +29,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI {
 			// A static method is invoked, so the instance pointer is IntPtr.Zero. The native
 			// exception, if any, lands in __exception_local instead of unwinding through managed
 			// frames.
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __params, ref __exception_local);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __params, out __exception_local);
 			// This check must follow the invoke directly. Otherwise a native failure would pass
 			// silently and Register would look as if it had succeeded.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

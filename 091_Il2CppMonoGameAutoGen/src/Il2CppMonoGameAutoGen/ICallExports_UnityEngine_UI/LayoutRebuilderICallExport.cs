@@ -18,7 +18,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI {
 			global::System.IntPtr* __params = stackalloc global::System.IntPtr[2];
 			__params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			__params[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __params, ref __exception_local);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __params, out __exception_local);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
 			return;
 		}
@@ -32,7 +32,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI {
 			var __exception_local = default(global::System.IntPtr);
 			// A null argument array is used, because the native method takes no parameters.
 			var __params = default(global::System.IntPtr*);
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __params, ref __exception_local);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __params, out __exception_local);
 			// Any native exception is raised before the result is touched, so a failed call never
 			// reaches the unbox.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_local);

@@ -45,7 +45,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Instance pointer is zero since Register is static; any IL2CPP exception lands in exc
             // rather than unwinding through native code.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Must follow the invoke immediately, otherwise a native failure is silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

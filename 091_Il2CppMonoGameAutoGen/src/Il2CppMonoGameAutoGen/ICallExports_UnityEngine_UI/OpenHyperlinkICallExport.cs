@@ -65,7 +65,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is copied into a new IL2CPP string before the call.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Rethrows a native exception as a managed one so callers see registration failures.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

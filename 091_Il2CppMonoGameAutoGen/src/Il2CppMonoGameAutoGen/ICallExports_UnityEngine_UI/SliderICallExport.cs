@@ -57,7 +57,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
 			__args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static call, so the instance pointer is zero; a native exception is written to __1
 			// instead of being thrown.
-			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref __1);
+			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out __1);
 			// Rethrows any native exception as a managed one, so a failed registration is never
 			// silently ignored.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);

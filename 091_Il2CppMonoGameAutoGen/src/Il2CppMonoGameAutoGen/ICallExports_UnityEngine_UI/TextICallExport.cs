@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			__args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Null instance because the target is static; errors are reported through __1.
-			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref __1);
+			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out __1);
 			// Without this check a native failure would pass unnoticed and the widget would stay
 			// unregistered.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);

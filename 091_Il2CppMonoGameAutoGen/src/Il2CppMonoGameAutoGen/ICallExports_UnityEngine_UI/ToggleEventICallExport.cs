@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
 			void** __args = stackalloc void*[2];
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
 			__args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref __1);
+			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out __1);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
 			return;
 		}
@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
 			nint __1 = default;
 			// The native method takes no arguments, so a null argument array is passed.
 			void** __args = null;
-			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, __args, ref __1);
+			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (nint)0, __args, out __1);
 
 			// The check comes before the unbox; on failure __result cannot be relied on, and
 			// unboxing it could read invalid memory.

@@ -38,7 +38,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
 			// The string becomes a native copy and is passed second, matching the native parameter
 			// order.
 			__args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref __1);
+			var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out __1);
 			// Surfaces any native failure as a managed exception.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
 			return;

@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             };
 
             // A zero instance pointer is passed because the native method is static.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref ex);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out ex);
             // Turns a native exception into a managed one here, so a failed registration surfaces
             // to the caller instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -128,7 +128,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             };
 
             // The instance pointer is zero because the target is static.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref ex);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -191,7 +191,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             };
 
             // This is a static native call, so no instance pointer is passed.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref ex);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -263,7 +263,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
                 IL2CPP.ManagedStringToIl2Cpp(assemblyName)
             };
 
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref ex);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -279,7 +279,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             void** __args = null;
             // The instance pointer is zero because the target is static. The value comes back as a
             // boxed native object.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, ref ex);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)__args, out ex);
             // This check must come before the unbox. If the call threw, there is no boxed result
             // to read.
             Il2CppException.RaiseExceptionIfNecessary(ex);

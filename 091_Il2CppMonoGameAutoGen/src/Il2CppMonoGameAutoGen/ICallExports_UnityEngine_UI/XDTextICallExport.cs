@@ -10,7 +10,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using static Il2CppXD.DaltaBex.XMonoRuntime.GlobalFunctions;
 #pragma warning disable CS0169
 #pragma warning disable CS0618
 #pragma warning disable CS0649
@@ -93,7 +92,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             __args[(int)1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A static method, so the instance argument is zero. The return value is not used,
             // since the method returns void.
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI.XDTextICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref exc);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI.XDTextICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out exc);
             // A native exception is only stored in exc; without this check it would be lost
             // silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

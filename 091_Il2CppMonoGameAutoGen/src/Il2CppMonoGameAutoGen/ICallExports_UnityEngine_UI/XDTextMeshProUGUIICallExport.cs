@@ -10,7 +10,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Il2CppXD.DaltaBex.XMonoRuntime;
-using static Il2CppXD.DaltaBex.XMonoRuntime.GlobalFunctions;
 #pragma warning disable CS0169
 #pragma warning disable CS0618
 #pragma warning disable CS0649
@@ -71,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             __args[(int)0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
             __args[(int)1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Zero instance pointer, because the target is static.
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI.XDTextMeshProUGUIICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, ref exc);
+            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI.XDTextMeshProUGUIICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (nint)0, __args, out exc);
             // Turns a native exception into a managed one; a failure would otherwise go unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return;

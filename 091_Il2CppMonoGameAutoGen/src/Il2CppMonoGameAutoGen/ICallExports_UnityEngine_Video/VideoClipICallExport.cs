@@ -41,7 +41,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Video
 			IntPtr intPtr3 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			ptr = intPtr3;
 			// A static invoke with no instance; its result is ignored.
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 			// Surfaces a native failure as a managed exception rather than a silent partial
 			// registration.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

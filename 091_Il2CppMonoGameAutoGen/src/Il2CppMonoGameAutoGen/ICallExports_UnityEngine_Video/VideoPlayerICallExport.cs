@@ -235,7 +235,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Video
             ___args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The method is static, so the instance argument is IntPtr.Zero. Because the method
             // returns void, the returned object pointer carries no result.
-            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ___args, ref ___obj);
+            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) ___args, out ___obj);
             // Turns any exception captured in ___obj into a managed exception. This must run right
             // after the invoke, before ___obj goes out of scope.
             Il2CppException.RaiseExceptionIfNecessary(___obj);

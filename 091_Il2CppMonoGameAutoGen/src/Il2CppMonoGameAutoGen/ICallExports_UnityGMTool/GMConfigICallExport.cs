@@ -42,7 +42,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityGMTool
 			IntPtr intPtr3 = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			ptr = intPtr3;
 			// A zero instance pointer marks a static call; the boxed return is discarded.
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 			// Rethrows any native exception raised during registration.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -58,7 +58,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityGMTool
 		{
 			IntPtr intPtr = default;
 			// No argument array is needed for a parameterless static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the ulong from the boxed return value only after the call has succeeded.
 			return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -44,7 +44,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityGMTool
 			ptr = intPtr3;
 			// A static method, so a zero instance pointer is passed; its return value is unused
 			// because the method returns void.
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 			// A failure during registration surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -57,7 +57,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityGMTool
 		public static unsafe ulong icall_898A3523()
 		{
 			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, (IntPtr)0, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

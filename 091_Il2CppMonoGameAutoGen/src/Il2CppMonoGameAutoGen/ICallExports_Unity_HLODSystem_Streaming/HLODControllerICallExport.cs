@@ -24,7 +24,7 @@ public abstract class HLODControllerICallExport : Il2CppSystem.Object
         __args[ 1 ] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp( assemblyName );
 
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
     }
 
@@ -38,7 +38,7 @@ public abstract class HLODControllerICallExport : Il2CppSystem.Object
         // Each getter checks the exception slot before unboxing; reading the result first would
         // dereference whatever the failed call left behind.
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_190AF4ED_Private_Static_Boolean_0, IntPtr.Zero, null, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_190AF4ED_Private_Static_Boolean_0, IntPtr.Zero, null, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
         // Assumes the native method returns a boxed boolean; a different return type would be
         // misread here.
@@ -52,7 +52,7 @@ public abstract class HLODControllerICallExport : Il2CppSystem.Object
     public static unsafe bool icall_5FB31DB8()
     {
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_5FB31DB8_Private_Static_Boolean_0, IntPtr.Zero, null, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_5FB31DB8_Private_Static_Boolean_0, IntPtr.Zero, null, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
         return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox( __result );
     }
@@ -64,7 +64,7 @@ public abstract class HLODControllerICallExport : Il2CppSystem.Object
     public static unsafe Il2CppMonoGame.Core.UnityArrayRef icall_6E2C521C()
     {
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_6E2C521C_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_6E2C521C_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
         // The struct layout must match the native UnityArrayRef exactly, because the bytes are
         // reinterpreted in place.
@@ -78,7 +78,7 @@ public abstract class HLODControllerICallExport : Il2CppSystem.Object
     public static unsafe Il2CppMonoGame.Core.UnityArrayRef icall_F8D71960()
     {
         IntPtr ___exc   = default;
-        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_F8D71960_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, ref ___exc );
+        var    __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_icall_F8D71960_Private_Static_UnityArrayRef_0, IntPtr.Zero, null, out ___exc );
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( ___exc );
         return *(Il2CppMonoGame.Core.UnityArrayRef*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox( __result );
     }

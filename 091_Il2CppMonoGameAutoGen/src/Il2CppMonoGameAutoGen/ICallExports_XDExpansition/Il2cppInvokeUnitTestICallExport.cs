@@ -22,7 +22,7 @@ public abstract class Il2cppInvokeUnitTestICallExport : Il2CppSystem.Object
         *(nint*)((nuint)(nint)intPtr2 + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance pointer is IntPtr.Zero; a native exception is written
         // into intPtr rather than thrown.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Rethrows any native exception as a managed one before returning, so callers never see a
         // silent failure.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -35,7 +35,7 @@ public abstract class Il2cppInvokeUnitTestICallExport : Il2CppSystem.Object
         IntPtr intPtr = default;
         // The method takes no parameters, so a null argument array is passed.
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The runtime returns the UInt64 boxed; unboxing yields a pointer to the raw 8-byte value.
         return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);

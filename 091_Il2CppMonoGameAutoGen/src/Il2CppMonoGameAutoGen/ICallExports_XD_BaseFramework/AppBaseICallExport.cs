@@ -18,7 +18,7 @@ public abstract class AppBaseICallExport : global::Il2CppSystem.Object
         *args = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(global::System.IntPtr*) (args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke with host and assemblyName as the only two arguments.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out returnValueException);
         // Surfaces any native exception before returning.
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         _ = returnValue;

@@ -17,7 +17,7 @@ public abstract class GameAppHelperICallExport : global::Il2CppSystem.Object
         *args = IL2CPP.Il2CppObjectBaseToPtr(host);
         *(global::System.IntPtr*) (args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so no instance pointer; arguments are in declared order.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out returnValueException);
         // Throws the native exception as a managed one, if one was raised.
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         _ = returnValue;
@@ -30,7 +30,7 @@ public abstract class GameAppHelperICallExport : global::Il2CppSystem.Object
         var returnValueException = default(global::System.IntPtr);
         void** args = null;
         // Parameterless call; a null argument array is passed.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EFD6F126_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_EFD6F126_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, out returnValueException);
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         // Unboxes the UInt64 result, valid only after the exception check.
         return *(global::System.UInt64*) (IL2CPP.il2cpp_object_unbox(returnValue));
@@ -43,7 +43,7 @@ public abstract class GameAppHelperICallExport : global::Il2CppSystem.Object
         var returnValueException = default(global::System.IntPtr);
         void** args = null;
         // Same pattern as the call above, using a separately resolved method pointer.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7EC1DD75_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_7EC1DD75_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, out returnValueException);
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         // Reads the raw UInt64 out of the boxed native return value.
         return *(global::System.UInt64*) (IL2CPP.il2cpp_object_unbox(returnValue));

@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_BaseFramework
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because the target is static. The returned pointer
             // is unused, since the method returns void.
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out exc);
             // A native exception is rethrown here as a managed exception, so failures do not pass
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

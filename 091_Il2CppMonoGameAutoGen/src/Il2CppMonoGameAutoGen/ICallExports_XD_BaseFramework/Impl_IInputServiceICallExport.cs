@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_BaseFramework
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance pointer is IntPtr.Zero. The return value of
             // the void method is ignored.
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out exc);
             // A native exception is surfaced here as a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

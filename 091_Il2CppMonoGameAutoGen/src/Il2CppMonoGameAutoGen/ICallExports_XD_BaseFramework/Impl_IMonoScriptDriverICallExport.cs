@@ -61,7 +61,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_BaseFramework
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
             __params[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A static target, so no instance pointer is passed. The result is discarded.
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__params, out exc);
             // Any native exception reported in exc is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

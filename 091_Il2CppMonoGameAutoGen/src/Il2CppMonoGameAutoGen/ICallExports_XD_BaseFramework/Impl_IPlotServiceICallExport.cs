@@ -138,7 +138,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_BaseFramework {
             // cannot read a System.String directly.
             args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The return value is ignored because the native method returns void.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
             // Turns a captured native exception into a managed throw here. Without this call, a
             // failed registration would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

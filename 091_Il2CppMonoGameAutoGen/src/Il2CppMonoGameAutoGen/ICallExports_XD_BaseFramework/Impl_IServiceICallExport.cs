@@ -43,7 +43,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_BaseFramework {
             args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             // The native string is created anew on every call.
             args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -19,7 +19,7 @@ public abstract class HardwareTimingTrackerICallExport : global::Il2CppSystem.Ob
         *(global::System.IntPtr*) (args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke with a null instance; the two arguments are the host object pointer and a
         // converted IL2CPP string.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out returnValueException);
         // Must run before the result is used so native faults surface as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         _ = returnValue;
@@ -32,7 +32,7 @@ public abstract class HardwareTimingTrackerICallExport : global::Il2CppSystem.Ob
         var returnValueException = default(global::System.IntPtr);
         void** args = null;
         // Parameterless native call returning a boxed UInt64.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, out returnValueException);
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         // Dereferences the unboxed pointer; valid only because the exception check has already
         // passed.

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             };
             // A static method is invoked with a null instance pointer. Any native exception is
             // returned through the exception parameter rather than thrown across the boundary.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, out exception);
             // This rethrows a native exception as a managed one, so a failed registration never
             // returns normally.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -95,7 +95,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
                 (void*)((Il2CppObjectBase)host).Pointer,
                 (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -106,7 +106,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             IntPtr exception = default;
             // The target method takes no arguments, so a null argument array is passed.
             void** _params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, ref exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns a boxed object for a value-type result, so the ulong
             // is read through the unboxed data pointer. If the native method threw, the line above
@@ -182,7 +182,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
                 (void*)((Il2CppObjectBase)host).Pointer,
                 (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -193,7 +193,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             IntPtr exception = default;
             // There are no parameters, so the argument array is null.
             void** _params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, ref exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed ulong result is unboxed and dereferenced here. This is only reached after
             // RaiseExceptionIfNecessary has passed, so the exception path never reads the result.
@@ -253,7 +253,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
                 (void*)((Il2CppObjectBase)host).Pointer,
                 (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -301,7 +301,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
                 (void*)((Il2CppObjectBase)host).Pointer,
                 (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -312,7 +312,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             IntPtr exception = default;
             // The invoked method is parameterless, so no argument array is needed.
             void** _params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, ref exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, _params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This reads the unboxed ulong from the boxed return value, the same as the other
             // icall_898A3523 wrappers. Each class binds its own method handle, so the three

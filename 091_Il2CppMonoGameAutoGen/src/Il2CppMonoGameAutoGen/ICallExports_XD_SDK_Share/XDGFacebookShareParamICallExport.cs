@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             // The managed string is converted to a native string here; reordering these two slots
             // would hand the native side mismatched argument types.
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             // A native exception comes back through exc rather than unwinding, so it is rethrown
             // here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is unboxed and read as an unsigned 64-bit integer, so the native
             // return type must stay UInt64 for this read to match.

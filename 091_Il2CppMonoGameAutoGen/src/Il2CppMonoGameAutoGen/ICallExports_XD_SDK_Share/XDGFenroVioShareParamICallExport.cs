@@ -62,7 +62,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       // name second, matching the native parameter order; the buffer is valid only for this call.
       var __args = stackalloc IntPtr[2]; __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host); __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
       // A null instance pointer is passed because the target is static.
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception_local);
       // Turns a native exception into a managed one; without it, a failed registration would go
       // unnoticed.
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       var __exception_local = (IntPtr)0;
       // The method takes no arguments, so a null argument array is passed.
       var __args = (void**) null;
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
       // The boxed native result is unboxed and read as eight bytes; this assumes the native method
       // returns UInt64, as its name says.

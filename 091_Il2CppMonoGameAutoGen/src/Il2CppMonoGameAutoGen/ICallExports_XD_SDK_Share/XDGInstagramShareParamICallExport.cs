@@ -56,7 +56,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(host);
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             // Converts any native exception reported through exc into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -70,7 +70,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the unboxed result as an unsigned 64-bit integer; this matches the UInt64 in
             // the method-info field name.

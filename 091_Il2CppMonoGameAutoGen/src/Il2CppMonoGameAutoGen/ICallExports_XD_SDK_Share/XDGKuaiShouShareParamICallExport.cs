@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(host);
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance pointer passed is IntPtr.Zero.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             // Rethrows a native exception captured in exc; without this a native failure would
             // pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned object and reads 8 bytes as a ulong.
             return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

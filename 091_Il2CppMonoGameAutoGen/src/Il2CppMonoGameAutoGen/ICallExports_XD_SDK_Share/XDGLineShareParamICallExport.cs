@@ -53,7 +53,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string becomes a native string before the call.
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             // Surfaces any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The unboxed value is read as a 64-bit unsigned integer, which depends on the native
             // method keeping that return type.

@@ -82,7 +82,7 @@ public abstract class XDGQQShareParamICallExport : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)host);
         *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance pointer is zero.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exception);
         // Turns a native exception into a managed throw, so a failed registration never returns
         // normally.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -95,7 +95,7 @@ public abstract class XDGQQShareParamICallExport : Il2CppSystem.Object
         // Same invoke pattern as Register, but with no arguments, so a null argument array is
         // passed.
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_34312989_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_34312989_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the int boxed, so the value is read from the unboxed payload; this
         // assumes a non-null result.
@@ -109,7 +109,7 @@ public abstract class XDGQQShareParamICallExport : Il2CppSystem.Object
         // Identical in shape to icall_34312989, but bound to a separate native method through its
         // own handle.
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D4D30B52_Private_Static_Int32_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D4D30B52_Private_Static_Int32_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -121,7 +121,7 @@ public abstract class XDGQQShareParamICallExport : Il2CppSystem.Object
         // The native UInt64 return also comes back boxed and is read as 8 bytes from the unboxed
         // payload.
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }

@@ -34,7 +34,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       // The host object and the assembly name are converted to native pointers, in the order the
       // native Register expects.
       var __args = stackalloc IntPtr[2]; __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host); __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception_local);
       // Rethrows any native exception on the managed side.
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       var __exception_local = (IntPtr)0;
       var __args = (void**) null;
       // Static and parameterless, so both the instance and the argument pointers are null.
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
       // Reads the unboxed result as a UInt64; the width must match the native return type.
       return *(System.UInt64*)IL2CPP.il2cpp_object_unbox(__retval);

@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       // The stack buffer holds the host followed by the assembly name, which is the native
       // parameter order.
       var __args = stackalloc IntPtr[2]; __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host); __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
     }
 
@@ -73,7 +73,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
       var __args = (void**) null;
       // A null argument array is passed because the method takes no arguments; the instance is
       // null because the method is static.
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_34312989_Private_Static_Int32_0, IntPtr.Zero, (void**) __args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_34312989_Private_Static_Int32_0, IntPtr.Zero, (void**) __args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
       // The result is read as four bytes because this export returns Int32.
       return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -86,7 +86,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
     public static unsafe System.Int32 icall_D4D30B52() {
       var __exception_local = (IntPtr)0;
       var __args = (void**) null;
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D4D30B52_Private_Static_Int32_0, IntPtr.Zero, (void**) __args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_D4D30B52_Private_Static_Int32_0, IntPtr.Zero, (void**) __args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
       // Same unboxing as the previous getter; a 32-bit read matches the Int32 return type.
       return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -99,7 +99,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_SDK_Share {
     public static unsafe System.UInt64 icall_898A3523() {
       var __exception_local = (IntPtr)0;
       var __args = (void**) null;
-      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref __exception_local);
+      var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out __exception_local);
       Il2CppException.RaiseExceptionIfNecessary(__exception_local);
       // The handle is read as eight bytes because this export returns UInt64.
       return *(System.UInt64*)IL2CPP.il2cpp_object_unbox(__retval);

@@ -21,7 +21,7 @@ public abstract class XDGWeiboShareParamICallExport : global::Il2CppSystem.Objec
         *(global::System.IntPtr*) (args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is IntPtr.Zero; args holds exactly two pointers in
         // declared parameter order, host then assemblyName.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out returnValueException);
         // Rethrows any IL2CPP exception as a managed one before the return value is touched;
         // skipping this would let a failed registration pass silently.
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
@@ -37,7 +37,7 @@ public abstract class XDGWeiboShareParamICallExport : global::Il2CppSystem.Objec
         var returnValueException = default(global::System.IntPtr);
         void** args = null;
         // A parameterless call, so a null argument array is passed.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, out returnValueException);
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         // The UInt64 comes back boxed; unboxing yields a pointer to the raw value, which is read
         // directly. This assumes the call did not throw, which the line above guarantees.

@@ -19,7 +19,7 @@ public abstract class XDGXHSShareParamICallExport : global::Il2CppSystem.Object
         *(global::System.IntPtr*) (args + 1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // host and assemblyName go in that order as two pointer arguments to a static native
         // method.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) args, out returnValueException);
         // Converts a native exception into a managed throw before returning.
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         _ = returnValue;
@@ -32,7 +32,7 @@ public abstract class XDGXHSShareParamICallExport : global::Il2CppSystem.Object
         var returnValueException = default(global::System.IntPtr);
         void** args = null;
         // No arguments, so the argument array stays null.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, ref returnValueException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) args, out returnValueException);
         Il2CppException.RaiseExceptionIfNecessary(returnValueException);
         // Reads the boxed UInt64 result through the pointer from il2cpp_object_unbox.
         return *(global::System.UInt64*) (IL2CPP.il2cpp_object_unbox(returnValue));

@@ -50,7 +50,7 @@ public abstract class GameAppICallExport : Il2CppSystem.Object
         *(IntPtr*)&PARAMS[1] = IL2CPP.ManagedStringToIl2Cpp(((System.String)assemblyName));
         // The method is static, so no instance pointer is passed. The result is discarded because
         // the native method returns void.
-        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)PARAMS, ref exc);
+        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)PARAMS, out exc);
         // Rethrows any native exception as a managed one, so that registration failures surface to
         // the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ public abstract class GameAppICallExport : Il2CppSystem.Object
         IntPtr exc = default;
         // No arguments are needed, so a null argument array is passed.
         void** PARAMS = null;
-        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8B2D597_Private_Static_UInt64_0, IntPtr.Zero, (void**)PARAMS, ref exc);
+        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_8B2D597_Private_Static_UInt64_0, IntPtr.Zero, (void**)PARAMS, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result arrives boxed and is unboxed into a 64-bit unsigned value. A null
         // result would make this dereference fail.

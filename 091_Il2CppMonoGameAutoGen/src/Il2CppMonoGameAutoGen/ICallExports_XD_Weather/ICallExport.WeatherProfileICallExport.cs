@@ -27,7 +27,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			__args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// The call is static, so the instance pointer is zero. Any native exception comes back
 			// through exc and not as a managed throw.
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exc);
 			// This is what turns a native failure into a managed exception. Without it, a failed
 			// registration would pass silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			IntPtr exc = default;
 			// The method takes no parameters, so a null argument array is passed.
 			IntPtr* __args = (IntPtr*) 0;
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the ulong boxed, so it is unboxed and read as eight bytes. This
 			// assumes the native return type really is UInt64.

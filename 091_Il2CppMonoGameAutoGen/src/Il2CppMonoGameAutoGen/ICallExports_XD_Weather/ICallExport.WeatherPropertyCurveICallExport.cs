@@ -21,7 +21,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			*__args = ((global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host)));
 			__args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Static invoke with a zero instance pointer. Native errors are reported through exc.
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exc);
 			// Rethrows a native exception as a managed one, so a failed Register is not swallowed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -33,7 +33,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			IntPtr exc = default;
 			// There are no arguments, so the argument pointer is null.
 			IntPtr* __args = (IntPtr*) 0;
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result arrives boxed and is read back as a UInt64.
 			var __result = *(ulong*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);

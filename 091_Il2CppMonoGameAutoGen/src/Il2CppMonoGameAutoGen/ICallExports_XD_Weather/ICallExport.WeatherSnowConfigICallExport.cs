@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			*__args = ((global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host)));
 			__args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
 			// Invoked with no instance, since the method is static.
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**) __args, out exc);
 			// Without this check, a native failure during registration would leave the host partly
 			// set up with no error raised.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_XD_Weather
 			IntPtr exc = default;
 			// A parameterless call needs no argument storage.
 			IntPtr* __args = (IntPtr*) 0;
-			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, ref exc);
+			IntPtr __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, (void**) __args, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The value is unboxed from the returned object. Reading it as ulong relies on the
 			// native method returning UInt64.

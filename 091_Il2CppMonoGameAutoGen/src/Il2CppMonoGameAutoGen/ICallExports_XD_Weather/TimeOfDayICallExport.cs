@@ -46,7 +46,7 @@ public abstract class TimeOfDayICallExport : Il2CppSystem.Object
         // name. Swapping them passes a string where an object handle is expected. The instance
         // pointer is IntPtr.Zero because the target is static. The boxed return value is discarded
         // because the native method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeOfDayICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeOfDayICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)args, out intPtr);
         // This turns a native exception into a managed throw, so a failed registration never
         // returns normally.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -58,7 +58,7 @@ public abstract class TimeOfDayICallExport : Il2CppSystem.Object
     {
         IntPtr intPtr = default;
         // The argument array is null because the native method takes no parameters.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeOfDayICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeOfDayICallExport.NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, null, out intPtr);
         // The exception check must run before the unbox below. If the call threw, the returned
         // object is not a valid boxed value.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

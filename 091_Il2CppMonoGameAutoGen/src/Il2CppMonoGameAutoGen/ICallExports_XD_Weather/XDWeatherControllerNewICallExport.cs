@@ -98,7 +98,7 @@ public abstract class XDWeatherControllerNewICallExport : Il2CppSystem.Object
         *(IntPtr*)&PARAMS[1] = IL2CPP.ManagedStringToIl2Cpp(((System.String)assemblyName));
         // A null instance pointer is passed because the target method is static. The return value
         // is ignored since the native method returns void.
-        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)PARAMS, ref exc);
+        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)PARAMS, out exc);
         // Turns a native exception into a managed throw. Without this line, a failure inside the
         // native method would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ public abstract class XDWeatherControllerNewICallExport : Il2CppSystem.Object
         IntPtr exc = default;
         // The method takes no arguments, so a null argument array is passed to the native runtime.
         void** PARAMS = null;
-        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)PARAMS, ref exc);
+        IntPtr ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_FE83F966_Private_Static_UInt64_0, IntPtr.Zero, (void**)PARAMS, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native runtime returns the ulong result boxed. Unboxing gives a pointer to the raw
         // 64-bit value, which is copied out before return. If the native method returned null,

@@ -58,7 +58,7 @@ public class Wrapper_IDownloaderHandle : MonoInterfaceWrapper
     public unsafe static del_ret_void_param_ulong_float_out_System_IntPtr GetInvoker0()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, null, out ptr);
         // A native exception surfaces here as a managed throw, before the returned pointer is
         // wrapped.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -74,7 +74,7 @@ public class Wrapper_IDownloaderHandle : MonoInterfaceWrapper
     public unsafe static del_ret_void_param_ulong_ulong_out_System_IntPtr GetInvoker1()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = intPtr;
         return (intPtr == (IntPtr) 0) ? null : Il2CppObjectPool.Get<del_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
@@ -95,7 +95,7 @@ public class Wrapper_IDownloaderHandle : MonoInterfaceWrapper
         IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The argument array is the address of one pointer-sized slot, matching the single object
         // parameter.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_OnLoaded_Public_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDownloaderHandle.NativeMethodInfoPtr_OnLoaded_Public_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

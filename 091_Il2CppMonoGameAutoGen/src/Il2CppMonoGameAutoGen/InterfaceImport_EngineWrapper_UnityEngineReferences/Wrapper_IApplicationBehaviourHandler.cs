@@ -49,7 +49,7 @@ public class Wrapper_IApplicationBehaviourHandler : Il2CppMonoGame.Core.MonoInte
     public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr GetInvoker0() {
         nint exception = default(nint);
         nint* arguments = null;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         // Converts a native exception reported through the out pointer into a managed throw;
         // without it a native failure would be ignored and the result treated as valid.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,7 +73,7 @@ public class Wrapper_IApplicationBehaviourHandler : Il2CppMonoGame.Core.MonoInte
         nint* arguments = null;
         // Same pattern as GetInvoker0 but resolves a different method token; the two share a
         // delegate signature, so mixing them up compiles without error.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr = result;
         Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr obj;
@@ -89,7 +89,7 @@ public class Wrapper_IApplicationBehaviourHandler : Il2CppMonoGame.Core.MonoInte
     public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr GetInvoker2() {
         nint exception = default(nint);
         nint* arguments = null;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr = result;
         Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr obj;
@@ -109,7 +109,7 @@ public class Wrapper_IApplicationBehaviourHandler : Il2CppMonoGame.Core.MonoInte
         nint exception = default(nint);
         nint* arguments = null;
         // No arguments, so the argument array stays null.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_OnApplicationQuit_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IApplicationBehaviourHandler.NativeMethodInfoPtr_OnApplicationQuit_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>

@@ -31,21 +31,21 @@ public class Wrapper_IPriorityAgent : MonoInterfaceWrapper
     /// <summary>
     /// Reads and writes the native static field each time; a zero pointer reads as null.
     /// </summary>
-    public static unsafe MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr _globalDelegate0
+    public static unsafe ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr _globalDelegate0
     {
         get
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate0, (void*)&value);
             nint nativeClassPtr = value;
-            MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr result;
+            ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr result;
             if (nativeClassPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr>(nativeClassPtr);
+                result = Il2CppObjectPool.Get<ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr>(nativeClassPtr);
             }
             return result;
         }
@@ -59,21 +59,21 @@ public class Wrapper_IPriorityAgent : MonoInterfaceWrapper
     /// <summary>
     /// Same as _globalDelegate0, but for the void delegate that takes two float parameters.
     /// </summary>
-    public static unsafe MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr _globalDelegate1
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr _globalDelegate1
     {
         get
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate1, (void*)&value);
             nint nativeClassPtr = value;
-            MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr result;
+            ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr result;
             if (nativeClassPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr>(nativeClassPtr);
+                result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr>(nativeClassPtr);
             }
             return result;
         }
@@ -89,20 +89,20 @@ public class Wrapper_IPriorityAgent : MonoInterfaceWrapper
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845064, XrefRangeEnd = 845075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr GetInvoker0()
+    public static unsafe ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr GetInvoker0()
     {
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_ulong_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_ulong_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
-        MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr result;
+        ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr result;
         if (val == 0)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<MiriTec.del_ret_ulong_param_ulong_out_System_IntPtr>(nativeClassPtr);
+            result = Il2CppObjectPool.Get<ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr>(nativeClassPtr);
         }
         return result;
     }
@@ -112,20 +112,20 @@ public class Wrapper_IPriorityAgent : MonoInterfaceWrapper
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845075, XrefRangeEnd = 845086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr GetInvoker1()
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr GetInvoker1()
     {
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_float_float_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_float_float_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
-        MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr result;
+        ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr result;
         if (val == 0)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_float_float_out_System_IntPtr>(nativeClassPtr);
+            result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_float_float_out_System_IntPtr>(nativeClassPtr);
         }
         return result;
     }
@@ -142,7 +142,7 @@ public class Wrapper_IPriorityAgent : MonoInterfaceWrapper
         // invoking.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTransform_Public_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTransform_Public_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
         Transform result;

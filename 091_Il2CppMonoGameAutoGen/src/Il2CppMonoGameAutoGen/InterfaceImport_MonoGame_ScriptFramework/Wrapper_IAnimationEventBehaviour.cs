@@ -44,7 +44,7 @@ public class Wrapper_IAnimationEventBehaviour : Il2CppMonoGame.Core.MonoInterfac
     public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr GetInvoker0() {
         nint exception = default(nint);
         nint* arguments = null;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         // Rethrows any native exception as managed before the result is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr = result;
@@ -63,7 +63,7 @@ public class Wrapper_IAnimationEventBehaviour : Il2CppMonoGame.Core.MonoInterfac
     public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_int_out_System_IntPtr GetInvoker1() {
         nint exception = default(nint);
         nint* arguments = null;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_int_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_int_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr = result;
         Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_int_out_System_IntPtr obj;
@@ -79,7 +79,7 @@ public class Wrapper_IAnimationEventBehaviour : Il2CppMonoGame.Core.MonoInterfac
     public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker2() {
         nint exception = default(nint);
         nint* arguments = null;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, (nint)0, (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, (nint)0, (void**)arguments, out exception);
         // Must run before the result is inspected, otherwise a failed call would return a stale or
         // zero pointer silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -100,7 +100,7 @@ public class Wrapper_IAnimationEventBehaviour : Il2CppMonoGame.Core.MonoInterfac
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(nint);
         nint* arguments = null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_OnAnimationEvent_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_OnAnimationEvent_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -116,7 +116,7 @@ public class Wrapper_IAnimationEventBehaviour : Il2CppMonoGame.Core.MonoInterfac
         // duration of this call.
         nint* arguments = ptr;
         // The instance pointer is checked again here as the actual receiver of the call.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_OnAnimationEventByStr_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Wrapper_IAnimationEventBehaviour.NativeMethodInfoPtr_OnAnimationEventByStr_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>

@@ -50,7 +50,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
         {
             var ___exp = default(IntPtr);
             IntPtr* __args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_RaycastHit2D_.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)__args, ref ___exp);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_RaycastHit2D_.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)__args, out ___exp);
             Il2CppException.RaiseExceptionIfNecessary(___exp);
             IntPtr intPtr2 = intPtr;
             Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr result;
@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exp = default(IntPtr);
             IntPtr* __args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_RaycastHit2D_.NativeMethodInfoPtr_GetRef_Public_Virtual_Final_New_UnityArrayRef_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exp);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_RaycastHit2D_.NativeMethodInfoPtr_GetRef_Public_Virtual_Final_New_UnityArrayRef_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exp);
             Il2CppException.RaiseExceptionIfNecessary(___exp);
             // Unboxing assumes the native call returned a boxed UnityArrayRef and not zero. The
             // exception check above is the only guard on the returned pointer.

@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
         {
             var ___exp = default(IntPtr);
             IntPtr* __args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_XDRaycastHit_.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)__args, ref ___exp);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_XDRaycastHit_.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)__args, out ___exp);
             Il2CppException.RaiseExceptionIfNecessary(___exp);
             IntPtr intPtr2 = intPtr;
             Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr result;
@@ -76,7 +76,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exp = default(IntPtr);
             IntPtr* __args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_XDRaycastHit_.NativeMethodInfoPtr_GetRef_Public_Virtual_Final_New_UnityArrayRef_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exp);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IMemoryReference_UnityEngine_XDRaycastHit_.NativeMethodInfoPtr_GetRef_Public_Virtual_Final_New_UnityArrayRef_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___exp);
             Il2CppException.RaiseExceptionIfNecessary(___exp);
             // Assumes a boxed UnityArrayRef came back. Only the exception check guards this
             // dereference.

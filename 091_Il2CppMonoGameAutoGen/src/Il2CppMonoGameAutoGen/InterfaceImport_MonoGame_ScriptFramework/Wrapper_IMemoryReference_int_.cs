@@ -59,7 +59,7 @@ public class Wrapper_IMemoryReference_int_ : Il2CppMonoGame.Core.MonoInterfaceWr
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Wrapper_IMemoryReference_int_
                     .NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0,
-                global::System.IntPtr.Zero, (void**)__args, ref exception);
+                global::System.IntPtr.Zero, (void**)__args, out exception);
         // A managed exception raised natively is rethrown here, before the result pointer is used.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         global::System.IntPtr __retval = __result;
@@ -90,7 +90,7 @@ public class Wrapper_IMemoryReference_int_ : Il2CppMonoGame.Core.MonoInterfaceWr
         global::System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Wrapper_IMemoryReference_int_
                 .NativeMethodInfoPtr_GetRef_Public_Virtual_Final_New_UnityArrayRef_0,
-            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         // Any native exception is rethrown before unboxing, since the result pointer is not usable
         // when the call failed.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

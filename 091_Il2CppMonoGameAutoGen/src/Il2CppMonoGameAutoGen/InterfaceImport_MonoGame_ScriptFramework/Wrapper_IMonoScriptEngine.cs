@@ -203,7 +203,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // GetInvoker0 is static, so the instance argument is a zero pointer. __exception is
             // passed by reference and stays zero unless the native method throws.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             // This must run before __returnValue is read. When the native call throws, __exception
             // is non-zero and the return value is not a usable object. This line turns the native
             // exception into a managed throw, so the pool lookup below never sees that value.
@@ -759,7 +759,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is a static call, so the instance argument is zero. The method info pointer
             // must be the one for index 1 and no other.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -772,7 +772,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is the third and last invoker returning the same delegate type as GetInvoker0.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -786,7 +786,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // GetInvoker3 through GetInvoker14 and GetInvoker24 all return the same delegate type.
             // The method info pointer alone decides which native method runs.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -799,7 +799,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -813,7 +813,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // The returned wrapper may be shared with other callers that received the same native
             // pointer from the pool.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -827,7 +827,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // A null result means the native method returned a null delegate. No exception is
             // raised for that case.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker6_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker6_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -840,7 +840,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // Native exceptions are rethrown before the result is wrapped.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker7_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker7_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -853,7 +853,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker8_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker8_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -866,7 +866,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker9_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker9_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -879,7 +879,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker10_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker10_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -892,7 +892,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker11_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker11_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -905,7 +905,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker12_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker12_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -918,7 +918,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker3, with its own method info pointer.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker13_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker13_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -931,7 +931,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is the last invoker of the run from 3 to 14.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker14_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker14_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -945,7 +945,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is the only invoker with this return type. Its pool lookup must name the same
             // type as the _globalDelegate15 property.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker15_Internal_Static_del_ret_void_param_ulong_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker15_Internal_Static_del_ret_void_param_ulong_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -958,7 +958,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // GetInvoker16 to GetInvoker20 and GetInvoker22 share this return type.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker16_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker16_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -971,7 +971,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker16.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker17_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker17_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -984,7 +984,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker16.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker18_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker18_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -997,7 +997,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This uses the same call pattern as GetInvoker16.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker19_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker19_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1010,7 +1010,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is the last invoker of the run from 16 to 20.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker20_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker20_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1023,7 +1023,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This return type is shared only with GetInvoker23.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker21_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker21_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1036,7 +1036,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This returns to the type of GetInvoker16 to GetInvoker20.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker22_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker22_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1049,7 +1049,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This has the same return type as GetInvoker21.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker23_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker23_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1062,7 +1062,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This has the same return type as GetInvoker3 to GetInvoker14.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker24_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker24_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1075,7 +1075,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // This is the only invoker of its return type. It pairs with _globalDelegate25.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker25_Internal_Static_del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker25_Internal_Static_del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr_0, default(global::System.IntPtr), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = ((__returnValue) == default(global::System.IntPtr)) ? (default) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>(__returnValue));
             return __result0;
@@ -1103,7 +1103,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             // The receiver is this wrapper's native object, and the method info pointer selects
             // the native method directly. Slot 0 holds behaviour.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             // Native exceptions thrown while starting the behaviour surface here as managed
             // exceptions. Nothing after this line runs for a failed call.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -1129,7 +1129,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             // This calls the native method on this object. Any native exception surfaces on the
             // next line.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1152,7 +1152,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             // checks it.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scriptableObject);
             // The receiver is this object's native pointer, and slot 0 is the scriptable object.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeScriptableObject_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeScriptableObject_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1180,7 +1180,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             // The native method info pointer for EnableBehaviour must match the method the caller
             // means to run, because this call goes straight to it.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1198,7 +1198,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             // A failure in the native disable path surfaces as a managed exception on the next
             // line.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1215,7 +1215,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             // The behaviour object must stay reachable until the call returns, because the slot
             // holds only a raw pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBehaviourData_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBehaviourData_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1231,7 +1231,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[1 + 1];
             // A null scriptableObject becomes a zero pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scriptableObject);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateScriptableObjectData_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateScriptableObjectData_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1253,7 +1253,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             // decided natively.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             // Any native exception during destruction is rethrown just below.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyBehaviour_Public_Virtual_Final_New_Void_DynamicMonoBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1268,7 +1268,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[1 + 1];
             // A null scriptableObject is forwarded as a zero pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scriptableObject);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyScriptableObject_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyScriptableObject_Public_Virtual_Final_New_Void_DynamicScriptableObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1283,7 +1283,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[1 + 1];
             // A null renderFeature is forwarded as a zero pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(renderFeature);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeRenderFeature_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeRenderFeature_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1299,7 +1299,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[1 + 1];
             // The renderFeature must stay reachable until the call returns.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(renderFeature);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderFeatureData_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderFeatureData_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1315,7 +1315,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[1 + 1];
             // A null renderFeature becomes a zero pointer.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(renderFeature);
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyRenderFeature_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyRenderFeature_Public_Virtual_Final_New_Void_DynamicRenderFeature_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1340,7 +1340,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(renderer);
             // Both objects must stay alive until this call returns. The slots hold only raw
             // pointers, which do not keep the managed wrappers reachable by themselves.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRenderPasses_Public_Virtual_Final_New_Void_DynamicRenderFeature_ScriptableRenderer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRenderPasses_Public_Virtual_Final_New_Void_DynamicRenderFeature_ScriptableRenderer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1358,7 +1358,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             // unwritten.
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // Only the instance pointer carries data into this call.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCUpdate_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GCUpdate_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1373,7 +1373,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // A native exception from this request is rethrown on the next line.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestGC_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestGC_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1389,7 +1389,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // Anything thrown while the native side processes tasks surfaces as a managed
             // exception here.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAsyncTasks_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAsyncTasks_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1403,7 +1403,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(global::System.IntPtr);
             var __params = stackalloc global::System.IntPtr[0 + 1];
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHasError_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHasError_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1419,7 +1419,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // Once this call returns, this wrapper still holds its pointer. Nothing here clears or
             // checks it.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -1437,7 +1437,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             var __params = stackalloc global::System.IntPtr[0 + 1];
             // A native exception thrown during quit handling is rethrown on the next line like any
             // other.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -26,7 +26,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             Il2CppObjectBase __result = default(Il2CppMonoGameAutoGen.ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr);
             // Static method, so the instance argument is IntPtr.Zero and no argument array is
             // passed.
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref __exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out __exception);
             // Must run before the result is used, otherwise a native exception would leave
             // __returnValue meaningless.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -49,7 +49,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
         {
             IntPtr __exception = default;
             Il2CppObjectBase __result = default(Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr);
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref __exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             if (!(__returnValue == IntPtr.Zero))
             {
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
         {
             IntPtr __exception = default;
             Il2CppObjectBase __result = default(Il2CppMonoGameAutoGen.ICallDelegates.del_ret_ulong_param_ulong_out_System_IntPtr);
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_ulong_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref __exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_ulong_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             if (!(__returnValue == IntPtr.Zero))
             {
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Assumes the runtime returned a non-null boxed bool; a null result would be
             // dereferenced here.
@@ -107,7 +107,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -122,7 +122,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_MonoGame_ScriptFramework
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentHandle_Public_Virtual_Final_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentHandle_Public_Virtual_Final_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The boxed UInt64 is read through a pointer, so the native return type must stay
             // UInt64 for this to be correct.

@@ -50,7 +50,7 @@ public class Wrapper_IInput : MonoInterfaceWrapper
         IntPtr* args = null;
         // A static method takes a zero instance pointer and no arguments; a thrown native
         // exception comes back in ret instead of unwinding.
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, out ret);
         // Rethrows any native exception as a managed one before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // A zero pointer means the runtime returned no delegate, so callers must handle null.
@@ -63,7 +63,7 @@ public class Wrapper_IInput : MonoInterfaceWrapper
     {
         IntPtr ret = IntPtr.Zero;
         IntPtr* args = null;
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         return (native == IntPtr.Zero) ? null : Il2CppObjectPool.Get<del_ret_void_param_ulong_out_System_IntPtr>(native);
     }
@@ -78,7 +78,7 @@ public class Wrapper_IInput : MonoInterfaceWrapper
         IntPtr* args = null;
         // Signals that the input action was performed; the call runs on the native instance behind
         // this proxy.
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPerformed_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPerformed_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -91,7 +91,7 @@ public class Wrapper_IInput : MonoInterfaceWrapper
         IntPtr* args = null;
         // Signals that the input action was released; it has the same null and exception handling
         // as OnPerformed.
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCanceled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCanceled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

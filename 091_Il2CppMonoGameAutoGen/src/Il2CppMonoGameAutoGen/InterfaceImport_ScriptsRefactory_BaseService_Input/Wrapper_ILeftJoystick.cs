@@ -50,7 +50,7 @@ public class Wrapper_ILeftJoystick : MonoInterfaceWrapper
         IntPtr* args = null;
         // The static call needs no instance or arguments; the native exception is reported through
         // ret.
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // Returns null when the runtime hands back no delegate.
         return (native == IntPtr.Zero) ? null : Il2CppObjectPool.Get<del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(native);
@@ -62,7 +62,7 @@ public class Wrapper_ILeftJoystick : MonoInterfaceWrapper
     {
         IntPtr ret = IntPtr.Zero;
         IntPtr* args = null;
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // This invoker uses the same delegate type as the Wrapper_IInput invokers, which have no
         // IntPtr argument.
@@ -78,7 +78,7 @@ public class Wrapper_ILeftJoystick : MonoInterfaceWrapper
         IntPtr ret = IntPtr.Zero;
         IntPtr* args = null;
         // Signals that the left joystick was released on the native instance.
-        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLeftJoystickCanceled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+        IntPtr native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLeftJoystickCanceled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

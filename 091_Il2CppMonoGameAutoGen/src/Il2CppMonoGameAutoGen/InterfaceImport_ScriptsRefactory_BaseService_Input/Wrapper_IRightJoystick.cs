@@ -23,7 +23,7 @@ public partial class Wrapper_IRightJoystick : Il2CppMonoGame.Core.MonoInterfaceW
         var __nativeMethodInfo = NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0;
         // Static native method, so the instance argument is IntPtr.Zero and the argument array is
         // null because it takes no parameters.
-        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, IntPtr.Zero, (void**)___arg_ptrs, ref ___exception_ptr);
+        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, IntPtr.Zero, (void**)___arg_ptrs, out ___exception_ptr);
         // Turns a native exception into a managed throw before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr? __result;
@@ -46,7 +46,7 @@ public partial class Wrapper_IRightJoystick : Il2CppMonoGame.Core.MonoInterfaceW
         var ___arg_ptrs = (IntPtr*)null;
         var __nativeMethodInfo = NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0;
         // Same pattern as GetInvoker0, differing only in method pointer and delegate type.
-        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, IntPtr.Zero, (void**)___arg_ptrs, ref ___exception_ptr);
+        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, IntPtr.Zero, (void**)___arg_ptrs, out ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr? __result;
         IntPtr __result_pointer2 = __result_pointer;
@@ -74,7 +74,7 @@ public partial class Wrapper_IRightJoystick
         var __nativeMethodInfo = NativeMethodInfoPtr_OnRightJoystickCanceled_Public_Virtual_Final_New_Void_0;
         // Dispatches through the runtime using the stored method info, so the native
         // implementation runs rather than any managed override.
-        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, __thisPtr, (void**)___arg_ptrs, ref ___exception_ptr);
+        var __result_pointer = IL2CPP.il2cpp_runtime_invoke(__nativeMethodInfo, __thisPtr, (void**)___arg_ptrs, out ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
 }

@@ -49,7 +49,7 @@ public class Wrapper_IDisposable : MonoInterfaceWrapper
     public unsafe static del_ret_void_param_ulong_out_System_IntPtr GetInvoker0()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDisposable.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDisposable.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = intPtr;
         return (intPtr == (IntPtr) 0) ? null : Il2CppObjectPool.Get<del_ret_void_param_ulong_out_System_IntPtr>(intPtr2);
@@ -67,7 +67,7 @@ public class Wrapper_IDisposable : MonoInterfaceWrapper
         // runtime is invoked.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDisposable.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IDisposable.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // A native exception from Dispose is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

@@ -20,25 +20,25 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845264, XrefRangeEnd = 845275, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker0()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker0()
         {
             var exception = default(nint);
             // Passing IntPtr.Zero as the instance is what makes this a static call. The null
             // argument array matches a method that takes no parameters.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             // This must run before the result is touched. If the native call threw, result is not
             // a valid object pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Il2CppObjectPool.Get wraps the native pointer in a managed object of the delegate
             // type. The zero check keeps Get from being handed a null pointer.
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Reads and writes the native static field _globalDelegate0 directly, without going
         /// through GetInvoker0. Both the getter and GetInvoker0 map a zero pointer to null.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate0
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate0
         {
             get
             {
@@ -47,7 +47,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
                 // local through its address.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate0, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
             }
             // Stores the native pointer behind the managed wrapper. Assigning null clears the
             // native field, provided Il2CppObjectBaseToPtr turns null into a zero pointer.
@@ -60,26 +60,26 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845275, XrefRangeEnd = 845286, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker1()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker1()
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Static native field backing the second callback. Its null handling and pointer
         /// conversion are the same as for _globalDelegate0.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate1
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate1
         {
             get
             {
                 var return_val = default(nint);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate1, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -91,26 +91,26 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845286, XrefRangeEnd = 845297, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr GetInvoker2()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr GetInvoker2()
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Holds the two-pointer delegate, so it cannot be swapped with the single-pointer fields
         /// even though the access code looks the same.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate2
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr _globalDelegate2
         {
             get
             {
                 var return_val = default(nint);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate2, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>(returnVal);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -121,26 +121,26 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845297, XrefRangeEnd = 845308, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_float_out_System_IntPtr GetInvoker3()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr GetInvoker3()
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_float_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Holds the float-argument delegate. Writing a delegate of another signature here would
         /// not match what native code expects.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_float_out_System_IntPtr _globalDelegate3
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr _globalDelegate3
         {
             get
             {
                 var return_val = default(nint);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate3, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_float_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr>(returnVal);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -150,25 +150,25 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845308, XrefRangeEnd = 845319, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker4()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker4()
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Static native field for the fifth callback. Zero maps to null, as in the other fields.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate4
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate4
         {
             get
             {
                 var return_val = default(nint);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate4, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate4, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -178,26 +178,26 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845319, XrefRangeEnd = 845330, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker5()
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr GetInvoker5()
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(result);
         }
 
         /// <summary>
         /// Static native field for the sixth callback. Its access pattern is the same as the other
         /// five fields.
         /// </summary>
-        public static unsafe MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate5
+        public static unsafe ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr _globalDelegate5
         {
             get
             {
                 var return_val = default(nint);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate5, &return_val);
                 var returnVal = return_val;
-                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
+                return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_System_IntPtr_out_System_IntPtr>(returnVal);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__globalDelegate5, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }

@@ -68,13 +68,13 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845413, XrefRangeEnd = 845424, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr GetInvoker0()
+        public unsafe static ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr GetInvoker0()
         {
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             // The method is static, so the instance pointer is zero. It takes no parameters, so a
             // null argument array is passed.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, out exc);
             // A native exception is rethrown as a managed one before the return pointer is used.
             // On failure the caller never sees a half-built result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,33 +82,33 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
         	// A zero pointer maps to null instead of a wrapper. Otherwise the pool returns a
         	// managed wrapper for the native delegate, reusing one for the same pointer where it
         	// can.
-        	MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr>(mono_ret);
+        	ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(mono_ret);
 			return ret;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845424, XrefRangeEnd = 845435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static MiriTec.del_ret_bool_param_ulong_out_System_IntPtr GetInvoker1()
+        public unsafe static ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr GetInvoker1()
         {
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr mono_ret = intPtr;
-        	MiriTec.del_ret_bool_param_ulong_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_out_System_IntPtr>(mono_ret);
+        	ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr>(mono_ret);
 			return ret;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845435, XrefRangeEnd = 845446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr GetInvoker2()
+        public unsafe static ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr GetInvoker2()
         {
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, System.IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr mono_ret = intPtr;
-        	MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr>(mono_ret);
+        	ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr ret = intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr>(mono_ret);
 			return ret;
         }
 
@@ -125,7 +125,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
             // A null input becomes a zero pointer and is passed on as a native null rather than
             // rejected here. Whatever the native SetInput does with null applies.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(input);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInput_Public_Virtual_Final_New_Void_IGameInput_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInput_Public_Virtual_Final_New_Void_IGameInput_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -143,7 +143,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
         		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputEnabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputEnabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// runtime_invoke returns value types boxed, so the bool is unboxed and read from the
 			// boxed storage. A zero return here would mean reading through a null pointer.
@@ -160,7 +160,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
         	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -170,7 +170,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
         	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -184,7 +184,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
         /// Backed by a native static field, so the value is shared by all instances and by native
         /// code that reads the same field.
         /// </summary>
-        public unsafe static MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate0
+        public unsafe static ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate0
         {
             get {
         	    void* result = null;
@@ -193,7 +193,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate0, (void*)&result);
         
                     IntPtr i9 = ((IntPtr)(void*) result);
-                    MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_ulong_out_System_IntPtr>(i9);
+                    ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_ulong_out_System_IntPtr>(i9);
                     return ret;
             }
             set
@@ -204,14 +204,14 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
             }
         }
 
-        public unsafe static MiriTec.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate1
+        public unsafe static ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr _globalDelegate1
         {
             get {
         	    void* result = null;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate1, (void*)&result);
         
                     IntPtr i9 = ((IntPtr)(void*) result);
-                    MiriTec.del_ret_bool_param_ulong_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_bool_param_ulong_out_System_IntPtr>(i9);
+                    ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_bool_param_ulong_out_System_IntPtr>(i9);
                     return ret;
             }
             set
@@ -220,14 +220,14 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework {
             }
         }
 
-        public unsafe static MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr _globalDelegate2
+        public unsafe static ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr _globalDelegate2
         {
             get {
         	    void* result = null;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate2, (void*)&result);
         
                     IntPtr i9 = ((IntPtr)(void*) result);
-                    MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_bool_out_System_IntPtr>(i9);
+                    ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr ret = i9 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr>(i9);
                     return ret;
             }
             set

@@ -350,7 +350,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr* args = null;
             // The instance pointer is zero because the target method is static.
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_System_IntPtr_System_IntPtr_System_IntPtr_int_double_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             // A native exception is rethrown before the result is wrapped. That way a failed call
             // never yields a wrapper around a partial or garbage pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -373,7 +373,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr* args = null;
             var fromIntPtr2 =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(IntPtr),
-                    (void**)args, ref exc);
+                    (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -389,7 +389,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -406,7 +406,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr* args = null;
             var fromIntPtr2 =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, default(IntPtr),
-                    (void**)args, ref exc);
+                    (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_float_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -422,7 +422,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -438,7 +438,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -454,7 +454,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker6_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_bool_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -470,7 +470,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker7_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -486,7 +486,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker8_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -502,7 +502,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             var fromIntPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker9_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0,
-                default(IntPtr), (void**)args, ref exc);
+                default(IntPtr), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var fromIntPtr = fromIntPtr2;
             return (Il2CppMonoGameAutoGen.ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr)(((object)((fromIntPtr2 != default(IntPtr))
@@ -527,7 +527,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             // The instance pointer comes from the same not-null conversion. A null native object
             // therefore never reaches il2cpp_runtime_invoke as an instance call.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restart_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             // An exception thrown inside native code is recorded in exc and not thrown across the
             // boundary. This line turns it into a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -543,7 +543,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -556,7 +556,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLowMemory_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -569,7 +569,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -583,7 +583,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -597,7 +597,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
-                (void**)args, ref exc);
+                (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -611,7 +611,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -899,7 +899,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr* @params = default;
             // The instance pointer is zero because the method is static. A reference-type result
             // comes back as the object pointer itself, not boxed.
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_double_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_double_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             // Turns a native exception into a managed one before the result is touched, so a
             // failed call never reaches the wrap below.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -930,7 +930,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -955,7 +955,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_bool_int_long_System_IntPtr_float_bool_out_System_IntPtr __globalDelegate_result3;
@@ -980,7 +980,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker3_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1005,7 +1005,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker4_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1030,7 +1030,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker5_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1055,7 +1055,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker6_Internal_Static_del_ret_void_param_ulong_ulong_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker6_Internal_Static_del_ret_void_param_ulong_ulong_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_ulong_System_IntPtr_out_System_IntPtr __globalDelegate_result3;
@@ -1080,7 +1080,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker7_Internal_Static_del_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker7_Internal_Static_del_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_bool_out_System_IntPtr __globalDelegate_result3;
@@ -1104,7 +1104,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker8_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker8_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1129,7 +1129,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker9_Internal_Static_del_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker9_Internal_Static_del_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_System_IntPtr_int_System_IntPtr_System_IntPtr_int_out_System_IntPtr __globalDelegate_result3;
@@ -1153,7 +1153,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker10_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker10_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1178,7 +1178,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker11_Internal_Static_del_ret_void_param_ulong_int_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker11_Internal_Static_del_ret_void_param_ulong_int_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1202,7 +1202,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker12_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker12_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1227,7 +1227,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker13_Internal_Static_del_ret_void_param_ulong_int_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker13_Internal_Static_del_ret_void_param_ulong_int_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1251,7 +1251,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker14_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker14_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1276,7 +1276,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker15_Internal_Static_del_ret_void_param_ulong_int_int_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker15_Internal_Static_del_ret_void_param_ulong_int_int_ulong_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_int_ulong_System_IntPtr_out_System_IntPtr __globalDelegate_result3;
@@ -1300,7 +1300,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker16_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker16_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1325,7 +1325,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker17_Internal_Static_del_ret_void_param_ulong_int_int_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker17_Internal_Static_del_ret_void_param_ulong_int_int_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_int_out_System_IntPtr __globalDelegate_result3;
@@ -1349,7 +1349,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker18_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker18_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1374,7 +1374,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker19_Internal_Static_del_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker19_Internal_Static_del_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_float_float_System_IntPtr_System_IntPtr_out_System_IntPtr __globalDelegate_result3;
@@ -1398,7 +1398,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker20_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker20_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1423,7 +1423,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker21_Internal_Static_del_ret_void_param_ulong_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker21_Internal_Static_del_ret_void_param_ulong_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_float_out_System_IntPtr __globalDelegate_result3;
@@ -1448,7 +1448,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker22_Internal_Static_del_ret_void_param_ulong_int_int_float_float_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker22_Internal_Static_del_ret_void_param_ulong_int_int_float_float_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_int_float_float_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1472,7 +1472,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker23_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker23_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1497,7 +1497,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker24_Internal_Static_del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker24_Internal_Static_del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_bool_int_ulong_ulong_int_bool_out_System_IntPtr __globalDelegate_result3;
@@ -1521,7 +1521,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker25_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker25_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1546,7 +1546,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker26_Internal_Static_del_ret_void_param_ulong_int_ulong_int_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker26_Internal_Static_del_ret_void_param_ulong_int_ulong_int_System_IntPtr_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_int_System_IntPtr_System_IntPtr_out_System_IntPtr __globalDelegate_result3;
@@ -1570,7 +1570,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker27_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker27_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1595,7 +1595,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker28_Internal_Static_del_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker28_Internal_Static_del_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_int_ulong_System_IntPtr_float_out_System_IntPtr __globalDelegate_result3;
@@ -1619,7 +1619,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker29_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker29_Internal_Static_del_ret_void_param_ulong_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1643,7 +1643,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker30_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker30_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_bool_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1667,7 +1667,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker31_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker31_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_bool_out_System_IntPtr __globalDelegate_result3;
@@ -1691,7 +1691,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker32_Internal_Static_del_ret_float_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker32_Internal_Static_del_ret_float_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_float_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1715,7 +1715,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker33_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker33_Internal_Static_del_ret_void_param_ulong_float_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_float_out_System_IntPtr __globalDelegate_result3;
@@ -1739,7 +1739,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker34_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker34_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_bool_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1763,7 +1763,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker35_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker35_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_bool_out_System_IntPtr __globalDelegate_result3;
@@ -1787,7 +1787,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker36_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker36_Internal_Static_del_ret_bool_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_bool_param_ulong_out_System_IntPtr __globalDelegate_result3;
@@ -1811,7 +1811,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
         {
             IntPtr exception = default;
             IntPtr* @params = default;
-            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker37_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, ref exception);
+            IntPtr __utf16_param2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker37_Internal_Static_del_ret_void_param_ulong_bool_out_System_IntPtr_0, IntPtr.Zero, (void**)@params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr __write_result1 = __utf16_param2;
             del_ret_void_param_ulong_bool_out_System_IntPtr __globalDelegate_result3;
@@ -1837,7 +1837,7 @@ namespace Il2CppMonoGameAutoGen.InterfaceImport_XD_BaseFramework
             IntPtr exception = default;
             // Il2CppObjectBaseToPtrNotNull throws if the wrapper holds no native object, so a
             // stale wrapper fails here instead of handing the runtime a zero target.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exception);
             // Raising here means callers never see a result from a call that threw natively.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;

@@ -62,7 +62,7 @@ public class Wrapper_IService : MonoInterfaceWrapper
     public unsafe static del_ret_void_param_ulong_out_System_IntPtr GetInvoker0()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out ptr);
         // Rethrows a native exception as a managed one before the return value is used. On
         // failure, intPtr is not trusted.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -77,7 +77,7 @@ public class Wrapper_IService : MonoInterfaceWrapper
     public unsafe static del_ret_void_param_ulong_out_System_IntPtr GetInvoker1()
     {
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = intPtr;
         return (intPtr == (IntPtr) 0) ? null : Il2CppObjectPool.Get<del_ret_void_param_ulong_out_System_IntPtr>(intPtr2);
@@ -94,7 +94,7 @@ public class Wrapper_IService : MonoInterfaceWrapper
         // so nothing is invoked for a stale wrapper.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -107,7 +107,7 @@ public class Wrapper_IService : MonoInterfaceWrapper
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Wrapper_IService.NativeMethodInfoPtr_UnInit_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -37,7 +37,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
     /// Static property backed by a native static field, not managed storage; reads and writes go
     /// straight through to the runtime each time.
     /// </summary>
-    public static unsafe MiriTec.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate0
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate0
     {
         get
         {
@@ -46,7 +46,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
             // into the local.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate0, (void*)&value);
             nint nativeClassPtr = value;
-            MiriTec.del_ret_void_param_ulong_out_System_IntPtr result;
+            ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr result;
             // A zero pointer means the native field is unset, and it maps to null instead of a
             // wrapper over address zero.
             if (nativeClassPtr == 0)
@@ -57,7 +57,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
             {
                 // The pool hands back a managed wrapper for the native delegate object, so
                 // repeated reads of the same field may share one wrapper.
-                result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
+                result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
             }
             return result;
         }
@@ -69,21 +69,21 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
         }
     }
 
-    public static unsafe MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate1
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate1
     {
         get
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate1, (void*)&value);
             nint nativeClassPtr = value;
-            MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr result;
+            ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr result;
             if (nativeClassPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(nativeClassPtr);
+                result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(nativeClassPtr);
             }
             return result;
         }
@@ -93,21 +93,21 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
         }
     }
 
-    public static unsafe MiriTec.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate2
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr _globalDelegate2
     {
         get
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate2, (void*)&value);
             nint nativeClassPtr = value;
-            MiriTec.del_ret_void_param_ulong_out_System_IntPtr result;
+            ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr result;
             if (nativeClassPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
+                result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
             }
             return result;
         }
@@ -123,15 +123,15 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 844976, XrefRangeEnd = 844987, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe MiriTec.del_ret_void_param_ulong_out_System_IntPtr GetInvoker0()
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr GetInvoker0()
     {
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker0_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         // A native exception is rethrown here before the return value is read, so a failed call
         // never yields a stale or garbage pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
-        MiriTec.del_ret_void_param_ulong_out_System_IntPtr result;
+        ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr result;
         // A native null return becomes a managed null.
         if (val == 0)
         {
@@ -139,7 +139,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
         }
         else
         {
-            result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
+            result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
         }
         return result;
     }
@@ -149,20 +149,20 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 844987, XrefRangeEnd = 844998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr GetInvoker1()
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr GetInvoker1()
     {
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker1_Internal_Static_del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
-        MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr result;
+        ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr result;
         if (val == 0)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(nativeClassPtr);
+            result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_int_System_IntPtr_out_System_IntPtr>(nativeClassPtr);
         }
         return result;
     }
@@ -172,20 +172,20 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 844998, XrefRangeEnd = 845009, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe MiriTec.del_ret_void_param_ulong_out_System_IntPtr GetInvoker2()
+    public static unsafe ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr GetInvoker2()
     {
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvoker2_Internal_Static_del_ret_void_param_ulong_out_System_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint nativeClassPtr = val;
-        MiriTec.del_ret_void_param_ulong_out_System_IntPtr result;
+        ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr result;
         if (val == 0)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<MiriTec.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
+            result = Il2CppObjectPool.Get<ICallDelegates.del_ret_void_param_ulong_out_System_IntPtr>(nativeClassPtr);
         }
         return result;
     }
@@ -202,7 +202,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint exc = default;
         // A null argument array is passed because OnSuccess takes no parameters.
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSuccess_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSuccess_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -216,7 +216,7 @@ public class Wrapper_IXDShareCallback : MonoInterfaceWrapper
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint exc = default;
-        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using AOT;
-using MonoGame.Core;
 using MonoShared;
 using MonoGameAutoGen.Bridge;
 using UnityEngine;

@@ -1,9 +1,7 @@
 using System.Runtime.CompilerServices;
 using AOT;
-using MonoGame.Core;
 using MonoShared;
 using MonoGameAutoGen.Bridge;
-using MonoGameAutoGen.UnityEngine;
 using UnityEngine;
 using RENRELOR.DaltaBex.XMonoRuntime;
 

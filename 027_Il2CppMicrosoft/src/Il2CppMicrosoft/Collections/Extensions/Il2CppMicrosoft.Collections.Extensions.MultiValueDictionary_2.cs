@@ -74,7 +74,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
             void** args = null;
             // The constructor takes no arguments, so a null argument array is passed. Any native
             // exception is written to ptr rather than thrown.
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
             // Turns a native exception reported through ptr into a managed throw. Without it a
             // failed native call would return silently with an unusable result.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -93,7 +93,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
             void** args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -110,7 +110,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_IEnumerable_1_TKey_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var __result = __ret;
                 // Il2CppObjectPool.Get gives the managed wrapper for the native object, so
@@ -130,7 +130,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_IEnumerable_1_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var __result = __ret;
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Collections.Generic.IReadOnlyCollection<TValue>>>(__result);
@@ -148,7 +148,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The native call returns the int boxed, so it is unboxed and read as four bytes.
                 // Reading the return pointer itself as the number would give an address, not the
@@ -167,7 +167,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
             void** args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             var __result = __ret;
             return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, Il2CppSystem.Collections.Generic.IReadOnlyCollection<TValue>>>>(__result);
@@ -183,7 +183,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
             void** args = null;
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             var __result = __ret;
             return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
@@ -301,7 +301,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 // synchronous.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(multiValueDictionary);
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_MultiValueDictionary_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_MultiValueDictionary_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
             /// <summary>
@@ -316,7 +316,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default;
                     void** args = null;
-                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_IReadOnlyCollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // The returned pointer is wrapped directly as a KeyValuePair with no zero
                     // check, unlike the reference-returning members.
@@ -335,7 +335,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default;
                     void** args = null;
-                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var __result = __ret;
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -352,7 +352,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
             }
@@ -367,7 +367,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
             
@@ -381,7 +381,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
             
@@ -520,7 +520,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default;
                     void** args = null;
-                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // Boxed int result; it is unboxed before it is read.
                     return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
@@ -539,7 +539,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default;
                     void** args = null;
-                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                    var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
                 }}
@@ -554,7 +554,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var __result = __ret;
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TValue>>(__result);
@@ -570,7 +570,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var __result = __ret;
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
@@ -587,7 +587,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_System_Collections_Generic_ICollection_TValue__Clear_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.InnerCollectionView.NativeMethodInfoPtr_System_Collections_Generic_ICollection_TValue__Clear_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
             
@@ -656,7 +656,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
             {
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
             
@@ -671,7 +671,7 @@ namespace Il2CppMicrosoft.Collections.Extensions
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 void** args = null;
-                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeMethodInfoPtr___ctor_b__3_0_Internal_ICollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeMethodInfoPtr___ctor_b__3_0_Internal_ICollection_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var __result = __ret;
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<TValue>>(__result);
@@ -686,9 +686,9 @@ namespace Il2CppMicrosoft.Collections.Extensions
             {
                 get
                 {
-                    IntPtr field;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeFieldInfoPtr___9, &field);
-                    return field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c>(field);
+                    IntPtr @field;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeFieldInfoPtr___9, &@field);
+                    return @field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c>(@field);
                 }
                 set
                 {
@@ -704,9 +704,9 @@ namespace Il2CppMicrosoft.Collections.Extensions
             {
                 get
                 {
-                    IntPtr field;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeFieldInfoPtr___9__3_0, &field);
-                    return field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.ICollection<TValue>>>(field);
+                    IntPtr @field;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMicrosoft.Collections.Extensions.MultiValueDictionary<TKey, TValue>.__c.NativeFieldInfoPtr___9__3_0, &@field);
+                    return @field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.ICollection<TValue>>>(@field);
                 }
                 set
                 {

@@ -21,7 +21,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
             System.IntPtr __1 = default;
             // Allocating the object does not run its constructor, so the parameterless native
             // constructor is invoked on the new object here.
-            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __1);
+            var __result___1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __1);
             Il2CppException.RaiseExceptionIfNecessary(__1);
         }
 

@@ -327,7 +327,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             var __il2cpp_exception = System.IntPtr.Zero;
             // The object was already allocated by the chained constructor call. This call only
             // runs the native constructor body on it.
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, out __il2cpp_exception);
             // A native exception is turned into a managed throw here. Without this check, a failed
             // constructor would leave a half-built object unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
@@ -352,7 +352,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             var __il2cpp_exception = System.IntPtr.Zero;
             // Establishes the connection asynchronously. The returned task finishes when the
             // Connect state machine below completes.
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connect_Public_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connect_Public_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             // A zero return maps to null. Otherwise the native task is wrapped so it can be
@@ -367,7 +367,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             return __il2cpp_return_value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(__il2cpp_return_value1);
@@ -383,7 +383,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             var __il2cpp_arg_array = stackalloc System.IntPtr[1];
             __il2cpp_arg_array[0] = __il2cpp_arg__request;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendRequest_Internal_Task_1_Dictionary_2_String_Object_Dictionary_2_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendRequest_Internal_Task_1_Dictionary_2_String_Object_Dictionary_2_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             return __il2cpp_return_value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>>(__il2cpp_return_value1);
@@ -399,7 +399,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             var __il2cpp_arg_array = stackalloc System.IntPtr[1];
             __il2cpp_arg_array[0] = __il2cpp_arg__text;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendText_Internal_Task_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendText_Internal_Task_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             return __il2cpp_return_value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(__il2cpp_return_value1);
@@ -412,7 +412,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Internal_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Internal_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             return __il2cpp_return_value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(__il2cpp_return_value1);
@@ -425,7 +425,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClientDisconnect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClientDisconnect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
 
@@ -436,7 +436,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPingTimeout_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPingTimeout_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
 
@@ -447,7 +447,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
             var __il2cpp_exception = System.IntPtr.Zero;
-            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reconnect_Private_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, ref __il2cpp_exception);
+            var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reconnect_Private_Task_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __il2cpp_arg_array, out __il2cpp_exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             var __il2cpp_return_value1 = __il2cpp_return_value;
             return __il2cpp_return_value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(__il2cpp_return_value1);
@@ -500,7 +500,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 // The instance pointer given to a value-type method must point at the unboxed
                 // data, not at the box itself. Passing the box pointer would shift every field
                 // read by the header size.
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -513,7 +513,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -693,7 +693,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -706,7 +706,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -813,7 +813,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -826,7 +826,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -973,7 +973,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -986,7 +986,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1117,7 +1117,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1130,7 +1130,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1219,7 +1219,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1232,7 +1232,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1331,7 +1331,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __il2cpp_arg_array = (void**) System.IntPtr.Zero;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 
@@ -1344,7 +1344,7 @@ namespace Il2CppLeanCloud.LiveQuery.Internal
                 var __il2cpp_arg_array = stackalloc System.IntPtr[1];
                 __il2cpp_arg_array[0] = __il2cpp_arg__stateMachine;
                 var __il2cpp_exception = System.IntPtr.Zero;
-                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, ref __il2cpp_exception);
+                var __il2cpp_return_value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __il2cpp_arg_array, out __il2cpp_exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
 

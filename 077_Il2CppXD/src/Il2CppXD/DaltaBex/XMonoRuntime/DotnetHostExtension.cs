@@ -37,7 +37,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             args[5] = IL2CPP.ManagedStringToIl2Cpp(parameterDesc);
             // A static method, so the instance argument is IntPtr.Zero. The host itself goes first
             // in args as the extension's this parameter.
-            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateDelegate_Public_Static_TDelegate_IDotnetHost_String_String_String_String_String_0<TDelegate>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateDelegate_Public_Static_TDelegate_IDotnetHost_String_String_String_String_String_0<TDelegate>.Pointer, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned native delegate into the managed TDelegate wrapper.
             return IL2CPP.PointerToValueGeneric<TDelegate>(__result, false, true);
@@ -62,7 +62,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             args[2] = IL2CPP.ManagedStringToIl2Cpp(typeNameWithNamespace);
             args[3] = IL2CPP.ManagedStringToIl2Cpp(methodName);
             args[4] = IL2CPP.Il2CppObjectBaseToPtr(@delegate);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInternalCall_Public_Static_Void_IDotnetHost_String_String_String_Delegate_0, IntPtr.Zero, (void**)args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInternalCall_Public_Static_Void_IDotnetHost_String_String_String_Delegate_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -34,7 +34,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             // The method is looked up on the object's own class through its vtable, because this
             // slot is abstract. Calling the cached handle directly would reach the abstract
             // declaration and not the implementation.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFunctionPointer_Public_Abstract_Virtual_New_IntPtr_String_String_String_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFunctionPointer_Public_Abstract_Virtual_New_IntPtr_String_String_String_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native method returns a boxed IntPtr, so the pointer value is read from the
             // unboxed payload. A null result would be dereferenced here, so a non-null box is
@@ -62,7 +62,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(assemblyDirectory);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     
@@ -75,7 +75,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IntPtr __exception = default;
             // For a call with no arguments the argument array is null, not empty.
             IntPtr* __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     
@@ -92,7 +92,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(exc);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckException_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckException_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     
@@ -105,7 +105,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModule_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModule_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     
@@ -117,7 +117,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             IntPtr* __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GCCollect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GCCollect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     
@@ -134,7 +134,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             IntPtr* __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClrType_Public_Abstract_Virtual_New_ClrType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClrType_Public_Abstract_Virtual_New_ClrType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // ClrType is a value type, so it is unboxed and copied out of the returned box.
             return *(ClrType*) IL2CPP.il2cpp_object_unbox(__result);

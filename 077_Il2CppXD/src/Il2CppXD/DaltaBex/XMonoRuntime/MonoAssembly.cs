@@ -78,7 +78,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IntPtr __exception = default(IntPtr);
             IntPtr* __args = null;
             // GetImage is non-virtual and is invoked directly through its cached handle.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImage_Public_MonoImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImage_Public_MonoImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             IntPtr __intPtr = __result;
             MonoImage obj;
@@ -105,7 +105,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             IntPtr* __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     

@@ -29,7 +29,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(domainName);
 			// Static method, so the instance argument is IntPtr.Zero; the argument array holds one
 			// slot with the converted domain name.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_jit_init_Internal_Static_IntPtr_String_0, IntPtr.Zero, (void**)ptr, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_jit_init_Internal_Static_IntPtr_String_0, IntPtr.Zero, (void**)ptr, out value);
 			// A native exception is reported through value rather than thrown, so it must be
 			// checked before the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -47,7 +47,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		{
 			IntPtr value = default;
 			// No arguments, so null is passed in place of an argument array.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_get_root_domain_Internal_Static_IntPtr_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_get_root_domain_Internal_Static_IntPtr_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Returns the root domain handle as a raw pointer; nothing here checks it for zero.
 			return *(IntPtr*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -57,7 +57,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static int mono_gc_max_generation()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_max_generation_Internal_Static_Int32_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_max_generation_Internal_Static_Int32_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The boxed result is an Int32 and is read as int; reading it as a wider type would
 			// take bytes past the payload.
@@ -70,7 +70,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			IntPtr value = default;
 			// The return value is ignored because the native method returns void; only the
 			// exception slot matters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GCCollect_Public_Static_Void_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GCCollect_Public_Static_Void_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
 			// The native method returns void, so the result of the invoke is discarded.
-			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_config_parse_Internal_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_config_parse_Internal_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		[CallerCount(0)]
@@ -98,7 +98,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
 			// Same shape as mono_config_parse but resolved to the public wrapper method rather
 			// than the internal import.
-			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_ParseConfigFromFile_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_ParseConfigFromFile_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		//设置 mono 文件夹
@@ -114,7 +114,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			// Swapping the two folders would pass each path to the wrong parameter without any
 			// error here.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(configDir);
-			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_set_dirs_Internal_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_set_dirs_Internal_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		[CallerCount(0)]
@@ -127,7 +127,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(configDir);
 			// Calls the public wrapper; it takes the same two paths in the same order as
 			// mono_set_dirs.
-			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_SetDirs_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_SetDirs_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -136,7 +136,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static IntPtr mono_get_corlib()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_get_corlib_Internal_Static_IntPtr_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_get_corlib_Internal_Static_IntPtr_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Returns the core library handle as a raw pointer, unboxed from the native result.
 			return *(IntPtr*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -146,7 +146,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static long mono_gc_get_heap_size()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_get_heap_size_Internal_Static_Int64_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_get_heap_size_Internal_Static_Int64_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The heap size comes back boxed as Int64, so it is read as long.
 			return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -156,7 +156,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static long mono_gc_get_used_size()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_get_used_size_Internal_Static_Int64_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_gc_get_used_size_Internal_Static_Int64_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The used size is read the same way as the heap size, as a 64-bit value.
 			return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -166,7 +166,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static IntPtr mono_thread_info_current_unchecked()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_thread_info_current_unchecked_Internal_Static_IntPtr_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_mono_thread_info_current_unchecked_Internal_Static_IntPtr_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Returns the current thread info handle as a raw pointer; the native method name
 			// marks it as unchecked.
@@ -177,7 +177,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static long GetGcHeapSize()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GetGcHeapSize_Public_Static_Int64_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GetGcHeapSize_Public_Static_Int64_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Public wrapper for the heap size; the result is an Int64 unboxed into long.
 			return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -187,7 +187,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
 		public unsafe static long GetGcUsedHeapSize()
 		{
 			IntPtr value = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GetGcUsedHeapSize_Public_Static_Int64_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoDll.NativeMethodInfoPtr_GetGcUsedHeapSize_Public_Static_Int64_0, IntPtr.Zero, null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Public wrapper for the used heap size, read as a 64-bit value.
 			return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));

@@ -69,7 +69,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             // managed string is converted to a native string before the call.
             System.IntPtr* args = stackalloc System.IntPtr[1]{ IL2CPP.ManagedStringToIl2Cpp(domainName) };
             // A zero instance pointer is passed because the target method is static.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDomainJit_Public_Static_MonoDomain_String_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDomainJit_Public_Static_MonoDomain_String_0, System.IntPtr.Zero, (void**)args, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             System.IntPtr* args = stackalloc System.IntPtr[1]{ IL2CPP.ManagedStringToIl2Cpp(assemblyFile) };
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenAssembly_Public_MonoAssembly_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenAssembly_Public_MonoAssembly_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var il2cppReturn = ret;
             return il2cppReturn == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MonoAssembly>(il2cppReturn);
@@ -102,7 +102,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             System.IntPtr exception = default;
             // Null argument array, since the native method takes no parameters.
             System.IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -113,7 +113,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             System.IntPtr* args = default;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachThread_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachThread_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var il2cppReturn = ret;
             // The native call returns the IntPtr boxed, so it is unboxed and read; a zero return
@@ -128,7 +128,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             System.IntPtr exception = default;
             System.IntPtr* args = default;
             // Static call again: no instance pointer.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootDomain_Public_Static_MonoDomain_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootDomain_Public_Static_MonoDomain_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var il2cppReturn = ret;
             return il2cppReturn == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<MonoDomain>(il2cppReturn);

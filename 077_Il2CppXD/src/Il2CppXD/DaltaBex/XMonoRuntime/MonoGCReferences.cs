@@ -47,7 +47,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             // A null result is passed as a zero pointer; the native EndInvoke decides how to
             // handle it.
             System.IntPtr* args = stackalloc System.IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(result) };
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr il2cppReturn = ret;
             // The int result comes back boxed and is unboxed here.

@@ -71,7 +71,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
                 NativeMethodInfoPtr_WindowsRuntimeInit_Public_Static_Void_0,
                 IntPtr.Zero,
                 args,
-                ref exc
+                out exc
             );
             // Turns a native exception into a managed throw, so failures show up here rather than
             // being lost.

@@ -108,7 +108,7 @@ public partial class MonoHostPal
                 NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 _args,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

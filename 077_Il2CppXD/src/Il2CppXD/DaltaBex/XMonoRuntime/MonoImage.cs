@@ -39,7 +39,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
             // Argument slots follow the native parameter order, namespace first and class name
             // second; swapping them looks up the wrong class.
             System.IntPtr* args = stackalloc System.IntPtr[2]{ IL2CPP.ManagedStringToIl2Cpp(nameSpace), IL2CPP.ManagedStringToIl2Cpp(className) };
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClass_Public_MonoClass_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClass_Public_MonoClass_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var il2cppReturn = ret;
             // A class that is not found comes back as zero and is returned as null, not thrown.

@@ -32,7 +32,7 @@ namespace Il2CppXD.DaltaBex.XMonoRuntime
         {
             System.IntPtr exception = default;
             System.IntPtr* args = stackalloc System.IntPtr[1]{ IL2CPP.ManagedStringToIl2Cpp(message) };
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A failure inside the native constructor surfaces here as a managed exception,
             // leaving a half-built object behind.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -84,7 +84,7 @@ public class MonoMethod : Il2CppSystem.Object
 		nint exc = default(nint);
 		void** intPtr = null;
 		// An instance call with no arguments, so the argument array is null.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native runtime returns value results boxed; unboxing yields a pointer to the
 		// pointer-sized value.
@@ -101,7 +101,7 @@ public class MonoMethod : Il2CppSystem.Object
 		// The runtime expects an array of argument pointers, so the single pointer argument is
 		// wrapped in a one-element array held on the stack.
 		void** intPtr = (void**)(&intPtr2);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicInvokeAsStatic_Private_IntPtr_ptr_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicInvokeAsStatic_Private_IntPtr_ptr_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(nint*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -113,7 +113,7 @@ public class MonoMethod : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicInvokeAsStaticNoReturn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicInvokeAsStaticNoReturn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception is rethrown here as a managed exception; with no exception this call
 		// returns nothing.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

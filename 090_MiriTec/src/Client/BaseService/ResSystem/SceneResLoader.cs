@@ -18,6 +18,21 @@ namespace Client.BaseService.ResSystem
         private static void Register()
         {
             SceneResLoader sceneLoader = new SceneResLoader();
+            Loader = sceneLoader;
+        }
+
+        /// <summary>
+        /// Handles of loads this loader started and has not finished, for Cancel.
+        /// </summary>
+        private readonly System.Collections.Generic.List<int> _pending = new System.Collections.Generic.List<int>();
+
+        private Action<T> _Track<T>(Action<T> complete, int[] handle)
+        {
+            return result =>
+            {
+                _pending.Remove(handle[0]);
+                complete?.Invoke(result);
+            };
         }
 
         /// <summary>
@@ -25,7 +40,10 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public int InstantiateAsync(int type, int subType, int id, Action<GameObject> complete = null)
         {
-            return 0;
+            var handle = new int[1];
+            handle[0] = ScriptsRefactory.ResSystem.ResManager.LoadInstantiateGameObjectAsync(type, subType, id, _Track(complete, handle));
+            _pending.Add(handle[0]);
+            return handle[0];
         }
 
         /// <summary>
@@ -33,7 +51,10 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public int InstantiateAsync(string name, Action<GameObject> complete = null)
         {
-            return 0;
+            var handle = new int[1];
+            handle[0] = ScriptsRefactory.ResSystem.ResManager.LoadInstantiateGameObjectAsync(name, _Track(complete, handle));
+            _pending.Add(handle[0]);
+            return handle[0];
         }
 
         /// <summary>
@@ -41,7 +62,8 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public bool ReleaseInstance(UnityEngine.Object instance)
         {
-            return true;
+            GameObject go = instance as GameObject;
+            return go != null ? ScriptsRefactory.ResSystem.ResManager.UnLoadGameObject(go) : ScriptsRefactory.ResSystem.ResManager.UnLoadAsync(instance);
         }
 
         /// <summary>
@@ -49,12 +71,18 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public int LoadAsync<TObject>(int type, int subType, int id, Action<TObject> complete = null) where TObject : UnityEngine.Object
         {
-            return 0;
+            var handle = new int[1];
+            handle[0] = ScriptsRefactory.ResSystem.ResManager.LoadAssetAsync<TObject>(type, subType, id, _Track(complete, handle));
+            _pending.Add(handle[0]);
+            return handle[0];
         }
 
         public int LoadAsync<TObject>(string path, Action<TObject> complete = null) where TObject : UnityEngine.Object
         {
-            return 0;
+            var handle = new int[1];
+            handle[0] = ScriptsRefactory.ResSystem.ResManager.LoadAssetAsync<TObject>(path, _Track(complete, handle));
+            _pending.Add(handle[0]);
+            return handle[0];
         }
 
         /// <summary>
@@ -62,7 +90,7 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public bool UnloadAsync<TObject>(TObject asset) where TObject : UnityEngine.Object
         {
-            return true;
+            return ScriptsRefactory.ResSystem.ResManager.UnLoadAsync(asset);
         }
 
         /// <summary>
@@ -70,6 +98,9 @@ namespace Client.BaseService.ResSystem
         /// </summary>
         public void Cancel()
         {
+            foreach (int handle in _pending)
+                ScriptsRefactory.ResSystem.ResManager.Cancel(handle);
+            _pending.Clear();
         }
     } 
 }

@@ -54,41 +54,95 @@ namespace ScriptsRefactory.BaseService.ResSystem
 
         public void UnInit()
         {
+            nameDict.Clear();
+            bundleDict.Clear();
+            if (_resIndexDb != null)
+            {
+                if (MiriTec._R.ResIndex == _resIndexDb) MiriTec._R.ResIndex = null;
+                _resIndexDb.Close();
+                _resIndexDb = null;
+            }
         }
 
         public void Init()
         {
+            nameDict.Clear();
+            if (resInfoList != null)
+            {
+                foreach (var info in resInfoList)
+                {
+                    if (info != null) nameDict[info.key] = info;
+                }
+            }
+            InitResInfo(null);
+            if (ResManager.usingDB) ReInitResIndex(true, false);
         }
 
         public void Purge()
         {
+            _resIndexDb?.PurgeCache();
         }
 
         public void ReInitResIndex(bool usingDb, bool enableCache)
         {
+            if (usingDb)
+            {
+                if (_resIndexDb == null) _resIndexDb = new ResIndexDb();
+                _resIndexDb.SetCacheEnabled(enableCache);
+                MiriTec._R.ResIndex = _resIndexDb;
+            }
+            else if (_resIndexDb != null)
+            {
+                if (MiriTec._R.ResIndex == _resIndexDb) MiriTec._R.ResIndex = null;
+                _resIndexDb.Close();
+                _resIndexDb = null;
+            }
         }
 
         private ResInfo _GetInfo(int type, int subType, int id)
         {
-            return null;
+            return nameDict.TryGetValue(GetKey(type, subType, id), out ResInfo info) ? info : null;
         }
 
+        /// <summary>
+        /// type in the top 16 bits, subType in the next 16, id in the low 32.
+        /// </summary>
         public long GetKey(int type, int subType, int id)
         {
-            return default(long);
+            return ((long)(type & 0xFFFF) << 48) | ((long)(subType & 0xFFFF) << 32) | (uint)id;
         }
 
         public void InitResInfo(string[] variants)
         {
+            bundleDict.Clear();
+            if (variants == null || variants.Length == 0) return;
+            if (variantPaths != null)
+            {
+                foreach (var v in variantPaths)
+                {
+                    ResInfo info = v?.GetNameInfo(variants);
+                    if (info != null) nameDict[info.key] = info;
+                }
+            }
+            if (variantBundles != null)
+            {
+                foreach (var v in variantBundles)
+                    v?.AddTo(bundleDict, variants);
+            }
         }
 
         public void SetData(ResInfo[] infos, VariantLoadNameInfo[] variantPathInfo, VariantBundleInfo[] variantBundles)
         {
+            resInfoList = infos;
+            variantPaths = variantPathInfo;
+            this.variantBundles = variantBundles;
+            Init();
         }
 
         public (string path, string bundle) GetAssetAndBundlePath(string loadName)
         {
-            return default;
+            if (string.IsNullOrEmpty(loadName)) return (null, null);
+            return GetAssetAndBundlePath(ResInfo.GetStringHashCode(loadName));
         }
 
         /// <summary>
@@ -96,7 +150,15 @@ namespace ScriptsRefactory.BaseService.ResSystem
         /// </summary>
         public (string path, string bundle) GetAssetAndBundlePath(long keyhash)
         {
-            return default;
+            if (nameDict.TryGetValue(keyhash, out ResInfo info))
+                return (info.path, GetCorrectBundleName(info.bundle));
+            if (_resIndexDb != null)
+            {
+                var (path, bundle) = _resIndexDb.GetPathAndBundle(keyhash);
+                if (!string.IsNullOrEmpty(path))
+                    return (path, GetCorrectBundleName(bundle));
+            }
+            return (null, null);
         }
 
         /// <summary>
@@ -104,18 +166,18 @@ namespace ScriptsRefactory.BaseService.ResSystem
         /// </summary>
         public void GetInfo(string loadName, out string bundleName, out string loadPath)
         {
-            bundleName = default(string);
-            loadPath = default(string);
+            (loadPath, bundleName) = GetAssetAndBundlePath(loadName);
         }
 
         public string GetCorrectBundleName(string bundleName)
         {
-            return null;
+            if (bundleName == null) return null;
+            return bundleDict.TryGetValue(bundleName, out string variant) ? variant : bundleName;
         }
 
         public bool Exist(string name)
         {
-            return false;
+            return GetAssetAndBundlePath(name).path != null;
         }
 
         [Serializable]
@@ -129,7 +191,7 @@ namespace ScriptsRefactory.BaseService.ResSystem
 
             public override string ToString()
             {
-                return null;
+                return ZString.Format("{0}:{1}@{2}", key, path, bundle);
             }
 
             /// <summary>
@@ -137,7 +199,7 @@ namespace ScriptsRefactory.BaseService.ResSystem
             /// </summary>
             public static long GetStringHashCode(string s)
             {
-                return default(long);
+                return StringHash.Fnv1a64(s);
             }
         }
 
@@ -155,6 +217,14 @@ namespace ScriptsRefactory.BaseService.ResSystem
             /// </summary>
             public ResInfo GetNameInfo(string[] variant)
             {
+                foreach (string v in variant)
+                {
+                    foreach (var p in VariantLoadPaths)
+                    {
+                        if (p.Variant == v)
+                            return new ResInfo { key = ResInfo.GetStringHashCode(LoadName), path = p.LoadPath, bundle = BundleName };
+                    }
+                }
                 return null;
             }
         }
@@ -176,6 +246,14 @@ namespace ScriptsRefactory.BaseService.ResSystem
 
             public void AddTo(Dictionary<string, string> map, string[] vs)
             {
+                foreach (string v in vs)
+                {
+                    if (Variants.Contains(v))
+                    {
+                        map[BundleName] = BundleName + "." + v;
+                        return;
+                    }
+                }
             }
         }
     }

@@ -17,16 +17,23 @@ namespace ScriptsRefactory.BaseService.ResSystem
 
         public bool ResIsPrefabWrapper(int type, int subType)
         {
-            return default(bool);
+            if (_prefabWrappersIndex == null) Init();
+            return _prefabWrappersIndex.Contains(_ToKey(type, subType));
         }
 
         private static long _ToKey(int type, int subType)
         {
-            return default(long);
+            return ((long)type << 32) | (uint)subType;
         }
 
         public void Init()
         {
+            _prefabWrappersIndex = new HashSet<long>();
+            if (prefabWrappersList == null) return;
+            foreach (var info in prefabWrappersList)
+            {
+                if (info != null) _prefabWrappersIndex.Add(_ToKey(info.type, info.subType));
+            }
         }
 
         [Serializable]

@@ -12,6 +12,9 @@ namespace ScriptsRefactory.BaseService.Utility
 
         public static void OnObjectDisposed(_ReusableObjectBase obj)
         {
+            if (obj == null || !_observers.TryGetValue(obj, out var observers)) return;
+            _observers.Remove(obj);
+            foreach (var observer in observers) observer.OnObjectDisposed();
         }
     }
 }

@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher.HotFix;
 using HotFix;
-using QualityBase;
-using QualityBase.HotFixSupport;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Networking;
@@ -599,7 +597,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
             yield return LoadVersion(false);
 
             //是否有必要远程下载
-            var needDownLoadBase = _localGameVersion == _baseGameVersion;
+            var needDownLoadBase = GameVersion.Compare(_localGameVersion, _baseGameVersion) == 0;
 
             Debug.Log($"CheckGameVersion底包状态 ： {needDownLoadBase}");
 
@@ -1027,8 +1025,8 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                                 // 新增文件
                                 var dllPatchInfo = new PatchInfo
                                 {
-                                    md5 = remotePar.First(),
-                                    fileName = remotePar.Last(),
+                                    md5 = remotePar.Last(),
+                                    fileName = remotePar.First(),
                                     Resolve = true,
                                     AssetOperationClassName = "HotFixDlls",
                                     ControlAssemblyVersion = true,
@@ -1049,8 +1047,8 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                             // 新增文件
                             var dllPatchInfo = new PatchInfo
                             {
-                                md5 = matchedPatchPar.First(),
-                                fileName = matchedPatchPar.Last(),
+                                md5 = matchedPatchPar.Last(),
+                                fileName = matchedPatchPar.First(),
                                 Resolve = true,
                                 AssetOperationClassName = "HotFixDlls",
                                 ControlAssemblyVersion = true,
@@ -1090,7 +1088,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
                 if (!ParseTargetPatchIndex(sourceConfig, FileConstants.oldKey, out Dictionary<string, PatchInfo> patchInfos)) return null;
 
-                if (!ParseTargetPatchIndex(remoteConfig, FileConstants.resKey, out var _prePatchInfosDict, true)) return null;
+                if (!ParseTargetPatchIndex(remoteConfig, FileConstants.resKey, out _prePatchInfosDict, true)) return null;
 
                 foreach (var patchInfo in _prePatchInfosDict)
                 {

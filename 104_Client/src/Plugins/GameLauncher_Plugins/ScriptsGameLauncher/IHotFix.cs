@@ -9,6 +9,17 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
     {
         public bool success;
         public string msg;
+
+        /// <summary>
+        /// error and msg are joined into msg when both are given.
+        /// </summary>
+        public TaskResult(bool success, string error = null, string msg = null)
+        {
+            this.success = success;
+            this.msg = string.IsNullOrEmpty(msg) ? error : string.IsNullOrEmpty(error) ? msg : $"{msg}: {error}";
+        }
+
+        public bool IsSuccess => success;
     }
     public interface IHotFix
     {

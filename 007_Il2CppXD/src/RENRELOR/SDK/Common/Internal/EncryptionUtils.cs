@@ -58,7 +58,7 @@ public abstract class EncryptionUtils : Il2CppSystem.Object
 		return Encoding.UTF8.GetString(plainText);
 	}
 
-	private static Il2CppStructArray<byte> GetAesKey(string key)
+	private static byte[] GetAesKey(string key)
 	{
 		// The same password and fixed salt always yield the same 32-byte AES-256 key.
 		using var kdf = new Rfc2898DeriveBytes(password: key, salt: Encoding.UTF8.GetBytes("<SALT_PLACEHOLDER>"));

@@ -28,7 +28,7 @@ public class DetailAllResponse : BaseResponse
 	public unsafe Il2CppSystem.Collections.Generic.List<XDGAnnouncement> Announcements
 	{
 		[CallerCount(9)]
-		[CachedScanResults(RefRangeStart = 56433L, RefRangeEnd = 56442L, XrefRangeStart = 56433L, XrefRangeEnd = 56442L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 56433, RefRangeEnd = 56442, XrefRangeStart = 56433, XrefRangeEnd = 56442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -42,7 +42,7 @@ public class DetailAllResponse : BaseResponse
 			return (result == nint.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<XDGAnnouncement>>(result);
 		}
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 56443L, RefRangeEnd = 56445L, XrefRangeStart = 56443L, XrefRangeEnd = 56445L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 56443, RefRangeEnd = 56445, XrefRangeStart = 56443, XrefRangeEnd = 56445, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -55,7 +55,7 @@ public class DetailAllResponse : BaseResponse
 	}
 
 	[CallerCount(410)]
-	[CachedScanResults(RefRangeStart = 47984L, RefRangeEnd = 48394L, XrefRangeStart = 47984L, XrefRangeEnd = 48394L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 47984, RefRangeEnd = 48394, XrefRangeStart = 47984, XrefRangeEnd = 48394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe DetailAllResponse()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetailAllResponse>.NativeClassPtr))
 	{

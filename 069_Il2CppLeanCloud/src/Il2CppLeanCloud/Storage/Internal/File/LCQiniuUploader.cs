@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppLeanCloud.Storage.Internal.File
 {
-    using Http;
+    using Il2CppLeanCloud.Common;
     using Il2CppLeanCloud.Storage.Internal;
 
     /// <summary>
@@ -145,7 +145,7 @@ namespace Il2CppLeanCloud.Storage.Internal.File
                 // Etags are joined in the order the blocks were sent, so the digest depends on
                 // that order; with no blocks the digest is taken over an empty string.
                 foreach (QiniuPart part in parts)
-                    stringBuilder.Append(part.etag);
+                    stringBuilder.Append(part.ETag);
                 string body = LCUtils.Base64UrlSafeEncode(LCUtils.MD5(stringBuilder.ToString()));
 
                 // The completion request sends the full stream length and the encoded key, so the

@@ -48,11 +48,11 @@ namespace FenroVio.TapDB.Standalone.Internal
                 // The body is re-sent as UTF-8 text under the original media type, so a non-text
                 // body would be re-encoded.
                 newRequest.Content = new StringContent(originalRequest.Content.ReadAsStringAsync().Result, Encoding.UTF8, originalRequest.Content.Headers.ContentType.MediaType);
-                // Request headers are copied only when a body exists.
-                foreach (KeyValuePair<string, IEnumerable<string>> header in originalRequest.Headers)
-                {
-                    newRequest.Headers.Add(header.Key, header.Value);
-                }
+            }
+            // Request headers are copied with or without a body.
+            foreach (KeyValuePair<string, IEnumerable<string>> header in originalRequest.Headers)
+            {
+                newRequest.Headers.Add(header.Key, header.Value);
             }
             return newRequest;
         }

@@ -20,7 +20,7 @@ public abstract class Codec : global::Il2CppSystem.Object
         global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
         System.IntPtr intPtr2 = default(global::System.IntPtr);
-        System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)intPtr, ref intPtr2);
+        System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Encode_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)intPtr, out intPtr2);
         // Native exceptions are rethrown before the result is converted, so no string is returned
         // on failure.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -35,7 +35,7 @@ public abstract class Codec : global::Il2CppSystem.Object
         global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
         System.IntPtr intPtr2 = default(global::System.IntPtr);
-        System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Decode_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)intPtr, ref intPtr2);
+        System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Decode_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)intPtr, out intPtr2);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
     }
@@ -89,7 +89,7 @@ public abstract class Codec : global::Il2CppSystem.Object
         // null.
         System.IntPtr intPtr = default(global::System.IntPtr);
 
-        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMacAddress_Private_Static_String_0, global::System.IntPtr.Zero, (void**)null, ref intPtr);
+        global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMacAddress_Private_Static_String_0, global::System.IntPtr.Zero, (void**)null, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
     }

@@ -47,7 +47,7 @@ public class DeviceInfo : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         // Static method, so the instance argument is IntPtr.Zero and no argument array is passed.
-        IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Public_Static_String_0, IntPtr.Zero, (void**)null, ref exc);
+        IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Public_Static_String_0, IntPtr.Zero, (void**)null, out exc);
 		// Converts a native exception reported through exc into a managed one; it must run before
 		// the return value is used, since that value is not meaningful after a failure.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ public class DeviceInfo : Il2CppSystem.Object
     public static unsafe IntPtr GetCurrentProcess()
     {
         IntPtr exc = IntPtr.Zero;
-        var returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcess_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        var returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcess_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns a boxed IntPtr; unboxing yields a pointer to the raw value,
 		// which is copied out before the box can be collected.
@@ -71,7 +71,7 @@ public class DeviceInfo : Il2CppSystem.Object
     public static unsafe Il2CppSystem.DateTime GetProcessStartTime()
     {
         IntPtr exc = IntPtr.Zero;
-        var returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProcessStartTime_Private_Static_DateTime_0, IntPtr.Zero, (void**)null, ref exc);
+        var returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProcessStartTime_Private_Static_DateTime_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same boxing rule as GetCurrentProcess: the DateTime struct is read by value from the
 		// unboxed storage.
@@ -83,7 +83,7 @@ public class DeviceInfo : Il2CppSystem.Object
     public static unsafe string GetLaunchUniqueID()
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLaunchUniqueID_Public_Static_String_0, IntPtr.Zero, (void**)null, ref exc);
+        IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLaunchUniqueID_Public_Static_String_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(returnObject);
     }
@@ -97,7 +97,7 @@ public class DeviceInfo : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(data);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_toMd5_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr returnObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_toMd5_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(returnObject);
     }
@@ -107,7 +107,7 @@ public class DeviceInfo : Il2CppSystem.Object
     public unsafe DeviceInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppFenroVio.TapDB.Standalone.Internal.DeviceInfo>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

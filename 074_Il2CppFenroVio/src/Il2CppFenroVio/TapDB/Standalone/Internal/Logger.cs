@@ -43,7 +43,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 // A bool return comes back boxed, so the result is unboxed before it is read.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // Turns a native exception reported through exc into a managed throw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -59,7 +59,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
             // native object pointer.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(log);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Debug_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Debug_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -70,7 +70,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(log);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Error_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -82,7 +82,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
         public unsafe Logger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Logger>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

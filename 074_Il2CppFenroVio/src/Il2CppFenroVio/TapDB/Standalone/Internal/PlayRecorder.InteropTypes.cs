@@ -90,7 +90,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
             // result is not used.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception reported through exc is thrown again here as a managed exception,
             // so a failure inside Start reaches the caller.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -104,7 +104,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
             IntPtr exc = default;
             // Stop runs on the native side, and any native exception comes back through exc in the
             // same way as for Start.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -113,7 +113,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
         public PlayRecorder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayRecorder>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -183,7 +183,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
             public __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -206,7 +206,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(k);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(v);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__3_0_Internal_Object_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__3_0_Internal_Object_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 // A zero return value comes back as null. Anything else is wrapped as a plain
@@ -317,7 +317,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
                 // The state machine is a value type held in a box, so the box is unboxed to pass a
                 // pointer to its field data as the instance; MoveNext then runs against and
                 // updates that boxed copy.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -333,7 +333,7 @@ namespace Il2CppFenroVio.TapDB.Standalone.Internal
                 IntPtr exc = default;
                 // Like MoveNext, this passes the unboxed data pointer as the instance, because the
                 // native method belongs to a value type.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

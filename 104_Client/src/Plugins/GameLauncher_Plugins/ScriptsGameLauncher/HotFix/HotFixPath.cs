@@ -7,7 +7,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher.HotFix
         /// </summary>
         static string GetPersistent(string str)
         {
-            return null;
+            return $"{UnityEngine.Application.persistentDataPath}/HotFix/{str}";
         }
 
         /// <summary>
@@ -33,17 +33,17 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher.HotFix
         /// </summary>
         public static string _defaultLocalResHotFixConfigPath
         {
-            get { return null; }
+            get { return $"{UnityEngine.Application.streamingAssetsPath}/Assemblies/LocalResHotFixConfig.bin"; }
         }
 
         public static string _defaultLocalDllHotFixConfigPath
         {
-            get { return null; }
+            get { return $"{UnityEngine.Application.streamingAssetsPath}/Assemblies/LocalDllHotFixConfig.bin"; }
         }
 
         public static string _defaultLocalVersionPath
         {
-            get { return null; }
+            get { return $"{UnityEngine.Application.streamingAssetsPath}/Assemblies/GameVersion.bytes"; }
         }
     }
 }

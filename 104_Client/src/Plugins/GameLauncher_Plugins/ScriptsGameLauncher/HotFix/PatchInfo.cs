@@ -2,12 +2,30 @@ using System.Text;
 
 namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher.HotFix
 {
+    [System.Serializable]
     public class PatchInfo
     {
         public string file;
         public string path;
         public string md5;
         public long size;
+
+        // Update-list fields: the bundle the file belongs to, how it is applied and by whom.
+        public string BundleName;
+        public string AesKey;
+        public bool Resolve;
+        public string AssetOperationClassName;
+        public bool ControlAssemblyVersion;
+        public string ProvideToMethodClassName;
+        public bool SchemaUpdate;
+
+        public string fileName { get => file; set => file = value; }
+        public string Md5 { get => md5; set => md5 = value; }
+        public long Size { get => size; set => size = value; }
+
+        public PatchInfo()
+        {
+        }
 
         public PatchInfo(string file, string md5, long size, string path = null)
         {

@@ -41,7 +41,7 @@ public class AliyunTrack : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The constructor is an instance call, so the new object's pointer is passed as the
             // target. No arguments follow.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Turns a native exception into a managed throw. Without this check a failed
             // constructor would go unnoticed, and a half-built wrapper would be returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -126,7 +126,7 @@ public class AliyunTrack : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // Value-type methods expect a pointer to the struct data, not to the box. Unboxing
             // yields that data pointer, so MoveNext advances the boxed copy.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             // An exception thrown inside MoveNext reaches the caller here. Normally the async
             // builder catches such exceptions and stores them on the task.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -143,7 +143,7 @@ public class AliyunTrack : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Invoked on the unboxed data, the same as MoveNext. Passing the box itself would make
             // the method write to the wrong address.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1251,7 +1251,7 @@ public class AliyunTrack : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(extraData);
         // Static method, so the target object is null. The only argument is the dictionary
         // pointer.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgreementMapExtra2TrackInfo_Internal_Static_String_Dictionary_2_String_Object_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgreementMapExtra2TrackInfo_Internal_Static_String_Dictionary_2_String_Object_0, (IntPtr)null, (void**)ptr, out ex);
         // Checked before the result is read. When an exception is raised, the result pointer
         // carries no meaningful value.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -1271,7 +1271,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(extras);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgreementSign_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgreementSign_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1286,7 +1286,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(eventName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAgreementModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAgreementModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         // Null is returned when the native method yields no dictionary, so callers must check
@@ -1309,7 +1309,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyShowCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyShowCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The Int32 result comes back boxed. Unboxing gives a pointer to the 4-byte value,
             // which is read directly.
@@ -1324,7 +1324,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifySendCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifySendCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1337,7 +1337,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyResponseCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyResponseCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1350,7 +1350,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmailSendCodeCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmailSendCodeCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1363,7 +1363,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmailCodeVerifyCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmailCodeVerifyCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1376,7 +1376,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CaptchaCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CaptchaCount_Internal_Static_get_Int32_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1389,7 +1389,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CaptchaStartTime_Internal_Static_get_DateTime_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CaptchaStartTime_Internal_Static_get_DateTime_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The DateTime comes back boxed and is read by value, so later changes to the native
             // field do not affect the copy.
@@ -1406,7 +1406,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void ResetPhoneLoginData()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPhoneLoginData_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPhoneLoginData_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1418,7 +1418,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void ResetEmailLoginData()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetEmailLoginData_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetEmailLoginData_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1431,7 +1431,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginTrackPhoneData()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginTrackPhoneData_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginTrackPhoneData_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1440,7 +1440,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginTrackEmailData()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginTrackEmailData_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginTrackEmailData_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1459,7 +1459,7 @@ public class AliyunTrack : Il2CppSystem.Object
         // A null userLoginTypeString becomes a zero pointer. The native method decides what that
         // means.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(userLoginTypeString);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginStart_Internal_Static_Void_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginStart_Internal_Static_Void_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1470,7 +1470,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginRiskSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginRiskSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1479,7 +1479,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginEnableAuthorizeTrack()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableAuthorizeTrack_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableAuthorizeTrack_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1488,7 +1488,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginEnableSDKLoginTrack()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableSDKLoginTrack_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableSDKLoginTrack_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1497,7 +1497,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginEnableSlientAuthorize()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableSlientAuthorize_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginEnableSlientAuthorize_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1506,7 +1506,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginOpenMobilePanel()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginOpenMobilePanel_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginOpenMobilePanel_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1515,7 +1515,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginOpenEmailPanel()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginOpenEmailPanel_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginOpenEmailPanel_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1529,7 +1529,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(from);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCaptchaStart_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCaptchaStart_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1544,7 +1544,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(from);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCaptchaSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCaptchaSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1553,7 +1553,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginMobileVerifyCodeInput()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeInput_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeInput_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1562,7 +1562,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginMobileVerifyCodeSendSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeSendSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeSendSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1571,7 +1571,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginMobileVerifyCodeSendFail()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeSendFail_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodeSendFail_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1580,7 +1580,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginMobileVerifyCodePassSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodePassSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodePassSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1591,7 +1591,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodePassFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginMobileVerifyCodePassFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1604,7 +1604,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginAuthorize()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorize_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorize_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1613,7 +1613,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginAuthorizeSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorizeSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorizeSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1628,7 +1628,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorizeFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginAuthorizeFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1637,7 +1637,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginPreSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginPreSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginPreSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1648,7 +1648,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginPreFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginPreFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1657,7 +1657,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void LoginSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1668,7 +1668,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginFail_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1679,7 +1679,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginLogout_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoginLogout_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1692,7 +1692,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void ResetLoginData()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLoginData_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLoginData_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1710,7 +1710,7 @@ public class AliyunTrack : Il2CppSystem.Object
         // The second argument is always sent, even when left at its default. The native method
         // therefore receives an empty string, not a zero pointer.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(userLoginTypeString);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoginModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLoginModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         if (intPtr2 == (IntPtr)0)
@@ -1731,7 +1731,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(input);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMD5_Public_Static_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMD5_Public_Static_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -1747,7 +1747,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PaymentEventSessionId_Public_Static_get_String_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PaymentEventSessionId_Public_Static_get_String_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -1771,7 +1771,7 @@ public class AliyunTrack : Il2CppSystem.Object
         // A null type or channel becomes a zero pointer, not an empty string.
         ptr[3] = IL2CPP.ManagedStringToIl2Cpp(type);
         ptr[4] = IL2CPP.ManagedStringToIl2Cpp(channel);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentStart_Internal_Static_Void_String_String_String_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentStart_Internal_Static_Void_String_String_String_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1780,7 +1780,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void PaymentCallPage()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentCallPage_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentCallPage_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1789,7 +1789,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void PaymentDone()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentDone_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentDone_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1803,7 +1803,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentFailed_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PaymentFailed_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1812,7 +1812,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void CreateOrder()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrder_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrder_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1821,7 +1821,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void CreateOrderSuccess()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrderSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrderSuccess_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1836,7 +1836,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(orderId);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceiveSteamOrder_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceiveSteamOrder_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1847,7 +1847,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(orderId);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportOrder_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportOrder_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1858,7 +1858,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(orderId);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportOrderSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportOrderSuccess_Internal_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -1873,7 +1873,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(eventName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPaymentModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPaymentModuleCommonProperties_Private_Static_Dictionary_2_String_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         if (intPtr2 == (IntPtr)0)
@@ -1894,7 +1894,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstOpenTimestamp_Private_Static_get_String_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstOpenTimestamp_Private_Static_get_String_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -1905,7 +1905,7 @@ public class AliyunTrack : Il2CppSystem.Object
             IntPtr ex = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstOpenTimestamp_Private_Static_set_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstOpenTimestamp_Private_Static_set_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }
@@ -1920,7 +1920,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UtcTime_Private_Static_get_DateTime_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UtcTime_Private_Static_get_DateTime_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(DateTime*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -1936,7 +1936,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Private_Static_get_Dictionary_2_String_Object_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Private_Static_get_Dictionary_2_String_Object_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             IntPtr intPtr2 = intPtr;
             if (intPtr2 == (IntPtr)0)
@@ -1958,7 +1958,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackUrl_Public_Static_get_String_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackUrl_Public_Static_get_String_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -1975,7 +1975,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentSessionUUId_Public_Static_get_String_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentSessionUUId_Public_Static_get_String_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -1986,7 +1986,7 @@ public class AliyunTrack : Il2CppSystem.Object
             IntPtr ex = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentSessionUUId_Private_Static_set_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentSessionUUId_Private_Static_set_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }
@@ -1999,7 +1999,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe long GetUtcTimeStamp()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUtcTimeStamp_Private_Static_Int64_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUtcTimeStamp_Private_Static_Int64_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(long*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -2013,7 +2013,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe string GetNewEventSessionId()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewEventSessionId_Internal_Static_String_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewEventSessionId_Internal_Static_String_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -2027,7 +2027,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void Init()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Internal_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Internal_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2039,7 +2039,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void CheckFirstOpen()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckFirstOpen_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckFirstOpen_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2052,7 +2052,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe DirectoryInfo GetRootFolderInfo()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootFolderInfo_Private_Static_DirectoryInfo_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootFolderInfo_Private_Static_DirectoryInfo_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         if (intPtr2 == (IntPtr)0)
@@ -2072,7 +2072,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(createTimeCurrentStr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecordFirstOpen_Private_Static_Void_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecordFirstOpen_Private_Static_Void_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2087,7 +2087,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(eventSessionId);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(eventName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogId_Private_Static_String_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogId_Private_Static_String_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -2100,7 +2100,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe bool SignedAgreementValid()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SignedAgreementValid_Private_Static_Boolean_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SignedAgreementValid_Private_Static_Boolean_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -2110,7 +2110,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void RefreshPresetPropertiesAsync()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPresetPropertiesAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPresetPropertiesAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2119,7 +2119,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void RefreshStaticPresetProperties()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshStaticPresetProperties_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshStaticPresetProperties_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2131,7 +2131,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe string GetPlatform()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlatform_Public_Static_String_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlatform_Public_Static_String_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -2141,7 +2141,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void RefreshDeviceInfos()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDeviceInfos_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDeviceInfos_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2150,7 +2150,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void RefreshCommonPropertiesAsync()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCommonPropertiesAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCommonPropertiesAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2167,7 +2167,7 @@ public class AliyunTrack : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(eventName);
         // A null contents becomes a zero pointer, which the native method must handle.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(contents);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogEventAsync_Internal_Static_Void_String_Dictionary_2_String_String_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogEventAsync_Internal_Static_Void_String_Dictionary_2_String_String_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2180,7 +2180,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe Task SendTrackInfo()
     {
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendTrackInfo_Private_Static_Task_0, (IntPtr)null, (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendTrackInfo_Private_Static_Task_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         if (intPtr2 == (IntPtr)0)
@@ -2199,7 +2199,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void TrackAsync()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrackAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrackAsync_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2213,7 +2213,7 @@ public class AliyunTrack : Il2CppSystem.Object
         IntPtr ex = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(requestContent);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessContents_Private_Static_Void_AliyunTrackRequest_0, (IntPtr)null, (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessContents_Private_Static_Void_AliyunTrackRequest_0, (IntPtr)null, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2222,7 +2222,7 @@ public class AliyunTrack : Il2CppSystem.Object
     public static unsafe void DebugContentsInfo()
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugContentsInfo_Private_Static_Void_0, (IntPtr)null, (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugContentsInfo_Private_Static_Void_0, (IntPtr)null, (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -2236,7 +2236,7 @@ public class AliyunTrack : Il2CppSystem.Object
         get
         {
             IntPtr ex = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIdInDB_Private_Static_get_String_0, (IntPtr)null, (void**)null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIdInDB_Private_Static_get_String_0, (IntPtr)null, (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -2252,7 +2252,7 @@ public class AliyunTrack : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AliyunTrack>.NativeClassPtr))
     {
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -72,7 +72,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 			IntPtr exception = IntPtr.Zero;
 			// The receiver is zero because the target is static. The IntPtr result comes back
 			// boxed as a native object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetWindowHandle_Private_Static_IntPtr_0, IntPtr.Zero, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetWindowHandle_Private_Static_IntPtr_0, IntPtr.Zero, null, out exception);
 			// Must run before the unbox: on failure the result may not be a valid boxed value, and
 			// this turns the native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 		public unsafe static int GetForegroundWindow()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetForegroundWindow_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetForegroundWindow_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native side reports the foreground window as a 32-bit int, not an IntPtr.
 			// Compare it with GetWindowHandle only after the same narrowing.
@@ -98,7 +98,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 		public unsafe static int GetCurrentThreadId()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetCurrentThreadId_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_GetCurrentThreadId_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -110,7 +110,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 			IntPtr exception = IntPtr.Zero;
 			// Static call with no arguments. Any native failure surfaces only through the
 			// exception check that follows.
-			IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_ForceWindowIntoForeground_Internal_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr_ForceWindowIntoForeground_Internal_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -120,7 +120,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 		{
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(User32.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -177,7 +177,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(result);
-				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(User32.EnumThreadDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(User32.EnumThreadDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
 			}
@@ -237,7 +237,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 			{
 				IntPtr exception = IntPtr.Zero;
 				void** args = null;
-				IL2CPP.il2cpp_runtime_invoke(User32.GetWindowHandleClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(User32.GetWindowHandleClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

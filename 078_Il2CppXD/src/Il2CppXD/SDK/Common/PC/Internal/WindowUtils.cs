@@ -33,7 +33,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 			IntPtr exception = IntPtr.Zero;
 			// Static call with no receiver and no arguments. All of the window logic runs on the
 			// native side.
-			IL2CPP.il2cpp_runtime_invoke(WindowUtils.NativeMethodInfoPtr_BringToFront_Internal_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(WindowUtils.NativeMethodInfoPtr_BringToFront_Internal_Static_Void_0, IntPtr.Zero, null, out exception);
 			// Rethrows any native failure as a managed exception, so a failed bring-to-front is
 			// not silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,7 +45,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 		{
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(WindowUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(WindowUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -1,0 +1,43 @@
+using System;
+
+namespace RENRELOR.BaseFramework.Core
+{
+    /// <summary>
+    /// Sends net messages to the peers. A client alone (no session) delivers them to its own handlers.
+    /// </summary>
+    public static class XDNetworkManager
+    {
+        public static bool IsServer;
+
+        public static event Action<object> onBroadcast;
+
+        public static void BroadcastNetMessage<T>(Action<T> init) where T : new()
+        {
+            var msg = new T();
+            init?.Invoke(msg);
+            onBroadcast?.Invoke(msg);
+        }
+    }
+}
+
+namespace RENRELOR.BaseFramework.Core.NetMessages
+{
+    /// <summary>
+    /// Broadcast message; only the weather change is sent by the timeline.
+    /// </summary>
+    public class BroadMessages
+    {
+        public string type;
+        public int month;
+        public int day;
+        public int hour;
+
+        public void Init_ChangeWeather(int month, int day, int hour)
+        {
+            type = "ChangeWeather";
+            this.month = month;
+            this.day = day;
+            this.hour = hour;
+        }
+    }
+}

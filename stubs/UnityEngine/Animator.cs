@@ -1,0 +1,30 @@
+// Stand-in for UnityEngine.Animator (no animation is evaluated): parameters are kept and read back.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
+
+        public Animator() { }
+
+        public Animator(IntPtr pointer) : base(pointer) { }
+
+        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+        public float speed { get; set; } = 1f;
+
+        public void SetBool(string name, bool value) => m_Parameters[name] = value;
+        public bool GetBool(string name) => m_Parameters.TryGetValue(name, out var v) && v is bool b && b;
+        public void SetInteger(string name, int value) => m_Parameters[name] = value;
+        public int GetInteger(string name) => m_Parameters.TryGetValue(name, out var v) && v is int i ? i : 0;
+        public void SetFloat(string name, float value) => m_Parameters[name] = value;
+        public float GetFloat(string name) => m_Parameters.TryGetValue(name, out var v) && v is float f ? f : 0f;
+        public void SetTrigger(string name) => m_Parameters[name] = true;
+        public void ResetTrigger(string name) => m_Parameters.Remove(name);
+        public void Play(string stateName) { }
+        public void Play(string stateName, int layer) { }
+        public void Play(string stateName, int layer, float normalizedTime) { }
+    }
+}

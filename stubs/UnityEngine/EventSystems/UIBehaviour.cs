@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.EventSystems.UIBehaviour, the base of the UI components.
+using System;
+
+namespace UnityEngine.EventSystems
+{
+    public abstract class UIBehaviour : MonoBehaviour
+    {
+        protected UIBehaviour() { }
+
+        protected UIBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool IsActive() => isActiveAndEnabled;
+    }
+}

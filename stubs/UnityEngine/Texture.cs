@@ -1,0 +1,27 @@
+// Stand-in for UnityEngine.Texture and UnityEngine.ComputeBuffer, as far as Shader's global setters need them (nothing is uploaded to a GPU).
+using System;
+
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+        public Texture() { }
+
+        public Texture(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ComputeBuffer : IDisposable
+    {
+        public ComputeBuffer(int count, int stride)
+        {
+            this.count = count;
+            this.stride = stride;
+        }
+
+        public int count { get; }
+        public int stride { get; }
+
+        public void Release() { }
+        public void Dispose() => Release();
+    }
+}
