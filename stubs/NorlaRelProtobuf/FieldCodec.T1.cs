@@ -8,5 +8,12 @@ namespace NorlaRel.Google.Protobuf
         public FieldCodec(IntPtr pointer) : base(pointer)
         {
         }
+
+        public sealed class ValuesMerger : Il2CppSystem.MulticastDelegate
+        {
+            public ValuesMerger(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

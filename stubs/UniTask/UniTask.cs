@@ -103,9 +103,10 @@ namespace Cysharp.Threading.Tasks
         /// <summary>Runs to completion on its own; an exception is logged, as UniTask reports unobserved ones.</summary>
         public void Forget()
         {
-            promise?.OnCompleted(() =>
+            UniTaskPromise<bool> p = promise;
+            p?.OnCompleted(() =>
             {
-                if (promise.Error != null) UnityEngine.Debug.LogException(promise.Error);
+                if (p.Error != null) UnityEngine.Debug.LogException(p.Error);
             });
         }
 

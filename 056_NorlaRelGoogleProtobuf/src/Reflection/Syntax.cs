@@ -14,7 +14,7 @@ namespace NorlaRel.Google.Protobuf.Reflection;
 /// <summary>
 /// Numbers must match the native enum exactly, since values cross into native code unchanged.
 /// </summary>
-[OriginalName("LC.Google.Protobuf.dll", "LC.Google.Protobuf.Reflection", "Syntax")]
+[Il2CppInterop.Common.Attributes.OriginalName("LC.Google.Protobuf.dll", "LC.Google.Protobuf.Reflection", "Syntax")]
 public enum Syntax
 {
 	Proto2 = 0,

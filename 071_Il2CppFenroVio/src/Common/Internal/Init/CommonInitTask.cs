@@ -53,7 +53,7 @@ public class CommonInitTask : Il2CppSystem.Object
 
     [CallerCount(2016)]
     [CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public CommonInitTask()
+    public unsafe CommonInitTask()
         : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonInitTask>.NativeClassPtr))
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
