@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.Timeline;
-using TrackBindingType = UnityEngine.Timeline.TrackBindingTypeAttribute;
-using TrackClipType = UnityEngine.Timeline.TrackClipTypeAttribute;
 using UnityEngine.Playables;
 using RENRELOR.BaseFramework;
 namespace CustomTimeline

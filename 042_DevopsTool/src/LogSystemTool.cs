@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Networking;
-using RENRAZO.AppBase;
 
 public class LogSystemTool
 {

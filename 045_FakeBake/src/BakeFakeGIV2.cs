@@ -19,6 +19,51 @@ public class BakeFakeGIV2
 
     private BakeFakeGI _fakeGI;
 
+    public void Init(ComputeShader calculateCS)
+    {
+        Instance = this;
+        CalculateCS = calculateCS;
+        _fakeGI = new BakeFakeGI();
+        _fakeGI.Init();
+        _fakeGI.SetVoxelNum(VoxelNum);
+    }
+
+    public void SetVoxelNum(Vector3 voxelNum)
+    {
+        VoxelNum = voxelNum;
+        _fakeGI?.SetVoxelNum(voxelNum);
+    }
+
+    public void SetBakeMatrix(Matrix4x4 worldToLocal, Matrix4x4 localToWorld)
+    {
+        _fakeGI?.SetBakeMatrix(worldToLocal, localToWorld);
+    }
+
+    public void SetBakeLights(System.Collections.Generic.List<Light> lights)
+    {
+        _fakeGI?.SetBakeLights(lights);
+    }
+
+    public void SetBakeWallOcclusions(System.Collections.Generic.List<Matrix4x4> wallOcclusions)
+    {
+        _fakeGI?.SetBakeWallOcclusions(wallOcclusions);
+    }
+
+    public void SetBakeWindowOcclusions(System.Collections.Generic.List<Matrix4x4> windowOcclusions)
+    {
+        _fakeGI?.SetBakeWindowOcclusions(windowOcclusions);
+    }
+
+    public void Bake(bool isFrame)
+    {
+        _fakeGI?.Bake(isFrame);
+    }
+
+    public void Update()
+    {
+        _fakeGI?.Update();
+    }
+
     public class Light
     {
         public Vector3 Position;

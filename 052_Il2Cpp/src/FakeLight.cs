@@ -15,10 +15,10 @@ namespace Il2Cpp
         public float m_Intensity;
         public float m_Radius;
         public int m_Index;
-        public static readonly int sColorId;
-        public static readonly int sIntensityId;
-        public static readonly int sRadiusId;
-        public static readonly int sIndexId;
+        public static readonly int sColorId = Shader.PropertyToID("_FakeLightColor");
+        public static readonly int sIntensityId = Shader.PropertyToID("_FakeLightIntensity");
+        public static readonly int sRadiusId = Shader.PropertyToID("_FakeLightRadius");
+        public static readonly int sIndexId = Shader.PropertyToID("_FakeLightIndex");
         public static MaterialPropertyBlock? block;
 
         public Vector3 GetPosition()

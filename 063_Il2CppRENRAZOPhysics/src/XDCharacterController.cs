@@ -139,7 +139,7 @@ public class XDCharacterController : XDCollider
 		// A one-slot argument array on the stack holds the native pointer of the controller for
 		// the invoke.
 		void** ptr = stackalloc void*[1];
-		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cha);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cha);
 		// The native object is allocated first, in the chained constructor call, and the native
 		// constructor then runs on it. If that constructor throws, the allocated object is left
 		// only partly set up.
@@ -286,7 +286,7 @@ public class XDCharacterController : XDCollider
 		// A single argument slot holds the native pointer of the transform. A null transform is
 		// passed on as a zero pointer, and what happens then is left to the native method.
 		void** ptr = stackalloc void*[1];
-		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
 		// SetTransfrom keeps the spelling of the native member, because the name here must match
 		// the method this wrapper overrides.
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTransfrom_Public_Virtual_Void_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -31,6 +31,43 @@ namespace Il2CppRENRAZO.Physics
             get => m_localSize;
         }
 
+        /// <summary>
+        /// Radius of a sphere, capsule or character collider; 0 for other shapes.
+        /// </summary>
+        public virtual float radius
+        {
+            get
+            {
+                if (collider is UnityEngine.SphereCollider sphere)
+                    return sphere.radius;
+                if (collider is UnityEngine.CapsuleCollider capsule)
+                    return capsule.radius;
+                if (collider is UnityEngine.CharacterController controller)
+                    return controller.radius;
+                return 0f;
+            }
+        }
+
+        /// <summary>
+        /// Height of a capsule or character collider, else the local size on Y.
+        /// </summary>
+        public virtual float height
+        {
+            get
+            {
+                if (collider is UnityEngine.CapsuleCollider capsule)
+                    return capsule.height;
+                if (collider is UnityEngine.CharacterController controller)
+                    return controller.height;
+                return m_localSize.y;
+            }
+        }
+
+        public virtual UnityEngine.Vector3 center
+        {
+            get => m_localCenter;
+        }
+
         bool m_useLocalTransform = false;
 
         UnityEngine.Matrix4x4 m_localmatrix = UnityEngine.Matrix4x4.identity;
@@ -147,9 +184,9 @@ namespace Il2CppRENRAZO.Physics
             colliderIndex = IndexCount++;
             IndexToCollider.Add(colliderIndex, this);
             GameObjectToCollider.Add(collider.gameObject, this);
-            // This constructor sets _selfGameObject to true even for a collider that already
-            // existed on the object, so ClearColliders will destroy the whole GameObject.
-            _selfGameObject = true;
+            // The collider already existed on the object, so ClearColliders removes only the
+            // collider and leaves the GameObject.
+            _selfGameObject = false;
             _cachedColliderEnabled = collider.enabled;
         }
 
@@ -271,6 +308,15 @@ namespace Il2CppRENRAZO.Physics
             return scale_t_m * selfc * transform_p;
         }
 
+        /// <summary>
+        /// Stores the collider's transform relative to its root; GetLocalTransform builds on it.
+        /// </summary>
+        public void SetLocalTransform(UnityEngine.Matrix4x4 matrix)
+        {
+            m_localmatrix = matrix;
+            m_useLocalTransform = true;
+        }
+
         public void MeshColliderUpdateMesh(UnityEngine.Mesh mesh)
         {
             if (type == Il2CppInterop.Runtime.Il2CppType.Of<UnityEngine.MeshCollider>())
@@ -368,9 +414,10 @@ namespace Il2CppRENRAZO.Physics
                 }
 
             }
-            // Only IndexToCollider is cleared; GameObjectToCollider and CollidersToTick keep their
-            // entries.
+            // Every map is cleared, so a GameObject can be wrapped again afterwards.
             IndexToCollider.Clear();
+            GameObjectToCollider.Clear();
+            CollidersToTick.Clear();
         }
 
         public string sharedMaterialName

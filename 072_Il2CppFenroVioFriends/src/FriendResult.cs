@@ -10,11 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppFenroVio.Bootstrap;
-using Il2CppFenroVio.Bootstrap.Downloader;
-using Il2CppFenroVio.Bootstrap.Interop;
-using Il2CppFenroVio.Bootstrap.Net;
-using Il2CppFenroVio.Bootstrap.Support;
-using Il2CppFenroVio.Bootstrap.Util;
 
 namespace Il2CppFenroVio.Friends
 {

@@ -103,7 +103,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Dispose is a final method, so it is invoked directly without a virtual lookup.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception comes back through exc, not as a managed throw. It is rethrown here
         // as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-            ref exc);
+            out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -137,7 +137,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native invoke returns a boxed int, and it is unboxed and read in place.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -157,7 +157,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_Count_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-            ref exc);
+            out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -176,7 +176,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_StructureSize_Protected_Abstract_Virtual_New_get_Int32_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -190,7 +190,7 @@ public class AkBaseArray<T> : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_IntPtr_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is a boxed native pointer to the element storage. It is only as valid as the
         // native object is, so don't keep it after Dispose.

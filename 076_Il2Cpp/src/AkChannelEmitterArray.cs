@@ -77,7 +77,7 @@ public class AkChannelEmitterArray : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed uint is unboxed in place, so values above int.MaxValue stay intact.
             return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -96,7 +96,7 @@ public class AkChannelEmitterArray : Il2CppSystem.Object
         // Dispose is final and called without a virtual lookup. A native exception is surfaced on
         // the next line.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -111,7 +111,7 @@ public class AkChannelEmitterArray : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
-            ref exc);
+            out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -123,7 +123,7 @@ public class AkChannelEmitterArray : Il2CppSystem.Object
         // Reset is invoked natively. Whatever state it clears is decided there, not by this
         // wrapper.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -23,7 +23,7 @@ public class AkDeviceDescriptionArray : AkBaseArray<AkDeviceDescription>
 			IntPtr val = default(IntPtr);
 			// Resolved as a virtual call on the actual native object, so a native override of the
 			// element size is honoured.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The boxed int result is unboxed; this size is the stride between elements in the
 			// native buffer, so a wrong value would misalign every element after the first.

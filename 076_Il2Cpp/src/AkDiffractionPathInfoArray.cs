@@ -22,7 +22,7 @@ public class AkDiffractionPathInfoArray : AkBaseArray<AkDiffractionPathInfo>
 		{
 			IntPtr val = default(IntPtr);
 			// Virtual dispatch picks up the element size defined by the native class itself.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The unboxed size sets the byte stride used to locate each element in the buffer.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);

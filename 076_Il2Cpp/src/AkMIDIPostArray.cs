@@ -129,7 +129,7 @@ public class AkMIDIPostArray : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		// Dispatches through the virtual method table so an override in a native subclass runs
 		// instead of this base handle.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// A native exception is surfaced as a managed one here instead of being lost.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
@@ -139,7 +139,7 @@ public class AkMIDIPostArray : Il2CppSystem.Object
 	public unsafe IntPtr GetBuffer()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native call returns a boxed IntPtr; unboxing and dereferencing gives the raw buffer
 		// address.
@@ -151,7 +151,7 @@ public class AkMIDIPostArray : Il2CppSystem.Object
 	public unsafe int Count()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The boxed int result is unboxed and read; this goes through native logic, unlike the
 		// m_Count field read.

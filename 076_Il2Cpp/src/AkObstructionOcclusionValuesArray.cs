@@ -55,7 +55,7 @@ namespace Il2Cpp
                 // Resolves through the object's virtual table so a native subclass override of
                 // StructureSize is the one called; the empty argument array matches the getter
                 // taking no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkObstructionOcclusionValuesArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkObstructionOcclusionValuesArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
                 // A native exception is reported through intPtr2 rather than thrown, so it must be
                 // raised here before the result is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);

@@ -73,7 +73,7 @@ namespace Il2Cpp
                 void* array = null;
                 // Called directly rather than through the virtual table, since the getter is not
                 // virtual.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
                 // Native exceptions come back through intPtr2 and must be raised before the boxed
                 // result is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -93,7 +93,7 @@ namespace Il2Cpp
             IntPtr intPtr = default;
             void* array = null;
             // Invoked non-virtually because the native method is final.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -104,7 +104,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             void* array = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkPositionArray.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkPositionArray.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -116,7 +116,7 @@ namespace Il2Cpp
             void* array = null;
             // Resets the native array in place; capacity and buffer are left as native code keeps
             // them.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AkPositionArray.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -47,7 +47,7 @@ namespace Il2Cpp
                 void* array = null;
                 // Resolved through the virtual table so a native subclass override applies; no
                 // arguments are passed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkReflectionPathInfoArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkReflectionPathInfoArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
                 // A native exception arrives in intPtr2 and must be raised before the result is
                 // unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);

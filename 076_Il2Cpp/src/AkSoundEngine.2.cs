@@ -24,7 +24,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
             // There is no instance for a static call, so the object argument is IntPtr.Zero and
             // the argument array is null. Any exception the managed side throws comes back through
             // ptr, not as a thrown error.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_SOUNDBANK_VERSION_Public_Static_get_UInt32_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_SOUNDBANK_VERSION_Public_Static_get_UInt32_0, IntPtr.Zero, null, out ptr);
             // This must run before the result is unboxed. If the call threw, intPtr is not a valid
             // boxed value, and unboxing it first would read invalid memory.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -44,7 +44,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
             IntPtr ptr = default(IntPtr);
             // AK_INT and AK_FLOAT are 16-bit values, so the box is read as a ushort. A wider read
             // would include unrelated bytes.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_INT_Public_Static_get_UInt16_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_INT_Public_Static_get_UInt16_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -57,7 +57,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         get
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_FLOAT_Public_Static_get_UInt16_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_FLOAT_Public_Static_get_UInt16_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -71,7 +71,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         {
             IntPtr ptr = default(IntPtr);
             // The interleave flags are single bytes and must be read as byte from the box.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_INTERLEAVED_Public_Static_get_Byte_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_INTERLEAVED_Public_Static_get_Byte_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -84,7 +84,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         get
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_NONINTERLEAVED_Public_Static_get_Byte_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_NONINTERLEAVED_Public_Static_get_Byte_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -98,7 +98,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         {
             IntPtr ptr = default(IntPtr);
             // These format constants are 32-bit and are read as uint.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_BITSPERSAMPLE_Public_Static_get_UInt32_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_BITSPERSAMPLE_Public_Static_get_UInt32_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -111,7 +111,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         get
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_SAMPLETYPE_Public_Static_get_UInt32_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_SAMPLETYPE_Public_Static_get_UInt32_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -124,7 +124,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         get
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_INTERLEAVE_Public_Static_get_UInt32_0, IntPtr.Zero, null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AK_LE_NATIVE_INTERLEAVE_Public_Static_get_UInt32_0, IntPtr.Zero, null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -140,7 +140,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         // past the stack buffer.
         IntPtr* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicSequenceOpen_Public_Static_UInt32_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DynamicSequenceOpen_Public_Static_UInt32_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The returned id comes from the engine. Its meaning, including whether zero signals
         // failure, is decided there and is not checked here.
@@ -154,7 +154,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // This only reads state and passes no arguments. Other calls may depend on it, so it is
         // worth checking first when engine calls start returning failure codes.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // A bool is read as a single byte from the box, so only the byte the runtime wrote is
         // used.
@@ -168,7 +168,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(out_audioSettings);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAudioSettings_Public_Static_AKRESULT_AkAudioSettings_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAudioSettings_Public_Static_AKRESULT_AkAudioSettings_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The engine result arrives as a boxed 32-bit integer and is cast to AKRESULT. A value
         // with no named member still comes through unchanged, so callers should compare against
@@ -183,7 +183,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // This returns a reference type, so the result is an object pointer rather than a boxed
         // value and must not be unboxed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpeakerConfiguration_Public_Static_AkChannelConfig_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpeakerConfiguration_Public_Static_AkChannelConfig_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = intPtr;
         AkChannelConfig result;
@@ -206,7 +206,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
     {
         IntPtr ptr = default(IntPtr);
         // The result code is returned as-is. This wrapper never retries, whatever the result.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderAudio_Public_Static_AKRESULT_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderAudio_Public_Static_AKRESULT_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -223,7 +223,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         // Each managed string is converted to a new runtime string before the call, so the engine
         // never sees the .NET string itself.
         ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(in_DllPath);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPluginDLL_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPluginDLL_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -235,7 +235,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_DllName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPluginDLL_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPluginDLL_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -247,7 +247,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszString);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIDFromString_Public_Static_UInt32_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIDFromString_Public_Static_UInt32_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -264,7 +264,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         // The game object is passed as its native pointer. A null wrapper becomes a null pointer,
         // and the engine decides what that means.
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostEvent_Public_Static_UInt32_String_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostEvent_Public_Static_UInt32_String_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The playing id is returned unchecked. Callers that need to stop or track the event must
         // keep it.
@@ -276,7 +276,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
     public unsafe static AKRESULT StopMIDIOnEvent()
     {
         IntPtr ptr = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopMIDIOnEvent_Public_Static_AKRESULT_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopMIDIOnEvent_Public_Static_AKRESULT_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Like the other parameterless calls, this passes a null argument array and only reports
         // the engine result.
@@ -290,7 +290,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszEventName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnpinEventInStreamCache_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnpinEventInStreamCache_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -304,7 +304,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_pCookie);
         // The method returns void, so the boxed result is ignored. Only the exception pointer is
         // checked.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelEventCallbackCookie_Public_Static_Void_Object_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelEventCallbackCookie_Public_Static_Void_Object_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -317,7 +317,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
         // As with the cookie overload, nothing comes back except a possible exception. Whether any
         // callbacks were actually cancelled is not reported.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelEventCallbackGameObject_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelEventCallbackGameObject_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -330,7 +330,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
         // This overload stops sounds on one object only. The parameterless StopAll below calls a
         // different native method.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -341,7 +341,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // There are no arguments, so null is passed instead of an empty argument array. The
         // runtime accepts either for a zero-parameter method.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Public_Static_Void_0, IntPtr.Zero, null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAll_Public_Static_Void_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -352,7 +352,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // The flag is read once per call and is not cached, so repeated calls reflect the engine's
         // current state.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBackgroundMusicMute_Public_Static_Boolean_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBackgroundMusicMute_Public_Static_Boolean_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -364,7 +364,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // The engine result is passed through unchanged, whether or not any objects were
         // registered.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterAllGameObj_Public_Static_AKRESULT_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterAllGameObj_Public_Static_AKRESULT_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -376,7 +376,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         // The wrapper passes the engine result through without checking it; any rules about when
         // clearing is allowed are enforced by the engine.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBanks_Public_Static_AKRESULT_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBanks_Public_Static_AKRESULT_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -390,7 +390,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_pCookie);
         // The cookie is passed by reference to its native object, so it must be the same object
         // that was registered. An equal but different object will not match.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelBankCallbackCookie_Public_Static_Void_Object_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelBankCallbackCookie_Public_Static_Void_Object_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -400,7 +400,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
     {
         IntPtr ptr = default(IntPtr);
         // The result is returned without interpretation, in the same way as ClearBanks.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPreparedEvents_Public_Static_AKRESULT_0, IntPtr.Zero, null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPreparedEvents_Public_Static_AKRESULT_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (AKRESULT)(*(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -413,7 +413,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
         IntPtr* ptr2 = stackalloc nint[2];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_emitterGameObj);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(in_listenerGameObj);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListener_Public_Static_AKRESULT_GameObject_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListener_Public_Static_AKRESULT_GameObject_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Success or failure is reported only through this result code, and no exception is raised
         // for engine-level failures. Callers must check the code.

@@ -21,7 +21,7 @@ namespace Il2Cpp
             // Argument order in the stackalloc array must match the native signature exactly:
             // emitter first, listener second. Swapping them compiles fine but removes the wrong
             // pairing.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_RemoveListener_Public_Static_AKRESULT_GameObject_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_RemoveListener_Public_Static_AKRESULT_GameObject_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // The exception slot is checked before the result is unboxed, because on a thrown
             // exception the returned pointer is not a valid boxed AKRESULT.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -38,7 +38,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_listenerGameObj);
             // Method is invoked statically, so the instance pointer is IntPtr.Zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AddDefaultListener_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AddDefaultListener_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -50,7 +50,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_listenerGameObj);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_RemoveDefaultListener_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_RemoveDefaultListener_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -62,7 +62,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_emitterGameObj);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetListenersToDefault_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetListenersToDefault_Public_Static_AKRESULT_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -75,7 +75,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszRtpcName);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetRTPCValue_Public_Static_AKRESULT_String_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetRTPCValue_Public_Static_AKRESULT_String_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -91,7 +91,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszRtpcName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetRTPCValue_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_ResetRTPCValue_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -107,7 +107,7 @@ namespace Il2Cpp
             // Third slot is the game object; the group and state strings must stay in slots zero
             // and one in that order.
             ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetSwitch_Public_Static_AKRESULT_String_String_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetSwitch_Public_Static_AKRESULT_String_String_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -120,7 +120,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszTrigger);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(in_gameObjectID);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_PostTrigger_Public_Static_AKRESULT_String_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_PostTrigger_Public_Static_AKRESULT_String_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -134,7 +134,7 @@ namespace Il2Cpp
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_pszStateGroup);
             // Group name goes first and state name second, matching the String_String signature.
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(in_pszState);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetState_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetState_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -149,7 +149,7 @@ namespace Il2Cpp
             // The channel config is passed as an object reference, not copied by value, so its
             // contents at call time are what the callee sees.
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(in_channelConfig);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetBusConfig_Public_Static_AKRESULT_String_AkChannelConfig_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetBusConfig_Public_Static_AKRESULT_String_AkChannelConfig_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -161,7 +161,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_CaptureFileName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StartOutputCapture_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StartOutputCapture_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -176,7 +176,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = null;
             // The AKRESULT is returned to the caller unchanged; failures reported as result codes
             // do not throw here, only Il2Cpp exceptions do.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StopOutputCapture_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StopOutputCapture_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -188,7 +188,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_MarkerText);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AddOutputCaptureMarker_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AddOutputCaptureMarker_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -200,7 +200,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_CaptureFileName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StartProfilerCapture_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StartProfilerCapture_Public_Static_AKRESULT_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -211,7 +211,7 @@ namespace Il2Cpp
         {
             IntPtr ptr = default;
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StopProfilerCapture_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_StopProfilerCapture_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -224,7 +224,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(in_BusName);
             ptr2[1] = IL2CPP.ManagedStringToIl2Cpp(in_DeviceName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetBusDevice_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_SetBusDevice_Public_Static_AKRESULT_String_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -237,7 +237,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = null;
             // Callers must check the returned AKRESULT themselves, since a failed suspend is
             // reported only through this code.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_Suspend_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_Suspend_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -250,7 +250,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = null;
             // Same contract as Suspend: the status comes back as a code and is not turned into an
             // exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_WakeupFromSuspend_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_WakeupFromSuspend_Public_Static_AKRESULT_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -261,7 +261,7 @@ namespace Il2Cpp
         {
             IntPtr ptr = default;
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetBufferTick_Public_Static_UInt32_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetBufferTick_Public_Static_UInt32_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxed as a 32-bit unsigned value, so the tick count wraps to zero after
             // uint.MaxValue rather than going negative.
@@ -280,7 +280,7 @@ namespace Il2Cpp
             {
                 IntPtr ptr = default;
                 IntPtr* ptr2 = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_get_AK_INVALID_MIDI_CHANNEL_Public_Static_get_Byte_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_get_AK_INVALID_MIDI_CHANNEL_Public_Static_get_Byte_0, IntPtr.Zero, (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -298,7 +298,7 @@ namespace Il2Cpp
             {
                 IntPtr ptr = default;
                 IntPtr* ptr2 = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_get_AK_INVALID_MIDI_NOTE_Public_Static_get_Byte_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_get_AK_INVALID_MIDI_NOTE_Public_Static_get_Byte_0, IntPtr.Zero, (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -310,7 +310,7 @@ namespace Il2Cpp
         {
             IntPtr ptr = default;
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetTimeStamp_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetTimeStamp_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxed as a signed 32-bit value; differences between two stamps should be computed
             // in int to stay consistent across wraparound.
@@ -327,7 +327,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(out_threadProperties);
-            IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AkGetDefaultHighPriorityThreadProperties_Public_Static_Void_AkThreadProperties_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_AkGetDefaultHighPriorityThreadProperties_Public_Static_Void_AkThreadProperties_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -341,7 +341,7 @@ namespace Il2Cpp
             // The transform is an output parameter filled by the callee; its contents are
             // meaningful only when the returned code reports success.
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(out_rPosition);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetPosition_Public_Static_AKRESULT_GameObject_AkTransform_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetPosition_Public_Static_AKRESULT_GameObject_AkTransform_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -354,7 +354,7 @@ namespace Il2Cpp
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_uIndex);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(out_rPosition);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetListenerPosition_Public_Static_AKRESULT_GameObject_AkTransform_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetListenerPosition_Public_Static_AKRESULT_GameObject_AkTransform_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(AKRESULT*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -366,7 +366,7 @@ namespace Il2Cpp
             IntPtr ptr = default;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(in_GameObjId);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetIsGameObjectActive_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AkSoundEngine.NativeMethodInfoPtr_GetIsGameObjectActive_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed Boolean is read as a single byte through bool*.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);

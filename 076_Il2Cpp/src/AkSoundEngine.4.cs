@@ -23,7 +23,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // A static method takes no instance, so the second argument is default. Any managed
         // exception raised inside is written into exception instead of being thrown across the
         // native boundary.
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRadius_Public_Static_Single_GameObject_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRadius_Public_Static_Single_GameObject_0, default, (void**)args, out exception);
         // This must run before the result is touched. When an exception was reported, result holds
         // no usable value, and unboxing it would read garbage.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -42,7 +42,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
             nint exception = default;
             // A property getter on a static type is still a method call with no instance and no
             // arguments, so both are passed as default or null.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultMaxPathLength_Public_Static_get_Single_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultMaxPathLength_Public_Static_get_Single_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The value is fetched from the game side on every read rather than cached. Callers
             // reading it in a loop pay one runtime invoke per read.
@@ -57,7 +57,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultDiffractionMaxEdges_Public_Static_get_UInt32_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultDiffractionMaxEdges_Public_Static_get_UInt32_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is unboxed as a 32-bit unsigned value. Reading it through any other
             // pointer width would take the wrong number of bytes.
@@ -72,7 +72,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDefaultDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -85,7 +85,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kMaxDiffraction_Public_Static_get_Single_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kMaxDiffraction_Public_Static_get_Single_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -98,7 +98,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDiffractionMaxEdges_Public_Static_get_UInt32_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDiffractionMaxEdges_Public_Static_get_UInt32_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -111,7 +111,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -124,7 +124,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         get
         {
             nint exception = default;
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kPortalToPortalDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_kPortalToPortalDiffractionMaxPaths_Public_Static_get_UInt32_0, default, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -135,7 +135,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
     public unsafe static AKRESULT ClearImageSources()
     {
         nint exception = default;
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearImageSources_Public_Static_AKRESULT_0, default, null, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearImageSources_Public_Static_AKRESULT_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // AKRESULT is unboxed by reinterpreting the boxed bytes. The managed enum must keep the
         // same underlying size as the game's enum, or the result code is read incorrectly.
@@ -151,7 +151,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // The managed string is converted into a new game-side string before the call. A null
         // string is passed as a zero pointer.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_szToken);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceIDFromName_Public_Static_UInt32_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceIDFromName_Public_Static_UInt32_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned identifier arrives boxed like every other value type here, and is unboxed
         // as an unsigned 32-bit value.
@@ -163,7 +163,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
     public unsafe static uint GetWindowsDeviceCount()
     {
         nint exception = default;
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindowsDeviceCount_Public_Static_UInt32_0, default, null, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindowsDeviceCount_Public_Static_UInt32_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -178,7 +178,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // call is not handled here, so callers should hold their own reference for as long as the
         // engine may call it.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(logger);
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorLogger_Public_Static_Void_ErrorLoggerInteropDelegate_0, default, (void**)args, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorLogger_Public_Static_Void_ErrorLoggerInteropDelegate_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -189,7 +189,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         nint exception = default;
         // This overload takes no arguments and is a separate native method from the one-argument
         // version. It is selected by its own method pointer, not by passing null.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorLogger_Public_Static_Void_0, default, null, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetErrorLogger_Public_Static_Void_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -204,7 +204,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // callback. Swapping them would bind each delegate to the wrong slot.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(getAudioSamples);
         args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(getAudioFormat);
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAudioInputCallbacks_Public_Static_Void_AudioSamplesInteropDelegate_AudioFormatInteropDelegate_0, default, (void**)args, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAudioInputCallbacks_Public_Static_Void_AudioSamplesInteropDelegate_AudioFormatInteropDelegate_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -217,7 +217,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // The settings object is passed by reference to the game-side instance. Its contents are
         // read by the engine at call time.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(settings);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_AKRESULT_AkInitializationSettings_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_AKRESULT_AkInitializationSettings_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // Failure of initialization is reported through the returned code, not by an exception.
         // Callers must check it, because only managed errors raised inside the game code are
@@ -234,7 +234,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(settings);
         // Spatial audio settings go through the same pointer marshalling. The AKRESULT must be
         // checked, just as with Init.
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitSpatialAudio_Public_Static_AKRESULT_AkSpatialAudioInitSettings_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitSpatialAudio_Public_Static_AKRESULT_AkSpatialAudioInitSettings_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -246,7 +246,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(settings);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCommunication_Public_Static_AKRESULT_AkCommunicationSettings_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCommunication_Public_Static_AKRESULT_AkCommunicationSettings_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -258,7 +258,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         nint exception = default;
         // Term returns nothing, so the call ignores the result pointer and only checks for a
         // reported exception.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Term_Public_Static_Void_0, default, null, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Term_Public_Static_Void_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -271,7 +271,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // Registration passes the Unity object itself. The engine side derives whatever identifier
         // it uses from that object.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(in_GameObj);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterGameObjInternal_Public_Static_AKRESULT_GameObject_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterGameObjInternal_Public_Static_AKRESULT_GameObject_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -285,7 +285,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(in_GameObj);
         // Unregistering follows the same marshalling as registering. The outcome is reported only
         // through the returned code.
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterGameObjInternal_Public_Static_AKRESULT_GameObject_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterGameObjInternal_Public_Static_AKRESULT_GameObject_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -300,7 +300,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // The name is converted to a game-side string after the object pointer, matching the
         // second parameter slot.
         args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_pszObjName);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterGameObjInternal_WithName_Public_Static_AKRESULT_GameObject_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterGameObjInternal_WithName_Public_Static_AKRESULT_GameObject_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -314,7 +314,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // The path string is copied into a game-side string for the call. A null path arrives as a
         // zero pointer.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_pszBasePath);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBasePath_Public_Static_AKRESULT_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBasePath_Public_Static_AKRESULT_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -328,7 +328,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // The parameter name says path, but this value is forwarded as the language setting. It is
         // passed unchanged.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_pszAudioSrcPath);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentLanguage_Public_Static_AKRESULT_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentLanguage_Public_Static_AKRESULT_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -342,7 +342,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // AddBasePath uses its own native method, distinct from SetBasePath. The two are not
         // interchangeable even though their signatures match.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_pszBasePath);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBasePath_Public_Static_AKRESULT_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBasePath_Public_Static_AKRESULT_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -354,7 +354,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_GameName);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameName_Public_Static_AKRESULT_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameName_Public_Static_AKRESULT_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -366,7 +366,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(in_DecodedPath);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDecodedBankPath_Public_Static_AKRESULT_String_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDecodedBankPath_Public_Static_AKRESULT_String_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -376,7 +376,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
     public unsafe static string? GetCurrentLanguage()
     {
         nint exception = default;
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentLanguage_Public_Static_String_0, default, null, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentLanguage_Public_Static_String_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A string result is a reference, so it is converted from the game-side string rather than
         // unboxed. A zero pointer becomes null, which is why the return type is nullable.
@@ -389,7 +389,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
     {
         nint exception = default;
         // This call takes no arguments, and the only feedback is the returned code.
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadAllFilePackages_Public_Static_AKRESULT_0, default, null, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadAllFilePackages_Public_Static_AKRESULT_0, default, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -403,7 +403,7 @@ public partial class AkSoundEngine : global::Il2CppSystem.Object
         // Output settings are passed as an object pointer, and the engine reads them during the
         // call.
         args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(in_Settings);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutput_Public_Static_AKRESULT_AkOutputSettings_0, default, (void**)args, ref exception);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutput_Public_Static_AKRESULT_AkOutputSettings_0, default, (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A failure to add an output comes back as the result code, not as an exception.
         return *(AKRESULT*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

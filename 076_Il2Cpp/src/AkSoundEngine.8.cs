@@ -51,7 +51,7 @@ namespace Il2Cpp
                 *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
                 // A native exception is not thrown here; it comes back through exceptionPtr, which
                 // must start as zero so a clean call is told apart from a failed one.
-                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UInt64_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_UInt64_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 // Checked before touching retVal, because on failure retVal carries no usable
                 // result and unboxing it would read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -72,7 +72,7 @@ namespace Il2Cpp
                 *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
                 *(IntPtr*)((ulong)intPtr + (ulong)1 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(callback);
                 *(IntPtr*)((ulong)intPtr + (ulong)2 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 System.IntPtr intPtr2 = retVal;
                 // A zero return maps to null; otherwise the object pool returns a wrapper for the
@@ -90,7 +90,7 @@ namespace Il2Cpp
                 // and any error surfaces from the runtime call.
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+                IntPtr retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_UInt64_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // As with Invoke, the hash arrives boxed and is unboxed to a raw ulong.
                 return *(ulong*)IL2CPP.il2cpp_object_unbox(retVal);
@@ -155,7 +155,7 @@ namespace Il2Cpp
                 *(IntPtr*)((ulong)intPtr + (ulong)0 * (ulong)8) = IL2CPP.Il2CppObjectBaseToPtr(go);
                 // The constructor returns nothing useful, so its result is ignored and only the
                 // exception pointer is checked.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
 

@@ -50,7 +50,7 @@ namespace Il2Cpp
                 void* array = null;
                 // Virtual dispatch picks up any native override of the size getter; the null
                 // argument array matches a getter with no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkSourceSettingsArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkSourceSettingsArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
                 // Native exceptions are returned rather than thrown, so this must run before
                 // unboxing.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);

@@ -49,7 +49,7 @@ namespace Il2Cpp
                 void* array = null;
                 // Dispatch goes through the virtual table so a native override of StructureSize is
                 // honoured.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkTriangleArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AkTriangleArray.NativeMethodInfoPtr_get_StructureSize_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr2);
                 // Raises any native exception reported in intPtr2 before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // The element size in bytes is unboxed from the runtime's boxed int.

@@ -5,6 +5,7 @@ using UnityEngine;
 namespace RENRAZO.Physics
 {
 	using Physics = UnityEngine.Physics;
+	using XDCollider = Il2CppRENRAZO.Physics.XDCollider;
 
 	public class PhysicsManager
 	{
@@ -300,7 +301,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.Raycast(origin, direction, out RaycastHit hit, maxDistance, layerMask, query);
-			hitInfo = new XDRaycastHit(hit);
+			hitInfo = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -315,7 +316,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.SphereCast(origin, radius, direction, out RaycastHit hit, maxDistance, layerMask, query);
-			hitInfo = new XDRaycastHit(hit);
+			hitInfo = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -522,7 +523,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.Linecast(start, end, out RaycastHit hit, layerMask, queryTriggerInteraction);
-			revalue = new XDRaycastHit(hit);
+			revalue = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -530,7 +531,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.CapsuleCast(point1, point2, radius, direction, out RaycastHit hit, maxDistance, layerMask, queryTriggerInteraction);
-			hitInfo = new XDRaycastHit(hit);
+			hitInfo = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -545,7 +546,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.BoxCast(center, halfExtents, direction, out RaycastHit hit, orientation, maxDistance, layerMask, queryTriggerInteraction);
-			hitInfo = new XDRaycastHit(hit);
+			hitInfo = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -560,7 +561,7 @@ namespace RENRAZO.Physics
 		{
 			bool bReturnValue;
 			bReturnValue = Physics.SphereCast(ray, radius, out RaycastHit hit, maxDistance, layerMask, queryTriggerInteraction);
-			hitInfo = new XDRaycastHit(hit);
+			hitInfo = ToXDRaycastHit(hit);
 			return bReturnValue;
 		}
 
@@ -740,12 +741,30 @@ namespace RENRAZO.Physics
 		{
 		}
 
+		private static XDRaycastHit ToXDRaycastHit(RaycastHit hit)
+		{
+			XDRaycastHit xdHit = default(XDRaycastHit);
+			RayCastHitTo(ref hit, ref xdHit);
+			return xdHit;
+		}
+
+		// XDRaycastHit carries the XD collider's index (-1 when nothing was hit) with the hit's
+		// distance, point and normal.
 		private static void RayCastHitTo(ref RaycastHit ray, ref XDRaycastHit xdRay)
 		{
-			xdRay.collider = ray.collider;
+			xdRay.distance = ray.distance;
+			xdRay.hitPoint = ray.point;
+			xdRay.hitNormal = ray.normal;
+			xdRay.xdCollider = -1;
+			if (ray.collider == null)
+				return;
 			XDCollider c = null;
-			XDColliderManager.TryGetValue(ray.collider.GetInstanceID(), out c);
-			xdRay.xdCollider = c;
+			if (!XDColliderManager.TryGetValue(ray.collider.GetInstanceID(), out c))
+			{
+				c = new XDCollider(ray.collider);
+				XDColliderManager.Add(ray.collider.GetInstanceID(), c);
+			}
+			xdRay.xdCollider = c.colliderIndex;
 		}
 
 		private static void RayCastHitToXDArray(RaycastHit[] ray, XDRaycastHit[] xdRay, int count = -1)
@@ -758,17 +777,7 @@ namespace RENRAZO.Physics
 
 			for (int i = 0; i < length; ++i)
 			{
-				xdRay[i].collider = ray[i].collider;
-				xdRay[i].xdCollider = default(XDCollider);
-				if (XDColliderManager.ContainsKey(xdRay[i].collider.GetInstanceID()))
-				{
-					xdRay[i].xdCollider = XDColliderManager.GetValue(xdRay[i].collider.GetInstanceID());
-				}
-				else
-				{
-					xdRay[i].xdCollider = new XDCollider(ray[i].collider);
-					XDColliderManager.Add(xdRay[i].collider.GetInstanceID(), xdRay[i].xdCollider);
-				}
+				RayCastHitTo(ref ray[i], ref xdRay[i]);
 			}
 		}
 	}

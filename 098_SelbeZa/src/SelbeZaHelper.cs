@@ -1,3 +1,5 @@
+// The engine here is newer than Unity 5.6: the calls below reach the SDK.
+#define UNITY_5_6_OR_NEWER
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;

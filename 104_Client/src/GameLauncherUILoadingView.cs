@@ -203,7 +203,7 @@ public class GameLauncherUILoadingView : MonoBehaviour
             {
                 var oldTime = Time.realtimeSinceStartup;
                 DownloadHandlerTexture handler = request.downloadHandler as DownloadHandlerTexture;
-                callback?.Invoke(Utils.LoadSpriteByFileData(handler));
+                callback?.Invoke(HotFix.Utils.LoadSpriteByFileData(handler));
                 var newTime = Time.realtimeSinceStartup;
 
                 // Logs the URL when building the sprite takes longer than 0.03 seconds.
@@ -226,7 +226,7 @@ public class GameLauncherUILoadingView : MonoBehaviour
 
     private Sprite LoadFromFile(string url)
     {
-        Texture2D spriteTexture = Utils.LoadTexture(url);
+        Texture2D spriteTexture = HotFix.Utils.LoadTexture(url);
         var bg_sprite = Sprite.Create(spriteTexture, new Rect(0, 0, spriteTexture.width, spriteTexture.height),
             new Vector2(0.5f, 0.5f));
 

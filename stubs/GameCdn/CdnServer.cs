@@ -14,9 +14,9 @@ namespace GameCdn
         public const int DefaultPort = 18765;
 
         /// <summary>
-        /// Folder of the served files next to the running program (copied from stubs/GameCdn/www).
+        /// Folder of the served files next to the running program (www/, copied from stubs/GameCdn/www).
         /// </summary>
-        public static string DefaultRoot => Path.Combine(AppContext.BaseDirectory, "GameCdn");
+        public static string DefaultRoot => Path.Combine(AppContext.BaseDirectory, "www");
 
         private readonly HttpListener listener = new HttpListener();
         private readonly string root;

@@ -67,6 +67,15 @@ namespace Il2CppSystem
 
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = TypeHandleValue };
 
+        /// <summary>The managed wrapper class this type's host class is bound to.</summary>
+        public System.Type ManagedType => Il2CppManagedTypes.FromTypeHandle(TypeHandleValue);
+
+        public bool IsSubclassOf(Type c)
+        {
+            System.Type self = ManagedType, other = c?.ManagedType;
+            return self != null && other != null && self.IsSubclassOf(other);
+        }
+
         /// <summary>A closed generic type is one host class per open class and argument list.</summary>
         public Type MakeGenericType(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments)
         {

@@ -181,5 +181,5 @@ namespace UnityEngine.Scripting.APIUpdating
 namespace AOT
 {
     [AttributeUsage(AttributeTargets.All)]
-    public class MonoPInvokeCallbackAttribute : Attribute { public MonoPInvokeCallbackAttribute(Type type) { } }
+    public class MonoPInvokeCallbackAttribute : Attribute { public MonoPInvokeCallbackAttribute(Type type) { } public MonoPInvokeCallbackAttribute() { } }
 }

@@ -103,6 +103,9 @@ namespace UnityEngine
 
         public Component AddComponent(Type componentType) => AddComponentInternal(componentType, true);
 
+        /// <summary>The interop form: the component class given as an Il2CppSystem.Type.</summary>
+        public Component AddComponent(Il2CppSystem.Type componentType) => AddComponentInternal(componentType?.ManagedType, true);
+
         internal Component AddComponentInternal(Type type, bool withRequired)
         {
             if (type == null || !typeof(Component).IsAssignableFrom(type) || type.IsAbstract || type.ContainsGenericParameters)

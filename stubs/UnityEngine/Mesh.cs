@@ -8,5 +8,7 @@ namespace UnityEngine
         public Mesh() { }
 
         public Mesh(IntPtr pointer) : base(pointer) { }
+
+        public Bounds bounds { get; set; }
     }
 }

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Timeline;
 using UnityEngine.Playables;
-using TrackBindingType = UnityEngine.Timeline.TrackBindingTypeAttribute;
-using TrackClipType = UnityEngine.Timeline.TrackClipTypeAttribute;
 
 namespace CustomTimeline.NPC
 {

@@ -27,7 +27,7 @@ public class AutoTestTool : Il2CppSystem.Object
 		IntPtr* param = null;
 		// Static native method with no arguments, so there is no instance and no argument array;
 		// any native exception lands in intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExtra_Public_Static_String_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExtra_Public_Static_String_0, IntPtr.Zero, (void**)param, out intPtr);
 		// Rethrows a native exception before the returned pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -39,7 +39,7 @@ public class AutoTestTool : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTestSuit_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTestSuit_Public_Static_Int32_0, IntPtr.Zero, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the Int32 boxed, so it is unboxed and read here.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -54,7 +54,7 @@ public class AutoTestTool : Il2CppSystem.Object
 		IntPtr* param = null;
 		// The native object is already allocated by the chained constructor; this runs its native
 		// constructor on it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -54,7 +54,7 @@ namespace Il2Cpp
             // il2cpp_runtime_invoke reads. It lives only for this call.
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(url);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsyncLocalAsset_Private_Static_Task_1_String_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsyncLocalAsset_Private_Static_Task_1_String_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // This check must run before the result is used. When the native call throws, the
             // returned pointer is meaningless and only intPtr carries the error.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ namespace Il2Cpp
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadTextAsset_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadTextAsset_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             Task<string> task;
@@ -112,7 +112,7 @@ namespace Il2Cpp
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(name);
             // The return pointer is ignored because the native method is void. Only the exception
             // slot matters here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadScreenshot_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadScreenshot_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -131,7 +131,7 @@ namespace Il2Cpp
             // The argument slots must follow the native parameter order: the byte array first,
             // then the name.
             intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadFileAsync_Public_Static_Void_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadFileAsync_Public_Static_Void_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -142,7 +142,7 @@ namespace Il2Cpp
             IntPtr intPtr = IntPtr.Zero;
             // A null argument block is passed because the native constructor takes no parameters.
             void** ptr = (void**)null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -201,7 +201,7 @@ namespace Il2Cpp
                 // The state machine is a value type, so the native MoveNext expects a pointer to
                 // the unboxed data, not to the box. Passing the wrapper's pointer directly would
                 // offset every field.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -214,7 +214,7 @@ namespace Il2Cpp
                 IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // The same unboxing rule applies as in MoveNext; only the argument differs.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -358,7 +358,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 void** ptr = (void**)null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -370,7 +370,7 @@ namespace Il2Cpp
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -468,7 +468,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 void** ptr = (void**)null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -480,7 +480,7 @@ namespace Il2Cpp
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             

@@ -169,7 +169,7 @@ namespace Il2Cpp
 
             // ptr receives any exception raised on the native side. The return value is not used
             // because Start returns void.
-            var __result = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 
             // Turns a captured native exception into a managed throw. It must run directly after
             // the invoke so that a failure is never taken for success.
@@ -184,7 +184,7 @@ namespace Il2Cpp
 
             var ptr = (nint)0;
 
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_StartLoadNodes_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_StartLoadNodes_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 
             Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -215,7 +215,7 @@ namespace Il2Cpp
             var intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(nodeKey);
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_GetNodeName_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), ref ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_GetNodeName_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out ptr);
 
             Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -236,7 +236,7 @@ namespace Il2Cpp
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
 
             // Uses the same single-argument layout as GetNodeName.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_NodeInstantiate_Private_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), ref ptr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr_NodeInstantiate_Private_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out ptr);
 
             Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -273,7 +273,7 @@ namespace Il2Cpp
             var intPtr2 =
                 IL2CPP.il2cpp_runtime_invoke(ModuleMonitor
                     .MethodInfoStoreGeneric_LoadAsyncLocalAsset_Public_Static_Task_1_T_String_0<T>.Pointer, (nint)0,
-                    (void**)(intPtr), ref ptr);
+                    (void**)(intPtr), out ptr);
 
             Il2CppException.RaiseExceptionIfNecessary(ptr);
 
@@ -301,7 +301,7 @@ namespace Il2Cpp
         {
             var ptr = (nint)0;
 
-            var __2 = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            var __2 = IL2CPP.il2cpp_runtime_invoke(ModuleMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -424,7 +424,7 @@ namespace Il2Cpp
                 // would make MoveNext read the object header as if it were the struct's fields.
                 var __result =
                     IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        null, ref ptr);
+                        null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -443,7 +443,7 @@ namespace Il2Cpp
                 // carries the native pointer of stateMachine.
                 var __result =
                     IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        (void**)(intPtr), ref ptr);
+                        (void**)(intPtr), out ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -667,7 +667,7 @@ namespace Il2Cpp
                 // or the progress made here is not seen.
                 var __result =
                     IL2CPP.il2cpp_runtime_invoke(_StartLoadNodes_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        null, ref ptr);
+                        null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -684,7 +684,7 @@ namespace Il2Cpp
 
                 var __result =
                     IL2CPP.il2cpp_runtime_invoke(_StartLoadNodes_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        (void**)(intPtr), ref ptr);
+                        (void**)(intPtr), out ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -829,7 +829,7 @@ namespace Il2Cpp
                 // Same unboxed receiver as the other state machines. Here the box belongs to the
                 // closed generic type for T, so the wrapper must have been created for the same T
                 // as the native object.
-                var __result = IL2CPP.il2cpp_runtime_invoke(_LoadAsyncLocalAsset_d__7<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(_LoadAsyncLocalAsset_d__7<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -847,7 +847,7 @@ namespace Il2Cpp
 
                 var __result =
                     IL2CPP.il2cpp_runtime_invoke(_LoadAsyncLocalAsset_d__7<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        (void**)(intPtr), ref ptr);
+                        (void**)(intPtr), out ptr);
 
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }

@@ -27,7 +27,7 @@ namespace Il2Cpp
         {
             IntPtr exception = IntPtr.Zero;
             // This is a static method, so no instance pointer and no arguments are passed.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr_GetDefineInt_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr_GetDefineInt_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
             // Runs before unboxing, so the result is only read when the call did not throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
@@ -38,7 +38,7 @@ namespace Il2Cpp
         public unsafe static bool GetThemisInitialized()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr_GetThemisInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr_GetThemisInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -51,7 +51,7 @@ namespace Il2Cpp
         public unsafe ProjectTool() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectTool>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProjectTool.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -32,7 +32,7 @@ namespace Il2CppDevopsTool
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
             // Static method, so the instance argument is IntPtr.Zero. The array is passed as its
             // native object pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetMax_Private_Static_Int32_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetMax_Private_Static_Int32_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
             // This must run before the result is touched. When the native call throws, intPtr is
             // not a valid result, and this rethrows the native exception on the managed side.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ namespace Il2CppDevopsTool
             IntPtr exc = default(IntPtr);
             // No parameters, so the argument array is null rather than an empty buffer.
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetMem_Private_Static_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetMem_Private_Static_Dictionary_2_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.Dictionary<String, String> result;
@@ -75,7 +75,7 @@ namespace Il2CppDevopsTool
             *ptr = IL2CPP.ManagedStringToIl2Cpp(node2);
             // Static void method: the instance is IntPtr.Zero and the returned pointer carries no
             // value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetUsedPssMemory_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_GetUsedPssMemory_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -86,7 +86,7 @@ namespace Il2CppDevopsTool
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(file2);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_LoadTextAsset_Private_Static_Task_1_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_LoadTextAsset_Private_Static_Task_1_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Threading.Tasks.Task<String> result;
@@ -118,7 +118,7 @@ namespace Il2CppDevopsTool
             // The native method is async, so the call comes back as soon as the method first
             // yields. The upload continues on the returned Task, and failures from that point
             // surface through the Task, not through exc.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_UploadMemoryInfo_Public_Static_Task_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr_UploadMemoryInfo_Public_Static_Task_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Threading.Tasks.Task result;
@@ -141,7 +141,7 @@ namespace Il2CppDevopsTool
             IntPtr* ptr = null;
             // The wrapper's own pointer is the instance argument. The native constructor takes no
             // parameters, hence the null argument array.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -410,7 +410,7 @@ namespace Il2CppDevopsTool
                 // MoveNext is an instance method on a value type, so the runtime gets the unboxed
                 // data pointer rather than the box itself. The native code then updates the fields
                 // inside this box in place, which the property getters read back.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._GetMedianPss_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._GetMedianPss_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -424,7 +424,7 @@ namespace Il2CppDevopsTool
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // SetStateMachine also runs on the unboxed data pointer, and the stateMachine
                 // argument is passed as its object pointer.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._GetMedianPss_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._GetMedianPss_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -516,7 +516,7 @@ namespace Il2CppDevopsTool
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._LoadTextAsset_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._LoadTextAsset_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -528,7 +528,7 @@ namespace Il2CppDevopsTool
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._LoadTextAsset_d__7.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._LoadTextAsset_d__7.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -707,7 +707,7 @@ namespace Il2CppDevopsTool
                 IntPtr* ptr = null;
                 // Runs one step of the upload on the unboxed state machine. A step that reaches an
                 // await comes back here before the request finishes.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._UploadMemoryInfo_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._UploadMemoryInfo_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -719,7 +719,7 @@ namespace Il2CppDevopsTool
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._UploadMemoryInfo_d__9.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MemoryManager._UploadMemoryInfo_d__9.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using TreeResourceBake;
+using static Il2Cpp.TreeResourceBake;
 using UnityEngine;
 
 namespace Il2Cpp

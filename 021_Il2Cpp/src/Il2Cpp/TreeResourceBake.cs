@@ -292,7 +292,7 @@ public class TreeResourceBake : MonoBehaviour
             // One argument slot holds the native pointer of obj. A null obj is passed as a zero
             // pointer.
             var __args = stackalloc void*[1];
-            *__args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // The method is resolved through the object's virtual table, so an override in a
             // native subclass runs instead of the base method.
             var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
@@ -406,7 +406,7 @@ public class TreeResourceBake : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc void*[1];
-            *__args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)IL2CPP.il2cpp_object_unbox(returnValue) != 0;

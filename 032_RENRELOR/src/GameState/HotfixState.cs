@@ -51,7 +51,7 @@ namespace RENRELOR.GameState {
             await Task.Yield();
             var found = new List<string>();
             foreach (var file in patchScripts.files) {
-                var local = Path.Combine(Application.persistentDataPath, "Dlls", file);
+                var local = Path.Combine(Application.persistentDataPath, "Dlls", HotFix.FileConstants.PlatName, file);
                 var shipped = Path.Combine(patchScripts.dir.Replace("file://", ""), file);
                 found.Add(File.Exists(local) ? local : shipped);
             }

@@ -1,6 +1,6 @@
 using System;
 using RENRELOR.DaltaBex.XMonoRuntime;
-using MonoGame.MonoException;
+using System.Reflection;
 using UnityEngine;
 
 namespace MonoGame
@@ -11,7 +11,19 @@ namespace MonoGame
         /// Extension on IDotnetHost; registerType is the type whose calls are registered with that
         /// host.
         /// </summary>
-        public static void RegisterInternalCalls(this IDotnetHost host, Type registerType) { }
-        private static void RegisterAutoGens(IDotnetHost host, Type registerType) { }
+        public static void RegisterInternalCalls(this IDotnetHost host, Type registerType)
+        {
+            RegisterAutoGens(host, registerType);
+        }
+
+        /// <summary>
+        /// Calls the generated private static RegisterAll(IDotnetHost, string) of registerType with
+        /// the name of the assembly that holds it.
+        /// </summary>
+        private static void RegisterAutoGens(IDotnetHost host, Type registerType)
+        {
+            MethodInfo registerAll = registerType?.GetMethod("RegisterAll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IDotnetHost), typeof(string) }, null);
+            registerAll?.Invoke(null, new object[] { host, registerType.Assembly.GetName().Name });
+        }
     }
 }

@@ -149,6 +149,8 @@ namespace DevopsTool
             // When GetMem returns null, any earlier entry for this node is kept unchanged.
             if (memInfo != null)
             {
+                if (_memoryInfos == null)
+                    _memoryInfos = new Dictionary<String, MemoryInfo>();
                 if (_memoryInfos.ContainsKey(node))
                     _memoryInfos.Remove(node);
 
@@ -177,8 +179,7 @@ namespace DevopsTool
             // any other path.
             if (postUrl.EndsWith("/dyn/nodes/memory"))
             {
-                // The JSON body starts with a comma before the opening brace.
-                contentSb.Append(",{");
+                contentSb.Append("{");
                 isJson = true;
             }
 
@@ -235,7 +236,7 @@ namespace DevopsTool
                 contentSb.Append("}");
             String content = contentSb.ToString();
             // Bodies of 5 characters or fewer count as empty. For example, a JSON body with no
-            // entries is ",}" after the trim.
+            // entries is "{}".
             if (content.Length > 5)
             {
                 // Entries are cleared before the request is made, so they are gone whatever the

@@ -130,7 +130,7 @@ public class StateMachine : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back boxed when T is a value type, hence valueTypeWasBoxed is
 		// true.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewInstanceIfValueType: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(0)]

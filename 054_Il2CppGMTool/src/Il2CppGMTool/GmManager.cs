@@ -24,7 +24,7 @@ namespace Il2CppGMTool
 			IntPtr* args = null;
 			// Allocates the native object first, then runs its parameterless native constructor on
 			// it. The return value is unused, and a native exception is rethrown here.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GmManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GmManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

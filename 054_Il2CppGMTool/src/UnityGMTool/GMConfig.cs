@@ -23,7 +23,7 @@ namespace UnityGMTool
 		{
 			IntPtr exception = default;
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -144,7 +144,7 @@ namespace UnityGMTool
 			{
 				IntPtr exception = default;
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.ListVectorData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.ListVectorData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -207,7 +207,7 @@ namespace UnityGMTool
 			{
 				IntPtr exception = default;
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.GMConfigData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMConfig.GMConfigData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -145,7 +145,7 @@ public sealed class RepeatedField<T> : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_get_value(RepeatedField<T>.NativeFieldInfoPtr_EmptyArray, &value);
 			// Wraps the native static array pointer as a generic array view, without copying its
 			// elements.
-			return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(value);
+			return WrapNativeGenericArrayPointer(value);
 		}
 		set
 		{
@@ -174,7 +174,7 @@ public sealed class RepeatedField<T> : Il2CppSystem.Object
 			// The field offset is queried on every access, and the array pointer is read directly
 			// from the object's memory without calling any native accessor.
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RepeatedField<T>.NativeFieldInfoPtr_array));
-			return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(nint*)num);
+			return WrapNativeGenericArrayPointer(*(nint*)num);
 		}
 		set
 		{
@@ -761,4 +761,15 @@ public sealed class RepeatedField<T> : Il2CppSystem.Object
 		{
 		}
 	}
+
+    /// <summary>
+    /// Wraps a native array pointer as the array view that fits T: a struct array for value types,
+    /// a string array, or a reference array for wrapped objects.
+    /// </summary>
+    private static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(nint pointer)
+    {
+        if (pointer == 0) return null;
+        System.Type view = typeof(T) == typeof(string) ? typeof(Il2CppStringArray) : typeof(T).IsValueType ? typeof(Il2CppStructArray<>).MakeGenericType(typeof(T)) : typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T));
+        return (Il2CppArrayBase<T>)System.Activator.CreateInstance(view, pointer);
+    }
 }

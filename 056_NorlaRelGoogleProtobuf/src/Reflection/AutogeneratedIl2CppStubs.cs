@@ -85,7 +85,7 @@ namespace NorlaRel.Google.Protobuf.Reflection
             void** param_1_ptr = stackalloc void*[1];
             // A null dictionary is passed through as a zero pointer; whether that is accepted is
             // decided by the native constructor.
-            param_1_ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(values);
+            param_1_ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IDictionary_2_Int32_IExtensionValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1_ptr, out exception);
             // Any exception thrown by the native constructor is rethrown here as a managed
             // exception, leaving this wrapper around a partly constructed object.

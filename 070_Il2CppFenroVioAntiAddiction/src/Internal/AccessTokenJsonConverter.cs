@@ -98,6 +98,17 @@ namespace Il2CppFenroVio.AntiAddiction.Internal {
         /// constructor runs. The converter keeps that array in `_types`.
         /// </summary>
         public AccessTokenJsonConverter(params Il2CppSystem.Type[] types) : this(new Il2CppReferenceArray<Il2CppSystem.Type>(types)) {}
+
+        /// <summary>
+        /// Makes the native converter and runs its constructor with the type array.
+        /// </summary>
+        public AccessTokenJsonConverter(Il2CppReferenceArray<Il2CppSystem.Type> types) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AccessTokenJsonConverter>.NativeClassPtr)) {
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(types);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
         
         // Constructor that allows casting of Il2CppSystem.Object to this type
         // NOTE: don't call this constructor directly; instead, use Il2CppObjectPool.Get or one of the Il2CppObjectBase.Cast methods

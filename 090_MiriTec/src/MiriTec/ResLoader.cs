@@ -212,7 +212,9 @@ namespace MiriTec
             if (obj == null) return;
             AssetHandle handle = HandleMgr.Get().TryGetLoadedObject(obj);
             if (handle == null) return;
-            HandleMgr.Get().TryGetLoadedObjectWithReferChange(handle.name, -1);
+            handle.AddHandle(-1);
+            if (handle.referCount <= 0)
+                HandleMgr.Get().Release(obj);
         }
 
         /// <summary>

@@ -10,10 +10,8 @@ namespace RENRELOR.SDK.Push.Internal
 
 		static XDGPushInternal()
 		{
-		#if UNITY_ANDROID || UNITY_EDITOR || UNITY_STANDALONE_WIN || UNITY_IOS         
-            // 明确判断所有需要使用 Standalone 实现的平台
+            // 所有平台都使用 Standalone 实现（否则其它平台上 platformWrapper 为空）
             platformWrapper = PushFeaturesImpl.Instance;
-		#endif
 		}
 
 		public static void RequestPermission(System.Action<bool> callback)

@@ -313,7 +313,7 @@ namespace RENRELOR.Unity.Game
                     if (ret)
                     {
                         machine.RegisterState((int)GameState.HotfixState, new HotfixState());
-                        machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
+                        RegisterMonoGameState();
                         machine.ChangeState((int)GameState.HotfixState);
                     }
                 }
@@ -354,7 +354,7 @@ namespace RENRELOR.Unity.Game
 
                     // 下载资源
                     machine.RegisterState((int)GameState.HotfixState, new HotfixState());
-                    machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
+                    RegisterMonoGameState();
                     machine.ChangeState((int)GameState.HotfixState);
                 }
             }
@@ -368,6 +368,21 @@ namespace RENRELOR.Unity.Game
                 ShowTip(string.Empty);
                 return;
             }
+        }
+
+        /// <summary>
+        /// MonoGameState hands on to ResManager and StartUp; it is looked up by name so a build
+        /// without them still starts and stops after the hotfix state, saying so.
+        /// </summary>
+        private void RegisterMonoGameState()
+        {
+            var type = typeof(StateMachine).Assembly.GetType("RENRELOR.GameState.MonoGameState");
+            if (type == null)
+            {
+                Debug.LogError("MonoGameState is not in this build (it needs ResManager and StartUp): start-up stops after the hotfix state");
+                return;
+            }
+            machine.RegisterState((int)GameState.MonoGameState, (IState)Activator.CreateInstance(type));
         }
 
         protected override void OnCreate()
@@ -570,8 +585,8 @@ namespace RENRELOR.Unity.Game
         {
             try
             {
-                RENRELOR.GameState.States.ClientStateInit();
-                RENRELOR.GameState.States.noInternet = false;
+                // The version check itself runs in HotfixState, through the launcher.
+                EditorApplication.scenarioCode = ScenarioCode.Init;
 
                 return true;
             }

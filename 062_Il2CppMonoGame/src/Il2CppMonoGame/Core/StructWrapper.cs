@@ -49,7 +49,7 @@ public class StructWrapper<T> : Il2CppSystem.Object where T : new()
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed, so it is read as an object pointer and not as a field
 		// pointer.
-		return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, includeMarshalAttributes: true);
+		return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	public StructWrapper(IntPtr pointer)
@@ -64,7 +64,7 @@ public class StructWrapper<T> : Il2CppSystem.Object where T : new()
 			// Reads the field in place at its runtime offset inside the object. A null native
 			// pointer throws here instead of reading near address zero.
 			IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
-			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, includeMarshalAttributes: false);
+			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 }

@@ -23,7 +23,7 @@ public sealed class LogsCommand : Il2CppSystem.Object
 		/// <summary>
 		/// The native names of the enum members are kept as they are.
 		/// </summary>
-		[OriginalName("Realtime.dll", "", "QueryDirection")]
+		[Il2CppInterop.Common.Attributes.OriginalName("Realtime.dll", "", "QueryDirection")]
 		public enum QueryDirection
 		{
 			/// <summary>

@@ -1,7 +1,7 @@
 using NorlaRel.Google.Protobuf;
 using NorlaRel.Google.Protobuf.Collections;
 using NorlaRel.Google.Protobuf.Reflection;
-using Il2CppCommon;
+using Il2CppLeanCloud.Common;
 
 namespace Il2CppLeanCloud.Realtime.Internal.Protocol {
   public sealed partial class PubsubCommand : Il2CppSystem.Object {

@@ -21,15 +21,14 @@ namespace Il2CppScriptsRefactory.ResSystem
         public RENRAZOSqlite(string path, string tableName, Il2CppStringArray propers) : base(path)
         {
             Il2CppStringArray columns = propers;
-            // With more than one name, the first name is written twice: columns becomes [p0, p0,
-            // p1, ...], so for {"id","a"} it is {"id","id","a"}.
+            // The columns are the names as given: the key first, then the value columns.
             if (propers.Length > 1)
             {
-                columns = new Il2CppStringArray(propers.Length + 1);
+                columns = new Il2CppStringArray((long)propers.Length);
                 columns[0] = propers[0];
-                for (int i = 0; i < propers.Length; i++)
+                for (int i = 1; i < propers.Length; i++)
                 {
-                    columns[i + 1] = propers[i];
+                    columns[i] = propers[i];
                 }
             }
             // The key column replaces an existing row with the same value; the other columns are
@@ -41,11 +40,12 @@ namespace Il2CppScriptsRefactory.ResSystem
             for (int i = 1; i < columns.Length; i++)
             {
                 string column = columns[i];
-                // Because of the duplicate first name, a multi-column table lists the key twice;
-                // the SQL is built here but never run.
                 sql = sql.Insert(sql.Length - 1, ", " + column + " default null");
             }
             this._tableName = tableName;
+            this._keyName = columns[0];
+            // The SQL is built but not run: SQLite takes no ON UPDATE clause in a column
+            // constraint, so the table has to exist already.
 
             this.properties = new Dictionary<string, int>();
             // Index 0 is the key and is left out, so names map to positions 1..n-1; a repeated
@@ -54,6 +54,10 @@ namespace Il2CppScriptsRefactory.ResSystem
             {
                 this.properties[propers[i]] = i;
             }
+        }
+
+        public RENRAZOSqlite(System.IntPtr pointer) : base(pointer)
+        {
         }
 
         public string GetKeyName()

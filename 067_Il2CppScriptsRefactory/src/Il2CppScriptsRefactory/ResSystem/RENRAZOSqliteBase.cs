@@ -12,6 +12,14 @@ namespace Il2CppScriptsRefactory.ResSystem
         {
             this._dbPath = path;
             dbLock = new Il2CppSystem.Object();
+            this._dbConnection = new SqliteConnection("Data Source=" + path);
+            this._dbConnection.Open();
+            this.connected = true;
+        }
+
+        public RENRAZOSqliteBase(IntPtr pointer) : base(pointer)
+        {
+            dbLock = new Il2CppSystem.Object();
         }
 
         /// <summary>

@@ -21,11 +21,11 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		{
 			// The class handle must be resolved before any field or method lookup below, since
 			// every lookup is made against it.
-			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll"u8, "MonoGameAutoGen.DelegateImport_System"u8, "Wrapper_Action_UnityEngine_PhysicMaterial_"u8);
+			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.DelegateImport_System", "Wrapper_Action_UnityEngine_PhysicMaterial_");
 			// Runs the native static initializer so the static _globalDelegate field holds its
 			// initialized value before it is read or written.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr);
-			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr, "_globalDelegate"u8);
+			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr, "_globalDelegate");
 			// Methods are found by metadata token, so these numbers must match the loaded native
 			// assembly exactly or the handles will be wrong.
 			NativeMethodInfoPtr__ctor_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicMaterial_>.NativeClassPtr, 100664735);

@@ -21,11 +21,11 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		{
 			// The class handle has to be set first, because the field and method lookups below are
 			// made against it.
-			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll"u8, "MonoGameAutoGen.DelegateImport_System"u8, "Wrapper_Action_UnityEngine_PhysicsMaterial2D_"u8);
+			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.DelegateImport_System", "Wrapper_Action_UnityEngine_PhysicsMaterial2D_");
 			// Forces the native static constructor to run so _globalDelegate is initialized before
 			// any access.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr);
-			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr, "_globalDelegate"u8);
+			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr, "_globalDelegate");
 			// Token numbers tie each handle to one method in the native metadata; they must match
 			// the loaded assembly.
 			NativeMethodInfoPtr__ctor_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_PhysicsMaterial2D_>.NativeClassPtr, 100664738);

@@ -21,11 +21,11 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		{
 			// Resolved before anything else, because every later lookup depends on this class
 			// handle.
-			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll"u8, "MonoGameAutoGen.DelegateImport_System"u8, "Wrapper_Action_UnityEngine_Playables_PlayableDirector_"u8);
+			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.DelegateImport_System", "Wrapper_Action_UnityEngine_Playables_PlayableDirector_");
 			// Makes sure the native class's static state, including _globalDelegate, exists before
 			// it is touched.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr);
-			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr, "_globalDelegate"u8);
+			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr, "_globalDelegate");
 			// The handles are found by metadata token, so a rebuilt native assembly with different
 			// tokens would bind the wrong methods.
 			NativeMethodInfoPtr__ctor_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Playables_PlayableDirector_>.NativeClassPtr, 100664741);

@@ -21,11 +21,11 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		{
 			// Must come first, because the field and token lookups below all use this class
 			// handle.
-			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll"u8, "MonoGameAutoGen.DelegateImport_System"u8, "Wrapper_Action_UnityEngine_Rendering_CommandBuffer_"u8);
+			Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity2Mono.dll", "MonoGameAutoGen.DelegateImport_System", "Wrapper_Action_UnityEngine_Rendering_CommandBuffer_");
 			// Initializes the native static state so the _globalDelegate field can be read and
 			// written.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr);
-			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr, "_globalDelegate"u8);
+			NativeFieldInfoPtr__globalDelegate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr, "_globalDelegate");
 			// The metadata tokens must agree with the loaded native assembly, or the wrong methods
 			// get bound.
 			NativeMethodInfoPtr__ctor_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Wrapper_Action_UnityEngine_Rendering_CommandBuffer_>.NativeClassPtr, 100664744);

@@ -47,7 +47,7 @@ public class Wrapper_UnityAction : MonoDelegateWrapper {
         // The method is resolved against the object's runtime class before invoking, so an
         // override in a native subclass runs. Calling the base method pointer directly would skip
         // it. No arguments are passed, so param stays null.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, out returnedException);
         // A native exception is reported through returnedException rather than thrown. This call
         // rethrows it on the managed side, and it must come before the result is used, since the
         // result is not meaningful after a failure.
@@ -123,7 +123,7 @@ public class Wrapper_UnityAction_UnityEngine_Vector2_ : MonoDelegateWrapper {
         System.IntPtr returnedException = default;
         System.IntPtr* param = null;
         // Virtual dispatch on the object's runtime class, as in Wrapper_UnityAction.GetDelegate.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, out returnedException);
         // Native exceptions are rethrown here before the result pointer is read.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
         var __resultPointer = __result;
@@ -173,7 +173,7 @@ public class Wrapper_UnityAction_bool_ : MonoDelegateWrapper {
         System.IntPtr returnedException = default;
         System.IntPtr* param = null;
         // Virtual dispatch, as in the other GetDelegate methods.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, out returnedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
         var __resultPointer = __result;
         return __resultPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Delegate>(__resultPointer);
@@ -220,7 +220,7 @@ public class Wrapper_UnityAction_float_ : MonoDelegateWrapper {
         System.IntPtr returnedException = default;
         System.IntPtr* param = null;
         // Virtual dispatch, as in the other GetDelegate methods.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, out returnedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
         var __resultPointer = __result;
         return __resultPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Delegate>(__resultPointer);
@@ -267,7 +267,7 @@ public class Wrapper_UnityAction_string_ : MonoDelegateWrapper {
         System.IntPtr returnedException = default;
         System.IntPtr* param = null;
         // Virtual dispatch, as in the other GetDelegate methods.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, ref returnedException);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)__this), NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)__this), (void**)param, out returnedException);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
         var __resultPointer = __result;
         return __resultPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Delegate>(__resultPointer);

@@ -16,7 +16,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
     /// Wrapper for the native delegate type whose Invoke takes a UInt64 and a byref IntPtr and
     /// returns a Boolean. Only the method handles are resolved here; none are exposed as wrappers.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public sealed class del1_ret_bool_param_ulong_out_System_IntPtr : Il2CppSystem.MulticastDelegate {
         // Native method pointers
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

@@ -16,7 +16,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
     /// Wrapper for the native delegate type whose Invoke takes a UInt64, an IntPtr, an Int32, a
     /// Char and a byref IntPtr, and returns a Char.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public sealed class del1_ret_char_param_ulong_System_IntPtr_int_char_out_System_IntPtr : Il2CppSystem.MulticastDelegate {
         // Native method pointers
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

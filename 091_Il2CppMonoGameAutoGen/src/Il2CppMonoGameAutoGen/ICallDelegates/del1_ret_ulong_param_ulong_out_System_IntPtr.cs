@@ -17,7 +17,6 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates {
     /// returns a UInt64. It has the same shape as the Boolean-returning delegate except for the
     /// return type.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public sealed class del1_ret_ulong_param_ulong_out_System_IntPtr : Il2CppSystem.MulticastDelegate {
         // Native method pointers
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

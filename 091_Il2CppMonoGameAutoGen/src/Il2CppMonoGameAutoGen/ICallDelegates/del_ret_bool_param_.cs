@@ -48,7 +48,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             IntPtr ptr = default;
             // Invoke takes no arguments, so a null argument array is passed.
             void** param = null;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)param), ref ptr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)param), out ptr);
             // Any exception raised on the native side comes back through ptr and is rethrown here
             // as a managed exception, before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -68,7 +68,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             void** ptr2 = stackalloc void*[2];
             *ptr2 = (void*)(IL2CPP.Il2CppObjectBaseToPtr(callback));
             *(ptr2 + 1) = (void*)(IL2CPP.Il2CppObjectBaseToPtr(@object));
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)ptr2), ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)ptr2), out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero pointer from the native call becomes null rather than a wrapper.
             return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(ptr3);
@@ -83,7 +83,7 @@ namespace Il2CppMonoGameAutoGen.ICallDelegates
             // One slot for the async result that EndInvoke completes.
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)(IL2CPP.Il2CppObjectBaseToPtr(result));
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)ptr2), ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(del_ret_bool_param_.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(IntPtr)ptr2), out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // As in Invoke, the boxed bool is unboxed and read only after any native exception has
             // been rethrown.

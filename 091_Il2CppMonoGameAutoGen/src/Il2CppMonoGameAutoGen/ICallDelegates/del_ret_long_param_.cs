@@ -32,8 +32,8 @@ public sealed class del_ret_long_param_ : Il2CppSystem.MulticastDelegate
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Argument order must match the native signature: callback first, then the state object.
         var ___methodParams = stackalloc void*[2];
-        *___methodParams = IL2CPP.Il2CppObjectBaseToPtr(callback);
-        *(___methodParams + 1) = IL2CPP.Il2CppObjectBaseToPtr(@object);
+        *___methodParams = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+        *(___methodParams + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
         var ___exception = IntPtr.Zero;
         var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___methodParams, out ___exception);
         // Raises any native exception before the return pointer is used.

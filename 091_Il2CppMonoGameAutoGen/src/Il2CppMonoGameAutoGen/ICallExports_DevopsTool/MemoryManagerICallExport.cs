@@ -16,7 +16,6 @@ namespace Il2CppMonoGameAutoGen.ICallExports_DevopsTool {
     /// Wraps the native MemoryManagerICallExport class. It exposes Register plus two parameterless
     /// calls: one that triggers an action and one that returns a UInt64.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public abstract unsafe class MemoryManagerICallExport : Il2CppSystem.Object {
         // Native method pointers
         private static readonly System.IntPtr NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;

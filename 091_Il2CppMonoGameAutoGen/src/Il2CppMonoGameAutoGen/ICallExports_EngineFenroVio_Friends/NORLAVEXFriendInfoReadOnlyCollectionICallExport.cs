@@ -48,8 +48,8 @@ public abstract class NORLAVEXFriendInfoReadOnlyCollectionICallExport : Il2CppSy
         IntPtr intPtr = default;
         // Host in the first slot, converted assembly name in the second.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+        ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static invoke with a zero instance pointer; Register has no result to read.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // Propagates a native failure from registration as a managed exception.

@@ -36,7 +36,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineScriptsRefactory_BaseService_
             // The argument block holds two pointers in parameter order: the host object first,
             // then the assembly name converted to a native string.
             void** data = stackalloc void*[2];
-            *data = IL2CPP.Il2CppObjectBaseToPtr(host);
+            *data = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)(data+1) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The native call goes through the cached method handle with a null instance, since
             // Register is static; data must stay valid for the whole call, which stackalloc

@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
             *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // Static method, so the instance argument is IntPtr.Zero. The returned object is
             // unused because the native method is void.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, ref @___exception_ptr);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)__args, out @___exception_ptr);
             // Rethrows a native exception as a managed one; skipping this would let a failed
             // registration look like success.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@___exception_ptr);
@@ -96,7 +96,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_EngineUnityEngine
         {
             global::System.IntPtr @___exception_ptr = default;
             // Takes no arguments, so null is passed for the argument array.
-            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, ref @___exception_ptr);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_icall_898A3523_Private_Static_UInt64_0, IntPtr.Zero, null, out @___exception_ptr);
             // Must run before unboxing: on failure the returned object is not a valid boxed value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@___exception_ptr);
             // The native ulong comes back boxed; unboxing yields a pointer to the raw 8-byte

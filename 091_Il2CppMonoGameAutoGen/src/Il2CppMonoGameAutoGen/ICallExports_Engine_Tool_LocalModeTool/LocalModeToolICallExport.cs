@@ -17,7 +17,6 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Engine_Tool_LocalModeTool {
     /// and its method handles once, before any member is used, and every call goes through those
     /// cached handles.
     /// </summary>
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public abstract unsafe class LocalModeToolICallExport : Il2CppSystem.Object {
         // Native method pointers
         private static readonly System.IntPtr NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0;

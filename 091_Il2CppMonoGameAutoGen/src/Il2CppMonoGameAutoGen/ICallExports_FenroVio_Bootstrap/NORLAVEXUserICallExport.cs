@@ -37,8 +37,8 @@ public abstract class NORLAVEXUserICallExport : Il2CppSystem.Object
     public unsafe static void Register(Il2CppXD.DaltaBex.XMonoRuntime.IDotnetHost host, string assemblyName) {
         IntPtr intPtr = default;
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+        ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

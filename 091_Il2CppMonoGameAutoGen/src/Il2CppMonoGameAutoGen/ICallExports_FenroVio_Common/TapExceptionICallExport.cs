@@ -55,10 +55,10 @@ public abstract class TapExceptionICallExport : Il2CppSystem.Object
         // Two argument slots, in the order the native Register expects: the host object, then the
         // assembly name.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
         // The name is converted to a native string before the call; a null name is passed through
         // as whatever the conversion returns for null.
-        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call, so the instance pointer is zero; the return value is unused because
         // Register returns void.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);

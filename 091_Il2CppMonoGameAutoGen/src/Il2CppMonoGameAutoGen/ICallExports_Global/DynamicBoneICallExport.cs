@@ -150,10 +150,10 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
             var __il2cppMethodParams = stackalloc void*[checked(2)];
             // The host has to be a live wrapped object, because its native pointer is what gets
             // passed.
-            __il2cppMethodParams[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
+            __il2cppMethodParams[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is converted to a native string for the call. The converted
             // string is not kept after the call returns.
-            __il2cppMethodParams[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+            __il2cppMethodParams[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target pointer is zero because Register is static. Its void result is not used.
             var __il2cppRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __il2cppMethodParams, out __il2cppExceptionStore);
             // This must come right after the invoke. If the native call threw, it rethrows on the

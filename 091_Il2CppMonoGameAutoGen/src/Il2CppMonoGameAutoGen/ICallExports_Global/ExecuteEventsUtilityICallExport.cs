@@ -31,8 +31,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_Global
         {
             var __il2cppExceptionStore = new System.IntPtr();
             var __il2cppMethodParams = stackalloc void*[checked(2)];
-            __il2cppMethodParams[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
-            __il2cppMethodParams[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+            __il2cppMethodParams[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(host);
+            __il2cppMethodParams[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             var __il2cppRet = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, __il2cppMethodParams, out __il2cppExceptionStore);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cppExceptionStore);
         }

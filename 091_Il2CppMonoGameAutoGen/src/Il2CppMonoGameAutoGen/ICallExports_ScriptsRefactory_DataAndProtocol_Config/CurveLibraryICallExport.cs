@@ -43,7 +43,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Co
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)(nint)ptr + ((ulong)checked((nuint)1u) * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Rethrows any exception the native call reported through intPtr.

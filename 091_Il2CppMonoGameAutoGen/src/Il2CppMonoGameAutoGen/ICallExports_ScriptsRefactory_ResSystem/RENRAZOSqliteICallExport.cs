@@ -60,7 +60,7 @@ namespace Il2CppMonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem
             // Slot 0 holds the host pointer and slot 1 the converted string; on 64-bit the second
             // slot sits at ptr plus 8 bytes.
             void** ptr = stackalloc void*[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             *(IntPtr*)((ulong)(nint)ptr + ((ulong)checked((nuint)1u) * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // The target is static, so the instance argument is IntPtr.Zero; the return value is
             // ignored because Register returns void.

@@ -74,8 +74,8 @@ public abstract class TMP_TextICallExport : Il2CppSystem.Object
         IntPtr intPtr = default;
         // The argument array keeps the native order: host first, assembly name second.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+        ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so no instance pointer is passed.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // Turns a native exception captured in intPtr into a managed throw.

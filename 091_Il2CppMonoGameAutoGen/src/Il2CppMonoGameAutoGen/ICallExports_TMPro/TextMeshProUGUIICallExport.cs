@@ -35,8 +35,8 @@ public abstract class TextMeshProUGUIICallExport : Il2CppSystem.Object
     public unsafe static void Register(Il2CppXD.DaltaBex.XMonoRuntime.IDotnetHost host, string assemblyName) {
         IntPtr intPtr = default;
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        ptr[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+        ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, ptr, out intPtr);
         // Native exceptions surface here as managed ones.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -12,8 +12,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Networking {
             var __result = default(IntPtr);
             // Two argument slots: host, then assembly name.
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static invoke; the return value is ignored because the method returns void.
             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);
             // Throws on a native exception so a failed registration is never ignored.

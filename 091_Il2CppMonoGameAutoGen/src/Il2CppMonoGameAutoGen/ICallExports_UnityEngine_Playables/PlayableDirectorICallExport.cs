@@ -13,8 +13,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Playables {
             var __result = default(IntPtr);
             // Host first, assembly name second, matching the native Register parameters.
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // Static invoke with a null instance; exceptions come back through __result rather
             // than being thrown.
             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);

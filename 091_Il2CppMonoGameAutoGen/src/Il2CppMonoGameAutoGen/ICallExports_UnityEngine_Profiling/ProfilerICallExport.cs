@@ -16,10 +16,10 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_Profiling {
             // Two pointer slots on the stack, in the order the native Register signature expects:
             // host first, then the assembly name.
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(host);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(host);
             // The managed string is copied into a new IL2CPP string, since the native method
             // cannot take a managed string directly.
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(assemblyName);
             // A null instance pointer is passed because Register is static; the return value is
             // unused for a void method.
             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, __args, out __result);

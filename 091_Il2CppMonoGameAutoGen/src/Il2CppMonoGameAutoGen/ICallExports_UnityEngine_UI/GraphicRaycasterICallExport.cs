@@ -37,9 +37,9 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             IntPtr __exception_local = default(IntPtr);
             // One slot per native parameter, in declaration order: host first, then assembly name.
             void** __args = stackalloc void*[2];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
             // The managed string is converted to a native string on every call.
-            __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
+            __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // A null instance pointer is passed because the target is static; the void result is
             // ignored.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);

@@ -45,8 +45,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             IntPtr __exception_local = default(IntPtr);
             // Two argument slots on the stack, valid only for the duration of this call.
             void** __args = stackalloc void*[2];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
-            __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
+            __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // Invoked without an instance pointer because Register is static.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);
             // Raises any exception the native side reported; without this, failures would pass

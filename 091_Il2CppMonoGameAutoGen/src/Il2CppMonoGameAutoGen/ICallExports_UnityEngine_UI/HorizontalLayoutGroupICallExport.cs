@@ -37,8 +37,8 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             // The host pointer goes in slot 0 and the native string in slot 1, matching the
             // IDotnetHost, String signature.
             void** __args = stackalloc void*[2];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
-            __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
+            __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // Static call, so the instance pointer is zero.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);
             // Turns a native exception pointer into a thrown managed exception.

@@ -38,9 +38,9 @@ namespace Il2CppMonoGameAutoGen.ICallExports_UnityEngine_UI
             IntPtr __exception_local = default(IntPtr);
             // The array is stack-allocated and must not outlive this call.
             void** __args = stackalloc void*[2];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@host);
             // Converts the assembly name to a native string before the invoke.
-            __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
+            __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(@assemblyName);
             // A zero instance pointer is used for the static target.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, System.IntPtr.Zero, (void**)__args, out __exception_local);
             // Native failures are rethrown here rather than being lost.

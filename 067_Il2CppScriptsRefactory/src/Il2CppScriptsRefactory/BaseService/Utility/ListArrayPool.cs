@@ -163,10 +163,9 @@ namespace Il2CppScriptsRefactory.BaseService.Utility
             get
             {
                 var fieldPointer = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_array));
-                // The raw array pointer is wrapped without a null check, unlike pool and comparer
-                // below, so callers should expect whatever the wrapper produces for a zero
-                // pointer.
-                return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)fieldPointer);
+                // The raw array pointer is handed to the object pool without a null check, unlike
+                // pool and comparer below; a zero pointer comes back as null.
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>>(*(IntPtr*)fieldPointer);
             }
             set
             {

@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 using AlmeRel.Core.Internal.Http;
-using AlmeRel.Login.Internal.Models;
 using FenroVio.Common;
 using FenroVio.Login.Internal;
 using FenroVio.Login.Internal.Models;

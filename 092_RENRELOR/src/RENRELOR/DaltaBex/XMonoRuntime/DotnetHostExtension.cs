@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 
 namespace RENRELOR.DaltaBex.XMonoRuntime;
 
 public static class DotnetHostExtension
 {
+    /// <summary>
+    /// Registered handlers stay referenced for the life of the runtime, which calls them by pointer.
+    /// </summary>
+    private static readonly List<Delegate> _internalCalls = new List<Delegate>();
+
     /// <summary>
     /// Resolves a managed method in the embedded runtime by assembly, type, method name and
     /// parameters, and returns it as a delegate.
@@ -20,5 +26,7 @@ public static class DotnetHostExtension
     /// </summary>
     public static void AddInternalCall(this IDotnetHost host, string assemblyName, string typeNameWithNamespace, string methodName, Delegate @delegate)
     {
+        lock (_internalCalls) _internalCalls.Add(@delegate);
+        host.AddInternalCall(assemblyName, typeNameWithNamespace, methodName, @delegate.Method.MethodHandle.GetFunctionPointer());
     }
 }

@@ -178,6 +178,8 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 Debug.Log($"#### 已下载 {patch.fileName} ({_downloadSize} bytes)");
             }
 
+            // The lists carry no sizes: the total is what arrived.
+            _totalSize = Math.Max(_totalSize, _downloadSize);
             SaveLocalDllHotFixConfig();
             HotFixEnd();
         }

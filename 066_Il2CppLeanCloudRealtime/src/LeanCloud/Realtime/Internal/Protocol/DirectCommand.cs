@@ -1,9 +1,9 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::LC.Google.Protobuf;
-using pbc = global::LC.Google.Protobuf.Collections;
-using pbr = global::LC.Google.Protobuf.Reflection;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LeanCloud.Realtime.Internal.Protocol {
 

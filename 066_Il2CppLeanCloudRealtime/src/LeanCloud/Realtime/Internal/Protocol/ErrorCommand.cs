@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Diagnostics;
 using global::System.Text;
-using pb = global::LC.Google.Protobuf;
-using pbc = global::LC.Google.Protobuf.Collections;
-using pbr = global::LC.Google.Protobuf.Reflection;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
 namespace LeanCloud.Realtime.Internal.Protocol {

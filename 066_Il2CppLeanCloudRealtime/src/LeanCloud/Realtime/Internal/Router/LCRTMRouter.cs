@@ -12,7 +12,7 @@ namespace LeanCloud.Realtime.Internal.Router
         public static readonly int REQUEST_TIMEOUT;
 
         public LCRTMServer rtmServer;
-        public HttpClient httpClient;
+        public HttpClient httpClient = new HttpClient();
 
         /// <summary>
         /// Each call sends a new HTTP request to the router.
@@ -41,10 +41,10 @@ namespace LeanCloud.Realtime.Internal.Router
         public void Reset()
         {
             rtmServer = null;
-            // Clearing rtmServer does not make the next lookup ask again, because GetServer always
-            // fetches and never reads it. Disposing httpClient here means any later GetServer call
-            // fails unless a new client is assigned first.
+            // GetServer always fetches, so clearing rtmServer is enough for the next lookup; the
+            // old client is disposed and a fresh one takes its place for later lookups.
             httpClient.Dispose();
+            httpClient = new HttpClient();
         }
     }
 }

@@ -1,0 +1,164 @@
+using System;
+
+namespace Il2CppLeanCloud.Realtime.Internal.Protocol
+{
+    /// <summary>
+    /// The handles the pieces of this binding use and none of them declares; the static constructor
+    /// assigns the field handles by name.
+    /// </summary>
+    public sealed partial class SessionCommand : Il2CppSystem.Object
+    {
+        public SessionCommand(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        internal static readonly IntPtr NativeFieldInfoPtr_CodeDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_CodeFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_ConfigBitmapDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_ConfigBitmapFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_DetailDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_DetailFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_DeviceIdDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_DeviceIdFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_DeviceTokenDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_DeviceTokenFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_LastPatchTimeDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_LastPatchTimeFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_LastUnreadNotifTimeDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_LastUnreadNotifTimeFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_NDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_NFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_OnlineSessionPeerIdsFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_RDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_RFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_ReasonDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_ReasonFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_SDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_SFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_SessionPeerIdsFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_SpDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_SpFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_StDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_StFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_StTtlDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_StTtlFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_SystemInfoFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_TDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_TFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_TagDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_TagFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr_UaDefaultValue;
+        internal static readonly IntPtr NativeFieldInfoPtr_UaFieldNumber;
+        internal static readonly IntPtr NativeFieldInfoPtr__hasBits0;
+        internal static readonly IntPtr NativeFieldInfoPtr__parser;
+        internal static readonly IntPtr NativeFieldInfoPtr__repeated_onlineSessionPeerIds_codec;
+        internal static readonly IntPtr NativeFieldInfoPtr__repeated_sessionPeerIds_codec;
+        internal static readonly IntPtr NativeFieldInfoPtr__unknownFields;
+        internal static readonly IntPtr NativeFieldInfoPtr_code_;
+        internal static readonly IntPtr NativeFieldInfoPtr_configBitmap_;
+        internal static readonly IntPtr NativeFieldInfoPtr_detail_;
+        internal static readonly IntPtr NativeFieldInfoPtr_deviceId_;
+        internal static readonly IntPtr NativeFieldInfoPtr_deviceToken_;
+        internal static readonly IntPtr NativeFieldInfoPtr_lastPatchTime_;
+        internal static readonly IntPtr NativeFieldInfoPtr_lastUnreadNotifTime_;
+        internal static readonly IntPtr NativeFieldInfoPtr_n_;
+        internal static readonly IntPtr NativeFieldInfoPtr_onlineSessionPeerIds_;
+        internal static readonly IntPtr NativeFieldInfoPtr_r_;
+        internal static readonly IntPtr NativeFieldInfoPtr_reason_;
+        internal static readonly IntPtr NativeFieldInfoPtr_s_;
+        internal static readonly IntPtr NativeFieldInfoPtr_sessionPeerIds_;
+        internal static readonly IntPtr NativeFieldInfoPtr_sp_;
+        internal static readonly IntPtr NativeFieldInfoPtr_stTtl_;
+        internal static readonly IntPtr NativeFieldInfoPtr_st_;
+        internal static readonly IntPtr NativeFieldInfoPtr_systemInfo_;
+        internal static readonly IntPtr NativeFieldInfoPtr_t_;
+        internal static readonly IntPtr NativeFieldInfoPtr_tag_;
+        internal static readonly IntPtr NativeFieldInfoPtr_ua_;
+        internal static readonly IntPtr NativeMethodInfoPtr_CalculateSize_Public_Virtual_Final_New_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearCode_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearConfigBitmap_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearDetail_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearDeviceId_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearDeviceToken_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearLastPatchTime_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearLastUnreadNotifTime_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearN_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearR_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearReason_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearS_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearSp_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearStTtl_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearSt_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearT_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearTag_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ClearUa_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Virtual_Final_New_SessionCommand_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SessionCommand_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_CodedInputStream_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_MergeFrom_Public_Virtual_Final_New_Void_SessionCommand_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_MessageDescriptor_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_WriteTo_Public_Virtual_Final_New_Void_CodedOutputStream_0;
+        internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SessionCommand_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Code_Public_get_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_ConfigBitmap_Public_get_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Descriptor_Public_Static_get_MessageDescriptor_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Detail_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_DeviceId_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_DeviceToken_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasCode_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasConfigBitmap_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasDetail_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasDeviceId_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasDeviceToken_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasLastPatchTime_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasLastUnreadNotifTime_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasN_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasR_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasReason_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasS_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasSp_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasStTtl_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasSt_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasT_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasTag_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_HasUa_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_LastPatchTime_Public_get_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_LastUnreadNotifTime_Public_get_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_N_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_OnlineSessionPeerIds_Public_get_RepeatedField_1_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Parser_Public_Static_get_MessageParser_1_SessionCommand_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_R_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Reason_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_S_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_SessionPeerIds_Public_get_RepeatedField_1_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Sp_Public_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_StTtl_Public_get_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_St_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_SystemInfo_Public_get_SystemInfo_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_T_Public_get_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Tag_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_Ua_Public_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Code_Public_set_Void_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_ConfigBitmap_Public_set_Void_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Detail_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_DeviceId_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_DeviceToken_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_LastPatchTime_Public_set_Void_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_LastUnreadNotifTime_Public_set_Void_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_N_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_R_Public_set_Void_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Reason_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_S_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Sp_Public_set_Void_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_StTtl_Public_set_Void_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_St_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_SystemInfo_Public_set_Void_SystemInfo_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_T_Public_set_Void_Int64_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Tag_Public_set_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_Ua_Public_set_Void_String_0;
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.CursorLockMode.
+namespace UnityEngine
+{
+    public enum CursorLockMode
+    {
+        None,
+        Locked,
+        Confined
+    }
+}

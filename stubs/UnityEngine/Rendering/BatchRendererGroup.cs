@@ -1,0 +1,54 @@
+// Stand-in for UnityEngine.Rendering.BatchRendererGroup: keeps the batches added to it (mesh, material,
+// bounds, instance count); nothing is drawn and the culling callback is not called.
+using System;
+using System.Collections.Generic;
+using Unity.Jobs;
+
+namespace UnityEngine.Rendering
+{
+    public class BatchRendererGroup : Il2CppSystem.Object, IDisposable
+    {
+        public delegate JobHandle OnPerformCulling(BatchRendererGroup rendererGroup, BatchCullingContext cullingContext);
+
+        public struct Batch
+        {
+            public Mesh mesh;
+            public Material material;
+            public Bounds bounds;
+            public int instanceCount;
+        }
+
+        private readonly OnPerformCulling m_Culling;
+        private readonly Dictionary<int, Batch> m_Batches = new Dictionary<int, Batch>();
+        private int m_NextBatch;
+
+        public BatchRendererGroup(IntPtr pointer) : base(pointer) { }
+
+        public BatchRendererGroup(OnPerformCulling cullingCallback, IntPtr userContext)
+        {
+            m_Culling = cullingCallback;
+        }
+
+        public int GetNumBatches() => m_Batches.Count;
+
+        public int AddBatch(Mesh mesh, int subMeshIndex, Material material, int layer, ShadowCastingMode castShadows, bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps, GameObject associatedSceneObject)
+        {
+            int id = m_NextBatch++;
+            m_Batches[id] = new Batch { mesh = mesh, material = material, bounds = bounds, instanceCount = instanceCount };
+            return id;
+        }
+
+        public void RemoveBatch(int index) => m_Batches.Remove(index);
+
+        public void SetInstancingData(int batchIndex, int instanceCount, MaterialPropertyBlock customProps)
+        {
+            if (m_Batches.TryGetValue(batchIndex, out Batch b))
+            {
+                b.instanceCount = instanceCount;
+                m_Batches[batchIndex] = b;
+            }
+        }
+
+        public void Dispose() => m_Batches.Clear();
+    }
+}

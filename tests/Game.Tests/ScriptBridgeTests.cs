@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video;
+using Il2CppMonoGameAutoGen.ICallDelegates;
+using MonoGame;
+using MonoGameAutoGen.Bridge;
+using RENRELOR.DaltaBex.XMonoRuntime;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class ScriptBridgeTests
+    {
+        /// <summary>The script runtime's side of IDotnetHost: it keeps each internal call by its full name.</summary>
+        private sealed class RecordingHost : IDotnetHost
+        {
+            public readonly Dictionary<string, nint> InternalCalls = new Dictionary<string, nint>();
+
+            public void AddInternalCall(string assemblyName, string typeNameWithNamespace, string methodName, nint fptr)
+                => InternalCalls[typeNameWithNamespace + "::" + methodName] = fptr;
+
+            public nint GetFunctionPointer(string assemblyName, string @namespace, string typeNameWithoutNamespace, string methodName, string parameterDesc) => 0;
+            public void Init(string assemblyDirectory) { }
+            public void CreateWorld() { }
+            public void CheckException(string exc) { }
+            public void InitModule(string assemblyName) { }
+            public void GCCollect() { }
+            public long GetTotalMemory(bool forceFullGc = false) => 0;
+            public ClrType GetClrType() => ClrType.EmbeddingMono;
+        }
+
+        private sealed class WaitFlag : CustomYieldInstruction
+        {
+            public bool Waiting;
+            public override bool keepWaiting => Waiting;
+        }
+
+        // J17: the script engine registers the exports through the typeRegister component's type,
+        // and the script runtime then calls a handler by its pointer.
+        [Fact]
+        public unsafe void RegisterAllBindsExportsAndHandlersWorkThroughTheirPointers()
+        {
+            EngineLoop.Reset();
+            var typeRegister = new GameObject("ScriptEngine").AddComponent<TypeRegister>();
+            var host = new RecordingHost();
+            host.RegisterInternalCalls(typeRegister.GetType());
+
+            Assert.Contains("UnityEngine.Debug::DrawLine", host.InternalCalls.Keys);
+            Assert.Contains("UnityEngine.GUILayout::Internal_GetWindowRect", host.InternalCalls.Keys);
+
+            ((delegate*<bool, void>)host.InternalCalls["UnityEngine.Cursor::set_visible"])(false);
+            Assert.False(Cursor.visible);
+            Assert.False(((delegate*<bool>)host.InternalCalls["UnityEngine.Cursor::get_visible"])());
+            ((delegate*<int, void>)host.InternalCalls["UnityEngine.Cursor::set_lockState"])((int)CursorLockMode.Locked);
+            Assert.Equal(CursorLockMode.Locked, Cursor.lockState);
+
+            var flag = new WaitFlag { Waiting = true };
+            ulong handle = new XObject(flag, true);
+            var keepWaiting = (delegate*<ulong, bool>)host.InternalCalls["UnityEngine.CustomYieldInstruction::get_keepWaiting"];
+            Assert.True(keepWaiting(handle));
+            flag.Waiting = false;
+            Assert.False(keepWaiting(handle));
+
+            Cursor.visible = true;
+            Cursor.lockState = CursorLockMode.None;
+            XObject.Release(handle);
+        }
+
+        // J54: every wrapper class of the bridge resolves its class on the IL2CPP host stand-in.
+        [Fact]
+        public void BridgeWrappersResolveTheirClassesOnTheHost()
+        {
+            Type[] all;
+            try
+            {
+                all = typeof(TypeRegister).Assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                // Other parts' load failures are theirs; none may be the bridge's.
+                Assert.DoesNotContain(e.LoaderExceptions, x => x.Message.Contains("Il2CppMonoGameAutoGen"));
+                all = e.Types.Where(t => t != null).ToArray();
+            }
+            Type[] wrappers = all
+                .Where(t => t.Namespace != null && t.Namespace.StartsWith("Il2CppMonoGameAutoGen", StringComparison.Ordinal)
+                    && typeof(Il2CppObjectBase).IsAssignableFrom(t) && !t.ContainsGenericParameters)
+                .ToArray();
+            Assert.True(wrappers.Length > 1000);
+            foreach (Type t in wrappers)
+            {
+                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+                var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(t);
+                Assert.NotEqual(IntPtr.Zero, (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null));
+            }
+        }
+
+        // J54: a delegate wrapper stored in an import's static field comes back from the host.
+        [Fact]
+        public void DelegateImportStaticFieldRoundTripsThroughTheHost()
+        {
+            var native = new del1_ret_void_param_ulong_ulong_out_System_IntPtr(
+                IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<del1_ret_void_param_ulong_ulong_out_System_IntPtr>.NativeClassPtr));
+            Wrapper_EventHandler._globalDelegate = native;
+            Assert.Equal(native.Pointer, Wrapper_EventHandler._globalDelegate.Pointer);
+            Wrapper_EventHandler._globalDelegate = null;
+            Assert.Null(Wrapper_EventHandler._globalDelegate);
+        }
+    }
+}

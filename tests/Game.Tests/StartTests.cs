@@ -1,0 +1,148 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Client.__New;
+using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
+using Plugins.GameLauncher_Plugins.ScriptsGameLauncher.HotFix;
+using Plugins.GameUI;
+using RENRELOR.BaseFramework;
+using RENRELOR.Unity.Game;
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.UI;
+using UnityEngine.Video;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The start (J01), the service locator (J02), the plot service (J03), the hot-update launcher
+    /// (J04) and the screenshot callback (J06).
+    /// </summary>
+    [Collection("EngineLoop")]
+    public class StartTests
+    {
+        private class TickService : IService, IServiceUpdate, IServiceLateUpdate
+        {
+            public static int updates, lateUpdates;
+            public void Init() { }
+            public void UnInit() { }
+            public void Update(float deltaTime) => updates++;
+            public void LateUpdate(float deltaTime) => lateUpdates++;
+        }
+
+        private interface ITickService : IService { }
+
+        private class TickServiceImpl : TickService, ITickService { }
+
+        [Fact]
+        public void ServicesRegisterGetAndTick()
+        {
+            Services.Register<ITickService, TickServiceImpl>();
+            Services.Register<IPlotService, PlotService>();
+            Assert.IsType<TickServiceImpl>(Services.Get<ITickService>());
+            Assert.Same(Services.Get<IPlotService>(), Services.GetByName("PlotService"));
+            int before = TickService.updates;
+            Services.Update(0.1f);
+            Services.LateUpdate(0.1f);
+            Assert.Equal(before + 1, TickService.updates);
+            Assert.True(TickService.lateUpdates > 0);
+        }
+
+        [Fact]
+        public void PlotServiceSkipsAndPausesTheDialogueTimeline()
+        {
+            EngineLoop.Reset();
+            var director = new GameObject("director").AddComponent<PlayableDirector>();
+            var plot = new PlotService();
+            plot.InitDirector(10.0, director);
+            director.time = 2.5;
+            plot.JumpDialogueTimeline();
+            Assert.Equal(2.5f, plot.progress);
+            plot.PauseDialogueTimeline();
+            Assert.True(plot.paused);
+            plot.ResumeDialogueTimeline();
+            Assert.False(plot.paused);
+        }
+
+        [Fact]
+        public void ScreenshotReceiverHandsTheImageToItsListener()
+        {
+            EngineLoop.Reset();
+            new GameObject("receiver").AddComponent<ScreenshotReceiver>();
+            string got = null;
+            ScreenshotReceiver.Instance.RegisterListener(s => got = s);
+            ScreenshotReceiver.Instance.OnScreenshotTaken("aGVsbG8=");
+            Assert.Equal("aGVsbG8=", got);
+        }
+
+        /// <summary>
+        /// A first start against a CDN folder (file://) holding a newer mono version: the video
+        /// error starts the game, the launcher downloads both patched DLLs and hands on; a second
+        /// start finds nothing to download.
+        /// </summary>
+        [Fact]
+        public void GameAppStartsAndTheLauncherPatchesFromTheCdn()
+        {
+            var cdn = Path.Combine(Path.GetTempPath(), "h3cdn_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(cdn, "Dlls", "Standalone"));
+            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "Client.dll"), "patched");
+            var md5 = Convert.ToHexString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes("patched"))).ToLowerInvariant();
+            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "DllBaseConfig.txt"), $"Client.dll|{md5}\n");
+            var cdnUrl = "file://" + cdn.Replace('\\', '/');
+            File.WriteAllText(Path.Combine(cdn, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = cdnUrl + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = 2, MonoDownloadUrl = cdnUrl + "/Dlls" }));
+
+            EngineLoop.Reset();
+            foreach (var dir in new[] { "HotFix", "Dlls" })
+                if (Directory.Exists(Path.Combine(Application.persistentDataPath, dir))) Directory.Delete(Path.Combine(Application.persistentDataPath, dir), true);
+            var assemblies = Path.Combine(Application.streamingAssetsPath, "Assemblies");
+            Directory.CreateDirectory(assemblies);
+            Directory.CreateDirectory(Path.Combine(Application.streamingAssetsPath, "Standalone"));
+            File.WriteAllText(Path.Combine(assemblies, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = cdnUrl + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = 1, MonoDownloadUrl = cdnUrl + "/Dlls" }));
+            File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Standalone", "DllBaseConfig.txt"), "Client.dll|00000000000000000000000000000000\n");
+
+            var app = BuildScene();
+            EngineLoop.Run(30);
+            var local = Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "Client.dll");
+            Assert.Equal("patched", File.ReadAllText(local));
+            Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+            Assert.True(machine.GetCurStateId() >= (int)GameState.HotfixState);
+
+            File.WriteAllText(local, "patched");
+            var written = File.GetLastWriteTimeUtc(local);
+            EngineLoop.Reset();
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            BuildScene();
+            EngineLoop.Run(30);
+            Assert.Equal(written, File.GetLastWriteTimeUtc(local));
+            Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            Directory.Delete(cdn, true);
+        }
+
+        private static GameApp BuildScene()
+        {
+            new GameObject("Directional Light (1)");
+            var loading = new GameObject("LoadingConfiger").AddComponent<LoadingConfiger>();
+            loading.videoPlayer = new GameObject("video").AddComponent<VideoPlayer>();
+            loading.VideoImage = new GameObject("image").AddComponent<RawImage>();
+            var viewObject = new GameObject("loading");
+            viewObject.SetActive(false);
+            var view = viewObject.AddComponent<GameLauncherUILoadingView>();
+            view.info_txt = new GameObject("info").AddComponent<Text>();
+            view.load_slider = new GameObject("slider").AddComponent<Slider>();
+            view.bg_img = new GameObject("bg").AddComponent<Image>();
+            view.BgRect = view.bg_img.gameObject.AddComponent<RectTransform>();
+            view.alertPanel = new GameObject("alert");
+            viewObject.SetActive(true);
+            var alert = new GameObject("alertView").AddComponent<GameLauncherUIAlertView>();
+            var launcherObject = new GameObject("launcher");
+            launcherObject.SetActive(false);
+            var launcher = launcherObject.AddComponent<GameLauncherManagerForUpdate>();
+            typeof(GameLauncherManagerForUpdate).GetField("GameLauncherUILoadingView", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(launcher, view);
+            typeof(GameLauncherManagerForUpdate).GetField("GameLauncherUIAlertView", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(launcher, alert);
+            launcherObject.SetActive(true);
+            return new GameObject("GameApp").AddComponent<GameApp>();
+        }
+    }
+}
