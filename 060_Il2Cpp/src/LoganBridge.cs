@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.Networking;
 namespace Il2Cpp
 {
-    public class LoganBridge : MonoBehaviour
+    public partial class LoganBridge : MonoBehaviour
     {
         /// <summary>
         /// Single shared instance; it stays null until something assigns it.

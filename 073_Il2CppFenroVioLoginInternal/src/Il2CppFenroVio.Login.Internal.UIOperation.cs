@@ -30,7 +30,7 @@ public abstract class UIOperation : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
 		// A native exception is rethrown here so a bad pointer is never converted below.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isDeclaringTypeValueType: false, valueTypeWasReturned: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	public UIOperation(IntPtr pointer)

@@ -3,8 +3,12 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public sealed class MaterialPropertyBlock
+    public sealed class MaterialPropertyBlock : Il2CppSystem.Object
     {
+        public MaterialPropertyBlock() { }
+
+        public MaterialPropertyBlock(System.IntPtr pointer) : base(pointer) { }
+
         internal readonly Dictionary<int, object> m_Values = new Dictionary<int, object>();
 
         public bool isEmpty => m_Values.Count == 0;

@@ -10,8 +10,10 @@ namespace UnityEngine
         public Texture(IntPtr pointer) : base(pointer) { }
     }
 
-    public class ComputeBuffer : IDisposable
+    public class ComputeBuffer : Il2CppSystem.Object, IDisposable
     {
+        public ComputeBuffer(IntPtr pointer) : base(pointer) { }
+
         public ComputeBuffer(int count, int stride)
         {
             this.count = count;

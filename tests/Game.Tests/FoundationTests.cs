@@ -6,6 +6,9 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Xunit;
 
+// The engine stand-in and the host are process-wide: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Game.Tests
 {
     public class FoundationTests

@@ -207,6 +207,30 @@ namespace Game.Tests
             Assert.NotSame(a, ReusableObjectPool<PooledThing>.Instance.Pop());
         }
         [Fact]
+        public void SceneResLoaderAndScenesGoThroughResManager()
+        {
+            InitFromStartupRoot();
+            typeof(SceneResLoader).GetMethod("Register", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Assert.NotNull(SceneResLoader.Loader);
+            GameObject hero = null;
+            SceneResLoader.Loader.LoadAsync<GameObject>("hero", go => hero = go);
+            EngineLoop.Step();
+            Assert.NotNull(hero);
+            Assert.True(SceneResLoader.Loader.UnloadAsync(hero));
+
+            Write("town", "{\"scenes\":[\"Assets/Scenes/Town.unity\"]}");
+            Scene loaded = default;
+            ResManager.LoadSceneAsync("Assets/Scenes/Town.unity", s => loaded = s, null);
+            Assert.True(loaded.isLoaded);
+            Assert.Equal("Town", loaded.name);
+            Assert.True(RequestQueue.i.cacheDependent.ContainsKey("town"));
+            Assert.True(ResManager.UnloadScene(loaded, null));
+            Assert.False(loaded.isLoaded);
+            RequestQueue.i.Update();
+            Assert.False(RequestQueue.i.cacheDependent.ContainsKey("town"));
+        }
+
+        [Fact]
         public void ResourceWrappersResolveThroughTheHost()
         {
             Assert.NotEqual(IntPtr.Zero, Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppScriptsRefactory.ResSystem.ResManager>.NativeClassPtr);

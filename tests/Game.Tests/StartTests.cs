@@ -117,7 +117,33 @@ namespace Game.Tests
             EngineLoop.Run(30);
             Assert.Equal(written, File.GetLastWriteTimeUtc(local));
             Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
             Directory.Delete(cdn, true);
+        }
+
+        [Fact]
+        public void LauncherShowsTheRetryAlertWhenTheCdnIsDown()
+        {
+            EngineLoop.Reset();
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            foreach (var dir in new[] { "HotFix", "Dlls" })
+                if (Directory.Exists(Path.Combine(Application.persistentDataPath, dir))) Directory.Delete(Path.Combine(Application.persistentDataPath, dir), true);
+            var assemblies = Path.Combine(Application.streamingAssetsPath, "Assemblies");
+            Directory.CreateDirectory(assemblies);
+            File.WriteAllText(Path.Combine(assemblies, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = "file:///nonexistent_h3cdn/GameVersion.bytes", MajorVersion = 1, MonoVersion = 1 }));
+            BuildScene();
+            var alert = UnityEngine.Object.FindObjectOfType<GameLauncherUIAlertView>(true);
+            alert.content_txt = new GameObject("content").AddComponent<Text>();
+            alert.title_txt = new GameObject("title").AddComponent<Text>();
+            alert.confirmBtn = new GameObject("ok").AddComponent<Button>();
+            alert.cancelBtn = new GameObject("cancel").AddComponent<Button>();
+            alert.singleConfirm_btn = new GameObject("single").AddComponent<Button>();
+            alert.confirmCancel_tran = new GameObject("cc").AddComponent<RectTransform>();
+            alert.confirm_tran = new GameObject("c").AddComponent<RectTransform>();
+            EngineLoop.Run(20);
+            Assert.True(alert.gameObject.activeSelf);
+            Assert.Contains("网络错误", alert.content_txt.text);
+            Assert.Equal(0, RENRELOR.Common.EditorApplication.isHotfixEnd);
         }
 
         private static GameApp BuildScene()
@@ -134,6 +160,7 @@ namespace Game.Tests
             view.bg_img = new GameObject("bg").AddComponent<Image>();
             view.BgRect = view.bg_img.gameObject.AddComponent<RectTransform>();
             view.alertPanel = new GameObject("alert");
+            view.version_txt = new GameObject("version").AddComponent<Text>();
             viewObject.SetActive(true);
             var alert = new GameObject("alertView").AddComponent<GameLauncherUIAlertView>();
             var launcherObject = new GameObject("launcher");

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
-using Il2CppSceneLoader.SceneLoaderRoot;
+using static Il2CppSceneLoader.SceneLoaderRoot;
 using UnityEngine.SceneManagement;
 using Il2CppSystem.Text;
 using Il2CppSceneLoader;

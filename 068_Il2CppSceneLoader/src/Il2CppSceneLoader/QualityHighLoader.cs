@@ -55,7 +55,7 @@ public unsafe class QualityHighLoader : SceneQualityLoader
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 306945, RefRangeEnd = 306949, XrefRangeStart = 306945, XrefRangeEnd = 306949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Init(int qualityLevel, int index, global::Il2CppSystem.Object onComplate)
+    public virtual void Init(int qualityLevel, int index, global::Il2CppSystem.Object onComplate)
     {
         // Native invoke takes an array of argument pointers in declaration order. Value types
         // (qualityLevel, index) are passed by the address of the local copy, while the object

@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppPhysicsManager.Runtime;
-using Il2CppResManager.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;

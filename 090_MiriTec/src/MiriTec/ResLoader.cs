@@ -193,8 +193,18 @@ namespace MiriTec
         /// </summary>
         private static void UnloadSceneOptions(string name)
         {
-            if (_sceneBundles == null || !_sceneBundles.TryGetValue(name, out string bundleName)) return;
-            _sceneBundles.Remove(name);
+            if (_sceneBundles == null) return;
+            string key = name;
+            if (!_sceneBundles.ContainsKey(key))
+            {
+                // A scene is unloaded by its name; it was loaded by its path.
+                foreach (string path in _sceneBundles.Keys)
+                {
+                    if (System.IO.Path.GetFileNameWithoutExtension(path) == name) { key = path; break; }
+                }
+            }
+            if (!_sceneBundles.TryGetValue(key, out string bundleName)) return;
+            _sceneBundles.Remove(key);
             GetAllDependencies(bundleName, out List<string> bundles);
             foreach (string b in bundles)
             {

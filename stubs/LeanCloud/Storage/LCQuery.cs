@@ -32,5 +32,13 @@ namespace LeanCloud.Storage
             conditions[key] = value;
             return this;
         }
+
+        public LCQuery<T> WhereContainedIn(string key, System.Collections.IEnumerable values)
+        {
+            var list = new List<object>();
+            foreach (object value in values) list.Add(value);
+            conditions[key] = new Dictionary<string, object> { ["$in"] = list };
+            return this;
+        }
     }
 }

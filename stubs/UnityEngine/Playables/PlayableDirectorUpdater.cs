@@ -8,7 +8,7 @@ namespace UnityEngine.Playables
         internal static void Ensure()
         {
             if (s_Instance != null) return;
-            var go = new GameObject("[PlayableDirector update]");
+            var go = new GameObject("[PlayableDirector update]") { hideFlags = HideFlags.HideAndDontSave };
             s_Instance = go.AddComponent<PlayableDirectorUpdater>();
         }
 

@@ -54,7 +54,7 @@ namespace LeanCloud.LiveQuery
     /// <value>The query.</value>
     public LCQuery Query { get; internal set; }
 
-    internal static LCLiveQueryConnection connection;
+    internal static LCLiveQueryConnection connection = new LCLiveQueryConnection { OnNotification = OnNotification, OnReconnected = OnReconnected };
 
     /// <summary>
     /// Keyed by the query id returned from the connection. Entries are only added or overwritten,
@@ -115,9 +115,8 @@ namespace LeanCloud.LiveQuery
     /// </summary>
     internal static async void OnReconnected()
     {
-      // Subscribe writes back into liveQueries while this loop enumerates it; the same key is
-      // overwritten when the connection returns the old id.
-      foreach (var lq in liveQueries.Values)
+      // Subscribe writes back into liveQueries, so the loop goes over a copy of its values.
+      foreach (var lq in new List<WeakReference<LCLiveQuery>>(liveQueries.Values))
       {
         if (lq.TryGetTarget(out LCLiveQuery liveQuery))
         {

@@ -33,6 +33,19 @@ namespace LeanCloud.Push
         public Dictionary<string, object> Data { get; set; }
 
         /// <summary>
+        /// 获取或设置推送的提示文字，即 Data 中的 "alert"。
+        /// </summary>
+        public string Alert
+        {
+            get => Data != null && Data.TryGetValue("alert", out object alert) ? alert as string : null;
+            set
+            {
+                Data ??= new Dictionary<string, object>();
+                Data["alert"] = value;
+            }
+        }
+
+        /// <summary>
         /// 获取或设置受众查询对象，可以通过受众查询推送给多个设备。
         /// </summary>
         public LCQuery Query { get; set; }

@@ -96,7 +96,7 @@ namespace Il2CppLeanCloud.Storage.Internal.File
             {
                 HttpRequestMessage _request = new HttpRequestMessage(HttpMethod.Post, "mkblk/1");
                 // The upload id request is sent with an empty body.
-                _request.Content = new ByteArrayContent(new Il2CppStructArray<byte>(0));
+                _request.Content = new ByteArrayContent(new Il2CppStructArray<byte>(0L));
                 HttpResponseMessage _response = client.SendAsync(_request).Result;
                 string result = _response.Content.ReadAsStringAsync().Result;
                 return System.Text.Json.JsonSerializer.Deserialize<QiniuRequestIdResult>(result, LCUtils.NamingJsonSerializerOptions).uploadId;
@@ -110,7 +110,7 @@ namespace Il2CppLeanCloud.Storage.Internal.File
                 // Every block except the last is this size, and the progress arithmetic below
                 // depends on that.
                 const int blockSize = 4 * 1024 * 1024;
-                var buffer = new Il2CppStructArray<byte>(blockSize);
+                var buffer = new Il2CppStructArray<byte>((long)blockSize);
                 // Rounds up so a trailing partial block gets its own request: 10 MiB gives 3
                 // blocks (4 MiB, 4 MiB, 2 MiB), and an empty stream gives 0 blocks and no block
                 // requests.
