@@ -94,10 +94,13 @@ namespace Player
         {
             var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
             if (machine == null) return "GameApp's state machine not built (CreateGame not reached)";
+            if (machine.GetCurStateId() == (int)GameState.HotfixState && machine.IsCurrentStateFinish()
+                && typeof(GameApp).Assembly.GetType("RENRELOR.GameState.MonoGameState") == null)
+                return "state HotfixState, finished; MonoGameState is not in this build (it needs 104's StartUp), so ResManager.Init/StartUp.Init are not reached";
             var id = machine.GetCurStateId();
             var name = Enum.IsDefined(typeof(GameState), id) ? ((GameState)id).ToString() : id.ToString();
             return $"state {name}" + (id == (int)GameState.MonoGameState
-                ? " (handed on to ResManager.Init; StartUp.Init runs when ResManager calls back with the start-up root)"
+                ? " (MonoGameState has handed on to ResManager.Init and StartUp.Init)"
                 : string.Empty);
         }
 

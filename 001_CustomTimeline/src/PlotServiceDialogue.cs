@@ -77,20 +77,31 @@ namespace RENRELOR.BaseFramework
             {
                 var state = Of(service);
                 state.pauseAt = Time.time + delay;
-                if (delay <= 0f)
+                service.UpdateDelayedPause();
+                if (state.pauseAt >= 0f)
                 {
-                    service.UpdateDelayedPause();
+                    var timer = new GameObject("DelayedPlotPause") { hideFlags = HideFlags.HideAndDontSave }.AddComponent<DelayedPlotPause>();
+                    timer.service = service;
                 }
             }
 
-            public void UpdateDelayedPause()
+            /// <summary>
+            /// Applies the asked-for pause once its time has come; false while none is waiting.
+            /// </summary>
+            public bool UpdateDelayedPause()
             {
                 var state = Of(service);
-                if (state.pauseAt >= 0f && Time.time >= state.pauseAt)
+                if (state.pauseAt < 0f)
+                {
+                    return false;
+                }
+                if (Time.time >= state.pauseAt)
                 {
                     state.pauseAt = -1f;
                     service.PauseDialogueTimeline();
+                    return false;
                 }
+                return true;
             }
 
             /// <summary>
@@ -107,6 +118,22 @@ namespace RENRELOR.BaseFramework
             public void ResetPauseScheduled()
             {
                 Of(service).pauseAt = -1f;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Waits out a DelayPausePlay on the frame loop, then goes.
+    /// </summary>
+    internal class DelayedPlotPause : MonoBehaviour
+    {
+        public IPlotService service;
+
+        private void Update()
+        {
+            if (service == null || !service.UpdateDelayedPause())
+            {
+                Destroy(gameObject);
             }
         }
     }

@@ -366,6 +366,10 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

@@ -195,7 +195,7 @@ public class AntiAddictionPoll : MonoBehaviour
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(AntiAddictionPoll.NativeFieldInfoPtr__pollCoroutine, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(AntiAddictionPoll.NativeFieldInfoPtr__pollCoroutine, (void*)IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
         }
     }
 

@@ -218,7 +218,7 @@ public class WindowsWebView : StandaloneWebView
             // write barrier, not by a raw write.
             var intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             var intPtr2 = (IntPtr)(void*)((byte*)intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waitForEndOfFrame));
-            var intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            var intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, intPtr3);
         }
     }

@@ -6,6 +6,8 @@ namespace RENRAZO.Physics
 {
 	using Physics = UnityEngine.Physics;
 	using XDCollider = Il2CppRENRAZO.Physics.XDCollider;
+	using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
+	using Object = UnityEngine.Object;
 
 	public class PhysicsManager
 	{
@@ -82,7 +84,11 @@ namespace RENRAZO.Physics
 				Debug.LogErrorFormat("invalid max = {0} or min = {1}, cannot add box collider!", bound.size, -bound.size);
 				return -1;
 			}
-			return 0;
+			var xd = NewCollider(Il2CppType.Of<BoxCollider>(), transformMatrix, layer);
+			var box = (BoxCollider)xd.collider;
+			box.center = bound.center;
+			box.size = bound.size;
+			return Registered(xd, bound.center, bound.size);
 		}
 
 		public static int AddMeshCollider(Mesh mesh, Matrix4x4 transformMatrix, int layer)
@@ -95,13 +101,18 @@ namespace RENRAZO.Physics
 				Debug.LogErrorFormat("invalid max = {0} or min = {1}, cannot add mesh collider!", box.size, -box.size);
 				return -1;
 			}
-			return 0;
+			var xd = NewCollider(Il2CppType.Of<MeshCollider>(), transformMatrix, layer, mesh);
+			return Registered(xd, box.center, box.size);
 		}
 
 		public static int AddCapsuleCollider(float radius, float height, Matrix4x4 transformMatrix, int layer)
 		{
 			Debug.Log("XDPhysicsManager AddCapsuleCollider");
-			return 0;
+			var xd = NewCollider(Il2CppType.Of<CapsuleCollider>(), transformMatrix, layer);
+			var capsule = (CapsuleCollider)xd.collider;
+			capsule.radius = radius;
+			capsule.height = height;
+			return Registered(xd, Vector3.zero, new Vector3(radius * 2f, height, radius * 2f));
 		}
 
 		public static int AddTerrainCollider(TerrainData mesh, Matrix4x4 transformMatrix, int layer)
@@ -115,46 +126,85 @@ namespace RENRAZO.Physics
 				return -1;
 			}
 
-			return 0;
+			// The terrain is answered as the box of its bounds.
+			var xd = NewCollider(Il2CppType.Of<BoxCollider>(), transformMatrix, layer);
+			var terrainBox = (BoxCollider)xd.collider;
+			terrainBox.center = box.center;
+			terrainBox.size = box.size;
+			return Registered(xd, box.center, box.size);
 		}
 
 		public static void Clear()
-		{
+		{			XDCollider.ClearColliders();
+			XDColliderManager.Clear();
 		}
 
 		public static int CreateCharacterController(float slopeLimit, float skinWidth, float stepOffset, float height, float radius, Matrix4x4 transformMatrix, int layer, bool detectCollision)
-		{
-			return 0;
+		{			var xd = NewCollider(Il2CppType.Of<CharacterController>(), transformMatrix, layer);
+			var cc = (CharacterController)xd.collider;
+			cc.slopeLimit = slopeLimit;
+			cc.skinWidth = skinWidth;
+			cc.stepOffset = stepOffset;
+			cc.height = height;
+			cc.radius = radius;
+			cc.detectCollisions = detectCollision;
+			return Registered(xd, cc.center, new Vector3(radius * 2f, height, radius * 2f));
 		}
 
 		public static void DestroyCharacterController(int controller)
-		{
+		{			RemoveCollider(controller);
 		}
 
 		public static void EnableCollider(int collider, bool enable)
-		{
+		{			var xd = Get(collider);
+			if (xd != null)
+				xd.collider.enabled = enable;
 		}
 
 		public static bool IsColliderEnable(int collider)
-		{
-			return true;
+		{			var xd = Get(collider);
+			return xd != null && xd.collider.enabled;
 		}
 
 		public static int MoveCharacterController(int controller, Vector3 movement, GameObject associateObject)
-		{
-			return 0;
+		{			var cc = GetController(controller);
+			if (cc == null)
+				return 0;
+			var flags = cc.Move(movement);
+			if (associateObject != null)
+				associateObject.transform.position = cc.transform.position;
+			return (int)flags;
 		}
 
 		public static void RemoveCollider(int collider)
-		{
+		{			var xd = Get(collider);
+			if (xd == null)
+				return;
+			XDCollider.IndexToCollider.Remove(collider);
+			XDCollider.RemoveTickCollider(xd);
+			XDColliderManager.Remove(xd.collider.GetInstanceID());
+			if (xd.gameObject != null)
+			{
+				XDCollider.GameObjectToCollider.Remove(xd.gameObject);
+				Object.Destroy(xd.gameObject);
+			}
 		}
 
 		public static void SetColliderCenter(int collider, Vector3 center)
-		{
+		{			var xd = Get(collider);
+			if (xd == null)
+				return;
+			if (xd.collider is BoxCollider box) box.center = center;
+			else if (xd.collider is SphereCollider sphere) sphere.center = center;
+			else if (xd.collider is CapsuleCollider capsule) capsule.center = center;
+			else if (xd.collider is CharacterController cc) cc.center = center;
+			xd.m_localCenter = center;
 		}
 
 		public static void SetColliderRotation(int collider, Quaternion rot)
-		{
+		{			var xd = Get(collider);
+			if (xd != null)
+				xd.transform.rotation = rot;
 		}
 
 		public static void SetColliderSize(int collider, Vector3 halfExt)
@@ -163,112 +213,138 @@ namespace RENRAZO.Physics
 			if (box.x <= 0f || box.y <= 0f || box.z <= 0f)
 			{
 				Debug.LogErrorFormat("invalid max = {0} or min = {1}, cannot set size!", box, -box);
+				return;
 			}
+			var xd = Get(collider);
+			if (xd == null)
+				return;
+			if (xd.collider is BoxCollider boxCollider)
+				boxCollider.size = halfExt * 2f;
+			xd.m_localSize = halfExt * 2f;
 		}
 
 		public static void SetColliderLayer(int collider, int layer)
-		{
+		{			var xd = Get(collider);
+			if (xd != null)
+				xd.gameObject.layer = layer;
 		}
 
 		public static void SetColliderTrigger(int collider, bool isTrigger)
-		{
+		{			var xd = Get(collider);
+			if (xd != null)
+				xd.collider.isTrigger = isTrigger;
 		}
 
 		public static void SetColliderHeight(int collider, float height)
-		{
+		{			var xd = Get(collider);
+			if (xd?.collider is CapsuleCollider capsule) capsule.height = height;
+			else if (xd?.collider is CharacterController cc) cc.height = height;
 		}
 
 		public static void SetColliderRadius(int collider, float radius)
-		{
+		{			var xd = Get(collider);
+			if (xd?.collider is SphereCollider sphere) sphere.radius = radius;
+			else if (xd?.collider is CapsuleCollider capsule) capsule.radius = radius;
+			else if (xd?.collider is CharacterController cc) cc.radius = radius;
 		}
 
 		public static void SetCharacterControllerCenter(int controller, Vector3 center)
-		{
+		{			var cc = GetController(controller);
+			if (cc != null) cc.center = center;
 		}
 
 		public static void SetCharacterControllerHeight(int controller, float height)
-		{
+		{			var cc = GetController(controller);
+			if (cc != null) cc.height = height;
 		}
 
 		public static void SetCharacterControllerRadius(int controller, float radius)
-		{
+		{			var cc = GetController(controller);
+			if (cc != null) cc.radius = radius;
 		}
 
 		public static void SetCharacterControllerSkinWidth(int controller, float skinwidth)
-		{
+		{			var cc = GetController(controller);
+			if (cc != null) cc.skinWidth = skinwidth;
 		}
 
 		public static void SetCharacterControllerStepOffset(int controller, float stepoffset)
-		{
+		{			var cc = GetController(controller);
+			if (cc != null) cc.stepOffset = stepoffset;
 		}
 
 		public static Vector3 GetColliderCenter(int collider)
-		{
-			return Vector3.zero;
+		{			var xd = Get(collider);
+			return xd == null ? Vector3.zero : xd.center;
 		}
 
 		public static Quaternion GetColliderRotation(int collider)
-		{
-			return Quaternion.identity;
+		{			var xd = Get(collider);
+			return xd == null ? Quaternion.identity : xd.rotation;
 		}
 
 		public static Vector3 GetColliderSize(int collider)
-		{
-			return Vector3.zero;
+		{			var xd = Get(collider);
+			return xd == null ? Vector3.zero : xd.size;
 		}
 		public static int GetColliderLayer(int collider)
-		{
-			return 0;
+		{			var xd = Get(collider);
+			return xd == null ? 0 : xd.layer;
 		}
 
 		public static bool GetColliderTrigger(int collider)
-		{
-			return false;
+		{			var xd = Get(collider);
+			return xd != null && xd.isTrigger;
 		}
 
 		public static float GetColliderRadius(int collider)
-		{
-			return 0;
+		{			var xd = Get(collider);
+			return xd == null ? 0 : xd.radius;
 		}
 
 		public static float GetColliderHeight(int collider)
-		{
-			return 0;
+		{			var xd = Get(collider);
+			return xd == null ? 0 : xd.height;
 		}
 
 		public static Vector3 GetCharacterControllerCenter(int controller)
-		{
-			return Vector3.zero;
+		{			var cc = GetController(controller);
+			return cc == null ? Vector3.zero : cc.center;
 		}
 
 		public static float GetCharacterControllerHeight(int controller)
-		{
-			return 0;
+		{			var cc = GetController(controller);
+			return cc == null ? 0 : cc.height;
 		}
 
 		public static float GetCharacterControllerRadius(int controller)
-		{
-			return 0;
+		{			var cc = GetController(controller);
+			return cc == null ? 0 : cc.radius;
 		}
 
 		public static float GetCharacterControllerSkinWidth(int controller)
-		{
-			return 0;
+		{			var cc = GetController(controller);
+			return cc == null ? 0 : cc.skinWidth;
 		}
 
 		public static float GetCharacterControllerStepOffset(int controller)
-		{
-			return 0;
+		{			var cc = GetController(controller);
+			return cc == null ? 0 : cc.stepOffset;
 		}
 
 		public static bool IsGround(int controller)
-		{
-			return false;
+		{			var cc = GetController(controller);
+			return cc != null && cc.isGrounded;
 		}
 
 		public static bool SimpleMoveCharacterController(int controller, Vector3 speed, GameObject associateObject)
-		{
-			return false;
+		{			var cc = GetController(controller);
+			if (cc == null)
+				return false;
+			bool grounded = cc.SimpleMove(speed);
+			if (associateObject != null)
+				associateObject.transform.position = cc.transform.position;
+			return grounded;
 		}
 
 		public static XDCollider[] OverlapBox(Vector3 center, Vector3 halfExt, Quaternion rot, int layerMask = -5, QueryTriggerInteraction query = QueryTriggerInteraction.UseGlobal)
@@ -715,11 +791,12 @@ namespace RENRAZO.Physics
 		}
 
 		public static void IgnoreCollision(XDCollider collider1, XDCollider collider2, bool ignore)
-		{
+		{			if (collider1 != null && collider2 != null)
+				Physics.IgnoreCollision(collider1.collider, collider2.collider, ignore);
 		}
 
 		public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore)
-		{
+		{			Physics.IgnoreLayerCollision(layer1, layer2, ignore);
 		}
 
 		public static void SetQueriesHitBackfaces(bool value)
@@ -728,17 +805,53 @@ namespace RENRAZO.Physics
 		}
 
 		public static Vector3 ClosestPoint(int collider, Vector3 point)
-		{
-			return Vector3.zero;
+		{			var xd = Get(collider);
+			return xd == null ? Vector3.zero : xd.collider.ClosestPoint(point);
 		}
 
 		public static Vector3 ClosestPointOnBounds(int collider, Vector3 point)
-		{
-			return Vector3.zero;
+		{			var xd = Get(collider);
+			return xd == null ? Vector3.zero : xd.collider.ClosestPointOnBounds(point);
 		}
 
 		public static void BakeMesh(int meshID, bool convet)
 		{
+		}
+
+		// XD colliders are known by their index in XDCollider.IndexToCollider.
+		private static XDCollider Get(int collider)
+		{
+			XDCollider xd;
+			return XDCollider.IndexToCollider.TryGetValue(collider, out xd) && xd.IsColliderValid() ? xd : null;
+		}
+
+		private static CharacterController GetController(int controller)
+		{
+			return Get(controller)?.collider as CharacterController;
+		}
+
+		// A collider of the given type on its own GameObject, placed by the matrix's translation,
+		// rotation and scale.
+		private static XDCollider NewCollider(Il2CppSystem.Type type, Matrix4x4 transformMatrix, int layer, Mesh mesh = null)
+		{
+			var xd = new XDCollider(type, null, mesh);
+			Vector3 c0 = transformMatrix.GetColumn(0), c1 = transformMatrix.GetColumn(1), c2 = transformMatrix.GetColumn(2);
+			Vector3 scale = new Vector3(c0.magnitude, c1.magnitude, c2.magnitude);
+			xd.transform.position = transformMatrix.GetColumn(3);
+			if (scale.y > 0f && scale.z > 0f)
+				xd.transform.rotation = Quaternion.LookRotation(c2 / scale.z, c1 / scale.y);
+			xd.transform.localScale = scale;
+			xd.gameObject.layer = layer;
+			return xd;
+		}
+
+		private static int Registered(XDCollider xd, Vector3 center, Vector3 size)
+		{
+			xd.m_localCenter = center;
+			xd.m_localSize = size;
+			xd.bounds = xd.collider.bounds;
+			XDColliderManager.Add(xd.collider.GetInstanceID(), xd);
+			return xd.colliderIndex;
 		}
 
 		private static XDRaycastHit ToXDRaycastHit(RaycastHit hit)

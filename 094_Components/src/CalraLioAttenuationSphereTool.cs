@@ -53,16 +53,9 @@ public class CalraLioAttenuationSphereTool : MonoBehaviour
             return;
         }
 
-        // OnDrawGizmos calls this on every gizmo pass, so display flips on each call. Turning it
-        // off also forgets every registered emitter, and they must register again.
-        this.isDisplay = !this.isDisplay;
-
-        if (this.isDisplay == false)
-        {
-            this.List_Emitter_Target.Clear();
-            this.dic_attenuation_target.Clear();
-            return;
-        }
+        // OnDrawGizmos calls this on every gizmo pass: the spheres stay shown and the registered
+        // emitters stay registered.
+        this.isDisplay = true;
         
         for (int i = 0; i < this.List_Emitter_Target.Count; i++)
         {

@@ -8,5 +8,22 @@ namespace UnityEngine
         public Camera() { }
 
         public Camera(IntPtr pointer) : base(pointer) { }
+
+        // The first enabled camera whose object is tagged "MainCamera", as the engine finds it.
+        public static Camera main
+        {
+            get
+            {
+                GameObject go = GameObject.FindGameObjectWithTag("MainCamera");
+                return go != null ? go.GetComponent<Camera>() : null;
+            }
+        }
+
+        public bool orthographic { get; set; }
+        public float orthographicSize { get; set; } = 5f;
+        public float fieldOfView { get; set; } = 60f;
+
+        /// <summary>Per-layer cull distances (32 layers; 0 means the far plane).</summary>
+        public float[] layerCullDistances { get; set; } = new float[32];
     }
 }

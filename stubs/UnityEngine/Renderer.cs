@@ -13,6 +13,7 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
 
         public bool enabled { get; set; } = true;
+        public bool forceRenderingOff { get; set; }
         public bool isVisible => enabled && gameObject != null && gameObject.activeInHierarchy;
         public int lightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);

@@ -112,8 +112,10 @@ namespace Game.Tests
         public async Task FileIsUploaded()
         {
             byte[] content = System.Text.Encoding.UTF8.GetBytes("saved game");
-            await new LCAWSUploader(server.Url + "/files/save.dat", "application/octet-stream", new MemoryStream(content)).Upload(null);
+            long sent = 0;
+            await new LCAWSUploader(server.Url + "/files/save.dat", "application/octet-stream", new MemoryStream(content)).Upload((done, total) => sent = done);
             Assert.Equal(content, server.Files["save.dat"]);
+            Assert.Equal(content.Length, sent);
 
             var qiniu = new Il2CppLeanCloud.Storage.Internal.File.LCQiniuUploader(server.QiniuUrl, "up-token", "bucket", "save.dat", new Il2CppSystem.IO.MemoryStream(content));
             qiniu.Upload(null).Wait();

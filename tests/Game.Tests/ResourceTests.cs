@@ -71,6 +71,8 @@ namespace Game.Tests
             Write("villains", "{\"assets\":[{\"name\":\"Assets/Villain.prefab\",\"type\":\"GameObject\"}]}");
         }
 
+        private static string ThisFile([System.Runtime.CompilerServices.CallerFilePath] string path = null) => path;
+
         private GameObject InitFromStartupRoot()
         {
             GameObject root = null;
@@ -228,6 +230,20 @@ namespace Game.Tests
             Assert.False(loaded.isLoaded);
             RequestQueue.i.Update();
             Assert.False(RequestQueue.i.cacheDependent.ContainsKey("town"));
+        }
+
+        [Fact]
+        public void PlayerStartupBundleHoldsTheStartupRootAndItsConfigs()
+        {
+            string file = Path.Combine(Path.GetDirectoryName(ThisFile()), "..", "..", "Player", "StreamingAssets", "startup_root");
+            Assert.True(File.Exists(file), file);
+            AssetBundle bundle = AssetBundle.LoadFromFile(file);
+            Assert.NotNull(bundle);
+            Assert.NotNull(bundle.LoadAsset<GameObject>(ResIndex.StartupPath));
+            Assert.NotNull(bundle.LoadAsset<ResIndex>("Assets/Config/ResIndex.asset"));
+            Assert.NotNull(bundle.LoadAsset<ResPriority>("Assets/Config/ResPriority.asset"));
+            Assert.NotNull(bundle.LoadAsset<ResSpecificInfo>("Assets/Config/ResSpecificInfo.asset"));
+            bundle.Unload(true);
         }
 
         [Fact]

@@ -15,6 +15,7 @@ using Xunit;
 
 namespace Game.Tests
 {
+    [Collection("EngineLoop")]
     public class ScriptBridgeTests
     {
         /// <summary>The script runtime's side of IDotnetHost: it keeps each internal call by its full name.</summary>
@@ -98,6 +99,8 @@ namespace Game.Tests
                 var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(t);
                 Assert.NotEqual(IntPtr.Zero, (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null));
             }
+            // The wrapper's RegisterAll forwards to the native method, which the host runs without a body.
+            Il2CppMonoGame.TypeRegister.RegisterAll(null, "Unity2Mono");
         }
 
         // J54: a delegate wrapper stored in an import's static field comes back from the host.

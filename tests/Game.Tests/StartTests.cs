@@ -49,6 +49,36 @@ namespace Game.Tests
             Assert.True(TickService.lateUpdates > 0);
         }
 
+        private class ClickInput : IGameInput
+        {
+            public int downs, clicks;
+            public void OnTouchDown(Vector3 touchPos) => downs++;
+            public void OnPress(Vector3 touchPos) { }
+            public void OnDrag(Vector3 touchPos, Vector3 lastTouchPos) { }
+            public void OnStretch(float delta) { }
+            public void OnTouchUp(Vector3 touchPos) { }
+            public void OnClick(Vector3 touchPos) => clicks++;
+        }
+
+        [Fact]
+        public void InputServiceTurnsAMouseClickIntoGameInput()
+        {
+            EngineLoop.Reset();
+            var service = new InputServiceImpl();
+            var input = new ClickInput();
+            ((IService)service).Init();
+            ((IInputService)service).SetInput(input);
+            Input.SetMousePosition(new Vector3(100, 100, 0));
+            foreach (var pressed in new[] { true, true, false })
+            {
+                Input.SetMouseButton(0, pressed);
+                EngineLoop.Step();
+                ((IServiceUpdate)service).Update(0.016f);
+            }
+            Assert.Equal(1, input.downs);
+            Assert.Equal(1, input.clicks);
+        }
+
         [Fact]
         public void PlotServiceSkipsAndPausesTheDialogueTimeline()
         {

@@ -9,12 +9,17 @@ namespace Settings
 
 		public bool IsCheckLowDevice;
 
+		public static GlobalConfigBehaviour Instance { get; private set; }
+
+		public Camera MainCamera => Camera.main;
+
 		/// <summary>
 		/// Copies the inspector flags into the static GlobalConfig, so other code must read them
 		/// after this Awake has run.
 		/// </summary>
 		private void Awake()
 		{
+			Instance = this;
 			GlobalConfig.IfGameDebug = IfGameDebug;
 			GlobalConfig.IsCheckLowDevice = IsCheckLowDevice;
 			GlobalConfig.ServerName = "Aliyun";

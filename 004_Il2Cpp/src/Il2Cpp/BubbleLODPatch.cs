@@ -85,7 +85,7 @@ public class BubbleLODPatch : UnityEngine.StateMachineBehaviour
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor on the object just allocated by the chained constructor;
         // allocation alone does not run it.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // Turns a native exception reported through the out pointer into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -203,7 +203,7 @@ namespace Il2Cpp
 			set
 			{
 				// Assigning null stores a zero pointer, which clears the native field.
-				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugEvent, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugEvent, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace Il2Cpp
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugError, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugError, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace Il2Cpp
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugGameSync, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_DebugGameSync, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace Il2Cpp
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_RegisterAttenSphereObject, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(CalraLioManager.NativeFieldInfoPtr_RegisterAttenSphereObject, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 

@@ -8,7 +8,6 @@ namespace Il2Cpp
 {
     public partial class CalraLioSourceAutomation : UnityEngine.MonoBehaviour
     {
-        [Il2CppInterop.Common.Attributes.ObfuscatedName("CalraLioSourceAutomation+<>c__DisplayClass10_0")]
         public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
         {
             /// <summary>

@@ -48,7 +48,7 @@ namespace RENRELOR.GameState {
         /// ones shipped under the source folder. The script host loads them.
         /// </summary>
         private async Task<TaskResult> LoadPatchScriptsFilesAsync() {
-            await Task.Yield();
+            await Task.CompletedTask;
             var found = new List<string>();
             foreach (var file in patchScripts.files) {
                 var local = Path.Combine(Application.persistentDataPath, "Dlls", HotFix.FileConstants.PlatName, file);

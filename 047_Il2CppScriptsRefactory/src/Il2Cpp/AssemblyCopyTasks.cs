@@ -31,7 +31,7 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 39703, RefRangeEnd = 39705, XrefRangeStart = 39696, XrefRangeEnd = 39703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public unsafe Task<ScriptsGameLauncher.TaskResult> CopyAssembliesToPersistentDataPath(Il2CppSystem.Func<string, bool> replaceRole = null)
+    public unsafe Task<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult> CopyAssembliesToPersistentDataPath(Il2CppSystem.Func<string, bool> replaceRole = null)
     {
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(replaceRole);
@@ -41,19 +41,19 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result becomes null. Any other pointer is resolved through the object pool, so
         // the same native task maps to one wrapper.
-        return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Task<ScriptsGameLauncher.TaskResult>>(intPtr);
+        return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Task<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>>(intPtr);
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 39712, RefRangeEnd = 39714, XrefRangeStart = 39705, XrefRangeEnd = 39712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe Task<ScriptsGameLauncher.TaskResult> CopyDBsToPersistentDataPath(Il2CppSystem.Func<string, bool> replaceRole = null)
+    public unsafe Task<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult> CopyDBsToPersistentDataPath(Il2CppSystem.Func<string, bool> replaceRole = null)
     {
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(replaceRole);
         // Same calling pattern as the assemblies copy; the predicate may be null.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyDBsToPersistentDataPath_Public_Task_1_TaskResult_Func_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Task<ScriptsGameLauncher.TaskResult>>(intPtr);
+        return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Task<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>>(intPtr);
     }
 
     [CallerCount(1)]
@@ -398,13 +398,13 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
             }
         }
 
-        public unsafe AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult> __t__builder
+        public unsafe AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult> __t__builder
         {
             get
             {
                 // The builder is a struct field, so it is returned boxed. That is a copy: changing
                 // it does not write back into this state object.
-                return new AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+                return new AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
             }
         }
 
@@ -547,12 +547,12 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
             }
         }
 
-        public unsafe ScriptsGameLauncher.TaskResult _taskResult_5__6
+        public unsafe Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult _taskResult_5__6
         {
             get
             {
                 // Returned as a boxed copy of the struct field; edits to it are not stored back.
-                return new ScriptsGameLauncher.TaskResult(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScriptsGameLauncher.TaskResult>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__taskResult_5__6))));
+                return new Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__taskResult_5__6))));
             }
         }
 
@@ -573,11 +573,11 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
             }
         }
 
-        public unsafe TaskAwaiter<ScriptsGameLauncher.TaskResult> __u__3
+        public unsafe TaskAwaiter<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult> __u__3
         {
             get
             {
-                return new TaskAwaiter<ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3))));
+                return new TaskAwaiter<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3))));
             }
         }
 
@@ -787,12 +787,12 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
             }
         }
 
-        public unsafe AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult> __t__builder
+        public unsafe AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult> __t__builder
         {
             get
             {
                 // A boxed copy of the builder; changes to it do not reach the native field.
-                return new AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+                return new AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
             }
         }
 
@@ -864,12 +864,12 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
             }
         }
 
-        public unsafe ScriptsGameLauncher.TaskResult _taskResult_5__2
+        public unsafe Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult _taskResult_5__2
         {
             get
             {
                 // A boxed copy of the struct field, so it is read-only in effect.
-                return new ScriptsGameLauncher.TaskResult(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScriptsGameLauncher.TaskResult>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__taskResult_5__2))));
+                return new Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__taskResult_5__2))));
             }
         }
 

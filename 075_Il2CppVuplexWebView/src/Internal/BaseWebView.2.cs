@@ -10,6 +10,28 @@ namespace Il2CppVuplex.WebView.Internal
 {
     public partial class BaseWebView : MonoBehaviour
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanGoBack_Public_Virtual_New_Task_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanGoForward_Public_Virtual_New_Task_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CaptureScreenshot_Public_Virtual_New_Task_1_Il2CppStructArray_1_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Copy_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateMaterial_Public_Virtual_Final_New_Material_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Cut_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ExecuteJavaScript_Public_Virtual_Final_New_Task_1_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ExecuteJavaScript_Public_Virtual_New_Void_String_Action_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRawTextureData_Public_Virtual_New_Task_1_Il2CppStructArray_1_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GoBack_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GoForward_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsInitialized_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PageLoadScripts_Public_Virtual_Final_New_get_List_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Size_Public_Virtual_Final_New_get_Vector2Int_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Texture_Public_Virtual_Final_New_get_Texture2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_Final_New_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Url_Public_Virtual_Final_New_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Texture_Protected_set_Void_Texture2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Title_Private_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Url_Private_set_Void_String_0;
         /// <summary>
         /// Every accessor in this class follows the same shape. It checks `this` first, calls into
         /// the IL2CPP runtime, turns any native exception into a managed one, then wraps or unboxes

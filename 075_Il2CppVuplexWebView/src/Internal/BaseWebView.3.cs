@@ -10,6 +10,29 @@ namespace Il2CppVuplex.WebView.Internal
 {
     public partial class BaseWebView : UnityEngine.MonoBehaviour
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleCanGoBackResult_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleCanGoForwardResult_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleCloseRequested_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadHtml_Public_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadUrl_Public_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadUrl_Public_Virtual_New_Void_String_Dictionary_2_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Paste_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PostMessage_Public_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Reload_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SelectAll_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SendKey_Public_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StopLoad_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WaitForNextPageLoadToFinish_Public_Virtual_Final_New_Task_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ZoomIn_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ZoomOut_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__assertNative2DModeEnabled_Protected_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__assertSingletonEventHandlerUnset_Protected_Void_Object_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__assertValidState_Protected_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__createMaterial_Protected_Virtual_New_Material_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__getReadableTexture_Private_Texture2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__getSelectedText_Private_Task_1_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get__rect_Protected_get_Rect_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void LoadHtml(string html)

@@ -8,6 +8,31 @@ namespace Il2CppVuplex.WebView.Internal
 {
     public partial class BaseWebView : MonoBehaviour
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_Blur_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanGoBack_Public_Virtual_Final_New_Void_Action_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanGoForward_Public_Virtual_Final_New_Void_Action_1_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CaptureScreenshot_Public_Virtual_Final_New_Void_Action_1_Il2CppStructArray_1_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DisableViewUpdates_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnableViewUpdates_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleFocusedInputFieldChanged_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleInitFinished_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleJavaScriptResult_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleLoadFailed_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleLoadFinished_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleLoadProgressUpdate_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleLoadStarted_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleMessageEmitted_Protected_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleTerminated_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleTextureChanged_Protected_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnLoadProgressChanged_Protected_Virtual_New_Void_ProgressChangedEventArgs_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__handleJavaScriptResult_Private_Void_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__handleUrlChanged_Private_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__logSystemInfoIfNeeded_Private_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__parseConsoleMessageLevel_Protected_ConsoleMessageLevel_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__resize_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__staticInit_Private_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__transformUrlIfNeeded_Protected_String_String_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112859, XrefRangeEnd = 1112880, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void HandleFocusedInputFieldChanged(string typeString)

@@ -16,6 +16,30 @@ namespace Il2CppVuplex.WebView.Internal
 {
     public partial class BaseWebView : MonoBehaviour
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr_CloseRequested;
+        private static readonly System.IntPtr NativeFieldInfoPtr_FocusChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LoadProgressChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MessageEmitted;
+        private static readonly System.IntPtr NativeFieldInfoPtr_PageLoadFailed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Terminated;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TitleChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UrlChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsDisposed_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PageLoadScripts_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Size_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Texture_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Title_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Url_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Focus_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRawTextureData_Public_Virtual_Final_New_Void_Action_1_Il2CppStructArray_1_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HandleKeyboardInput_Public_Virtual_Final_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_add_VideoRectChanged_Public_Virtual_Final_New_add_Void_EventHandler_1_EventArgs_1_Rect_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Resolution_Public_Virtual_Final_New_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SizeInPixels_Public_Virtual_Final_New_get_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_VideoTexture_Public_Virtual_Final_New_get_Texture2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_remove_VideoRectChanged_Public_Virtual_Final_New_rem_Void_EventHandler_1_EventArgs_1_Rect_0;
         [Il2CppInterop.Common.Attributes.CallerCount(8566)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 192, RefRangeEnd = 8758, XrefRangeStart = 192, XrefRangeEnd = 8758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Focus()

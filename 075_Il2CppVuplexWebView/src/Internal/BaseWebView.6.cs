@@ -7,6 +7,27 @@ using System.Runtime.InteropServices;
 
 namespace Il2CppVuplex.WebView.Internal {
     public partial class BaseWebView : UnityEngine.MonoBehaviour {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr_STANDARD_URI_SCHEMES;
+        private static readonly System.IntPtr NativeFieldInfoPtr_VideoRectChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Resolution_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__VideoTexture_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__consoleMessageLogged;
+        private static readonly System.IntPtr NativeFieldInfoPtr__currentNativeTexture;
+        private static readonly System.IntPtr NativeFieldInfoPtr__dllName;
+        private static readonly System.IntPtr NativeFieldInfoPtr__focusedInputFieldChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr__initState;
+        private static readonly System.IntPtr NativeFieldInfoPtr__initTaskSource;
+        private static readonly System.IntPtr NativeFieldInfoPtr__materialForBlitting;
+        private static readonly System.IntPtr NativeFieldInfoPtr__native2DModeEnabled;
+        private static readonly System.IntPtr NativeFieldInfoPtr__native2DPosition;
+        private static readonly System.IntPtr NativeFieldInfoPtr__nativeWebViewPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr__pageLoadFinishedTaskSource;
+        private static readonly System.IntPtr NativeFieldInfoPtr__pendingCanGoBackCallbacks;
+        private static readonly System.IntPtr NativeFieldInfoPtr__pendingCanGoForwardCallbacks;
+        private static readonly System.IntPtr NativeFieldInfoPtr__pendingJavaScriptResultCallbacks;
+        private static readonly System.IntPtr NativeFieldInfoPtr__renderingEnabled;
+        private static readonly System.IntPtr NativeFieldInfoPtr__streamingAssetsUrlRegex;
 
         public Il2CppSystem.EventHandler<ConsoleMessageEventArgs> _consoleMessageLogged {
             get {

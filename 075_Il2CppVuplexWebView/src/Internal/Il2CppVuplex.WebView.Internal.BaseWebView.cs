@@ -1,5 +1,6 @@
 namespace Il2CppVuplex.WebView.Internal {
 public partial class BaseWebView : global::UnityEngine.MonoBehaviour {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
     [global::System.Runtime.CompilerServices.SpecialName]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.

@@ -13,6 +13,17 @@ public partial class BaseWebView : MonoBehaviour
 {
     public sealed partial class __initBase_d__138 : Il2CppSystem.ValueType
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr_asyncInit;
+        private static readonly System.IntPtr NativeFieldInfoPtr_createTexture;
+        private static readonly System.IntPtr NativeFieldInfoPtr_height;
+        private static readonly System.IntPtr NativeFieldInfoPtr_width;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112274, XrefRangeEnd = 1112329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -267,7 +278,7 @@ public partial class BaseWebView : MonoBehaviour
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__145_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__145_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
             }
         }
 

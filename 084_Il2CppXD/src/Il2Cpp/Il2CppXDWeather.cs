@@ -249,7 +249,7 @@ namespace Il2Cpp
             __args[0] = cmd == null ? IntPtr.Zero : ((Il2CppObjectBase)cmd).Pointer;
             // The virtual method is looked up on every call rather than cached, because the slot
             // depends on the runtime class of this particular object.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnCameraCleanup_Public_Virtual_Void_CommandBuffer_0), ((Il2CppObjectBase)this).Pointer, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnCameraCleanup_Public_Virtual_Void_CommandBuffer_0), ((Il2CppObjectBase)this).Pointer, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -10,5 +10,9 @@ namespace UnityEngine.EventSystems
         protected UIBehaviour(IntPtr pointer) : base(pointer) { }
 
         public virtual bool IsActive() => isActiveAndEnabled;
+
+        protected virtual void Awake() { }
+        protected virtual void OnEnable() { }
+        protected virtual void Start() { }
     }
 }

@@ -5,7 +5,7 @@ using System.Net.Http;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : IDisposable
+    public class UnityWebRequest : Il2CppSystem.Object, IDisposable
     {
         public enum Result
         {
@@ -19,6 +19,8 @@ namespace UnityEngine.Networking
         private static readonly HttpClient s_Client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
 
         public UnityWebRequest() { }
+
+        public UnityWebRequest(IntPtr pointer) : base(pointer) { }
 
         public UnityWebRequest(string url, string method)
         {

@@ -221,7 +221,11 @@ namespace UnityEngine.Playables
         public static void UpdateAll(float deltaTime, float unscaledDeltaTime)
         {
             PlayableDirector[] directors;
-            lock (Directors) directors = Directors.ToArray();
+            lock (Directors)
+            {
+                Directors.RemoveAll(d => d == null);
+                directors = Directors.ToArray();
+            }
             foreach (PlayableDirector d in directors)
             {
                 if (d == null || d.state != PlayState.Playing || !d.isActiveAndEnabled) continue;

@@ -16,5 +16,6 @@ namespace UnityEngine.UI
         public virtual void SetAllDirty() { }
         public virtual void SetVerticesDirty() { }
         public virtual void SetMaterialDirty() { }
+        protected virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 }

@@ -12,7 +12,7 @@ namespace Il2CppCaldaRel.Components
 	/// Managed proxy over the native AnimationEventSound component; every call runs the native
 	/// implementation.
 	/// </summary>
-	public class AnimationEventSound : SoundBehaviour
+	public class AnimationEventSound : Il2Cpp.SoundBehaviour
 	{
 		static AnimationEventSound()
 		{

@@ -57,7 +57,7 @@ public class AnimationSoundBehaviour : StateMachineBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        public unsafe Il2CppReferenceArray<SmartEvent> EnterEvents
+        public unsafe Il2CppReferenceArray<Il2Cpp.SmartEvent> EnterEvents
         {
             get
             {
@@ -66,7 +66,7 @@ public class AnimationSoundBehaviour : StateMachineBehaviour
                 // native object.
                 IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnterEvents);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                Il2CppReferenceArray<SmartEvent> result;
+                Il2CppReferenceArray<Il2Cpp.SmartEvent> result;
                 // A zero slot means the native field is null, and the property returns null rather
                 // than a wrapper.
                 if (intPtr2 == IntPtr.Zero)
@@ -77,7 +77,7 @@ public class AnimationSoundBehaviour : StateMachineBehaviour
                 {
                     // The pool returns a wrapper for the native pointer, so repeated reads of the
                     // same array go through the same lookup instead of allocating ad hoc.
-                    Il2CppReferenceArray<SmartEvent> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<SmartEvent>>(intPtr2);
+                    Il2CppReferenceArray<Il2Cpp.SmartEvent> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2Cpp.SmartEvent>>(intPtr2);
                     result = il2CppReferenceArray;
                 }
                 return result;
@@ -91,20 +91,20 @@ public class AnimationSoundBehaviour : StateMachineBehaviour
             }
         }
 
-        public unsafe Il2CppReferenceArray<SmartEvent> ExitEvents
+        public unsafe Il2CppReferenceArray<Il2Cpp.SmartEvent> ExitEvents
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExitEvents);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                Il2CppReferenceArray<SmartEvent> result;
+                Il2CppReferenceArray<Il2Cpp.SmartEvent> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    Il2CppReferenceArray<SmartEvent> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<SmartEvent>>(intPtr2);
+                    Il2CppReferenceArray<Il2Cpp.SmartEvent> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2Cpp.SmartEvent>>(intPtr2);
                     result = il2CppReferenceArray;
                 }
                 return result;
@@ -115,20 +115,20 @@ public class AnimationSoundBehaviour : StateMachineBehaviour
             }
         }
 
-        public unsafe Il2CppReferenceArray<SmartSwitch> Switches
+        public unsafe Il2CppReferenceArray<Il2Cpp.SmartSwitch> Switches
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Switches);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                Il2CppReferenceArray<SmartSwitch> result;
+                Il2CppReferenceArray<Il2Cpp.SmartSwitch> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    Il2CppReferenceArray<SmartSwitch> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<SmartSwitch>>(intPtr2);
+                    Il2CppReferenceArray<Il2Cpp.SmartSwitch> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2Cpp.SmartSwitch>>(intPtr2);
                     result = il2CppReferenceArray;
                 }
                 return result;

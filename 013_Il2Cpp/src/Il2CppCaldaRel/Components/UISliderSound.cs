@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -13,7 +14,7 @@ namespace Il2CppCaldaRel.Components;
 /// Managed wrapper over a native game object; every member reads or calls through pointers resolved
 /// once in the static constructor.
 /// </summary>
-public class UISliderSound : SoundBehaviour
+public class UISliderSound : Il2Cpp.SoundBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_RTPCGroup;
 

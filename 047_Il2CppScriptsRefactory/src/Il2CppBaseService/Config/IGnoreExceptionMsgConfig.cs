@@ -66,7 +66,7 @@ namespace Il2CppBaseService.Config
         {
             var ptr = (void**)(null);
             nint zero = IntPtr.Zero;
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }

@@ -73,7 +73,7 @@ namespace Il2CppBaseService.Config
             // A single argument is passed as a pointer to its slot.
             var ptr = (void**)(&value);
             nint zero = IntPtr.Zero;
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddString_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddString_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             // Native exceptions, such as from a null list inside AddString, surface here.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -84,7 +84,7 @@ namespace Il2CppBaseService.Config
         {
             var ptr = (void**)(null);
             nint zero = IntPtr.Zero;
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }

@@ -42,7 +42,7 @@ namespace Il2CppBaseService.Utility
             // A static method has no instance, so the target pointer stays zero.
             var ptr = (nint)0;
             nint zero = IntPtr.Zero;
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInt2String_Public_Static_Void_List_1_String_0, ptr, (void**)(&il2cpp_objectbase_ptr), ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInt2String_Public_Static_Void_List_1_String_0, ptr, (void**)(&il2cpp_objectbase_ptr), out zero);
             // Any managed exception thrown natively comes back through this slot and is rethrown
             // here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -56,7 +56,7 @@ namespace Il2CppBaseService.Utility
             var ptr2 = (void**)(null);
             nint zero = IntPtr.Zero;
             // No arguments are passed, so the argument array pointer is null.
-            var ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, ptr, ptr2, ref zero);
+            var ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, ptr, ptr2, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -32,7 +32,7 @@ public class GooglePlaySDKManager : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Static getter: invoked with a zero instance pointer and no arguments; a zero result
 			// comes back as null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_GooglePlaySDKManager_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_GooglePlaySDKManager_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			object result;
@@ -94,7 +94,7 @@ public class GooglePlaySDKManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -109,7 +109,7 @@ public class GooglePlaySDKManager : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(completed);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(failed);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReviewFlow_Public_Void_Action_Action_1_EGoogleReviewErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReviewFlow_Public_Void_Action_Action_1_EGoogleReviewErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Only exceptions thrown during the call are raised here; the result of the review flow
 		// arrives later through the callbacks.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

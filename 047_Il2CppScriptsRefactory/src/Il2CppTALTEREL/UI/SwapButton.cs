@@ -193,7 +193,7 @@ public class SwapButton : UnityEngine.UI.Button
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42494, XrefRangeEnd = 42508)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         // The result is discarded. The call only makes a missing native object fail before the
         // invoke.
@@ -207,7 +207,7 @@ public class SwapButton : UnityEngine.UI.Button
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42508, XrefRangeEnd = 42511)]
-    public override unsafe void Start()
+    protected override unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exception);

@@ -5,7 +5,7 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.Serialization;
 using UnityEngine;
 
-namespace RENRELOR.Weather
+namespace Il2CppXD.Weather
 {
     /// <summary>
     /// Serializable so Unity stores it inline in the owning profile; each field below is saved

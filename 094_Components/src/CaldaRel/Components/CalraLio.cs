@@ -28,22 +28,43 @@ namespace CaldaRel.Components
         // RVA: 0x191F4B0 Offset: 0x191DAB0 VA: 0x191F4B0
         [Cpp2ILInjected.Token(Token = "0x600004B")]
         [Cpp2ILInjected.Address(RVA = "0x191F4B0", Offset = "0x191DAB0", Length = "0x8A")]
-        private void OnEnable() { }
+        private void OnEnable()
+        {
+            if (TimeDelay > 0f)
+                StartCoroutine(EmitFXSoundWithDelay());
+            else
+                EmitFXSound();
+        }
 
         // RVA: 0x191F330 Offset: 0x191D930 VA: 0x191F330
         [Cpp2ILInjected.Token(Token = "0x600004C")]
         [Cpp2ILInjected.Address(RVA = "0x191F330", Offset = "0x191D930", Length = "0x174")]
-        private void OnDisable() { }
+        private void OnDisable()
+        {
+            if (EnabledEvents != null)
+            {
+                foreach (var e in EnabledEvents)
+                {
+                    if (e != null && e.StopOnDisable)
+                        e.StopEx(gameObject);
+                }
+            }
+            PostEvents(DisabledEvents, gameObject);
+        }
 
         // RVA: 0x191F2B0 Offset: 0x191D8B0 VA: 0x191F2B0
         [Cpp2ILInjected.Token(Token = "0x600004D")]
         [Cpp2ILInjected.Address(RVA = "0x191F2B0", Offset = "0x191D8B0", Length = "0x7C")]
-        public void EmitFXSound() { }
+        public void EmitFXSound() { PostEvents(EnabledEvents, gameObject); }
 
         // RVA: 0x191F240 Offset: 0x191D840 VA: 0x191F240
         [Cpp2ILInjected.Token(Token = "0x600004E")]
         [Cpp2ILInjected.Address(RVA = "0x191F240", Offset = "0x191D840", Length = "0x66")]
-        private System.Collections.IEnumerator EmitFXSoundWithDelay() { return null; }
+        private System.Collections.IEnumerator EmitFXSoundWithDelay()
+        {
+            yield return new UnityEngine.WaitForSeconds(TimeDelay);
+            EmitFXSound();
+        }
 
         // RVA: 0x191F540 Offset: 0x191DB40 VA: 0x191F540
         [Cpp2ILInjected.Token(Token = "0x600004F")]
@@ -90,32 +111,37 @@ namespace CaldaRel.Components
         // RVA: 0x191FFE0 Offset: 0x191E5E0 VA: 0x191FFE0
         [Cpp2ILInjected.Token(Token = "0x6000056")]
         [Cpp2ILInjected.Address(RVA = "0x191FFE0", Offset = "0x191E5E0", Length = "0xEB")]
-        private void Start() { }
+        private void Start()
+        {
+            var button = GetComponent<UnityEngine.UI.Button>();
+            if (button != null)
+                button.onClick.AddListener(EmitSound);
+        }
 
         // RVA: 0x191F2B0 Offset: 0x191D8B0 VA: 0x191F2B0
         [Cpp2ILInjected.Token(Token = "0x6000057")]
         [Cpp2ILInjected.Address(RVA = "0x191F2B0", Offset = "0x191D8B0", Length = "0x7C")]
-        private void EmitSound() { }
+        private void EmitSound() { PostEvents(ClickEvents, gameObject); }
 
         // RVA: 0x191FF20 Offset: 0x191E520 VA: 0x191FF20
         [Cpp2ILInjected.Token(Token = "0x6000058")]
         [Cpp2ILInjected.Address(RVA = "0x191FF20", Offset = "0x191E520", Length = "0x5B")]
-        public void OnPointerEnter(UnityEngine.EventSystems.PointerEventData data) { }
+        public void OnPointerEnter(UnityEngine.EventSystems.PointerEventData data) { PointerEnterEvent?.Post(gameObject); }
 
         // RVA: 0x191FF80 Offset: 0x191E580 VA: 0x191FF80
         [Cpp2ILInjected.Token(Token = "0x6000059")]
         [Cpp2ILInjected.Address(RVA = "0x191FF80", Offset = "0x191E580", Length = "0x5B")]
-        public void OnPointerExit(UnityEngine.EventSystems.PointerEventData data) { }
+        public void OnPointerExit(UnityEngine.EventSystems.PointerEventData data) { PointerExitEvnet?.Post(gameObject); }
 
         // RVA: 0x191FE60 Offset: 0x191E460 VA: 0x191FE60
         [Cpp2ILInjected.Token(Token = "0x600005A")]
         [Cpp2ILInjected.Address(RVA = "0x191FE60", Offset = "0x191E460", Length = "0x5B")]
-        public void OnBeginDrag(UnityEngine.EventSystems.PointerEventData data) { }
+        public void OnBeginDrag(UnityEngine.EventSystems.PointerEventData data) { DragBeginEvent?.Post(gameObject); }
 
         // RVA: 0x191FEC0 Offset: 0x191E4C0 VA: 0x191FEC0
         [Cpp2ILInjected.Token(Token = "0x600005B")]
         [Cpp2ILInjected.Address(RVA = "0x191FEC0", Offset = "0x191E4C0", Length = "0x5B")]
-        public void OnEndDrag(UnityEngine.EventSystems.PointerEventData data) { }
+        public void OnEndDrag(UnityEngine.EventSystems.PointerEventData data) { DragEndEvent?.Post(gameObject); }
 
         // RVA: 0x557820 Offset: 0x555E20 VA: 0x557820
         [Cpp2ILInjected.Token(Token = "0x600005C")]
@@ -152,43 +178,17 @@ namespace CaldaRel.Components
         // RVA: 0x19201E0 Offset: 0x191E7E0 VA: 0x19201E0
         [Cpp2ILInjected.Token(Token = "0x600005E")]
         [Cpp2ILInjected.Address(RVA = "0x19201E0", Offset = "0x191E7E0", Length = "0x1D3")]
-        private void Start() { }
+        private void Start()
+        {
+            var slider = GetComponent<UnityEngine.UI.Slider>();
+            if (slider != null && RTPCGroup != null)
+                slider.onValueChanged.AddListener(delegate (float value) { RTPCGroup.SetGlobalValue(value * RTPCValueScale); });
+        }
 
         // RVA: 0x19203C0 Offset: 0x191E9C0 VA: 0x19203C0
         [Cpp2ILInjected.Token(Token = "0x600005F")]
         [Cpp2ILInjected.Address(RVA = "0x19203C0", Offset = "0x191E9C0", Length = "0x6C")]
         public UISliderSound() { }
-    }
-}
-
-namespace Cpp2ILInjected
-{
-    public sealed class AttributeAttribute : System.Attribute
-    {
-        // Fields
-        public System.Type Type;
-        public string RVA;
-        public string Offset;
-    }
-
-    public sealed class TokenAttribute : System.Attribute
-    {
-        // Fields
-        public string Token;
-    }
-
-    public sealed class AddressAttribute : System.Attribute
-    {
-        // Fields
-        public string RVA;
-        public string Offset;
-        public string Length;
-    }
-
-    public sealed class FieldOffsetAttribute : System.Attribute
-    {
-        // Fields
-        public string Offset;
     }
 }
 

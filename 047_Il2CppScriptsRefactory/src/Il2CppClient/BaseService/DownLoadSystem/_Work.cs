@@ -695,7 +695,7 @@ public unsafe abstract partial class DownloadManager
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 49732, XrefRangeEnd = 49733)]
-        public override void Construct(string p1)
+        public virtual void Construct(string p1)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

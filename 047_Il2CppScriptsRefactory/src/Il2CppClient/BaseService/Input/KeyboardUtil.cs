@@ -13,7 +13,7 @@ public class KeyboardUtil(nint pointer) : Il2CppSystem.Object(pointer)
 		nint exc = default(nint);
 		// Static method, so no instance pointer is passed, and with no parameters the argument
 		// array is null.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardHeight_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardHeight_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		// Any exception the native side raised is rethrown here before the boxed result is
 		// touched.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -28,7 +28,7 @@ public class KeyboardUtil(nint pointer) : Il2CppSystem.Object(pointer)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyboardUtil>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppXD.SDK.Announcement;
 using Il2CppXD.SDK.Common;
-using Il2CppXD.SDK.Payment;
 
 namespace Il2CppClient.SDKManager.DorroVan
 {

@@ -42,7 +42,7 @@ public partial class XDBridge_Oversea : Il2CppSystem.Object
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46622, XrefRangeEnd = 46623)]
-    public unsafe virtual void FenroVioAutoLogin(Il2CppSystem.Action<XDUser> success, Il2CppSystem.Action<string> error)
+    public unsafe virtual void FenroVioAutoLogin(Il2CppSystem.Action<DorroVan.XDUser> success, Il2CppSystem.Action<string> error)
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[2];
@@ -53,7 +53,7 @@ public partial class XDBridge_Oversea : Il2CppSystem.Object
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46623, XrefRangeEnd = 46624)]
-    public unsafe virtual void FenroVioLogin(Il2CppSystem.Action<XDUser> success, Il2CppSystem.Action<string> error)
+    public unsafe virtual void FenroVioLogin(Il2CppSystem.Action<DorroVan.XDUser> success, Il2CppSystem.Action<string> error)
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[2];
@@ -85,7 +85,7 @@ public partial class XDBridge_Oversea : Il2CppSystem.Object
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46654, XrefRangeEnd = 46657)]
-    public unsafe virtual void GetUser(Il2CppSystem.Action<XDUser> callback, Il2CppSystem.Action<XDGErrorWrapper> errorWrapper)
+    public unsafe virtual void GetUser(Il2CppSystem.Action<DorroVan.XDUser> callback, Il2CppSystem.Action<XDGErrorWrapper> errorWrapper)
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[2];

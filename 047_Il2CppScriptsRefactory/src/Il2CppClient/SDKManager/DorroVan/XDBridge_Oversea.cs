@@ -150,7 +150,7 @@ public partial class XDBridge_Oversea : Il2CppSystem.Object
 		// throws.
 		IntPtr exc = default(IntPtr);
 		// The native constructor takes no parameters, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Turns a native exception into a managed throw. Without this, a failed native constructor
 		// would go unnoticed and leave a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -178,7 +178,7 @@ public partial class XDBridge_Oversea : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// The argument slots live on this stack frame, so they stay valid only for the length of
 		// this synchronous call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAntiSdk_Public_Virtual_Final_New_Void_String_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAntiSdk_Public_Virtual_Final_New_Void_String_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Native exceptions thrown by InitAntiSdk surface here as managed exceptions, after the
 		// call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,4 +1,3 @@
-using RENRELOR.SDK.Announcement;
 using System.Collections.Generic;
 
 namespace Il2CppClient.SDKManager.DorroVan

@@ -1,4 +1,3 @@
-using RENRELOR.SDK.Payment;
 
 namespace Il2CppClient.SDKManager.DorroVan
 {

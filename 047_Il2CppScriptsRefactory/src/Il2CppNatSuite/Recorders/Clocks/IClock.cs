@@ -22,7 +22,7 @@ namespace Il2CppNatSuite.Recorders.Clocks
                 IntPtr exception = IntPtr.Zero;
                 // This is an interface method, so the override on the object's actual class is
                 // looked up before invoking.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_timestamp_Public_Abstract_Virtual_New_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_timestamp_Public_Abstract_Virtual_New_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // The exception is raised before unboxing so that a failed call never reaches the
                 // read of its result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

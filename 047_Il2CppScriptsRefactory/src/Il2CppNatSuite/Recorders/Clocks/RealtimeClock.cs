@@ -27,7 +27,7 @@ namespace Il2CppNatSuite.Recorders.Clocks
             // Allocation only reserves the native object. This invoke runs the native constructor
             // on it.
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -39,7 +39,7 @@ namespace Il2CppNatSuite.Recorders.Clocks
                 IntPtr exception = IntPtr.Zero;
                 // Called directly without a virtual lookup because the class is sealed and the
                 // method final, so no override can exist.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timestamp_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timestamp_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(long*)IL2CPP.il2cpp_object_unbox(result);
             }

@@ -27,7 +27,7 @@ namespace Il2CppNatSuite.Recorders.Inputs
                 IntPtr exception = IntPtr.Zero;
                 // The handle names the interface method, so it is first resolved against the
                 // object's runtime class to reach the implementing override.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_frameSize_Public_Abstract_Virtual_New_get_ValueTuple_2_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_frameSize_Public_Abstract_Virtual_New_get_ValueTuple_2_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The call returns the tuple boxed, and it is wrapped by its object pointer rather
                 // than unboxed.

@@ -157,7 +157,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(spriteInTexture);
 			// Static method, so the instance argument is a zero pointer. The single argument slot
 			// holds the object to destroy.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void__SpriteInTexture_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void__SpriteInTexture_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception, so
 			// failures in Destroy are not silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -172,7 +172,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			void* obj = null;
 			// Recycle takes no parameters, so a null argument array is passed and the object
 			// itself is the instance.
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Recycle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Recycle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -184,7 +184,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
 			// Reuse also takes no parameters; the native method acts only on this instance.
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reuse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reuse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -283,7 +283,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			void* obj = null;
 			// Runs the game's own disposal of this texture. The managed wrapper stays valid as an
 			// object, but the native state it refers to is whatever Dispose leaves behind.
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -297,7 +297,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(spriteInTexture);
 			// The sprite is passed in the single argument slot and this texture is the instance,
 			// so the native method decides how the sprite goes back to this texture's free list.
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecycleSprite_Public_Void__SpriteInTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecycleSprite_Public_Void__SpriteInTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -311,7 +311,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(spriteInTexture);
 			// Same calling shape as RecycleSprite: one argument slot holding the sprite, with this
 			// texture as the instance.
-			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReuseSprite_Public_Void__SpriteInTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReuseSprite_Public_Void__SpriteInTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -557,7 +557,7 @@ public class DynamicAtlas : Il2CppSystem.Object
 		void* obj = null;
 		// Forwards disposal to native code. Any native exception is rethrown as a managed one on
 		// the next line.
-		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -32,7 +32,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		{
 			nint exception = 0;
 			// A static call, so the instance argument is zero and no arguments are passed.
-			nint num = IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_BrgAniManager_0, (nint)0, (void**)null, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_BrgAniManager_0, (nint)0, (void**)null, out exception);
 			// Turns a native exception captured by the invoke into a managed throw. Without it, a
 			// failure inside the native getter would pass unnoticed and a stale or zero result
 			// would be used.
@@ -55,7 +55,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		nint exception = 0;
 		// Throws if this wrapper has no native object behind it, rather than invoking on a zero
 		// pointer.
-		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -68,7 +68,7 @@ public class BrgAniManager : Il2CppSystem.Object
 	public unsafe void Dispose()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -77,7 +77,7 @@ public class BrgAniManager : Il2CppSystem.Object
 	public unsafe BrgAniManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrgAniManager>.NativeClassPtr))
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BrgAniManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -218,7 +218,7 @@ public class BrgAniManager : Il2CppSystem.Object
 			nint exception = 0;
 			// Deconstruct is virtual, so the target is resolved against the object's runtime class
 			// first. This lets an override in a native subclass run instead of this declaration.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrgAniManager.BrgAni.NativeMethodInfoPtr_Deconstruct_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrgAniManager.BrgAni.NativeMethodInfoPtr_Deconstruct_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -229,7 +229,7 @@ public class BrgAniManager : Il2CppSystem.Object
 			nint exception = 0;
 			// Resolved through the object's runtime class for the same reason as Deconstruct, so
 			// overrides are honoured.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrgAniManager.BrgAni.NativeMethodInfoPtr_Construct_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrgAniManager.BrgAni.NativeMethodInfoPtr_Construct_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -238,7 +238,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		public unsafe static BrgAni Create()
 		{
 			nint exception = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_Create_Public_Static_BrgAni_0, (nint)0, (void**)null, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_Create_Public_Static_BrgAni_0, (nint)0, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num2 = num;
 			return (num == 0) ? null : Il2CppObjectPool.Get<BrgAniManager.BrgAni>(num2);
@@ -249,7 +249,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		public unsafe void Tick()
 		{
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -258,7 +258,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		public unsafe void TickByFrame()
 		{
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_TickByFrame_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr_TickByFrame_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -267,7 +267,7 @@ public class BrgAniManager : Il2CppSystem.Object
 		public unsafe BrgAni() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrgAniManager.BrgAni>.NativeClassPtr))
 		{
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BrgAniManager.BrgAni.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -114,7 +114,7 @@ namespace Il2CppScriptsRefactory.DataAndProtocol.Config
             nint zero = IntPtr.Zero;
             // Whatever the native lookup does with an unknown name, the result comes back as a raw
             // object pointer.
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurve_Public_StandardCurveConfig_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurve_Public_StandardCurveConfig_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             var intPtr = ptr2;
             StandardCurveConfig result;
@@ -151,7 +151,7 @@ namespace Il2CppScriptsRefactory.DataAndProtocol.Config
             };
             var ptr2 = (void**)ptr;
             nint zero = IntPtr.Zero;
-            var ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCurve_Public_Void_String_StandardCurveConfig_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref zero);
+            var ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCurve_Public_Void_String_StandardCurveConfig_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out zero);
             // Native errors from adding, such as a duplicate name, are rethrown here.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -162,7 +162,7 @@ namespace Il2CppScriptsRefactory.DataAndProtocol.Config
         {
             var ptr = (void**)(null);
             nint zero = IntPtr.Zero;
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }

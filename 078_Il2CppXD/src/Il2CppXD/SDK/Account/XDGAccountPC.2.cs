@@ -15,6 +15,9 @@ public partial class XDGAccountPC : Il2CppSystem.Object
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__21_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
 		/// <summary>
 		/// Cached static delegate of the shared closure class, read and written directly in native
 		/// static storage.

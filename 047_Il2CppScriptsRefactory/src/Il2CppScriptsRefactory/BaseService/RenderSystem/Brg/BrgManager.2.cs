@@ -1,8 +1,6 @@
 #pragma warning disable CS0169
 
 using System;
-using Common;
-using Engine.Model;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -10,29 +8,18 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Array;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUnion;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.WeakReference;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using UnityEngine;
-using Il2CppScriptsRefactory.BaseService.HierarchyTransform;
-using Il2CppScriptsRefactory.BaseService.ResourceCenter;
-using Il2CppScriptsRefactory.BaseService.RenderSystem.Cull;
-using Il2CppScriptsRefactory.BaseService.RenderSystem.Object;
 using UnityEngine.Rendering;
-using Il2CppScriptsRefactory.BaseService.RenderSystem.Light;
 using Il2CppScriptsRefactory.BaseService.RenderSystem;
-using Il2CppScriptsRefactory.BaseService.RenderSystem.Cull.Group;
 using System.Runtime.CompilerServices;
-using Il2CppScriptsRefactory.BaseService.CommandPoolSystem;
-using Il2CppScriptsRefactory.BaseService.DisplayModule;
 using Il2CppInterop.Runtime.XrefScans;
 namespace Il2CppScriptsRefactory.BaseService.RenderSystem.Brg
 {

@@ -120,9 +120,9 @@ namespace Il2CppScriptsRefactory.BaseService.RenderSystem.InstanceBlock
 			/// This array and the list below are separate native fields with the same element type,
 			/// so setting one does not update the other.
 			/// </summary>
-			public Il2CppStructArray<UnityEngine.Rendering.SSBOInstanceCullingProperty> _instanceProperties
+			public Il2CppStructArray<SSBOInstanceCullingProperty> _instanceProperties
 			{
-				get { return GetReference<Il2CppStructArray<UnityEngine.Rendering.SSBOInstanceCullingProperty>>(this, NativeFieldInfoPtr__instanceProperties); }
+				get { return GetReference<Il2CppStructArray<SSBOInstanceCullingProperty>>(this, NativeFieldInfoPtr__instanceProperties); }
 				set { SetReference(this, NativeFieldInfoPtr__instanceProperties, IL2CPP.Il2CppObjectBaseToPtr(value)); }
 			}
 			public List<SSBOInstanceCullingProperty> instanceProperties

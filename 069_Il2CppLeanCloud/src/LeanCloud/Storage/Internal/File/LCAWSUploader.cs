@@ -19,7 +19,7 @@ namespace LeanCloud.Storage.Internal.File {
         }
 
         /// <summary>
-        /// onProgress is never called.
+        /// onProgress is called once the whole stream is sent.
         /// </summary>
         public async Task Upload(Action<long, long> onProgress) {
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Put, this.uploadUrl);
@@ -34,8 +34,10 @@ namespace LeanCloud.Storage.Internal.File {
             string content = await response.Content.ReadAsStringAsync().ConfigureAwait(continueOnCapturedContext: false);
             // Only status 200 counts as success; any other status, including other 2xx codes, goes
             // to the XML error parsing below.
-            if ((int)response.StatusCode == 200)
+            if ((int)response.StatusCode == 200) {
+                onProgress?.Invoke(this.stream.Length, this.stream.Length);
                 return;
+            }
             string code = string.Empty;
             string message = string.Empty;
             XmlDocument xml = new XmlDocument();
@@ -43,10 +45,10 @@ namespace LeanCloud.Storage.Internal.File {
             xml.XmlResolver = null;
             xml.LoadXml(content);
             XmlElement root = xml.DocumentElement;
-            // The thrown exception carries only the Code element's text.
+            // The thrown exception carries the Code and Message elements' text.
             code = root.SelectSingleNode("Code").InnerText;
             message = root.SelectSingleNode("Message").InnerText;
-            throw new Exception(code);
+            throw new Exception($"{code}: {message}");
         }
     }
 }

@@ -3,6 +3,33 @@ using Il2CppInterop.Runtime;
 namespace Il2CppXD.SDK.Common.PC.Internal;
 
 public partial class LocalizableString : Il2CppSystem.Object {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr__BindErrorReasonFormat_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BindError_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BindSuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CancelBind_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeBindFooterFormat_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeBindFooterSupport_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeBoxHint_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeBoxSendCode_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeSendSuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CodeUnbindSubtitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CopySuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CurrentId_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LoadingErrorRetry_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LoginButtonTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LoginCancel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LoginFailed_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LoginSuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Logout_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__NetworkErrorRetry_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PrivacyPolicy_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindDeleteSuccessReturnSign_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindError_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindGuestReturn_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindSuccessReturnSign_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindSuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UserAgreement_k__BackingField;
     /// <summary>
     /// Each property below maps one auto-property backing field of the native object. Reads and
     /// writes go straight to the object's memory in the game runtime, so the managed wrapper keeps

@@ -7,6 +7,33 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
     public partial class LocalizableString : Il2CppSystem.Object
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr__ButtonConfirm_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CaliforniaAgreement_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CancelClaim_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ConfirmAgreement_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CustomService_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IOSRestrictedPaymentTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsAdultAgreement_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PayCancel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PayFail_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PayNetFail_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PaySuccess_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ProductNotExists_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PromotionExchangeDesc_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PromotionExchangeTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PurchaseProcessing_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PushAgreement_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundAction_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundAllPayTip_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundAndroidPayTip_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundCancel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundIOSPayTip_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundLoginRestrictSubtitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundLoginRestrictTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RefundNetFail_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ServiceTermsAgreement_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__TermsAgreement_k__BackingField;
         /// <summary>
         /// Every property below follows one pattern: the getter reads and the setter writes the
         /// native backing field named by its NativeFieldInfoPtr. Only the field handle differs, so

@@ -11,6 +11,35 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
     public partial class LocalizableString : Il2CppSystem.Object
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BindErrorReasonFormat_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BindError_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BindSuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CancelBind_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CopySuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoadingErrorRetry_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoginCancel_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoginSuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkErrorRetry_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UnbindDeleteSuccessReturnSign_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UnbindError_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UnbindGuestReturn_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UnbindSuccessReturnSign_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UnbindSuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_BindErrorReasonFormat_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_BindError_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_BindSuccess_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CancelBind_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CopySuccess_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoadingErrorRetry_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoginCancel_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoginSuccess_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_NetworkErrorRetry_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UnbindDeleteSuccessReturnSign_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UnbindError_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UnbindGuestReturn_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UnbindSuccessReturnSign_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UnbindSuccess_Public_set_Void_String_0;
         /// <summary>
         /// Each property below follows the same shape. The getter reads the text from the native
         /// object on every access, and the setter writes it back. Nothing is cached on the managed

@@ -7,6 +7,35 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
 	public partial class LocalizableString : Il2CppSystem.Object
 	{
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeBindFooterFormat_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeBindFooterSupport_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeBoxHint_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeBoxSendCode_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeSendSuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeUnbindFooter_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeUnbindSubtitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeUnbindTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoginButtonTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoginFailed_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Logout_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PrivacyPolicy_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SmsLoginTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UserAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeBindFooterFormat_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeBindFooterSupport_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeBoxHint_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeBoxSendCode_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeSendSuccess_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeUnbindFooter_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeUnbindSubtitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeUnbindTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoginButtonTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoginFailed_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Logout_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PrivacyPolicy_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SmsLoginTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_UserAgreement_Public_set_Void_String_0;
 		/// <summary>
 		/// Pair of accessors that forward to the native getter and setter; the string lives in the
 		/// IL2CPP object, so nothing is cached on the managed side and every read marshals a fresh

@@ -5,6 +5,35 @@ namespace Il2CppXD.SDK.Common.PC.Internal;
 
 public partial class LocalizableString : Il2CppSystem.Object
 {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeBoxRetry_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeEmpty_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeLoginButton_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CodeUnbindButtonText_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EmailBindTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EmailBoxHint_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EmailEmpty_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EmailLoginTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Email_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PhoneBoxHint_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PhoneBoxSearchHint_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PhoneNumberEmpty_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Phone_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SmsBindTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeBoxRetry_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeEmpty_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeLoginButton_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CodeUnbindButtonText_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_EmailBindTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_EmailBoxHint_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_EmailEmpty_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_EmailLoginTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Email_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PhoneBoxHint_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PhoneBoxSearchHint_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PhoneNumberEmpty_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Phone_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SmsBindTitle_Public_set_Void_String_0;
     /// <summary>
     /// Each label below follows the same pattern: the getter invokes the native accessor and copies
     /// its string out, and the setter converts the value and passes it in. None of them cache

@@ -7,6 +7,35 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
     public unsafe partial class LocalizableString : Il2CppSystem.Object
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ButtonConfirm_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PayCancel_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PayFail_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PayNetFail_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PaySuccess_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PromotionExchangeDesc_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PromotionExchangeTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PurchaseProcessing_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PushAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RefundAllPayTip_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RefundAndroidPayTip_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RefundNetFail_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ServiceTermsAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_TermsAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ButtonConfirm_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PayCancel_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PayFail_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PayNetFail_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PaySuccess_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PromotionExchangeDesc_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PromotionExchangeTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PurchaseProcessing_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PushAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_RefundAllPayTip_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_RefundAndroidPayTip_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_RefundNetFail_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ServiceTermsAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_TermsAgreement_Public_set_Void_String_0;
         /// <summary>
         /// Getter and setter each make one native call on the wrapped object. The same pattern
         /// repeats for every text below, so a change to one accessor should be made to all of them.

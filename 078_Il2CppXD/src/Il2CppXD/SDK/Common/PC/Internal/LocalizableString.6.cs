@@ -6,6 +6,35 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
     public partial class LocalizableString : Il2CppSystem.Object
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementAgeTips_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementAgree_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementDisagreeConfirmBack_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementDisagreeConfirmContent_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementDisagreeConfirmExit_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementDisagree_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CaliforniaAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CancelClaim_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ConfirmAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CustomService_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IOSRestrictedPaymentDescription_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IOSRestrictedPaymentTitle_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsAdultAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ProductNotExists_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementAgeTips_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementAgree_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementDisagreeConfirmBack_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementDisagreeConfirmContent_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementDisagreeConfirmExit_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementDisagree_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CaliforniaAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CancelClaim_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ConfirmAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CustomService_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IOSRestrictedPaymentDescription_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IOSRestrictedPaymentTitle_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IsAdultAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ProductNotExists_Public_set_Void_String_0;
         /// <summary>
         /// Each property below reads or writes one text held by the native game runtime, not a
         /// field of this wrapper. Every getter and setter follows the same pattern, so a change to

@@ -7,6 +7,36 @@ namespace Il2CppXD.SDK.Common.PC.Internal;
 
 public partial class LocalizableString : Il2CppSystem.Object
 {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AgreementLoadFailed_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Cancel2_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Confirm2_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ConfirmLogoutCurrentAccount_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ConfirmLogout_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IAgreePersonalInformationAgreementReverse_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IAgree_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LoadError_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Logout2_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_NetError_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Optional_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Over14yearsOld_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PersonalInformationAgreement_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Required_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Retry_Public_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AgreementLoadFailed_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Cancel2_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Confirm2_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ConfirmLogoutCurrentAccount_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ConfirmLogout_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IAgree_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LoadError_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Logout2_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_NetError_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Optional_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Over14yearsOld_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PersonalInformationAgreement_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Required_Public_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Retry_Public_set_Void_String_0;
     /// <summary>
     /// Each string property wraps a native getter and setter on the same underlying object;
     /// base.Pointer must refer to a live native instance, or the invoke has nothing valid to run

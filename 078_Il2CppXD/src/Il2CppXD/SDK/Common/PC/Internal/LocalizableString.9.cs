@@ -7,6 +7,33 @@ namespace Il2CppXD.SDK.Common.PC.Internal;
 
 public partial class LocalizableString : Il2CppSystem.Object
 {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
+        private static readonly System.IntPtr NativeFieldInfoPtr__AccountBindInfo_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__AccountFormat_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__AccountInfo_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__AccountSafeInfo_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Bind_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Cancel_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Confirm_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CurrentAccountPrefix_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteAccountSureTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteAccountSure_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteAccountTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteAccount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteConfirmContent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__DeleteContent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Delete_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Guest_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__InputErrorRe_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__InputError_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Loading_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindAccountButton_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindAccountTitle_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindAccount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindConfirmContent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindContent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__UnbindDeleteContent_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Unbind_k__BackingField;
     /// <summary>
     /// Wraps the native backing field of the AccountSafeInfo text. Every property below repeats
     /// this pattern: the field is found by its runtime offset, never by a fixed one, so it stays

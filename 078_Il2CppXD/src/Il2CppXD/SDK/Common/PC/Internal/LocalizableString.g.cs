@@ -6,6 +6,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
 {
     public partial class LocalizableString : Il2CppSystem.Object
     {
+        // Handles the pieces use and none declares; method handles stay unresolved (no token is known).
         public unsafe string AccountSafeInfo
         {
             [CallerCount(0)]

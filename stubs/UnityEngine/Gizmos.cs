@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Gizmos: scene-view debug drawing; there is no scene view here, so drawing does nothing.
+namespace UnityEngine
+{
+    public sealed class Gizmos
+    {
+        public static Color color { get; set; } = Color.white;
+
+        public static void DrawSphere(Vector3 center, float radius) { }
+
+        public static void DrawWireSphere(Vector3 center, float radius) { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for UnityEngine.GradientColorKey: a color at a time in 0..1.
+namespace UnityEngine
+{
+    public struct GradientColorKey
+    {
+        public Color color;
+        public float time;
+
+        public GradientColorKey(Color col, float time)
+        {
+            color = col;
+            this.time = time;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for UnityEngine.Input (the legacy input manager): no device; a run feeds the mouse through SetMousePosition,
+// SetMouseButton and SetMouseScroll. Button edges (Down/Up) are seen by the first poll of each frame.
+using System;
+
+namespace UnityEngine
+{
+    public static class Input
+    {
+        private static readonly bool[] s_Current = new bool[3];
+        private static readonly bool[] s_Seen = new bool[3];
+        private static readonly bool[] s_Previous = new bool[3];
+        private static int s_SyncedFrame = -1;
+
+        public static Vector3 mousePosition { get; private set; }
+        public static Vector2 mouseScrollDelta { get; private set; }
+        public static int touchCount => 0;
+
+        public static void SetMousePosition(Vector3 position) => mousePosition = position;
+        public static void SetMouseButton(int button, bool pressed) => s_Current[button] = pressed;
+        public static void SetMouseScroll(Vector2 delta) => mouseScrollDelta = delta;
+
+        private static void Sync()
+        {
+            if (s_SyncedFrame == Time.frameCount) return;
+            s_SyncedFrame = Time.frameCount;
+            Array.Copy(s_Seen, s_Previous, s_Seen.Length);
+            Array.Copy(s_Current, s_Seen, s_Current.Length);
+        }
+
+        public static bool GetMouseButton(int button)
+        {
+            Sync();
+            return s_Seen[button];
+        }
+
+        public static bool GetMouseButtonDown(int button)
+        {
+            Sync();
+            return s_Seen[button] && !s_Previous[button];
+        }
+
+        public static bool GetMouseButtonUp(int button)
+        {
+            Sync();
+            return !s_Seen[button] && s_Previous[button];
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.InputSystem.Touchscreen (the Input System's touch device).
+using System;
+
+namespace UnityEngine.InputSystem
+{
+    public class Touchscreen : InputDevice
+    {
+        public Touchscreen() { }
+
+        public Touchscreen(IntPtr pointer) : base(pointer) { }
+    }
+}

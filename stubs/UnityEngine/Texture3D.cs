@@ -1,0 +1,38 @@
+// Stand-in for UnityEngine.Texture3D: a volume texture's size and format (its voxels are kept only as set).
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Texture3D : Texture
+    {
+        public Texture3D(IntPtr pointer) : base(pointer) { }
+
+        public Texture3D(int width, int height, int depth, TextureFormat textureFormat, bool mipChain)
+        {
+            this.width = width;
+            this.height = height;
+            this.depth = depth;
+            format = textureFormat;
+        }
+
+        public int width { get; }
+
+        public int height { get; }
+
+        public int depth { get; }
+
+        public TextureFormat format { get; }
+
+        public TextureWrapMode wrapMode { get; set; }
+
+        public FilterMode filterMode { get; set; }
+
+        private Color[] m_Pixels;
+
+        public void SetPixels(Color[] colors) => m_Pixels = colors;
+
+        public Color[] GetPixels() => m_Pixels ?? new Color[width * height * depth];
+
+        public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.TrailRenderer (draws nothing here).
+using System;
+
+namespace UnityEngine
+{
+    public class TrailRenderer : Renderer
+    {
+        public TrailRenderer() { }
+
+        public TrailRenderer(IntPtr pointer) : base(pointer) { }
+    }
+}
