@@ -41,7 +41,7 @@ public sealed class DebugSystem : Il2CppSystem.Object
 		nint* args = stackalloc nint[1];
 		// The message is converted to a new native string before the invoke, one per call.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(msg);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Logan_Public_Static_Void_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Logan_Public_Static_Void_String_0, (nint)0, (void**)args, out exception);
 		// Rethrows any native exception as a managed one, so a failing native logger surfaces to
 		// the caller instead of being silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

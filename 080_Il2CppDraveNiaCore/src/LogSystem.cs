@@ -27,7 +27,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			{
 				// The field offset is asked of the runtime on every access rather than cached, so
 				// reads and writes always follow the layout of the loaded native class.
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logType);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logType);
 				return *(UnityEngine.LogType*)(((Il2CppObjectBase)this).Pointer + (int)num);
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -42,7 +42,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category);
 				return *(LogCategory*)(((Il2CppObjectBase)this).Pointer + (int)num);
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -57,7 +57,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msg);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msg);
 				// The native string is copied into a new managed string. Changing the returned
 				// value does not change the stored message; assign msg to do that.
 				return IL2CPP.Il2CppStringToManaged(*(nint*)(((Il2CppObjectBase)this).Pointer + (int)num));
@@ -193,7 +193,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			unsafe
 			{
 				nint exception = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_LogSystem_0, IntPtr.Zero, (void**)null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_LogSystem_0, IntPtr.Zero, (void**)null, out exception);
 				// Turns an exception thrown by the native code into a managed exception. Checking
 				// it before reading the result means a failed call never returns a half-valid
 				// object.
@@ -216,7 +216,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logCategory);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logCategory);
 			return *(LogCategory*)(((Il2CppObjectBase)this).Pointer + (int)num);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -231,7 +231,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logLevel);
 			return *(LogLevel*)(((Il2CppObjectBase)this).Pointer + (int)num);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -246,7 +246,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLog);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLog);
 			// Native bools take one byte. Any nonzero value reads as true, and the setter writes
 			// only 1 or 0.
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
@@ -263,7 +263,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToConsole);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToConsole);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -278,7 +278,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToScreen);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToScreen);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -293,7 +293,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_captureScreenshot);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_captureScreenshot);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -308,7 +308,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToFile);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logToFile);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -323,7 +323,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logFile);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logFile);
 			// The path is copied each time it is read. Assigning a new value allocates a new
 			// native string; it does not edit the old one.
 			return IL2CPP.Il2CppStringToManaged(*(nint*)(((Il2CppObjectBase)this).Pointer + (int)num));
@@ -340,7 +340,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canSubmit);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canSubmit);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -382,7 +382,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		{
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stringWriter);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stringWriter);
 				// Reads the raw native reference. A zero value means the writer is not set up and
 				// is returned as null.
 				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)num);
@@ -409,7 +409,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		{
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stackTraceWriter);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stackTraceWriter);
 				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)num);
 				if (intPtr == 0)
 				{
@@ -432,7 +432,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		{
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fileWriter);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fileWriter);
 				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)num);
 				if (intPtr == 0)
 				{
@@ -474,7 +474,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		{
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allCachedShowLogs);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allCachedShowLogs);
 				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)num);
 				if (intPtr == 0)
 				{
@@ -499,7 +499,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstCachedShowLog);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstCachedShowLog);
 			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)num);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -514,7 +514,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastCachedShowLog);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastCachedShowLog);
 			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)num);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -533,7 +533,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLogCacheFull);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLogCacheFull);
 			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)num) != 0;
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -552,7 +552,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			nint exception = default;
 			// Runs the native Awake on this object. Unity usually calls this itself, so calling it
 			// again repeats whatever setup it does.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -564,7 +564,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		unsafe
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -576,7 +576,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		unsafe
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogFile_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogFile_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -589,7 +589,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		{
 			nint exception = default;
 			// Returns the native writer, or null when the native call returns none.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogStringWriter_Public_StringWriter_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogStringWriter_Public_StringWriter_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			if (intPtr == 0)
 			{
@@ -606,7 +606,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		unsafe
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseFileWriter_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseFileWriter_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -620,7 +620,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			nint exception = default;
 			// Native immediate-mode drawing. It is only meaningful while Unity is processing GUI
 			// events.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnGUI_ShowLogMessages_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnGUI_ShowLogMessages_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -632,7 +632,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		unsafe
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__WriteHeader_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__WriteHeader_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -646,7 +646,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 			nint exception = default;
 			// Flushes whatever the native side has buffered. Call it before reading the log file
 			// from outside, or the latest lines may be missing.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Flush_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Flush_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -663,7 +663,7 @@ public sealed unsafe class LogSystem : UnityEngine.MonoBehaviour
 		unsafe
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -75,7 +75,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             // Passing null for the argument list is correct here because the getter takes no
             // parameters. The native side writes any thrown exception into the exception variable
             // instead of unwinding through this frame.
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogMessages_Public_get_Boolean_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogMessages_Public_get_Boolean_0, this.Pointer, null, out exception);
             // Rethrows a native exception as a managed one. This must come before the unbox,
             // because a failed call returns no boxed value to read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,7 +96,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         get
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_totalCount_Public_get_Int32_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_totalCount_Public_get_Int32_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -110,7 +110,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         // The parameter array holds one native pointer per argument, in declaration order. A null
         // prefab becomes a zero pointer, and how that is handled is up to the native constructor.
         var __params = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab) };
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, this.Pointer, (void**)__params, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, this.Pointer, (void**)__params, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -119,7 +119,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public PrefabPool() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PrefabPool>.NativeClassPtr))
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -128,7 +128,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public void _Constructor()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Constructor_Internal_Void_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Constructor_Internal_Void_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -137,7 +137,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public void _Destructor()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Destructor_Internal_Void_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Destructor_Internal_Void_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -146,7 +146,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public UnityEngine.Transform _SpawnNew()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SpawnNew_Private_Transform_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SpawnNew_Private_Transform_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var __result0 = __result;
         global::UnityEngine.Transform __unityReturnValue;
@@ -170,7 +170,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     {
         global::System.IntPtr exception = default;
         var __params = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameInstance_Private_Void_Transform_0, this.Pointer, (void**)__params, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameInstance_Private_Void_Transform_0, this.Pointer, (void**)__params, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -180,7 +180,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     {
         global::System.IntPtr exception = default;
         var __params = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DespawnInstance_Internal_Boolean_Transform_0, this.Pointer, (void**)__params, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DespawnInstance_Internal_Boolean_Transform_0, this.Pointer, (void**)__params, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -190,7 +190,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public Il2CppSystem.Collections.IEnumerator _CullDespawned()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CullDespawned_Private_IEnumerator_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CullDespawned_Private_IEnumerator_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var __result0 = __result;
         Il2CppSystem.Collections.IEnumerator __unityReturnValue;
@@ -211,7 +211,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public void _PreloadInstances()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PreloadInstances_Internal_Void_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PreloadInstances_Internal_Void_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -220,7 +220,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     public Il2CppSystem.Collections.IEnumerator _PreloadOverTime()
     {
         global::System.IntPtr exception = default;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PreloadOverTime_Private_IEnumerator_0, this.Pointer, null, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PreloadOverTime_Private_IEnumerator_0, this.Pointer, null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var __result0 = __result;
         Il2CppSystem.Collections.IEnumerator __unityReturnValue;
@@ -242,7 +242,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
     {
         global::System.IntPtr exception = default;
         var __params = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Contains_Internal_Boolean_Transform_0, this.Pointer, (void**)__params, ref exception);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Contains_Internal_Boolean_Transform_0, this.Pointer, (void**)__params, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -679,7 +679,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         public void System_IDisposable_Dispose()
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -690,7 +690,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             global::System.IntPtr exception = default;
             // Each call moves the native iterator one step. A false result means the cull pass is
             // done and the coroutine should stop.
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -702,7 +702,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             get
             {
                 global::System.IntPtr exception = default;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exception);
+                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result);
             }
@@ -713,7 +713,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         public void System_Collections_IEnumerator_Reset()
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -724,7 +724,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             get
             {
                 global::System.IntPtr exception = default;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exception);
+                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result);
             }
@@ -839,7 +839,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         public void System_IDisposable_Dispose()
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -848,7 +848,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         public bool MoveNext()
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -860,7 +860,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             get
             {
                 global::System.IntPtr exception = default;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exception);
+                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result);
             }
@@ -871,7 +871,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
         public void System_Collections_IEnumerator_Reset()
         {
             global::System.IntPtr exception = default;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -882,7 +882,7 @@ public unsafe class PrefabPool : Il2CppSystem.Object
             get
             {
                 global::System.IntPtr exception = default;
-                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exception);
+                var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result);
             }

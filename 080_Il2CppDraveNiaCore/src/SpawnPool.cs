@@ -167,7 +167,7 @@ namespace Il2CppDraveNia.Core
 				IntPtr exc = IntPtr.Zero;
 				// Instance calls with no arguments pass null for the argument array. A native
 				// exception is handed back through exc instead of unwinding through this frame.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dontDestroyOnLoad_Public_get_Boolean_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dontDestroyOnLoad_Public_get_Boolean_0, thisPtr, null, out exc);
 				// Must run before the result is used. If the native call threw, ptr is not a valid
 				// boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -190,7 +190,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__group_Internal_get_Transform_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__group_Internal_get_Transform_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer becomes null. Any other pointer is wrapped through
 				// Il2CppObjectPool, so repeated reads of the same native transform reuse the
@@ -207,7 +207,7 @@ namespace Il2CppDraveNia.Core
 				IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
 				IntPtr exc = IntPtr.Zero;
 				// The setter returns nothing, so only the exception slot is checked afterwards.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__group_Private_set_Void_Transform_0, thisPtr, (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set__group_Private_set_Void_Transform_0, thisPtr, (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -463,7 +463,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The int result arrives boxed and is read from the unboxed payload, the same way
 				// as the bool getters.
@@ -483,7 +483,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));
 			}
@@ -498,7 +498,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr exc = IntPtr.Zero;
 			// The native constructor runs only on this path. Wrapping an existing pointer through
 			// the other constructor skips it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -517,7 +517,7 @@ namespace Il2CppDraveNia.Core
 			// engine has already made for this component.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, thisPtr, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -529,7 +529,7 @@ namespace Il2CppDraveNia.Core
 			// Later calls through this wrapper then operate on torn-down state.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, thisPtr, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -542,7 +542,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefabPool) };
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefabPool_Public_Void_PrefabPool_0, thisPtr, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefabPool_Public_Void_PrefabPool_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -556,7 +556,7 @@ namespace Il2CppDraveNia.Core
 			// The argument array holds one pointer per native parameter, in declaration order.
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result becomes null. Callers must handle a null transform as well as any
 			// exception raised from the native call.
@@ -572,7 +572,7 @@ namespace Il2CppDraveNia.Core
 			// resolved for this token.
 			IntPtr* args = stackalloc IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_Transform_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_Transform_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ptr);
 		}
@@ -587,7 +587,7 @@ namespace Il2CppDraveNia.Core
 			// The managed name is converted to a new native string for this call only.
 			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(prefabName) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_String_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_String_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ptr);
 		}
@@ -601,7 +601,7 @@ namespace Il2CppDraveNia.Core
 			// parameter order.
 			IntPtr* args = stackalloc IntPtr[2] { IL2CPP.ManagedStringToIl2Cpp(prefabName), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_String_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_String_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ptr);
 		}
@@ -615,7 +615,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Despawn_Public_Void_Transform_0, thisPtr, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Despawn_Public_Void_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -628,7 +628,7 @@ namespace Il2CppDraveNia.Core
 			// as the thing to despawn.
 			IntPtr* args = stackalloc IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent) };
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Despawn_Public_Void_Transform_Transform_0, thisPtr, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Despawn_Public_Void_Transform_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -640,7 +640,7 @@ namespace Il2CppDraveNia.Core
 			// up to the native body.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DespawnAll_Public_Void_0, thisPtr, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DespawnAll_Public_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -653,7 +653,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsSpawned_Private_Boolean_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsSpawned_Private_Boolean_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result is read from the boxed return value. If the call threw, the line
 			// above raises before this dereference is reached.
@@ -669,7 +669,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefabPool_Private_PrefabPool_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefabPool_Private_PrefabPool_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer becomes null. Callers must treat null as "no pool for this prefab" as
 			// far as this wrapper can tell.
@@ -683,7 +683,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefabPool_Private_PrefabPool_GameObject_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefabPool_Private_PrefabPool_GameObject_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PrefabPool>(ptr);
 		}
@@ -697,7 +697,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefab_Private_Transform_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefab_Private_Transform_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ptr);
 		}
@@ -711,7 +711,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefab_Private_GameObject_GameObject_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPrefab_Private_GameObject_GameObject_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(ptr);
 		}
@@ -724,7 +724,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item) };
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_Transform_0, thisPtr, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -737,7 +737,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item) };
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_Transform_0, thisPtr, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -750,7 +750,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));
 		}
@@ -763,7 +763,7 @@ namespace Il2CppDraveNia.Core
 			// below as _GetEnumerator_d__51.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_Transform_0, thisPtr, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_Transform_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native iterator object is wrapped as an interface view, not as its concrete
 			// nested type.
@@ -778,7 +778,7 @@ namespace Il2CppDraveNia.Core
 			// type _System_Collections_IEnumerable_GetEnumerator_d__52.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
 		}
@@ -791,7 +791,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(ptr));
 		}
@@ -804,7 +804,7 @@ namespace Il2CppDraveNia.Core
 			// managed side.
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -817,7 +817,7 @@ namespace Il2CppDraveNia.Core
 			IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item) };
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_UnityEngine_Transform__Remove_Private_Virtual_Final_New_Boolean_Transform_0, thisPtr, (void**)args, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_UnityEngine_Transform__Remove_Private_Virtual_Final_New_Boolean_Transform_0, thisPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));
 		}
@@ -1043,7 +1043,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 				}
@@ -1057,7 +1057,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 				}
@@ -1072,7 +1072,7 @@ namespace Il2CppDraveNia.Core
 				// iteration on the native side.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1084,7 +1084,7 @@ namespace Il2CppDraveNia.Core
 				// native iterator has finished.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed bool result is unboxed the same way as the other value-type returns.
 				return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -1098,7 +1098,7 @@ namespace Il2CppDraveNia.Core
 				// iterator.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -1229,7 +1229,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Transform__get_Current_Private_Virtual_Final_New_get_Transform_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Transform__get_Current_Private_Virtual_Final_New_get_Transform_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ptr);
 				}
@@ -1243,7 +1243,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 				}
@@ -1256,7 +1256,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1268,7 +1268,7 @@ namespace Il2CppDraveNia.Core
 				// affects what this index reaches.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -1279,7 +1279,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -1409,7 +1409,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 				}
@@ -1423,7 +1423,7 @@ namespace Il2CppDraveNia.Core
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 				}
@@ -1436,7 +1436,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1448,7 +1448,7 @@ namespace Il2CppDraveNia.Core
 				// native iterator is done.
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -1459,7 +1459,7 @@ namespace Il2CppDraveNia.Core
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

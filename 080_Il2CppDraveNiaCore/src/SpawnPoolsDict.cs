@@ -120,7 +120,7 @@ namespace Il2CppDraveNia.Core
             // declaration order. It lives on the stack only for the duration of the call.
             nint* ptr = stackalloc nint[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)spawnPool);
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Add_Internal_Void_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Add_Internal_Void_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             // A native exception is turned into a managed throw here. Skipping this step would
             // silently ignore native failures.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
@@ -135,7 +135,7 @@ namespace Il2CppDraveNia.Core
             nint* ptr = stackalloc nint[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)spawnPool);
             // The boxed bool result is unboxed only after the exception check below has passed.
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Remove_Internal_Boolean_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Remove_Internal_Boolean_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             // il2cpp_runtime_invoke boxes value-type results, so the bool is read from the unboxed
             // payload. This runs only after the exception check; on a thrown native exception the
@@ -154,7 +154,7 @@ namespace Il2CppDraveNia.Core
             nint* ptr = stackalloc nint[2];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             *(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             // Duplicate keys or a null key surface here as managed exceptions, if the native side
             // raises them.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
@@ -168,7 +168,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* args = stackalloc nint[1];
             *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(poolName);
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             // The native bool comes back boxed. False means no pool was stored under that name.
             return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
@@ -184,7 +184,7 @@ namespace Il2CppDraveNia.Core
                 nint exc = default;
                 // There are no parameters, so a null argument block is passed.
                 nint* args = null;
-                nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+                nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
                 // The count comes back as a boxed Int32 and is read through its unboxed payload.
                 return *(int*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
@@ -199,7 +199,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* args = stackalloc nint[1];
             *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(poolName);
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
         }
@@ -212,7 +212,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* ptr = stackalloc nint[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)pool);
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsValue_Public_Boolean_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsValue_Public_Boolean_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
         }
@@ -225,7 +225,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* args = stackalloc nint[1];
             *args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)item));
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
         }
@@ -240,7 +240,7 @@ namespace Il2CppDraveNia.Core
                 nint exc = default;
                 nint* ptr = stackalloc nint[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
-                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_SpawnPool_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_SpawnPool_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
                 // A missing key raises through the exception check above, if the native indexer
                 // throws. A stored null pool comes back as null.
@@ -256,7 +256,7 @@ namespace Il2CppDraveNia.Core
                 nint* ptr = stackalloc nint[2];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
                 *(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
-                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
                 // Unlike Add, the native setter may overwrite an existing key; its exact behavior
                 // is decided by the native implementation.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
@@ -272,7 +272,7 @@ namespace Il2CppDraveNia.Core
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 nint exc = default;
                 nint* args = null;
-                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_ICollection_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_ICollection_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
                 // The result is a native collection wrapper, not a managed copy. It reflects the
                 // native dictionary, and a null pointer comes back as null.
@@ -289,7 +289,7 @@ namespace Il2CppDraveNia.Core
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 nint exc = default;
                 nint* args = null;
-                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_ICollection_1_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+                nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_ICollection_1_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
                 // The values are returned as a native collection wrapper, with the same null
                 // handling as Keys.
@@ -305,7 +305,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* ptr = stackalloc nint[1];
             *ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)item));
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
         }
 
@@ -317,7 +317,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* args = null;
             // There are no arguments. Every entry is removed on the native side.
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
         }
 
@@ -329,7 +329,7 @@ namespace Il2CppDraveNia.Core
             nint exc = default;
             nint* args = stackalloc nint[1];
             *args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)item));
-            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
         }
@@ -341,7 +341,7 @@ namespace Il2CppDraveNia.Core
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint exc = default;
             nint* args = null;
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_String_SpawnPool_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             // The enumerator is a native object. Changing the dictionary while it is in use is
             // governed by the native collection's rules.
@@ -357,7 +357,7 @@ namespace Il2CppDraveNia.Core
             nint* args = null;
             // This is the non-generic form of the enumerator, exposed under its explicit-interface
             // name.
-            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            nint returnValue = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
             return (returnValue == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
         }
@@ -371,7 +371,7 @@ namespace Il2CppDraveNia.Core
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 nint exc = default;
                 nint* args = null;
-                nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+                nint zero = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);
                 // The result is a boxed bool, read from its unboxed payload.
                 return *(bool*)(void*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)zero);
@@ -385,7 +385,7 @@ namespace Il2CppDraveNia.Core
         {
             nint exc = default;
             nint* args = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exc);
             // If the native constructor throws, the exception is raised here and the allocated
             // object is left to the native GC.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((nint)exc);

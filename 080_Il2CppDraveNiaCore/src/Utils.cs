@@ -42,7 +42,7 @@ public sealed class Utils : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
 		*(IntPtr*)((ulong)ptr + (ulong)((UIntPtr)1) * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(args);
-		var result = IL2CPP.il2cpp_runtime_invoke(Utils.NativeMethodInfoPtr_BuildFormatString_Public_Static_String_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(Utils.NativeMethodInfoPtr_BuildFormatString_Public_Static_String_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one, so a null result is never read
 		// after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

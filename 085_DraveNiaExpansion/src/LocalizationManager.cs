@@ -3,7 +3,6 @@ namespace DraveNia.Expansion
 	using TMPro;
 	using System;
 	using UnityEngine;
-	using DraveNia.UI;
 	using UnityEngine.UI;
 	using System.Collections.Generic;
 

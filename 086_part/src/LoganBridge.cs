@@ -33,32 +33,23 @@ public class LoganBridge : MonoBehaviour
 
     #region windowDll方法暴露
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_init",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern int Win_InitLogan(string loganDir, string key, string iv, long maxFileSize);
+    // 原生导出 nativeLogan_win_*：由 LoganNative 承接（不经 __Internal）
+    private static int Win_InitLogan(string loganDir, string key, string iv, long maxFileSize) =>
+        LoganNative.nativeLogan_win_init(loganDir, key, iv, maxFileSize);
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_open",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern int Win_Open(string currentDate);
+    private static int Win_Open(string currentDate) => LoganNative.nativeLogan_win_open(currentDate);
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_writeLog",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern int Win_WriteLog(string log, int type, string threadName, long threadNum, int threadIsMain);
+    private static int Win_WriteLog(string log, int type, string threadName, long threadNum, int threadIsMain) =>
+        LoganNative.nativeLogan_win_writeLog(log, type, threadName, threadNum, threadIsMain);
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_flush", CallingConvention = CallingConvention.Cdecl)]
-    private static extern int Win_Flush();
+    private static int Win_Flush() => LoganNative.nativeLogan_win_flush();
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_logen_debug",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern void Win_LoganDebug(bool debug);
+    private static void Win_LoganDebug(bool debug) => LoganNative.nativeLogan_win_debug(debug);
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_logen_debug",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern void SetLogCallback(LogCallback callback);
+    private static void SetLogCallback(LogCallback callback) =>
+        LoganNative.nativeLogan_win_set_log_callback(callback == null ? null : new Action<string>(callback));
 
-    [DllImport("__Internal", EntryPoint = "nativeLogan_win_logen_debug",
-        CallingConvention = CallingConvention.Cdecl)]
-    private static extern void Win_LoganDisable();
+    private static void Win_LoganDisable() => LoganNative.nativeLogan_win_disable();
 
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     public delegate void LogCallback(string message);
@@ -389,19 +380,17 @@ public class LoganBridge : MonoBehaviour
         string directory = Path.GetDirectoryName(filePath);
 
         string[] parts = fileName.Split('_');
-        // A name needs at least two underscores, and its first part must be a Unix-seconds value.
-        // Anything else returns "", and the caller then builds a path that ends at the root
-        // directory.
-        if (parts.Length < 3)
+        // The first part must be a Unix-seconds value (the writer names its files by the day's
+        // midnight stamp alone). Anything else returns "".
+        if (parts.Length < 1)
         {
             return ""; // 如果文件名格式不正确则返回空
         }
 
         if (long.TryParse(parts[0], out long timestamp))
         {
-            // FromUnixTimeSeconds gives an offset of zero, so the date is taken in UTC, not local
-            // time.
-            DateTime date = DateTimeOffset.FromUnixTimeSeconds(timestamp).DateTime;
+            // The stamps are local midnights, so the date is taken in local time.
+            DateTime date = DateTimeOffset.FromUnixTimeSeconds(timestamp).LocalDateTime;
             string formattedDate = $"{date:yyyy}{date.Month:D2}{date.Day:D2}";
             parts[0] = formattedDate; // 使用转换后的日期替换时间戳
 
@@ -456,8 +445,8 @@ public class LoganBridge : MonoBehaviour
             return result;
         }
 
-        // 获取目录下所有六位数的文件
-        string[] files = Directory.GetFiles(folderPath, "??????");
+        // 获取目录下所有十位数（时间戳命名）的文件
+        string[] files = Directory.GetFiles(folderPath, "??????????");
 
         foreach (string file in files)
         {
@@ -768,8 +757,8 @@ public class LoganBridge : MonoBehaviour
 
         string directoryPath = win_logan_root;
 
-        // 使用 GetFiles 方法搜索六位数的文件
-        string[] files = Directory.GetFiles(directoryPath, "??????");
+        // 使用 GetFiles 方法搜索十位数（时间戳命名）的文件
+        string[] files = Directory.GetFiles(directoryPath, "??????????");
 
 
         // 使用LINQ
@@ -855,9 +844,9 @@ public class LoganBridge : MonoBehaviour
 
 
         string destFileName = $"{win_logan_root}/{ConvertTimestampToDate(sourceFileName)}";
-        // File.Copy without overwrite throws IOException if the dated copy already exists. The
-        // copy happens before UploadLogs, which copies the file again with overwrite.
-        File.Copy(sourceFileName, destFileName);
+        // The dated copy is overwritten: every write after midnight comes here again while
+        // yesterday's file is there. UploadLogs then copies the file again.
+        File.Copy(sourceFileName, destFileName, true);
 
         UploadLogs(new[] { -1 });
     }
@@ -882,7 +871,7 @@ public class LoganBridge : MonoBehaviour
 
 
         // 使用LINQ
-        var response = Directory.GetFiles(win_logan_root, "??????").Where(f => !IsFileEmpty(f)) // 过滤掉空文件
+        var response = Directory.GetFiles(win_logan_root, "??????????").Where(f => !IsFileEmpty(f)) // 过滤掉空文件
             .OrderByDescending(f =>
             {
                 // 获取最近的日志文件名来做判定方法
@@ -900,9 +889,9 @@ public class LoganBridge : MonoBehaviour
 
                 if (long.TryParse(fileName, out long timestamp))
                 {
-                    // Both bounds are exclusive, so a file named exactly at yesterday's midnight
-                    // stamp does not count. The descending sort has no effect on Any.
-                    return timestamp < todayTimestamp && timestamp > yesterdayTimestamp;
+                    // Yesterday's file is named exactly by yesterday's midnight stamp, so the lower
+                    // bound is inclusive. The descending sort has no effect on Any.
+                    return timestamp < todayTimestamp && timestamp >= yesterdayTimestamp;
                 }
 
                 return false;

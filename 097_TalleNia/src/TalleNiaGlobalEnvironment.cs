@@ -4,10 +4,6 @@ using System.Runtime.InteropServices;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Rendering;
-using TalleNiaFlockAgent = Il2CppTalleNia.TalleNiaFlockAgent;
-using TalleNiaDriveController = Il2CppTalleNia.TalleNiaDriveController;
-using TalleNiaSdfVolumeAsset = Il2CppTalleNia.TalleNiaSdfVolumeAsset;
-using TalleNiaSdfBoxColliderSetAsset = Il2CppTalleNia.TalleNiaSdfBoxColliderSetAsset;
 
 namespace TalleNia
 {

@@ -1,4 +1,4 @@
-using Microsoft.Experimental.Collections;
+using Microsoft.Collections.Extensions;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using UnityEngine.Scripting;
 using UnityEngine.Networking;
 using System.IO;
+using LitJson;
 using Plugins.GameLauncher_Plugins;
 using TaskResult = Plugins.GameLauncher_Plugins.ScriptsGameLauncher.TaskResult;
 
@@ -49,6 +50,35 @@ public sealed class WeakPrefab : ISerializationCallbackReceiver
 public class GlobalInstance
 {
     public static GlobalInstance Inst;
+
+    public static GlobalInstance Instance => Inst ??= new GlobalInstance(null);
+
+    public bool EnterByGameLauncher;
+    public UnityEngine.UI.Text memText;
+    public ComputeShader BakeFakeLightShader;
+
+    /// <summary>
+    /// The root the game's worlds hang under; made inactive by Init, turned on when the start is done.
+    /// </summary>
+    public GameObject WorksRoot { get; private set; }
+
+    public void Init()
+    {
+        if (WorksRoot == null)
+        {
+            WorksRoot = new GameObject("WorksRoot");
+            WorksRoot.SetActive(false);
+            GameObject.DontDestroyOnLoad(WorksRoot);
+        }
+    }
+
+    public void Update()
+    {
+        if (memText != null)
+        {
+            memText.text = (GC.GetTotalMemory(false) >> 20) + "MB";
+        }
+    }
 
     public GlobalInstance(GameObject startUpGameObject)
     {
@@ -110,14 +140,14 @@ public class AssemblyCopyTasks
     /// Copy all assemblies from the Raw Assets/Scripts folder to disk.
     /// </summary>
     /// <returns></returns>
-    public Task<ScriptsGameLauncher.TaskResult> CopyAssembliesToPersistentDataPath(Func<string, bool> replaceRole = null)
+    public Task<TaskResult> CopyAssembliesToPersistentDataPath(Func<string, bool> replaceRole = null)
     {
         // Assemblies are kept only when both size and MD5 match. DBs pass skipMD5Check, so a
         // matching size alone keeps them.
         return CopyFiles("DLLScripts", "dll_list.txt", ".dll", replaceRole);
     }
 
-    public Task<ScriptsGameLauncher.TaskResult> CopyDBsToPersistentDataPath(Func<string, bool> replaceRole = null)
+    public Task<TaskResult> CopyDBsToPersistentDataPath(Func<string, bool> replaceRole = null)
     {
         return CopyFiles("DB", "DB_list.txt", ".bytes", replaceRole, true);
     }
@@ -140,7 +170,7 @@ public class AssemblyCopyTasks
     /// Copies each entry in the JSON list from streaming assets to persistent storage. A persistent
     /// copy of the list is read in preference to the bundled one.
     /// </summary>
-    private async Task<ScriptsGameLauncher.TaskResult> CopyFiles(string folderName, string listFileName, string postSuffix, Func<string, bool> replaceRole, bool skipMD5Check = false)
+    private async Task<TaskResult> CopyFiles(string folderName, string listFileName, string postSuffix, Func<string, bool> replaceRole, bool skipMD5Check = false)
     {
         string dllListPath = Application.streamingAssetsPath + "/" + folderName + "/" + listFileName;
         string dllSourceFolder = Application.streamingAssetsPath + "/" + folderName + "/";
@@ -237,7 +267,7 @@ public class AssemblyCopyTasks
             else
             {
                 TaskResult result = await CopyFile(dllSourceFolder + linkXmlItem.name + postSuffix, dllDestFolder + "/" + linkXmlItem.name + postSuffix, linkXmlItem.size, linkXmlItem.md5);
-                if (result.status == TaskResult.Status.Failed)
+                if (!result.success)
                     return result;
             }
         }
@@ -252,7 +282,7 @@ public class AssemblyCopyTasks
             }
         }
 
-        return TaskResult.Success;
+        return new TaskResult(true);
     }
 
     private async Task<byte[]> LoadDllData(string url)
@@ -279,7 +309,7 @@ public class AssemblyCopyTasks
         if (File.Exists(dest) && string.Equals(md5, srcMd5, System.StringComparison.OrdinalIgnoreCase))
         {
             Debug.Log($"{fileName} FileCopy.. md5相同无需拷贝!");
-            return TaskResult.Success;
+            return new TaskResult(true);
         }
 
         try
@@ -290,17 +320,17 @@ public class AssemblyCopyTasks
             if (data.Length != srcSize)
             {
                 Debug.LogWarning($"{fileName} FileCopy.. Fail info.Length:{data.Length}, srcSize:{srcSize}!");
-                return TaskResult.Fail;
+                return new TaskResult(false);
             }
             File.WriteAllBytes(dest, data);
         }
         catch (Exception e)
         {
             Debug.LogWarning($"{fileName} FileCopy.. Fail exception::{e}!");
-            return TaskResult.Fail;
+            return new TaskResult(false);
         }
 
-        return TaskResult.Success;
+        return new TaskResult(true);
     }
     private Task<MemoryReference> ReadBytesFromStreamingAssertFile(string filePath)
     {

@@ -54,6 +54,32 @@ namespace UnityEngine
 
         public static AssetBundle LoadFromFile(string path, uint crc) => LoadFromFile(path);
 
+        private static int s_MemoryCount;
+
+        // A bundle read from bytes: the same JSON as a bundle file.
+        public static AssetBundle LoadFromMemory(byte[] binary)
+        {
+            if (binary == null || binary.Length == 0)
+            {
+                Debug.LogError("Failed to read data for the AssetBundle.");
+                return null;
+            }
+            AssetBundle bundle;
+            try
+            {
+                using (JsonDocument doc = JsonDocument.Parse(binary))
+                    bundle = new AssetBundle { m_Path = "memory:" + (++s_MemoryCount), m_Root = doc.RootElement.Clone() };
+            }
+            catch (JsonException e)
+            {
+                Debug.LogError("Failed to read AssetBundle from memory: " + e.Message);
+                return null;
+            }
+            bundle.name = bundle.m_Path;
+            s_Loaded[bundle.m_Path] = bundle;
+            return bundle;
+        }
+
         public static AssetBundle LoadFromFile(string path, uint crc, ulong offset) => LoadFromFile(path);
 
         public static AssetBundleCreateRequest LoadFromFileAsync(string path) => new AssetBundleCreateRequest(LoadFromFile(path));

@@ -16,6 +16,8 @@ namespace UnityEngine
 
         public Shader(IntPtr pointer) : base(pointer) { }
 
+        public static void WarmupAllShaders() { }
+
         public static int globalMaximumLOD { get; set; } = int.MaxValue;
         public int maximumLOD { get; set; } = int.MaxValue;
         public bool isSupported => true;

@@ -8,6 +8,8 @@ namespace UnityEngine
         public Texture() { }
 
         public Texture(IntPtr pointer) : base(pointer) { }
+
+        public TextureWrapMode wrapMode { get; set; }
     }
 
     public class ComputeBuffer : Il2CppSystem.Object, IDisposable

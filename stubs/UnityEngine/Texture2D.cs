@@ -40,6 +40,25 @@ namespace UnityEngine
             return true;
         }
 
+        public void SetPixel(int x, int y, Color color)
+        {
+            if (x < 0 || y < 0 || x >= m_Width || y >= m_Height) return;
+            int i = (y * m_Width + x) * 4;
+            m_Data[i] = (byte)(Mathf.Clamp01(color.r) * 255f + 0.5f);
+            m_Data[i + 1] = (byte)(Mathf.Clamp01(color.g) * 255f + 0.5f);
+            m_Data[i + 2] = (byte)(Mathf.Clamp01(color.b) * 255f + 0.5f);
+            m_Data[i + 3] = (byte)(Mathf.Clamp01(color.a) * 255f + 0.5f);
+        }
+
+        public Color GetPixel(int x, int y)
+        {
+            x = Math.Clamp(x, 0, Math.Max(0, m_Width - 1));
+            y = Math.Clamp(y, 0, Math.Max(0, m_Height - 1));
+            int i = (y * m_Width + x) * 4;
+            if (i + 3 >= m_Data.Length) return new Color(0f, 0f, 0f, 0f);
+            return new Color(m_Data[i] / 255f, m_Data[i + 1] / 255f, m_Data[i + 2] / 255f, m_Data[i + 3] / 255f);
+        }
+
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }

@@ -946,7 +946,7 @@ public class AssemblyCopyTasks : Il2CppSystem.Object
         public unsafe void _ReadBytesFromStreamingAssertFile_b__0(AsyncOperation op)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(op);
+            *args = IL2CPP.Il2CppObjectBaseToPtr((object)op as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
             // Completion callback for the web request: it receives the finished operation and
             // resolves completionSource from webRequest.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ReadBytesFromStreamingAssertFile_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);

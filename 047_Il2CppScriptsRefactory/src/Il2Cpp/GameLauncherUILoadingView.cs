@@ -686,7 +686,7 @@ public class GameLauncherUILoadingView : UnityEngine.MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameLauncherUILoadingView._DownLoadByUnityWebRequest_d__21.NativeFieldInfoPtr__downloadTexture_5__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameLauncherUILoadingView._DownLoadByUnityWebRequest_d__21.NativeFieldInfoPtr__downloadTexture_5__3)), IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
             }
         }
 

@@ -48,7 +48,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 			nint exception = default;
 			// Static getter, so no instance and no arguments are passed. The runtime hands back
 			// the bool boxed as a native object rather than as a raw value.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_close_Private_Static_get_Boolean_0, (nint)0, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_close_Private_Static_get_Boolean_0, (nint)0, (void**)null, out exception);
 			// This check must stay ahead of the unbox. When the native getter throws, the result
 			// is not a usable boxed value, so reading it first would dereference invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,7 +64,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 	{
 		nint exception = default;
 		// Argument array is null because the native overload takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, (nint)0, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, (nint)0, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -79,7 +79,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 		// Each call makes a fresh native string from the managed one, because the runtime cannot
 		// read managed strings directly.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(oneid);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_String_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -88,7 +88,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 	public static unsafe void FlushLogs()
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushLogs_Public_Static_Void_0, (nint)0, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushLogs_Public_Static_Void_0, (nint)0, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -101,7 +101,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 		// Same string marshalling as in Init(string): a new native string is created on every
 		// call.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(unionId);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUnionId_Public_Static_Void_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUnionId_Public_Static_Void_String_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -114,7 +114,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 		// The callback has to be an IL2CPP-side Action. Only its native object pointer is passed,
 		// and the native code receives the result code and message through it.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(uploadResultCallback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadLogs_Public_Static_Void_Action_2_Int32_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadLogs_Public_Static_Void_Action_2_Int32_String_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -129,7 +129,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 		// caller builds them as an Il2CppStructArray.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(daysOffset);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(uploadResultCallback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadLogs_Public_Static_Void_Il2CppStructArray_1_Int32_Action_2_Int32_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadLogs_Public_Static_Void_Il2CppStructArray_1_Int32_Action_2_Int32_String_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -140,7 +140,7 @@ public abstract class LoganManager : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(uploadResultCallback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUploadResultCallback_Public_Static_Void_Action_2_Int32_String_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUploadResultCallback_Public_Static_Void_Action_2_Int32_String_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

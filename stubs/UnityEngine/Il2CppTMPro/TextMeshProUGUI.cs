@@ -10,6 +10,6 @@ namespace Il2CppTMPro
 
         public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
 
-        public string text { get; set; } = string.Empty;
+        public virtual string text { get; set; } = string.Empty;
     }
 }

@@ -8,5 +8,11 @@ namespace UnityEngine.InputSystem
         public InputDevice() { }
 
         public InputDevice(IntPtr pointer) : base(pointer) { }
+
+        public string name { get; set; }
+
+        public virtual void MakeCurrent() { }
+
+        public override string ToString() => name ?? GetType().Name;
     }
 }

@@ -8,5 +8,12 @@ namespace UnityEngine.InputSystem
         public Touchscreen() { }
 
         public Touchscreen(IntPtr pointer) : base(pointer) { }
+
+        public static Touchscreen current { get; private set; }
+
+        public override void MakeCurrent()
+        {
+            current = this;
+        }
     }
 }

@@ -9,5 +9,7 @@ namespace UnityEngine.UI
         protected BaseMeshEffect() { }
 
         protected BaseMeshEffect(IntPtr pointer) : base(pointer) { }
+
+        public virtual void ModifyMesh(VertexHelper vh) { }
     }
 }

@@ -9,5 +9,10 @@ namespace UnityEngine.UI
         protected LayoutGroup() { }
 
         protected LayoutGroup(IntPtr pointer) : base(pointer) { }
+
+        public virtual void CalculateLayoutInputHorizontal() { }
+        public virtual void CalculateLayoutInputVertical() { }
+        public virtual void SetLayoutHorizontal() { }
+        public virtual void SetLayoutVertical() { }
     }
 }

@@ -71,7 +71,7 @@ public class GooglePlaySDKManager : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer and clears the native static field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__instance, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

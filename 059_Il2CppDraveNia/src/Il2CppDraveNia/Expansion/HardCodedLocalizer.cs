@@ -103,7 +103,7 @@ namespace Il2CppDraveNia.Expansion
             // Awake takes no arguments, so a null argument array is passed; any managed exception
             // thrown inside the native call comes back through intPtr rather than as a thrown
             // exception.
-            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_Awake_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_Awake_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Without this check a failure inside the native Awake would be silently ignored,
             // because il2cpp_runtime_invoke itself does not throw.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -116,7 +116,7 @@ namespace Il2CppDraveNia.Expansion
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_LoadConfig_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_LoadConfig_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -127,7 +127,7 @@ namespace Il2CppDraveNia.Expansion
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_LoadFixedTextTable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr_LoadFixedTextTable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -141,7 +141,7 @@ namespace Il2CppDraveNia.Expansion
         {
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Turns a failure inside the native constructor into a managed exception, leaving no
             // half-built object unnoticed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -253,7 +253,7 @@ namespace Il2CppDraveNia.Expansion
             {
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppDraveNia.Expansion.HardCodedLocalizer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

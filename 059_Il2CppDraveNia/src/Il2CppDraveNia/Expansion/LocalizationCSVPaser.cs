@@ -44,7 +44,7 @@ namespace Il2CppDraveNia.Expansion
             IntPtr exception = default;
             // The method is static, so the instance pointer is IntPtr.Zero. The argument array is
             // the single slot set up above.
-            intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.NativeMethodInfoPtr_GetTitleIndexes_Public_Static_Dictionary_2_String_Int32_String_0, IntPtr.Zero, (void**)intPtr2, ref exception);
+            intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.NativeMethodInfoPtr_GetTitleIndexes_Public_Static_Dictionary_2_String_Int32_String_0, IntPtr.Zero, (void**)intPtr2, out exception);
             // A native exception is rethrown as a managed one here, before the returned pointer is
             // read. Code after this line therefore only runs when the call succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ namespace Il2CppDraveNia.Expansion
             IntPtr* intPtr2 = (IntPtr*)(&intPtr);
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(line);
             IntPtr exception = default;
-            intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.NativeMethodInfoPtr_ParseCSVLine_Public_Static_Il2CppStringArray_String_0, IntPtr.Zero, (void**)intPtr2, ref exception);
+            intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.NativeMethodInfoPtr_ParseCSVLine_Public_Static_Il2CppStringArray_String_0, IntPtr.Zero, (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
             IntPtr intPtr2_ = intPtr;
@@ -205,7 +205,7 @@ namespace Il2CppDraveNia.Expansion
             {
                 IntPtr intPtr = default;
                 // The constructor takes no arguments, so a null argument array is passed.
-                IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(LocalizationCSVPaser.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }

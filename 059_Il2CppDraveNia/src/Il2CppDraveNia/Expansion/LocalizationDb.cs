@@ -195,7 +195,7 @@ public class LocalizationDb : Il2CppSystem.Object
 		// The instance goes through the native runtime invoke with no arguments. Any native
 		// exception comes back in intPtr rather than being thrown, so the next line must run
 		// before the result is trusted.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed native bool is unboxed by reading it in place. If the exception check above
 		// were skipped, a failed call's result could be read here.
@@ -210,7 +210,7 @@ public class LocalizationDb : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The void call has no return value to unbox. Only the exception slot is checked
 		// afterwards.
-		IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_PurgeCache_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_PurgeCache_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -221,7 +221,7 @@ public class LocalizationDb : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Close goes through the same invoke and exception check as PurgeCache.
-		IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LocalizationDb.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

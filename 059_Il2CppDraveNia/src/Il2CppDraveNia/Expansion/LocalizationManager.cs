@@ -177,7 +177,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             nint obj = 0;
             // Static method, so no target object is passed.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_LocalizationManager_0, IntPtr.Zero, null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_LocalizationManager_0, IntPtr.Zero, null, out obj);
             // The runtime reports a thrown native exception through obj instead of the return
             // value. This check must come before the result is used, because the return pointer is
             // not valid after a throw.
@@ -198,7 +198,7 @@ public class LocalizationManager : Il2CppSystem.Object
         // order of the native signature. Reordering slots silently passes the wrong argument.
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(fontName);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_IsExceptionFont_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_IsExceptionFont_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // A bool return comes back boxed as a native object, so it is unboxed and read in place.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -215,7 +215,7 @@ public class LocalizationManager : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(hashDelegate);
         // A null Action becomes a zero pointer, so the native side receives no change callback.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(localizationChangedDelegate);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_RegisterMonoHashFunction_Public_Static_Void_Func_2_String_Int32_Action_0, IntPtr.Zero, (void**)ptr, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_RegisterMonoHashFunction_Public_Static_Void_Func_2_String_Int32_Action_0, IntPtr.Zero, (void**)ptr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -226,7 +226,7 @@ public class LocalizationManager : Il2CppSystem.Object
         nint obj = 0;
         // The native constructor is private in the game, so this is the only route that runs it on
         // a freshly allocated object.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -238,7 +238,7 @@ public class LocalizationManager : Il2CppSystem.Object
         // native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_IsDefaultLanguage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_IsDefaultLanguage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -251,7 +251,7 @@ public class LocalizationManager : Il2CppSystem.Object
         // unboxed below.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetLanguageKey_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetLanguageKey_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -262,7 +262,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -272,7 +272,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -282,7 +282,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_OnLocalizationChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_OnLocalizationChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -292,7 +292,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_LoadFontTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_LoadFontTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -302,7 +302,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetLocalizedLanguageIndex_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetLocalizedLanguageIndex_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -312,7 +312,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetFont_Public_Font_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetFont_Public_Font_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr2 = intPtr;
         // A zero return maps to null, so callers must check for a missing font before using it.
@@ -324,7 +324,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetTMPFont_Public_TMP_FontAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetTMPFont_Public_TMP_FontAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr2 = intPtr;
         // Same as GetFont: zero yields null instead of a wrapper.
@@ -342,7 +342,7 @@ public class LocalizationManager : Il2CppSystem.Object
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(localizedText);
         // The key and the text go in that order; swapping them would store the text under the
         // wrong key.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_AddLocalizedText_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_AddLocalizedText_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -354,7 +354,7 @@ public class LocalizationManager : Il2CppSystem.Object
         nint obj = 0;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetText_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_GetText_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // A native null string comes back as a managed null, so callers must handle null as well
         // as text.
@@ -371,7 +371,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_UseMarkCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_UseMarkCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -385,7 +385,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MarkCheckPreStr_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MarkCheckPreStr_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -398,7 +398,7 @@ public class LocalizationManager : Il2CppSystem.Object
             nint obj = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_MarkCheckPreStr_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_MarkCheckPreStr_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -411,7 +411,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MarkCheckLastStr_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MarkCheckLastStr_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -424,7 +424,7 @@ public class LocalizationManager : Il2CppSystem.Object
             nint obj = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_MarkCheckLastStr_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_MarkCheckLastStr_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -436,7 +436,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_RichTextRegex_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_RichTextRegex_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -449,7 +449,7 @@ public class LocalizationManager : Il2CppSystem.Object
             nint obj = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_RichTextRegex_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_RichTextRegex_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -464,7 +464,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MaxLineCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_MaxLineCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -480,7 +480,7 @@ public class LocalizationManager : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_UseFormatCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_UseFormatCheck_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -492,7 +492,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_InitMarksCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_InitMarksCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -502,7 +502,7 @@ public class LocalizationManager : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_LoadDefaultLanguageTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_LoadDefaultLanguageTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

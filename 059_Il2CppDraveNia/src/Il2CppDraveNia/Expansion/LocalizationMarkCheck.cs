@@ -49,7 +49,7 @@ public class LocalizationMarkCheck : MonoBehaviour
         void** value = null;
         // The constructor takes no arguments, so a null argument array is passed; the return value
         // is unused because a constructor returns nothing.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out ptr);
         // A native exception comes back through ptr rather than being thrown, so this check turns
         // it into a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -160,7 +160,7 @@ public class LocalizationMarkCheck : MonoBehaviour
         {
             IntPtr ptr = default(IntPtr);
             void** value = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref ptr);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

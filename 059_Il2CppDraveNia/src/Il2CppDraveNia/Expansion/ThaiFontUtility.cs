@@ -42,7 +42,7 @@ public class ThaiFontUtility : Il2CppSystem.Object
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(s);
         // Adjust is static, so a zero instance pointer is passed; the one-slot stack array holds
         // the single string argument.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Adjust_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Adjust_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The native result is copied into a new managed string, and a null native result comes
         // back as null.

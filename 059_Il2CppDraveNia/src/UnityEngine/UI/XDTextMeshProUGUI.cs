@@ -90,7 +90,7 @@ namespace UnityEngine.UI
                 // There are no parameters, so a null argument array is passed.
                 // il2cpp_object_get_virtual_method resolves the override for the object's real
                 // runtime class.
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_text_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_text_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
                 // A non-zero value means the native side threw. It is rethrown here as a managed
                 // exception before the result pointer is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -110,7 +110,7 @@ namespace UnityEngine.UI
                 *(nint*)ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter returns void, so the returned pointer is not read. Only the exception
                 // slot in value2 matters.
-                System.IntPtr value3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_text_Public_Virtual_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value2);
+                System.IntPtr value3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_text_Public_Virtual_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);
             }
         }
@@ -120,14 +120,14 @@ namespace UnityEngine.UI
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181891, XrefRangeEnd = 181898, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe override void Awake()
+        protected unsafe override void Awake()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
             // Any native exception is written into value and raised on the next line, so these two
             // lines must stay together.
-            System.IntPtr inst = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr inst = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -137,12 +137,12 @@ namespace UnityEngine.UI
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181898, XrefRangeEnd = 181900, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe override void OnEnable()
+        protected unsafe override void OnEnable()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
-            System.IntPtr inst = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr inst = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -159,7 +159,7 @@ namespace UnityEngine.UI
             void** ptr = null;
             // This is a direct invoke on the stored handle, so an override in a native subclass
             // would not be called here.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFont_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFont_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -174,7 +174,7 @@ namespace UnityEngine.UI
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreated_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreated_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -189,7 +189,7 @@ namespace UnityEngine.UI
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroyed_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroyed_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -207,7 +207,7 @@ namespace UnityEngine.UI
             // setter.
             void** ptr = stackalloc void*[1];
             *(nint*)ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msg);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -223,7 +223,7 @@ namespace UnityEngine.UI
             System.IntPtr value = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
             *(nint*)ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msg);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLocalizedText_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLocalizedText_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -237,7 +237,7 @@ namespace UnityEngine.UI
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalizationChanged_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalizationChanged_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -253,7 +253,7 @@ namespace UnityEngine.UI
             System.IntPtr value = default(System.IntPtr);
             void** ptr = null;
             // The returned pointer is only converted after the exception check on the next line.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -271,7 +271,7 @@ namespace UnityEngine.UI
             void** ptr = null;
             // The allocation in the chained call does not run the native constructor, so this
             // invoke is what initializes the object's native fields.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

@@ -117,7 +117,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		nint intPtr = default(nint);
 		// Static method, so the instance argument is zero; the argument block holds one pointer
 		// per parameter, in declaration order.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_GetTitleIndexes_Public_Static_Dictionary_2_String_Int32_String_0, (nint)0, (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_GetTitleIndexes_Public_Static_Dictionary_2_String_Int32_String_0, (nint)0, (void**)ptr, out intPtr);
 		// A native exception is written into the out pointer rather than thrown; this rethrows it
 		// as a managed exception before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -137,7 +137,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(title);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(category);
 		nint intPtr = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_CheckNecessaryTile_Public_Static_Boolean_Dictionary_2_String_Int32_String_String_0, (nint)0, (void**)ptr, ref intPtr);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_CheckNecessaryTile_Public_Static_Boolean_Dictionary_2_String_Int32_String_String_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed; unboxing reads one byte, and any nonzero value counts
 		// as true.
@@ -151,7 +151,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)titles);
 		nint intPtr = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_CheckDeviceMatchingRuleCount_Public_Static_Int32_Dictionary_2_String_Int32_0, (nint)0, (void**)ptr, ref intPtr);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_CheckDeviceMatchingRuleCount_Public_Static_Int32_Dictionary_2_String_Int32_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The int result is also boxed; the unboxed pointer is read as a 32-bit integer.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -164,7 +164,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(csvText);
 		nint intPtr = default(nint);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_DeserializeDeviceProfile_Public_Static_List_1_DeviceProfileObject_String_0, (nint)0, (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_DeserializeDeviceProfile_Public_Static_List_1_DeviceProfileObject_String_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<DeviceProfileObject>>(intPtr2) : null;
 	}
@@ -176,7 +176,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(csvText);
 		nint intPtr = default(nint);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_DeserializeMSAABlackList_Public_Static_List_1_String_String_0, (nint)0, (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_DeserializeMSAABlackList_Public_Static_List_1_String_String_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<string>>(intPtr2) : null;
 	}
@@ -188,7 +188,7 @@ public class CsvSerializer : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(splitStr);
 		nint intPtr = default(nint);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_SplitStringWithComma_Private_Static_Il2CppStringArray_String_0, (nint)0, (void**)ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsvSerializer.NativeMethodInfoPtr_SplitStringWithComma_Private_Static_Il2CppStringArray_String_0, (nint)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2) : null;
 	}

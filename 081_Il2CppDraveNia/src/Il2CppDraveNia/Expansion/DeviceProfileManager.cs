@@ -120,7 +120,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         {
             nint il2cppException = default;
             // Static methods are invoked with a zero instance pointer.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_DeviceProfileManager_0, IntPtr.Zero, null, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_DeviceProfileManager_0, IntPtr.Zero, null, out il2cppException);
             // A native exception is rethrown here as a managed exception, so the result below is
             // only used on success.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -135,7 +135,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         get
         {
             nint il2cppException = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bIsProfileAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bIsProfileAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // Value-type results come back boxed; the pointer is unboxed and read as a bool.
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -149,7 +149,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         get
         {
             nint il2cppException = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profile_Public_get_ProfileObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_profile_Public_get_ProfileObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppDraveNia.Expansion.ProfileObject>(__result);
         }
@@ -160,7 +160,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
     public unsafe void CreateNewProfile()
     {
         nint il2cppException = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNewProfile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNewProfile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -173,7 +173,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
     public unsafe bool CheckIfProfileAvailable()
     {
         nint il2cppException = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfProfileAvailable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfProfileAvailable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -187,7 +187,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
     public unsafe DeviceProfileManager() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppDraveNia.Expansion.DeviceProfileManager>.NativeClassPtr))
     {
         nint il2cppException = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -200,7 +200,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         // arguments, and reference arguments are passed as the object pointer itself.
         var __params = stackalloc nint[1];
         __params[0] = csvString == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(csvString);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDeviceProfilesFromCsvString_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDeviceProfilesFromCsvString_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -211,7 +211,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         nint il2cppException = default;
         var __params = stackalloc nint[1];
         __params[0] = csvString == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(csvString);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadMSAAFromCsvString_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadMSAAFromCsvString_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -222,7 +222,7 @@ public class DeviceProfileManager : Il2CppSystem.Object
         nint il2cppException = default;
         var __params = stackalloc nint[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(configs);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDeviceProfile_Public_Void_Il2CppReferenceArray_1_TextAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDeviceProfile_Public_Void_Il2CppReferenceArray_1_TextAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 }

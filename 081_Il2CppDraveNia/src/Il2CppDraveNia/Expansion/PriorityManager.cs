@@ -188,7 +188,7 @@ public class PriorityManager : MonoBehaviour
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Static getter, so the instance argument is IntPtr.Zero; this may return null when
 			// the native side has no instance yet.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_PriorityManager_0, IntPtr.Zero, null, ref exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_PriorityManager_0, IntPtr.Zero, null, out exceptionPtr);
 			// Turns any native exception raised by the call into a managed one before the result
 			// is used.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -206,7 +206,7 @@ public class PriorityManager : MonoBehaviour
 			// throwing early if it does not; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native getter returns its int boxed, so the result is unboxed and read in place;
 			// a null result here would fault rather than yield zero, so the exception check above
@@ -231,7 +231,7 @@ public class PriorityManager : MonoBehaviour
 		IntPtr exceptionPtr = IntPtr.Zero;
 		// Runs the native Awake directly; calling it by hand repeats whatever setup the native
 		// side does when the engine calls it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -246,7 +246,7 @@ public class PriorityManager : MonoBehaviour
 		*args = IL2CPP.Il2CppObjectBaseToPtr(targetTrans);
 		IntPtr exceptionPtr = IntPtr.Zero;
 		// Forwards the target to the native side, which owns the stored _targetTransform.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -256,7 +256,7 @@ public class PriorityManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -268,7 +268,7 @@ public class PriorityManager : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(agent);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroup_Public_Void_IPriorityAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroup_Public_Void_IPriorityAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -283,7 +283,7 @@ public class PriorityManager : MonoBehaviour
 		// passed on as given.
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(typeString);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroup_Public_Void_IPriorityAgent_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroup_Public_Void_IPriorityAgent_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -295,7 +295,7 @@ public class PriorityManager : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(agent);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroupAll_Public_Void_IPriorityAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroupAll_Public_Void_IPriorityAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -307,7 +307,7 @@ public class PriorityManager : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(typeString);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroupAll_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterPriorityGroupAll_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -322,7 +322,7 @@ public class PriorityManager : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreBySqrDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreBySqrDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// Scores come back as a boxed float from il2cpp_runtime_invoke and are read out of the
 		// box; this relies on the native method returning a value type, which the signature in the
@@ -339,7 +339,7 @@ public class PriorityManager : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr).ToPointer();
 	}
@@ -353,7 +353,7 @@ public class PriorityManager : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByFacing_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByFacing_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr).ToPointer();
 	}
@@ -367,7 +367,7 @@ public class PriorityManager : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exceptionPtr = IntPtr.Zero;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByFacingAndSqrDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScoreByFacingAndSqrDistance_Public_Single_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr).ToPointer();
 	}
@@ -380,7 +380,7 @@ public class PriorityManager : MonoBehaviour
 		IntPtr exceptionPtr = IntPtr.Zero;
 		// Calls the native parameterless constructor on the freshly allocated object; without it
 		// the native fields keep their zero defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 }

@@ -66,7 +66,7 @@ public class XDLookAt : MonoBehaviour
         // component fails here before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exc = IntPtr.Zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // A managed exception is thrown here if the native method raised one; otherwise exc stays
         // zero and nothing happens.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public class XDLookAt : MonoBehaviour
         // zero pointer, and how the native side treats it is up to that side.
         var args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -90,7 +90,7 @@ public class XDLookAt : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exc = IntPtr.Zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -101,7 +101,7 @@ public class XDLookAt : MonoBehaviour
         var exc = IntPtr.Zero;
         var args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(lookAtConfig);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConfig_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConfig_Public_Void_LookAtConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -116,7 +116,7 @@ public class XDLookAt : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed as an object, so the value is read by
             // unboxing the returned pointer rather than using it directly.
@@ -129,7 +129,7 @@ public class XDLookAt : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exc = IntPtr.Zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -138,7 +138,7 @@ public class XDLookAt : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exc = IntPtr.Zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__updateTurning_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__updateTurning_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,7 +146,7 @@ public class XDLookAt : MonoBehaviour
     public unsafe XDLookAt() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDLookAt>.NativeClassPtr))
     {
         var exc = IntPtr.Zero;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -119,7 +119,7 @@ public class SkinnedMeshBuilder : Il2CppSystem.Object
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(renderers) };
 		// Static method, so the instance argument is IntPtr.Zero; the argument array holds one
 		// native pointer per parameter, in declaration order.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBlendShape_Public_Static_Void_List_1_Renderer_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBlendShape_Public_Static_Void_List_1_Renderer_0, IntPtr.Zero, (void**)obj, out exc);
 		// Turns a native exception reported through exc into a managed one, so no native failure
 		// passes silently and the return value is only read on success.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -137,7 +137,7 @@ public class SkinnedMeshBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(target),
 			IL2CPP.Il2CppObjectBaseToPtr(smrs)
 		};
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAutoMeshHider_Private_Static_Int32_GameObject_List_1_SkinnedMeshRenderer_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAutoMeshHider_Private_Static_Int32_GameObject_List_1_SkinnedMeshRenderer_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native return is a boxed Int32; unboxing yields a pointer to the value, which is
 		// read directly, so the result is never null-checked here.
@@ -158,7 +158,7 @@ public class SkinnedMeshBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(socket),
 			IL2CPP.Il2CppObjectBaseToPtr(probeTrans)
 		};
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMesh2Socket_Public_Static_Renderer_GameObject_MeshRenderer_Transform_Transform_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMesh2Socket_Public_Static_Renderer_GameObject_MeshRenderer_Transform_Transform_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = num;
 		// A native null result becomes null; callers must check before using the returned
@@ -178,7 +178,7 @@ public class SkinnedMeshBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(socket),
 			IL2CPP.Il2CppObjectBaseToPtr(probeTrans)
 		};
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMesh2Socket_Public_Static_Renderer_GameObject_SkinnedMeshRenderer_Transform_Transform_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMesh2Socket_Public_Static_Renderer_GameObject_SkinnedMeshRenderer_Transform_Transform_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = num;
 		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<UnityEngine.Renderer>(intPtr);
@@ -196,7 +196,7 @@ public class SkinnedMeshBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(atlas),
 			IL2CPP.Il2CppObjectBaseToPtr(probeTrans)
 		};
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMeshes_Public_Static_Renderer_GameObject_SkinnedMeshRenderer_MeshCombineOhneAtlas_Transform_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachMeshes_Public_Static_Renderer_GameObject_SkinnedMeshRenderer_MeshCombineOhneAtlas_Transform_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = num;
 		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<UnityEngine.Renderer>(intPtr);

@@ -2,32 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Client.BaseService.ResSystem;
-using I2.Loc;
-using Config;
 using Cysharp.Threading.Tasks;
-using ResManager;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;
-using UnityEngine.Profiling;
 using RENRELOR.SDK.Common;
-using RENRAZO.SOAP.Core;
 using RENRAZO.UI;
 using System.Runtime.CompilerServices;
 using Random = UnityEngine.Random;
-using ResourceManager = Client.BaseService.ResSystem.ResourceManager;
-using ShaderVariantCollection = ResManager.ShaderVariantCollection;
-using TimeUtil = Common.TimeUtil;
+using ShaderVariantCollection = Client.BaseService.ResSystem.ShaderVariantCollection;
 using TransformAccess = Common.TransformAccess;
 using Client;
 using Common;
-using FakeGI;
-using GI;
 using ScriptsRefactory.BaseService.ResSystem;
 using UnityEngine.Scripting;
 using FunlySkyStudio;
-using FunlySkyBase.BaseService.ResSystem;
-using QualityBase;
 
 namespace RENRAZO.AppBase
 {
@@ -165,8 +154,8 @@ TDMetricsLog.LOGI(nameof(StartUp), "Start_new", "ClientScript.bundle path:"+ bun
             _globalInstance.memText = memText;
             _globalInstance.BakeFakeLightShader = BakeFakeLightShader;
             TransformAccess.Initialize();
-            _bakeFakeGiv2 = GameObject.FindObjectOfType<BakeFakeGIV2>();
-            _bakeFakeGiv2.BakeShader = BakeFakeLightShader;
+            _bakeFakeGiv2 = BakeFakeGIV2.Instance ?? new BakeFakeGIV2();
+            _bakeFakeGiv2.Init(BakeFakeLightShader);
 
 #if UNITY_EDITOR
             XSingleton<ResourceManager>.Instance.AddApplyLimit(3);
@@ -179,7 +168,6 @@ TDMetricsLog.LOGI(nameof(StartUp), "Start_new", "ClientScript.bundle path:"+ bun
             UITouchScreen.Init();
             GlobalInstance.Instance.WorksRoot.AddComponent<CellMgrTickCanvas>();
 
-             _bakeFakeGiv2.ReleaseBakeMatFromShader();
             _globalInstance.WorksRoot.SetActive(true);
             
             Running = true;

@@ -8,5 +8,7 @@ namespace UnityEngine.InputSystem.OnScreen
         protected OnScreenControl() { }
 
         protected OnScreenControl(IntPtr pointer) : base(pointer) { }
+
+        protected virtual string controlPathInternal { get; set; }
     }
 }

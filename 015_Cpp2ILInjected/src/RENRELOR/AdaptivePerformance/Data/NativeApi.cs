@@ -16,6 +16,7 @@ namespace RENRELOR.AdaptivePerformance.Data {
     [Cpp2ILInjected.Address(RVA = "0x1989300", Offset = "0x1987900", Length = "0x4D")]
     [UnityEngine.Scripting.Preserve]
     private void onHighTempWarning(int warningLevel) {
+      PerformanceWarningEvent?.Invoke(warningLevel);
     }
   }
 }

@@ -226,7 +226,7 @@ public unsafe abstract partial class DownloadManager
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DownloadManager._Texture2DWork.__DoLoad_d__0.NativeFieldInfoPtr__downloadHandlerTexture_5__3), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DownloadManager._Texture2DWork.__DoLoad_d__0.NativeFieldInfoPtr__downloadHandlerTexture_5__3), IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
                 }
             }
 

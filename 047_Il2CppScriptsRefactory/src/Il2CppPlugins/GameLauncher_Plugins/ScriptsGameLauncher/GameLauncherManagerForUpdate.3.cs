@@ -8,6 +8,62 @@ namespace Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher;
 
 public partial class GameLauncherManagerForUpdate : UnityEngine.MonoBehaviour
 {
+    // Handles the bindings use; their declarations were missing.
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_APPLICATION_RESDIR_KEY;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_APPLICATION_VERSIONURL_KEY;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_GameLauncherUIAlertView;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_GameLauncherUILoadingView;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__baseDllHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__baseGameVersion;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__baseResHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__currentUpdateStatus;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__dllDownLoadUrl;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__dllHotFixFinishCallback;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__downloadSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__hotFixFinishCallback;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__isContinue;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__lastDownloadSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__localDllHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__localGameVersion;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__localResHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__preDownloadSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__prePatchInfosDict;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__remoteDllHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__remoteGameVersion;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__remoteResHotFixConfig;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__resCount;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__resDownLoadUrl;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__roughRemoteGameVersion;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__silentlyRetryCount;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__totalSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__totalSizeStr;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_costTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_curLimitTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_downloadInterval;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_downloadLimitTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_downloaddeltaSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_lastTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_lastdownloadTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_lerp;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_lineSeparator;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_nowProgress;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_parseSeparator;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_progressLength;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_remoteTrimSeparator;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_resProgress;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_singleFileDownloadLimitTime;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_skipCheckVersion;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_DownloadFiles_Private_IEnumerator_String_List_1_PatchInfo_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HotFixEnd_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_InitHotFix_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_Private_Virtual_Final_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Quit_Public_Static_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_StartDownload_Private_Void_String_List_1_PatchInfo_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__LoadRemoteDllHotFixConfigFailed_b__69_0_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__LoadRemoteResHotFixConfigFailed_b__71_0_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_UpdateState_b__81_0_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__RequestFail_b__64_0_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Each instance property reads or writes the field straight in native object memory. The
     /// address is the object pointer plus the field offset reported by the runtime, so no offsets

@@ -11,6 +11,13 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass63_0 : Il2CppSystem.Object
 	{
+		// Handles the bindings use; their declarations were missing.
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_error;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_url;
 		public unsafe string error
 		{
 			get

@@ -33,7 +33,7 @@ public static class ExtensionMethods
         // One-slot argument array on the stack, holding the native pointer of the single argument;
         // it only lives for this call.
         IntPtr* ___arg1 = stackalloc IntPtr[1];
-        *___arg1 = IL2CPP.Il2CppObjectBaseToPtr(asyncOp);
+        *___arg1 = IL2CPP.Il2CppObjectBaseToPtr((object)asyncOp as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
         // Static method, so the instance pointer is zero; a native exception comes back through
         // the out parameter instead of being thrown.
         var __result = IL2CPP.il2cpp_runtime_invoke(ExtensionMethods.NativeMethodInfoPtr_GetAwaiter_Public_Static_TaskAwaiter_AsyncOperation_0, IntPtr.Zero, (void**)___arg1, out var ___exception);
@@ -76,7 +76,7 @@ public static class ExtensionMethods
             // marshalled.
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ___arg1 = stackalloc IntPtr[1];
-            *___arg1 = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *___arg1 = IL2CPP.Il2CppObjectBaseToPtr((object)obj as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
             var __result = IL2CPP.il2cpp_runtime_invoke(ExtensionMethods.__c__DisplayClass0_0.NativeMethodInfoPtr__GetAwaiter_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___arg1, out var ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }

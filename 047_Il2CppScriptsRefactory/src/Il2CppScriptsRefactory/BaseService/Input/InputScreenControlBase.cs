@@ -16,7 +16,7 @@ public class InputScreenControlBase : UnityEngine.InputSystem.OnScreen.OnScreenC
 	// Value type: System.String
 	// Setter method caller count: 2
 	// Getter method caller count: 9
-	public override unsafe string controlPathInternal { [Il2CppInterop.Common.Attributes.CallerCount(9), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 56433, RefRangeEnd = 56442, XrefRangeStart = 56433, XrefRangeEnd = 56433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
+	protected override unsafe string controlPathInternal { [Il2CppInterop.Common.Attributes.CallerCount(9), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 56433, RefRangeEnd = 56442, XrefRangeStart = 56433, XrefRangeEnd = 56433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 	{
 		// Throws on a wrapper with no native object before dispatching.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

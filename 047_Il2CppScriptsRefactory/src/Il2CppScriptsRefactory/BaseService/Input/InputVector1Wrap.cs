@@ -18,7 +18,7 @@ namespace Il2CppScriptsRefactory.BaseService.Input
         /// Goes through the native virtual-method table, so an override in a native subclass runs
         /// rather than this type's own body.
         /// </summary>
-        public unsafe override string controlPathInternal
+        protected unsafe override string controlPathInternal
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56561, XrefRangeEnd = 56565, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -18,7 +18,7 @@ namespace Il2CppScriptsRefactory.BaseService.Input
         /// Goes through the native virtual-method table, so an override in a native subclass runs
         /// rather than this type's own body.
         /// </summary>
-        public unsafe override string controlPathInternal
+        protected unsafe override string controlPathInternal
         {
             [CallerCount(6)]
             [CachedScanResults(RefRangeStart = 36219, RefRangeEnd = 36225, XrefRangeStart = 36219, XrefRangeEnd = 36225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

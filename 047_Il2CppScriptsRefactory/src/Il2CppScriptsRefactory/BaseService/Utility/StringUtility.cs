@@ -14,7 +14,8 @@ public static class StringUtility
 	{
 		// The managed string is converted to a native string before the static call; no instance
 		// is passed.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0, IntPtr.Zero, stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(str) }, out var exc);
+		void** args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(str) };
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0, IntPtr.Zero, args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back boxed, so it is unboxed and read as a bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);

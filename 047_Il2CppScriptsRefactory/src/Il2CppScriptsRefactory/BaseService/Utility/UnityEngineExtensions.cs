@@ -26,7 +26,8 @@ public static class UnityEngineExtensions
 	{
 		// The handle is read from the per-T store; if it was never filled for T, the call has no
 		// method to invoke.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(gameObject) }, out var exc);
+		void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(gameObject) };
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the returned native component as T.
 		return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
@@ -37,11 +38,12 @@ public static class UnityEngineExtensions
 	public static unsafe Transform FindNameContainRecursively(this Transform transform, string name)
 	{
 		// Static call with two arguments, in native parameter order: transform, then name.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindNameContainRecursively_Public_Static_Transform_Transform_String_0, IntPtr.Zero, stackalloc void*[2]
+		void** args = stackalloc void*[2]
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(transform),
 			(void*)IL2CPP.ManagedStringToIl2Cpp(name)
-		}, out var exc);
+		};
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindNameContainRecursively_Public_Static_Transform_Transform_String_0, IntPtr.Zero, args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns null when no matching child is found, rather than a wrapper around a null
 		// pointer.

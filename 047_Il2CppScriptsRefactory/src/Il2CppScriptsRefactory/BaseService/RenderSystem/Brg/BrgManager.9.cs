@@ -15,6 +15,16 @@ public abstract partial class BrgManager : Il2CppSystem.Object
             [ObfuscatedName("ScriptsRefactory.BaseService.RenderSystem.Brg.BrgManager+_BrgManager+_BrgRenderSystem+<CacMaxBounds>d__50")]
             public sealed partial class _CacMaxBounds_d__50 : Il2CppSystem.ValueType
             {
+                // Handles the bindings use; their declarations were missing.
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___t__builder;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr__ptr_5__2;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr__val_5__3;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr_batchIndex;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr_entity;
                 public _CacMaxBounds_d__50() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_CacMaxBounds_d__50>.NativeClassPtr))
                 {
                 }
@@ -260,7 +270,7 @@ public abstract partial class BrgManager : Il2CppSystem.Object
     {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 54452, RefRangeEnd = 54453, XrefRangeStart = 54445, XrefRangeEnd = 54452, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe MaterialData GetMaterialByTexture2d(BrgManager.MeshInfo meshInfo, Texture2D textures)
+        public unsafe MaterialData GetMaterialByTexture2d(MeshInfo meshInfo, Texture2D textures)
         {
             // Both arguments go as object pointers; a null mesh info or texture is passed as a
             // zero pointer rather than rejected here.

@@ -1,3 +1,4 @@
+using System;
 namespace Il2CppXD.SDK.Common.PC.Internal;
 
 /// <summary>

@@ -598,7 +598,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
             set
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingTimeoutCoroutine), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingTimeoutCoroutine), IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
             }
         }
 

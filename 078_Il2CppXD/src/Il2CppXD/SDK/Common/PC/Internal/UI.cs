@@ -51,7 +51,7 @@ public abstract class UI : Il2CppSystem.Object
 		nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetComponent_Public_Static_T_GameObject_0<T>.Pointer, 0, (void**)ptr, out var exc);
 		// Rethrows a native exception as a managed one before the result pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, includeMarshalAttributes: true);
+		return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	public UI(nint pointer)

@@ -144,11 +144,11 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
     {
         get
         {
-            global::System.Boolean field;
+            global::System.Boolean @field;
             // A static field is copied into the local. No instance is involved, so this works
             // before any object exists.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__hasRaced, (void*)&field);
-            return field;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__hasRaced, (void*)&@field);
+            return @field;
         }
     }
 
@@ -159,9 +159,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
     {
         get
         {
-            global::System.Boolean field;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__useIPv4, (void*)&field);
-            return field;
+            global::System.Boolean @field;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__useIPv4, (void*)&@field);
+            return @field;
         }
     }
 
@@ -173,9 +173,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
     {
         get
         {
-            global::System.IntPtr field;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__cachedIPv4, (void*)&field);
-            return field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Net.IPAddress>(field);
+            global::System.IntPtr @field;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__cachedIPv4, (void*)&@field);
+            return @field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Net.IPAddress>(@field);
         }
         set
         {
@@ -193,9 +193,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
     {
         get
         {
-            global::System.IntPtr field;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__cachedHost, (void*)&field);
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(field);
+            global::System.IntPtr @field;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.NativeFieldInfoPtr__cachedHost, (void*)&@field);
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(@field);
         }
         set
         {
@@ -288,9 +288,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
         {
             get
             {
-                global::System.IntPtr field;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9, (void*)&field);
-                return field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c>(field);
+                global::System.IntPtr @field;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9, (void*)&@field);
+                return @field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c>(@field);
             }
             set
             {
@@ -306,9 +306,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
         {
             get
             {
-                global::System.IntPtr field;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9__7_0, (void*)&field);
-                return field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Net.IPAddress, global::System.Boolean>>(field);
+                global::System.IntPtr @field;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9__7_0, (void*)&@field);
+                return @field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Net.IPAddress, global::System.Boolean>>(@field);
             }
             set
             {
@@ -323,9 +323,9 @@ public abstract class XDHttpFirstRequest : global::Il2CppSystem.Object
         {
             get
             {
-                global::System.IntPtr field;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9__7_1, (void*)&field);
-                return field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Net.IPAddress, global::System.Boolean>>(field);
+                global::System.IntPtr @field;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppXD.SDK.Common.PC.Internal.XDHttpFirstRequest.__c.NativeFieldInfoPtr___9__7_1, (void*)&@field);
+                return @field == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Net.IPAddress, global::System.Boolean>>(@field);
             }
             set
             {

@@ -1,0 +1,9 @@
+namespace RENRAZO.AppBase
+{
+    public static class ResourceManages
+    {
+        public static string EntertainmentPath;
+
+        public static string StreamingAssetsPath;
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using FenroVio.Support.Internal;
+using FenroVio.TapDB.Standalone.Internal;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using SdkServer;
+using UnityEngine;
+using Vuplex.WebView;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>J52: the SDK wrappers on the host stand-in, and the SDK source on the stand-in back-ends.</summary>
+    public class SdkTests : IDisposable
+    {
+        private readonly SdkStandInServer server = new SdkStandInServer().Start();
+
+        public SdkTests()
+        {
+            EngineLoop.Reset();
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            EngineLoop.Reset();
+        }
+
+        public class Ticket
+        {
+            public string id;
+            public string title;
+        }
+
+        [Fact]
+        public void ShareParamWrapperResolvesKeepsItsFieldsAndCallsTheHost()
+        {
+            var param = new Il2CppXD.SDK.Share.XDGQQShareParam();
+            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppXD.SDK.Share.XDGQQShareParam>.NativeClassPtr);
+            Assert.Equal(Il2CppClassPointerStore<Il2CppXD.SDK.Share.XDGQQShareParam>.NativeClassPtr, param.ObjectClass);
+            Assert.Same(param, Il2CppObjectPool.Get<Il2CppXD.SDK.Share.XDGQQShareParam>(param.Pointer));
+
+            param._LinkTitle_k__BackingField = "Spring festival";
+            param._SceneType_k__BackingField = 2;
+            Assert.Equal("Spring festival", param._LinkTitle_k__BackingField);
+            Assert.Equal(2, param._SceneType_k__BackingField);
+
+            // The host holds no method bodies: the getter's call reaches it and comes back empty.
+            Assert.Null(param.LinkTitle);
+            Assert.Null(param.ToDictionary());
+
+            var evidence = new Il2CppXD.SDK.Report.Internal.EvidenceInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppXD.SDK.Report.Internal.EvidenceInfo>.NativeClassPtr));
+            evidence._Size_k__BackingField = 4096;
+            Assert.Equal(4096, evidence._Size_k__BackingField);
+        }
+
+        [Fact]
+        public async Task SupportClientGetsJsonAndTurnsErrorsIntoKnownException()
+        {
+            server.Map("GET", "/api/tickets/7", r => SdkStandInServer.Response.Json(200, "{\"id\":\"7\",\"title\":\"cannot log in\"}"));
+            server.Map("POST", "/api/tickets", r => SdkStandInServer.Response.Json(500, "{\"error\":\"store down\"}"));
+            var client = new SupportHttpClient(server.Url);
+
+            Ticket ticket = await client.Get<Ticket>("/api/tickets/7", new Dictionary<string, object> { ["X-Product"] = "game" }, new Dictionary<string, object> { ["lang"] = "zh cn" });
+            Assert.Equal("cannot log in", ticket.title);
+            SdkStandInServer.Request sent = server.Requests.Last(r => r.Path == "/api/tickets/7");
+            Assert.Equal("?lang=zh%20cn", sent.Query);
+            Assert.Equal("game", sent.Headers["X-Product"]);
+
+            var missing = await Assert.ThrowsAsync<KnownException>(() => client.Get<Ticket>("/api/tickets/8"));
+            Assert.Equal(HttpStatusCode.NotFound, missing.statusCode);
+            var failed = await Assert.ThrowsAsync<KnownException>(() => client.Post<Ticket>("/api/tickets", data: new Ticket { title = "x" }));
+            Assert.Equal(HttpStatusCode.InternalServerError, failed.statusCode);
+            Assert.Contains("store down", failed.Message);
+        }
+
+        [Fact]
+        public async Task AnalyticsHandlerFollowsARedirectAndKeepsTheHeaders()
+        {
+            server.Map("GET", "/event", r => SdkStandInServer.Response.Redirect(302, server.Url + "/event/v2"));
+            server.Map("GET", "/event/v2", r => SdkStandInServer.Response.Json(200, "{\"ok\":true}"));
+            var http = new HttpClient(new MessageHandler { AllowAutoRedirect = false });
+            var request = new HttpRequestMessage(HttpMethod.Get, server.Url + "/event");
+            request.Headers.Add("X-Client", "pc");
+
+            HttpResponseMessage response = await http.SendAsync(request);
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal("{\"ok\":true}", await response.Content.ReadAsStringAsync());
+            Assert.Equal("pc", server.Requests.Last(r => r.Path == "/event/v2").Headers["X-Client"]);
+        }
+
+        [Fact]
+        public async Task CanvasWebViewOpensAPageAndCarriesMessages()
+        {
+            server.Map("GET", "/page", r => new SdkStandInServer.Response { Body = "<html>fans club</html>", ContentType = "text/html" });
+            var prefab = new GameObject("web").AddComponent<CanvasWebViewPrefab>();
+            EngineLoop.Step();
+            await prefab.WaitUntilInitialized().WaitAsync(TimeSpan.FromSeconds(5));
+            var webView = (Vuplex.WebView.WebView)prefab.WebView;
+            var urls = new List<string>();
+            var fromPage = new List<string>();
+            webView.UrlChanged += (s, e) => urls.Add(e.Url);
+            webView.MessageEmitted += (s, e) => fromPage.Add(e.Value);
+
+            webView.LoadUrl(server.Url + "/page?notification_name=opened");
+            await webView.LastLoad;
+            webView.EmitMessageFromPage("{\"name\":\"getUserInfo\"}");
+            webView.PostMessage("{\"code\":0}");
+
+            Assert.Equal(WebPluginType.Windows, webView.PluginType);
+            Assert.Equal(new[] { server.Url + "/page?notification_name=opened" }, urls);
+            Assert.Equal("<html>fans club</html>", webView.PageText);
+            Assert.Equal(new[] { "{\"name\":\"getUserInfo\"}" }, fromPage);
+            Assert.Equal(new[] { "{\"code\":0}" }, webView.MessagesToPage);
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using DevopsTool;
+using SelbeZa;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class TelemetryTests
+    {
+        [Fact]
+        public async Task MemoryManagerSamplesPssAndUploadsToTheLocalServer()
+        {
+            EngineLoop.Reset();
+            int next = 100;
+            androidtools.memory.TestAPI.Probe = t => (next += 100) - 100;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add($"http://localhost:{port}/");
+            listener.Start();
+            Task<string> received = Task.Run(async () =>
+            {
+                var ctx = await listener.GetContextAsync();
+                string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                ctx.Response.StatusCode = 200;
+                ctx.Response.Close();
+                return body;
+            });
+            try
+            {
+                MemoryManager.GetMedianPss("login", 0.01f, 3);
+                MemoryManager.GetUsedPssMemory("home");
+                for (int i = 0; i < 200 && !MemoryManagerHas("login"); i++) Thread.Sleep(10);
+                await MemoryManager.UploadMemoryInfo($"http://localhost:{port}/upload", "run1");
+                string body = await received.WaitAsync(TimeSpan.FromSeconds(10));
+                Assert.Contains("login:100\nlogin:200\nlogin:300", body);
+                Assert.Contains("NativeMemory:", body);
+                Assert.Contains("run1", body);
+            }
+            finally
+            {
+                androidtools.memory.TestAPI.Probe = null;
+            }
+        }
+
+        private static bool MemoryManagerHas(string node)
+        {
+            var field = typeof(MemoryManager).GetField("_memoryInfos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var map = (System.Collections.IDictionary)field.GetValue(null);
+            return map != null && map.Contains(node);
+        }
+
+        [Fact]
+        public void SelbeZaInitialisesBeginsAndEndsASceneAndReports()
+        {
+            EngineLoop.Reset();
+            SelbeZaNative.Reset();
+            SelbeZaHelper.Init("uid1", "key1", "proj1", "Game", Application.persistentDataPath);
+            Assert.True(SelbeZaNative.Inited);
+            Assert.Equal("proj1", SelbeZaNative.ProjectId);
+            SelbeZaHelper.Begin("Town");
+            SelbeZaHelper.ReportSceneName("Town");
+            SelbeZaHelper.AddGameTag("map", "area", "north");
+            SelbeZaHelper.End();
+            Assert.Equal(new[] { "Town" }, SelbeZaNative.EndedScenes);
+            Assert.Contains("sceneName=Town", SelbeZaNative.Reports);
+            Assert.Contains("gameTag:map/area=north", SelbeZaNative.Reports);
+        }
+
+        [Fact]
+        public void LoganWritesFlushesRollsOverAtMidnightAndPrunes()
+        {
+            EngineLoop.Reset();
+            string root = Application.persistentDataPath + "/nas_logan";
+            if (Directory.Exists(root)) Directory.Delete(root, true);
+            Directory.CreateDirectory(root);
+            DateTime today = DateTime.Now.Date;
+            string Stamp(DateTime d) => new DateTimeOffset(d).ToUnixTimeSeconds().ToString();
+            File.WriteAllText(Path.Combine(root, Stamp(today.AddDays(-1))), "yesterday\n");
+            File.WriteAllText(Path.Combine(root, Stamp(today.AddDays(-20))), "old\n");
+
+            LoganBridge.InitLogan("app", "http://localhost/", "u1", "0123456789abcdef", "0123456789abcdef", 10 * 1024 * 1024, "dev");
+            LoganBridge.Log("hello logan");
+            LoganBridge.FlushLogs();
+
+            string todayFile = Path.Combine(root, Stamp(today));
+            Assert.Contains("hello logan", File.ReadAllText(todayFile));
+            DateTime yesterday = today.AddDays(-1);
+            Assert.Equal("yesterday\n", File.ReadAllText(Path.Combine(root, $"{yesterday:yyyy}{yesterday.Month:D2}{yesterday.Day:D2}")));
+            Assert.Equal(1, new FileInfo(Path.Combine(root, Stamp(today.AddDays(-20)))).Length);
+        }
+    }
+}
