@@ -3,7 +3,6 @@ using System.Text;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine;
-using UnityEngine.Rendering.Universal.Internal;
 using UnityEngine.SceneManagement;
 using UnityEngine.Experimental.Rendering;
 using static UnityEngine.Rendering.Universal.UpscalerHelper;

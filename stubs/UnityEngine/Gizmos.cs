@@ -8,5 +8,7 @@ namespace UnityEngine
         public static void DrawSphere(Vector3 center, float radius) { }
 
         public static void DrawWireSphere(Vector3 center, float radius) { }
+
+        public static void DrawLine(Vector3 from, Vector3 to) { }
     }
 }

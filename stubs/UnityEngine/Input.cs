@@ -14,6 +14,14 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; private set; }
         public static Vector2 mouseScrollDelta { get; private set; }
         public static int touchCount => 0;
+        private static readonly System.Collections.Generic.Dictionary<string, float> s_Axes = new System.Collections.Generic.Dictionary<string, float>();
+        private static readonly System.Collections.Generic.HashSet<KeyCode> s_Keys = new System.Collections.Generic.HashSet<KeyCode>();
+
+        public static void SetAxis(string axisName, float value) => s_Axes[axisName] = value;
+        public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out var v) ? v : 0f;
+        public static void SetKey(KeyCode key, bool pressed) { if (pressed) s_Keys.Add(key); else s_Keys.Remove(key); }
+        public static bool GetKey(KeyCode key) => s_Keys.Contains(key);
+        public static Touch GetTouch(int index) => throw new ArgumentOutOfRangeException(nameof(index));
 
         public static void SetMousePosition(Vector3 position) => mousePosition = position;
         public static void SetMouseButton(int button, bool pressed) => s_Current[button] = pressed;

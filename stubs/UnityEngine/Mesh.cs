@@ -10,5 +10,12 @@ namespace UnityEngine
         public Mesh(IntPtr pointer) : base(pointer) { }
 
         public Bounds bounds { get; set; }
+
+        /// <summary>Mesh data handed to jobs; here it holds nothing native to free.</summary>
+        public struct MeshDataArray : IDisposable
+        {
+            public int Length => 0;
+            public void Dispose() { }
+        }
     }
 }

@@ -17,5 +17,8 @@ namespace UnityEngine
         public float m_RadiusVariance;
         public float m_AltitudeAngle;
         public float m_AzimuthAngle;
+
+        public Vector2 deltaPosition => m_PositionDelta;
+        public TouchType type => (TouchType)m_Type;
     }
 }

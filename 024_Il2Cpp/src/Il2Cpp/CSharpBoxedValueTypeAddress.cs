@@ -105,7 +105,7 @@ namespace Il2Cpp
             var __args = stackalloc System.IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(o);
             // Static method, so the instance argument is zero.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntPtr_Private_Static_IntPtr_Object_0, System.IntPtr.Zero, (void**)__args, ref il2cppException);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntPtr_Private_Static_IntPtr_Object_0, System.IntPtr.Zero, (void**)__args, out il2cppException);
             // Checked before the result is touched, because after a throw the result is not a
             // valid object. This turns the native exception into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -127,7 +127,7 @@ namespace Il2Cpp
             // result is ignored.
             void** __args = null;
             // Instance call: the freshly allocated object is passed as the instance.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref il2cppException);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

@@ -36,7 +36,7 @@ namespace Il2CppXDExpansition
         {
             var il2cppException = default(System.IntPtr);
             void** __args = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref il2cppException);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

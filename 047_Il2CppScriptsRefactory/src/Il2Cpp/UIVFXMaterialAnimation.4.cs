@@ -2,7 +2,7 @@ namespace Il2Cpp;
 
 public unsafe partial class UIVFXMaterialAnimation : UnityEngine.MonoBehaviour
 {
-    // Handles the bindings use; their declarations were missing.
+    // Native field and method handles, set in the static constructor.
     private static readonly global::System.IntPtr NativeFieldInfoPtr__AlphaAjust;
     private static readonly global::System.IntPtr NativeFieldInfoPtr__AlphaBreathSpeed;
     private static readonly global::System.IntPtr NativeFieldInfoPtr__AlphaMax;

@@ -38,6 +38,15 @@ namespace Roller_Coaster_Tycoon_3
         private Grid _selectedGrid;
 
         private Button[][] sButtons;
+
+        private void Start()
+        {
+            sButtons = new[]
+            {
+                new Button[] { new LeftTurnButton("Left", this), new UpButton("Up", this), new DownButton("Down", this), new RightTurnButton("Right", this) },
+                new Button[] { new DoButton("Do", this), new UndoButton("Undo", this), new RebuildButton("Rebuild", this) },
+            };
+        }
         
         
         private TrackSection _previweSection;
@@ -52,11 +61,11 @@ namespace Roller_Coaster_Tycoon_3
         private async void Awake()
         {
             var a= await DataTable.TrackStandardTable.GetAllStandardModels();
-            // The list was fetched once, so this loop only yields frames and never refetches. A
-            // null or empty result keeps it spinning every frame, and _standard stays unset.
+            // A null or empty result waits a frame and fetches again.
             while (a==null || a.Count==0)
             {
                 await UniTask.Yield();
+                a = await DataTable.TrackStandardTable.GetAllStandardModels();
             }
             _standard=a[0];
         }
@@ -79,8 +88,6 @@ namespace Roller_Coaster_Tycoon_3
             _selected = GUILayout.Toggle(_selected, "Selected");
 
             GUILayout.BeginVertical();
-            // sButtons is never assigned in this class. It must hold at least an empty array
-            // before the first play-mode OnGUI call, or Length throws.
             for (int i = 0; i < sButtons.Length; i++)
             {
                 var row = sButtons[i];
@@ -135,7 +142,7 @@ namespace Roller_Coaster_Tycoon_3
             // through prev are left alone.
             if (_segemnt != null)
             {
-                _segemnt.section.Destroy();
+                Destroy(_segemnt.section.gameObject);
                 _segemnt = null;
             }
         }

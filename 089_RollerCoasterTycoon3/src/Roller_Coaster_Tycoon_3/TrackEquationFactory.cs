@@ -16,12 +16,12 @@ namespace Roller_Coaster_Tycoon_3
         {
             switch (type)
             {
-                case ETrackEquationType.TRACK_BEZIER:
-                    return new Bezier(reader, left);
-                case ETrackEquationType.TRACK_NURBS:
-                    return new NURBS3d(reader, left);
-                case ETrackEquationType.TRACK_CATMULLROM:
-                    return new CatmullRom(reader, left);
+                case ETrackEquationType.Bezier3d:
+                    return new Bezier3d(reader);
+                case ETrackEquationType.NURBS3d:
+                    return new NURBS3d(reader);
+                case ETrackEquationType.CatmullRom:
+                    return new CatmullRom(reader);
             }
             
             // An unknown type returns null without reading any bytes, so the stream is left

@@ -173,7 +173,7 @@ namespace Roller_Coaster_Tycoon_3
         /// curve is never assigned in the constructors shown, so reading Distance dereferences null
         /// and throws.
         /// </summary>
-        public double Distance => curve.totalDistance;
+        public double Distance => curve.length;
         public CatmullRom(List<ControlPoint> points)
         {
             
@@ -197,7 +197,7 @@ namespace Roller_Coaster_Tycoon_3
         /// <summary>
         /// Throws on access for the same reason: curve stays null.
         /// </summary>
-        public double Distance => curve.distance;
+        public double Distance => curve.totalLength;
         public Coord GetCoord(double len, out Vector3 normal, out Vector3 forward, out Vector3 right)
         {
             normal = Vector3.zero;
@@ -217,7 +217,7 @@ namespace Roller_Coaster_Tycoon_3
         /// <summary>
         /// Throws on access because curve stays null.
         /// </summary>
-        public double Distance => curve.distance;
+        public double Distance => curve.totalLength;
 
         /// <summary>
         /// Degree defaults to 2 when it is not given.

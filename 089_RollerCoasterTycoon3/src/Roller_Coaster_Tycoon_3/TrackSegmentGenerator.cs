@@ -56,17 +56,17 @@ namespace Roller_Coaster_Tycoon_3
             var eulerAngles = Vector3.zero;
 
             // Up pitches rotate about z by a positive angle, down pitches by a negative one, e.g.
-            // Up45 gives (0, 0, 45).
+            // Up60 gives (0, 0, 60).
             switch (pitch)
             {
-                case TrackPitch.Down45:
-                    eulerAngles.z = -45;
+                case TrackPitch.Down60:
+                    eulerAngles.z = -60;
                     break;
                 case TrackPitch.Down90:
                     eulerAngles.z = -90;
                     break;
-                case TrackPitch.Up45:
-                    eulerAngles.z = 45;
+                case TrackPitch.Up60:
+                    eulerAngles.z = 60;
                     break;
                 case TrackPitch.Up90:
                     eulerAngles.z = 90;
@@ -94,6 +94,8 @@ namespace Roller_Coaster_Tycoon_3
         public Vector3 size;
         [SerializeField] public int[] startTriangles;
         [SerializeField] public int[] endTriangles;
+        public TrackYawOptions[] yawOptions;
+        public TrackPitchOptions[] pitchOptions;
 
         /// <summary>
         /// Always returns null regardless of its arguments.

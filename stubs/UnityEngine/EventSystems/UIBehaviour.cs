@@ -14,5 +14,6 @@ namespace UnityEngine.EventSystems
         protected virtual void Awake() { }
         protected virtual void OnEnable() { }
         protected virtual void Start() { }
+        protected virtual void OnDisable() { }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using MonoGame.UnityEngine.DotsSupport.Collections;
+using System.Runtime.CompilerServices;
 
 namespace MonoGame.Core;
 

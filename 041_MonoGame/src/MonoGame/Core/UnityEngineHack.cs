@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Internal;
 
 namespace MonoGame.Core;
 

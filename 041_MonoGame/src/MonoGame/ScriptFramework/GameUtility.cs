@@ -27,7 +27,7 @@ namespace MonoGame.ScriptFramework
 #if USE_IL2CPP
             return ClrType.IL2CPP;
 #else
-            return ClrType.Mono;
+            return ClrType.EmbeddingMono;
 #endif
         }
     }

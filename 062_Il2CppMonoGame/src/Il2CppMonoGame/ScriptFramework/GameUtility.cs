@@ -132,7 +132,7 @@ public abstract class GameUtility : Il2CppSystem.Object
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 218913, RefRangeEnd = 218914, XrefRangeStart = 218908, XrefRangeEnd = 218913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe global::Il2CppMonoGame.ScriptFramework.ClrType GetCurrentClrType()
+    public static unsafe global::Il2CppMonoGame.ClrType GetCurrentClrType()
     {
         IntPtr exc;
         void** ptr = null;
@@ -140,7 +140,7 @@ public abstract class GameUtility : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reading through a ClrType pointer assumes the managed enum has the same underlying size
         // as the native one.
-        return *(global::Il2CppMonoGame.ScriptFramework.ClrType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(global::Il2CppMonoGame.ClrType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
     
     /// <summary>

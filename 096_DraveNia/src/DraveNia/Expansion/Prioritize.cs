@@ -7,7 +7,7 @@ namespace DraveNia.Expansion
     /// <summary>
     /// Pairs an agent with its per-score-line counters; the agent starts with no score line.
     /// </summary>
-    public class PriorityObject
+    public partial class PriorityObject
     {
         public IPriorityAgent priorAgent;
         public List<int> lastLod;

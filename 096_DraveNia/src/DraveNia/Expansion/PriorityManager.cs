@@ -13,7 +13,7 @@ namespace DraveNia.Expansion
         public List<int> scoreLines;
         private Transform _targetTransform;
     }
-    public class PriorityObject
+    public partial class PriorityObject
     {
         public IPriorityAgent agent;
         /// <summary>

@@ -1,7 +1,6 @@
 using Unity.Collections;
 using UnityEngine;
 using UnityEngine.Animations;
-using UnityEngine.Jobs;
 using UnityEngine.Playables;
 
 namespace DraveNia.XDAnimation

@@ -55,5 +55,16 @@ namespace DraveNia.XDExpansion
 		/// A single merge step with no arguments; state passes through the fields above.
 		/// </summary>
 		public delegate void OnTask();
+
+		/// <summary>
+		/// Runs the next queued merge step; true once no step is left.
+		/// </summary>
+		public bool ExecuteTask()
+		{
+			if (taskqueue == null || taskqueue.Count == 0)
+				return true;
+			taskqueue.Dequeue()?.Invoke();
+			return taskqueue.Count == 0;
+		}
 	}
 }

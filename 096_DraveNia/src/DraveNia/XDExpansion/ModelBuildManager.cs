@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Profiling;
-using DraveNia.Extension;
-using DraveNia.ResourceManager;
 using DraveNia.XDAnimation;
-using DraveNia.XDBus;
 
 namespace DraveNia.XDExpansion
 {

@@ -8,7 +8,7 @@ namespace Client.GameplaySystem
 
         public IconScriptObjectData.SampleIconCreatorItem GetItemTransform(string name)
         {
-            var list = data.objs;
+            var list = data.items;
             // Returns null when no item has this name; on duplicate names the first match wins.
             var find = list.Find(item => item.name == name);
             return find;

@@ -8,7 +8,7 @@ namespace Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher;
 
 public partial class GameLauncherManagerForUpdate : UnityEngine.MonoBehaviour
 {
-    // Handles the bindings use; their declarations were missing.
+    // Native field and method handles; the class has no static constructor here, so they stay unset (unbound).
     private static readonly global::System.IntPtr NativeFieldInfoPtr_APPLICATION_RESDIR_KEY;
     private static readonly global::System.IntPtr NativeFieldInfoPtr_APPLICATION_VERSIONURL_KEY;
     private static readonly global::System.IntPtr NativeFieldInfoPtr_GameLauncherUIAlertView;

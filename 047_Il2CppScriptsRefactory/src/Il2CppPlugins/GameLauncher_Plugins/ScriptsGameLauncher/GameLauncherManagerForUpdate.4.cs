@@ -11,7 +11,7 @@ public partial class GameLauncherManagerForUpdate : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass63_0 : Il2CppSystem.Object
 	{
-		// Handles the bindings use; their declarations were missing.
+		// Native field and method handles; the class has no static constructor here, so they stay unset (unbound).
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__0;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__1;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using RENRAZO.EngineSystem.AnimationSystem.Interface;
 using DraveNia.XDAnimation;
 
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Playables;
-using RENRAZO.EngineSystem.AnimationSystem.Interface;
 
 namespace RENRAZO.EngineSystem.AnimationSystem
 {

@@ -15,7 +15,7 @@ public abstract partial class BrgManager : Il2CppSystem.Object
             [ObfuscatedName("ScriptsRefactory.BaseService.RenderSystem.Brg.BrgManager+_BrgManager+_BrgRenderSystem+<CacMaxBounds>d__50")]
             public sealed partial class _CacMaxBounds_d__50 : Il2CppSystem.ValueType
             {
-                // Handles the bindings use; their declarations were missing.
+                // Native field and method handles; the class has no static constructor here, so they stay unset (unbound).
                 private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
                 private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
                 private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;

@@ -11,7 +11,7 @@ namespace Il2CppScriptsRefactory.BaseService.RenderSystem.Brg
     {
       public partial class _BrgGroupManagementSystem : Object
       {
-          // Handles the bindings use; their declarations were missing.
+          // Native field and method handles, set in the static constructor.
           private static readonly global::System.IntPtr NativeFieldInfoPtr__brgData;
           private static readonly global::System.IntPtr NativeFieldInfoPtr__brgItemDatas;
           private static readonly global::System.IntPtr NativeFieldInfoPtr__brgMaterialManager;

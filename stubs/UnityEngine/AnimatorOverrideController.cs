@@ -1,0 +1,28 @@
+// Stand-in for UnityEngine.AnimatorOverrideController: a controller over another, with clip overrides by name.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class AnimatorOverrideController : RuntimeAnimatorController
+    {
+        private readonly Dictionary<string, AnimationClip> m_Overrides = new Dictionary<string, AnimationClip>();
+
+        public AnimatorOverrideController() { }
+
+        public AnimatorOverrideController(IntPtr pointer) : base(pointer) { }
+
+        public AnimatorOverrideController(RuntimeAnimatorController controller)
+        {
+            runtimeAnimatorController = controller;
+        }
+
+        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+
+        public AnimationClip this[string name]
+        {
+            get => m_Overrides.TryGetValue(name, out AnimationClip clip) ? clip : null;
+            set => m_Overrides[name] = value;
+        }
+    }
+}
