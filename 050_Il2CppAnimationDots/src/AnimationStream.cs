@@ -102,7 +102,7 @@ public sealed class AnimationStream : Il2CppSystem.ValueType
 		intPtr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(worldTransforms);
 		// The native exception is written into intPtr. It must be checked before the result is
 		// wrapped, or a failed call would produce a wrapper over an invalid pointer.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_AnimationStream_byref_UnsafeList_1_RigBoneInfo_byref_NativeArrayPtr_1_BoneTransform_byref_NativeArrayPtr_1_BoneTransform_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_AnimationStream_byref_UnsafeList_1_RigBoneInfo_byref_NativeArrayPtr_1_BoneTransform_byref_NativeArrayPtr_1_BoneTransform_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new AnimationStream(intPtr3);
 	}
@@ -118,7 +118,7 @@ public sealed class AnimationStream : Il2CppSystem.ValueType
 		void** intPtr2 = null;
 		// Instance methods of a value type expect the unboxed data pointer, not the box header, so
 		// the box is unboxed first.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

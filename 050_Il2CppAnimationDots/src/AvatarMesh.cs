@@ -14,7 +14,6 @@ using Il2CppInterop.Runtime.Injection;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
-using Array = Il2CppSystem.Array;
 
 /// <summary>
 /// Explicit layout copied byte for byte from the native struct: Bounds takes 24 bytes (two float3),

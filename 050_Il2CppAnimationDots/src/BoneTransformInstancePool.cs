@@ -102,7 +102,7 @@ namespace Il2CppAnimationDots
             IntPtr intPtr;
             // One slot for the single ref argument of the native method.
             IntPtr* array = stackalloc IntPtr[1];
-            *array = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(calculateBoneTransformJob);
+            *array = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref calculateBoneTransformJob);
             IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAnimationDots.BoneTransformInstancePool.NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CalculatesBoneTransformJob_0, IntPtr.Zero, (void**)array, out intPtr);
             // A native exception is rethrown here, before the result is unboxed; without this
             // check a failed call would unbox a null result.

@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.Injection;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using UnityEngine;
-using Array = Il2CppSystem.Array;
 
 /// <summary>
 /// Managed proxy for a static native pool; every member here is static, so instances only wrap a

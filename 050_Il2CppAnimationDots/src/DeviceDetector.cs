@@ -39,7 +39,7 @@ namespace Il2CppAnimationDots
         {
             IntPtr exception = IntPtr.Zero;
             // A bool return comes back boxed from runtime_invoke.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupportSSBOInVertexShader, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupportSSBOInVertexShader, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing assumes a non-null result; a null box here would be dereferenced.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -12,7 +12,6 @@ using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.Injection;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
-using Array = Il2CppSystem.Array;
 
 /// <summary>
 /// Proxy for a native value type; fields are read through the boxed copy this wrapper points at.

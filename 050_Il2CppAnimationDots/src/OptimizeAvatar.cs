@@ -13,7 +13,6 @@ using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.Injection;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
-using Array = Il2CppSystem.Array;
 
 /// <summary>
 /// Layout mirrors the native struct: three ushorts at bytes 0, 2 and 4, six bytes in all, so it can

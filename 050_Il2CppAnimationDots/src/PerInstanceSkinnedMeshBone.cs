@@ -39,7 +39,7 @@ namespace Il2CppAnimationDots
         private static unsafe void InvokeStatic(IntPtr method)
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

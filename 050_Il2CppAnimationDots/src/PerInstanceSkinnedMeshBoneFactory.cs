@@ -54,7 +54,7 @@ namespace Il2CppAnimationDots
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, IntPtr.Zero, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native result comes back as null, so callers must check before use.
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IPerInstanceSkinnedMeshBone>(result);
@@ -68,7 +68,7 @@ namespace Il2CppAnimationDots
         public unsafe static void Cleanup()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -79,7 +79,7 @@ public sealed class RigDefinition : Il2CppSystem.ValueType
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 77366, RefRangeEnd = 77367, XrefRangeStart = 77340, XrefRangeEnd = 77366, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Read(Il2CppIO.BinaryReader reader)
+	public unsafe void Read(Il2CppSystem.IO.BinaryReader reader)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

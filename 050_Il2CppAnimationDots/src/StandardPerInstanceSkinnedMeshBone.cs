@@ -60,7 +60,7 @@ namespace Il2CppAnimationDots
             IntPtr exception = IntPtr.Zero;
             // The NotNull conversion refuses a wrapper without a native object, rather than
             // passing a null instance to a native instance method.
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Unity.HLODSystem;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 
 /// <summary>
 /// Managed view of the native HLODPrefab component. It holds no managed state; every instance

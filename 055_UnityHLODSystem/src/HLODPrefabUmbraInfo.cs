@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Unity.HLODSystem;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 
 /// <summary>
 /// Component holding a renderer array and an int handle array for occlusion culling. Both are

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Unity.HLODSystem;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 
 /// <summary>
 /// Component recording the origin prefab path and name, used when restoring an original LOD group.

@@ -12,6 +12,7 @@ using System.Runtime.CompilerServices;
 #pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
 namespace Unity.HLODSystem
 {
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
     /// <summary>
     /// Managed view over a native HLODTextureArrayData object in HLOD.dll. Every property reads or
     /// writes the native field directly, so changes are seen by game code at once and nothing is

@@ -14,6 +14,7 @@ using UnityEngine;
 #pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
 namespace Unity.HLODSystem
 {
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
     /// <summary>
     /// Managed view over the native component that sets up the shared material from its data. The
     /// native code runs Start when the scene starts.

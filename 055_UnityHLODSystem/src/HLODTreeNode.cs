@@ -45,9 +45,9 @@ namespace Unity.HLODSystem
         public List<Vector4> originLightMapScaleOffsets;
 
         public HLODNodeState m_currentState = HLODNodeState.UNLOAD;
-        LoadStates m_loadStates = LoadStates.notYet;
-        VisibleStates m_visibleStates = VisibleStates.invisible;
-        VisibleStates m_lastVisibleStates = VisibleStates.invisible;
+        LoadStates m_loadStates = LoadStates.QUERY;
+        VisibleStates m_visibleStates = VisibleStates.HIDDEN;
+        VisibleStates m_lastVisibleStates = VisibleStates.HIDDEN;
 
         float m_delayUnloadTime = 0.0f;
 

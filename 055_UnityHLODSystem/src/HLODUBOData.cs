@@ -11,6 +11,7 @@ using UnityEngine;
 
 namespace Unity.HLODSystem
 {
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 /// <summary>
 /// Managed proxy for a native HLODUBOData object; every member reads or writes through the native
 /// instance pointer held by the base class.

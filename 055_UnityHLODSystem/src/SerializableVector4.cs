@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace Unity.HLODSystem;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 
 /// <summary>
 /// Explicit layout must match the native struct: four 4-byte floats at offsets 0, 4, 8 and 12, 16

@@ -29,7 +29,7 @@ public class Bezier3d : Object
         {
             // The error slot is filled by the runtime if the native getter throws.
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(double*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -45,7 +45,7 @@ public class Bezier3d : Object
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -230,7 +230,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // zero pointer, and how the native constructor treats that is up to it.
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controlPoints);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr__ctor_Public_Void_List_1_ControlPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr__ctor_Public_Void_List_1_ControlPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -251,7 +251,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(tangents);
             // The return pointer is unused because the native method returns void; only the
             // exception slot is checked.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_SmoothNormals_Private_Void_List_1_Vector3_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_SmoothNormals_Private_Void_List_1_Vector3_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -268,7 +268,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(normals);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(tangents);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_DetectAndCorrectTwisting_Private_Void_List_1_Vector3_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_DetectAndCorrectTwisting_Private_Void_List_1_Vector3_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -288,7 +288,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(normals);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(tangents);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(twistAngles);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_CorrectTwisting_Private_Void_List_1_Vector3_List_1_Vector3_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_CorrectTwisting_Private_Void_List_1_Vector3_List_1_Vector3_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -309,7 +309,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             // No arguments, so null is passed for the argument array.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_CalculateCurveLength_Private_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Bezier3dCurve.NativeMethodInfoPtr_CalculateCurveLength_Private_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed double; it is unboxed and read directly. The
             // exception check above must come first, since after a native exception there is no

@@ -125,7 +125,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // call succeeds.
             IntPtr exception = IntPtr.Zero;
             // A null argument array is passed because the native Start takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows a native exception as a managed one, so a failure inside Start is not
             // silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -138,7 +138,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             IntPtr exception = IntPtr.Zero;
             // Invoking this by hand runs the native per-frame logic one more time, on top of any
             // call the engine makes itself.
-            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -147,7 +147,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
         public unsafe CameraController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraController>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

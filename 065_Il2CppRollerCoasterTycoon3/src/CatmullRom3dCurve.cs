@@ -45,7 +45,7 @@ public class CatmullRom3dCurve : Curve3d
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(points);
         // The constructor is invoked on the already allocated object, so the allocation in the
         // base call must happen first or there is no instance to initialise.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_ControlPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_ControlPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A managed exception thrown inside the game is reported through exc and rethrown here as
         // a .NET exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ public class CatmullRom3dCurve : Curve3d
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(points);
         // Static call: the instance pointer is zero and only the control point array is passed.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateCatmullRomCurve_Private_Static_List_1_Point_Il2CppStructArray_1_ControlPoint_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateCatmullRomCurve_Private_Static_List_1_Point_Il2CppStructArray_1_ControlPoint_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         // A null result from the game comes back as null rather than as a wrapper around a zero

@@ -52,7 +52,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exception = default;
                 // The call goes through virtual-method lookup on the actual native object, so an
                 // override in a native subclass runs instead of this class's body.
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns null when the native side has no section, rather than a wrapper around a
                 // zero pointer.
@@ -72,7 +72,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 // The argument array holds one slot, matching the single native parameter.
                 IntPtr* __args = stackalloc IntPtr[1] { __arg1 };
                 IntPtr exception = default;
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadSection_Protected_Virtual_Void_byref_TrackDescription_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadSection_Protected_Virtual_Void_byref_TrackDescription_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -86,7 +86,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exception = default;
                 // Start and Generate are called directly on their method handle, with no virtual
                 // lookup, because they are non-virtual on the native side.
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -100,7 +100,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exception = default;
                 // A rebuild is dispatched virtually like GetTrackSection, so subclass overrides on
                 // the native side still apply.
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -114,7 +114,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exception = default;
                 // Generate is private on the native side but is still reachable here through its
                 // method handle.
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Generate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Generate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -128,7 +128,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exception = default;
                 // The editor gizmo drawing runs natively. Outside the editor it may have nothing
                 // visible to draw.
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -140,7 +140,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             unsafe
             {
                 IntPtr exception = default;
-                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

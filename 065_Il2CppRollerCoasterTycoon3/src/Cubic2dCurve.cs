@@ -40,7 +40,7 @@ public class Cubic2dCurve : Il2CppRoller_Coaster_Tycoon_3.Curve2d
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p1));
         args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p2));
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_3_Double_Double_Double_ValueTuple_3_Double_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_3_Double_Double_Double_ValueTuple_3_Double_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A managed exception thrown inside the native constructor comes back only through this
         // out pointer. It is rethrown here so that a failed construction does not pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

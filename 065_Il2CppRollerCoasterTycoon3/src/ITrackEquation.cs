@@ -1,4 +1,3 @@
-using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -35,7 +34,7 @@ public class ITrackEquation : Il2CppObjectBase
 			// The override is resolved on the runtime object's own class before the call. A
 			// TrackHorizontal or TrackVertical behind this wrapper therefore runs its own Distance
 			// getter.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITrackEquation.NativeMethodInfoPtr_get_Distance_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITrackEquation.NativeMethodInfoPtr_get_Distance_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the double boxed. Unboxing gives a pointer to the raw 8-byte
 			// value, which is read directly.

@@ -53,7 +53,7 @@ public class NURBS3d : Il2CppSystem.Object
             // the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed double; unboxing yields a pointer to the raw
             // 8-byte value, read at offset zero.
@@ -72,7 +72,7 @@ public class NURBS3d : Il2CppSystem.Object
         nint exc = default;
         // The native object is allocated by the chained constructor first, then the native
         // constructor runs on it with the reader.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

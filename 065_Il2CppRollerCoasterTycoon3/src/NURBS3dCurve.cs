@@ -286,7 +286,7 @@ public class NURBS3dCurve : Curve3d
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(knotVector);
 		nint exc = default(nint);
 		// The call runs the game's own knot check on this instance; the result comes back boxed.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidKnotVector_Private_Boolean_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidKnotVector_Private_Boolean_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one before the result is unboxed, so a
 		// failed call never reads a bad box.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -300,7 +300,7 @@ public class NURBS3dCurve : Curve3d
 	{
 		nint exc = default(nint);
 		// No arguments are passed, so the argument array pointer is null.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateCurveLength_Private_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateCurveLength_Private_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 	}

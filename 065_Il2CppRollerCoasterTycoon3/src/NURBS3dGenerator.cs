@@ -110,7 +110,7 @@ public class NURBS3dGenerator : TrackSegmentGenerator
         System.IntPtr* ptr = null;
         // Dispatches through the object's virtual table, so a native override of this method runs
         // instead of this class's own version.
-        System.IntPtr trackSectionPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NURBS3dGenerator.NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        System.IntPtr trackSectionPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NURBS3dGenerator.NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Turns a native exception reported through exc into a managed one before the return
         // pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,7 +139,7 @@ public class NURBS3dGenerator : TrackSegmentGenerator
         System.IntPtr* ptr = null;
         // Calls the native method directly without a virtual lookup, so only this class's Start
         // runs.
-        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -151,7 +151,7 @@ public class NURBS3dGenerator : TrackSegmentGenerator
         System.IntPtr* ptr = null;
         // Direct call as with Start; this wrapper runs the native validation only when called, not
         // on its own.
-        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -165,7 +165,7 @@ public class NURBS3dGenerator : TrackSegmentGenerator
         System.IntPtr* ptr = null;
         // Resolved virtually like GetTrackSection, so a native subclass's rebuild runs when this
         // is called on it.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NURBS3dGenerator.NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NURBS3dGenerator.NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -176,7 +176,7 @@ public class NURBS3dGenerator : TrackSegmentGenerator
     {
         System.IntPtr exc = default(System.IntPtr);
         System.IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NURBS3dGenerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -7,9 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-#region Metadata
-[assembly: AssemblyVersion("0.0.0.0")]
-#endregion
 
 namespace Il2CppRoller_Coaster_Tycoon_3;
 
@@ -25,7 +22,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
         // object's actual runtime class before invoking. A subclass override is then honoured,
         // which a direct call on the base method pointer would skip.
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), NativeMethodInfoPtr_GetTrackSection_Protected_Virtual_TrackSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out intPtr);
         // Any managed exception thrown inside the game is reported through intPtr and rethrown
         // here. The return value is read only after that check passes.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +38,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
         // Start, Update and OnDestroy are invoked on the exact method pointer, not resolved
         // virtually, because they are not virtual on the native side.
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -52,7 +49,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
     {
         IntPtr intPtr = default;
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -68,7 +65,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
         // overrides in derived generator classes run.
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -83,7 +80,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
     {
         IntPtr intPtr = default;
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_UpdateTrack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            NativeMethodInfoPtr_UpdateTrack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -94,7 +91,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
     {
         IntPtr intPtr = default;
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            NativeMethodInfoPtr_OnDestroy_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -105,7 +102,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
     {
         IntPtr intPtr = default;
         IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-            NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -454,7 +451,7 @@ public class NURBS_CatmulRomGenerator : TrackSegmentGenerator
         {
             IntPtr intPtr = default;
             IntPtr intPtrWithException = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                CatmullRomPoint.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                CatmullRomPoint.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -76,7 +76,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 // converted again for the call itself.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Direction_Public_get_TrackDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Direction_Public_get_TrackDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the value-typed result boxed, so it is unboxed and
                 // dereferenced to get the one-byte TrackDirection.
@@ -95,7 +95,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // The description is passed as a boxed object pointer, so a null wrapper throws before
             // the native call runs, while the two other arguments may be null.
             args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(description);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateBoxColliders_Public_Static_Void_GameObject_TrackStandardModel_byref_TrackDescription_0, (nint)0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateBoxColliders_Public_Static_Void_GameObject_TrackStandardModel_byref_TrackDescription_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -107,7 +107,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(root);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewChildObject_Private_Static_GameObject_GameObject_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewChildObject_Private_Static_GameObject_GameObject_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from the runtime becomes null. Otherwise the object pool returns the
             // managed wrapper for that native object.
@@ -124,7 +124,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(folder);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToPrefab_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToPrefab_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -135,7 +135,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(filePath);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromFile_Public_Static_TrackDescription_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFromFile_Public_Static_TrackDescription_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is wrapped without a zero check, unlike NewChildObject, so the caller
             // always gets a TrackDescription wrapper.
@@ -147,7 +147,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
         public unsafe TrackSection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackSection>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -257,6 +257,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
     }
 }
 
+#if RCT3_PRIVATE_IMPLEMENTATION_DETAILS // Il2Cpp._PrivateImplementationDetails_ is built once, from 037's fuller copy
 namespace Il2Cpp
 {
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>")]
@@ -337,6 +338,7 @@ namespace Il2Cpp
         }
     }
 }
+#endif
 
 namespace Il2CppRoller_Coaster_Tycoon_3
 {

@@ -37,7 +37,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // The native constructor gets the unboxed pointer because a value-type constructor
             // writes into the raw field data. Passing the boxed object would make it write over
             // the object header instead.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exception2);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exception2);
             // Native exceptions are only reported through __exception2. Skipping this check would
             // let a failed load return a half-filled description without any error.
             Il2CppException.RaiseExceptionIfNecessary(__exception2);
@@ -52,7 +52,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // on the managed side do not reach the native copy.
             __args[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(fileName);
             IntPtr __exception2 = default;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exception2);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exception2);
             Il2CppException.RaiseExceptionIfNecessary(__exception2);
         }
 

@@ -56,7 +56,7 @@ public class TrackGenerator : MonoBehaviour
         nint exc = default;
         // Start is invoked directly, not through the virtual table, so a derived override is not
         // reached from here.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception is rethrown as a managed one instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -66,7 +66,7 @@ public class TrackGenerator : MonoBehaviour
     public unsafe TrackGenerator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackGenerator>.NativeClassPtr))
     {
         nint exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

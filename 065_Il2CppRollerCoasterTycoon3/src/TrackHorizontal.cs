@@ -1,4 +1,3 @@
-using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -48,7 +47,7 @@ public class TrackHorizontal : Il2CppSystem.Object
 		// The native constructor takes one argument, passed as an array holding one pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		IL2CPP.il2cpp_runtime_invoke(TrackHorizontal.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TrackHorizontal.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception, for example from reading past the end of the stream, is rethrown
 		// here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -72,7 +71,7 @@ public class TrackHorizontal : Il2CppSystem.Object
 			IntPtr* ptr = (IntPtr*)((void*)null);
 			// Calls this class's own getter directly without a virtual lookup, because the native
 			// method is final.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackHorizontal.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackHorizontal.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}

@@ -47,7 +47,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exc = default;
                 // Calls the game's own getter, so the result reflects its logic rather than just
                 // the stored field.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArc.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArc.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 // Any native exception is raised here as a managed one before the result is
                 // unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
             // Runs the game's constructor on the object the chained constructor already allocated.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArc.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArc.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -44,7 +44,7 @@ public class TrackQuarterArcCurveSlope : Object
             // The native call reports a thrown exception through this out slot instead of
             // unwinding, so it is checked right after the call.
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed double, which is unboxed and read here; the value
             // is computed on the native side each time.
@@ -64,7 +64,7 @@ public class TrackQuarterArcCurveSlope : Object
         nint exception = default;
         // The object was already allocated by the chained pointer constructor; this call runs the
         // native constructor on it to fill the fields from saved data.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -186,7 +186,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 				IntPtr* intPtr = null;
 				// No arguments, so a null argument array is passed; the result comes back boxed
 				// and is unboxed as a double.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				// Any native exception is rethrown here as a managed exception, so the unbox below
 				// only runs on success.
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -210,7 +210,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 			*(IntPtr*)((byte*)ptr + sizeof(IntPtr)) = (IntPtr)(&rightTurn);
 			*(IntPtr*)((byte*)ptr + 2 * sizeof(IntPtr)) = (IntPtr)(&y1);
 			*(IntPtr*)((byte*)ptr + 3 * sizeof(IntPtr)) = (IntPtr)(&y2);
-			IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr__ctor_Public_Void_Double_Boolean_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr__ctor_Public_Void_Double_Boolean_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -224,7 +224,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(TrackQuarterArcSlope.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -266,7 +266,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -328,7 +328,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p1));
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p2));
-			IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_3_Double_Double_Double_ValueTuple_3_Double_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_3_Double_Double_Double_ValueTuple_3_Double_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -339,7 +339,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(TrackCurveSlope.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}

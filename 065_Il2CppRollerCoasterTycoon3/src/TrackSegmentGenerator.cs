@@ -156,7 +156,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
         global::System.IntPtr num = default(global::System.IntPtr);
         // The method is resolved against the object's runtime class first, so an override in a
         // native subclass runs instead of the base method.
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTrackSection_Protected_Abstract_Virtual_New_TrackSection_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTrackSection_Protected_Abstract_Virtual_New_TrackSection_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         // A managed exception is raised here if the native call threw, so a native failure never
         // returns silently.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -174,7 +174,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
         // address of a pointer, not the pointer itself.
         global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
         *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(description);
-        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadSection_Protected_Virtual_New_Void_byref_TrackDescription_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadSection_Protected_Virtual_New_Void_byref_TrackDescription_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -188,7 +188,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
             global::System.IntPtr num = default(global::System.IntPtr);
             // This getter is not virtual, so the cached method pointer is invoked directly without
             // a virtual lookup.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_standardModel_Protected_get_TrackStandardModel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_standardModel_Protected_get_TrackStandardModel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             nint num2 = intPtr;
             return (num2 != global::System.IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppRoller_Coaster_Tycoon_3.TrackStandardModel>(num2) : null;
@@ -205,7 +205,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
         *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(point);
         // Unlike the description in OnLoadSection, a null point is passed through as a zero
         // pointer rather than rejected before the call.
-        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHeadOrTail_Public_Boolean_TrackSegmentControlPoint_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsHeadOrTail_Public_Boolean_TrackSegmentControlPoint_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         // The native call returns the bool boxed as an object; unboxing yields a pointer to its
         // payload, which is read as a bool.
@@ -218,7 +218,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr num = default(global::System.IntPtr);
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReGenerateTrack_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -228,7 +228,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr num = default(global::System.IntPtr);
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewControlPoint_Public_TrackSegmentControlPoint_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewControlPoint_Public_TrackSegmentControlPoint_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         nint num2 = intPtr;
         return (num2 != global::System.IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppRoller_Coaster_Tycoon_3.TrackSegmentControlPoint>(num2) : null;
@@ -239,7 +239,7 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
     public unsafe TrackSegmentGenerator() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackSegmentGenerator>.NativeClassPtr))
     {
         global::System.IntPtr num = default(global::System.IntPtr);
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         // If the native constructor throws, the exception is raised here after the native object
         // has already been allocated.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

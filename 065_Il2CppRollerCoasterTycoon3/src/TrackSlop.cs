@@ -66,7 +66,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
                 IntPtr exc = default;
                 // The native getter is called through the runtime, so any override in the game's
                 // code runs, unlike reading the distance field directly.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 // A native exception is rethrown here as a managed one before the result is
                 // unboxed, so a failed call never unboxes a null result.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,7 +91,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
             // The object was already allocated by the chained constructor; this call runs the
             // game's own constructor body on it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_2_Double_Double_ValueTuple_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr__ctor_Public_Void_ValueTuple_2_Double_Double_ValueTuple_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,7 +105,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             // constructor does with it surfaces as an exception on the next line.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TrackSlop.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

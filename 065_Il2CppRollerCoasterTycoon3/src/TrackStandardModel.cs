@@ -49,7 +49,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackStandardModel>.NativeClassPtr))
         {
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Any exception thrown on the native side is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -74,7 +74,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(previewMaterial);
             nint exception = 0;
             // Static method, so the instance pointer is zero.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_TrackStandardModel_Mesh_Material_Material_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_TrackStandardModel_Mesh_Material_Material_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null; otherwise the object pool returns the proxy for that
             // native pointer.
@@ -86,7 +86,7 @@ namespace Il2CppRoller_Coaster_Tycoon_3
         public static unsafe Mesh CreateTestMesh()
         {
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTestMesh_Private_Static_Mesh_0, 0, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTestMesh_Private_Static_Mesh_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<Mesh>(result);
         }

@@ -1,4 +1,3 @@
-using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -64,7 +63,7 @@ public class TrackVertical : Il2CppSystem.Object
 		// The single reader argument is passed as an array holding one pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-		IL2CPP.il2cpp_runtime_invoke(TrackVertical.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TrackVertical.NativeMethodInfoPtr__ctor_Public_Void_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception raised while reading, such as one from a truncated stream, surfaces
 		// here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -88,7 +87,7 @@ public class TrackVertical : Il2CppSystem.Object
 			IntPtr* ptr = (IntPtr*)((void*)null);
 			// The getter is final natively, so it is called directly without resolving an
 			// override.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackVertical.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackVertical.NativeMethodInfoPtr_get_Distance_Public_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}

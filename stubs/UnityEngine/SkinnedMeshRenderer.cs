@@ -13,5 +13,6 @@ namespace UnityEngine
         public Transform[] bones { get; set; } = new Transform[0];
         public Transform rootBone { get; set; }
         public bool updateWhenOffscreen { get; set; }
+        public SkinQuality quality { get; set; }
     }
 }

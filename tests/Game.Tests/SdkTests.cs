@@ -95,6 +95,35 @@ namespace Game.Tests
             Assert.Equal("pc", server.Requests.Last(r => r.Path == "/event/v2").Headers["X-Client"]);
         }
 
+        private sealed class ListenerAuth : RENRELOR.SDK.Common.PC.Internal.WebAuth
+        {
+            public static Task<Dictionary<string, object>> Listen(Dictionary<string, object> query, List<HttpListener> servers)
+                => StartListener(query, servers, RENRELOR.SDK.Account.LoginType.Google);
+        }
+
+        [Fact]
+        public async Task WebAuthListenerAnswersTheSignInCallbackOnLocalhost()
+        {
+            int port = new SdkStandInServer().Port;
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://localhost:" + port + "/");
+            listener.Start();
+            try
+            {
+                var query = new Dictionary<string, object> { ["code"] = "abc", ["state"] = "s1" };
+                Task<Dictionary<string, object>> waiting = ListenerAuth.Listen(query, new List<HttpListener> { listener });
+
+                string body = await new HttpClient().GetStringAsync("http://localhost:" + port + "/callback?code=abc&state=s1");
+
+                Assert.Equal("code=abc:state=s1", body);
+                Assert.Same(query, await waiting.WaitAsync(TimeSpan.FromSeconds(5)));
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
         [Fact]
         public async Task CanvasWebViewOpensAPageAndCarriesMessages()
         {

@@ -7,6 +7,7 @@ using UnityEngine;
 
 #nullable disable
 namespace Unity.HLODSystem.Streaming;
+using IL2CPP = Il2CppInterop.Runtime.IL2CPP; // Unity.IL2CPP (a namespace) would hide it here
 
 /// <summary>
 /// Managed wrapper over the native HLOD controller component. Each member forwards to the native

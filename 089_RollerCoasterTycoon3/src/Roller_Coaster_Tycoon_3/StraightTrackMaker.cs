@@ -60,24 +60,23 @@ namespace Roller_Coaster_Tycoon_3
         public TrackDescription(System.IO.BinaryReader reader)
         {
             Name = reader.ReadString();
-            // Directions and pitches are stored as Int32 and reinterpreted as uint, so a negative
-            // stored value becomes a large unsigned value.
-            RotationBegin = new TrackDirection((uint)reader.ReadInt32());
-            RotationEnd = new TrackDirection((uint)reader.ReadInt32());
+            // Directions and pitches are stored as Int32 and cast to their enums.
+            RotationBegin = (TrackDirection)reader.ReadInt32();
+            RotationEnd = (TrackDirection)reader.ReadInt32();
             XOffset = reader.ReadSByte();
             YOffset = reader.ReadSByte();
             ZOffset = reader.ReadSByte();
             // The equation type is one byte, and its data comes next in the stream. The equation
             // is built before the pitches are read, so it must consume exactly its own bytes. An
             // unknown type byte gives a null Equation.
-            Equation = TrackEquationFactory.Create((ETrackEquationType)reader.ReadByte(), reader,
-                RotationBegin.Turn == TrackTurn.Left);
-            BeginPitch = new TrackPitch((uint)reader.ReadInt32());
+            Equation = TrackEquationFactory.Create((ETrackEquationType)reader.ReadByte(), reader);
+            BeginPitch = (TrackPitch)reader.ReadInt32();
             BeginAngle = reader.ReadDouble();
-            EndPitch = new TrackPitch((uint)reader.ReadInt32());
+            EndPitch = (TrackPitch)reader.ReadInt32();
             EndAngle = reader.ReadDouble();
         }
 
+#if TRACK_MATH_LIBRARY // written against a track library (XmlConfigFile, TrackTurn) this project does not hold
         /// <summary>
         /// Builds the piece from an XML config file, using one key per field.
         /// </summary>
@@ -114,12 +113,14 @@ namespace Roller_Coaster_Tycoon_3
             this.EndAngle = trackConfigFile.GetValue<float>("EndAngle");
             
         }
+#endif
     }
 
     /// <summary>
     /// Built-in straight pieces. The arguments after the name are: entry and exit direction, x/z/y
     /// offset, curve, entry pitch and angle, exit pitch and angle.
     /// </summary>
+#if TRACK_MATH_LIBRARY // written against a track library (DVector3, TrackTurn, TrackSlopeOptions) this project does not hold
     public static class StraightTracks
     {
         /// <summary>
@@ -377,4 +378,5 @@ namespace Roller_Coaster_Tycoon_3
             TrackSlopeOptions.Down90, -90,
             TrackSlopeOptions.Down60, -60);
     }
+#endif
 }

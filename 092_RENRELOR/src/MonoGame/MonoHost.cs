@@ -91,7 +91,7 @@ public class MonoHost : IDotnetHost
 		[Address(RVA = "0x5CF840", Offset = "0x5CDE40", Length = "0x5")]
 		get
 		{
-			return default(MonoDomain);
+			return _rootDomain;
 		}
 	}
 
@@ -99,7 +99,7 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234BC20", Offset = "0x234A220", Length = "0x4A")]
 	public string GetCorLibName()
 	{
-		return default(string);
+		return _coreLibNameCached ??= "mscorlib";
 	}
 
 	[Token(Token = "0x17000002")]
@@ -109,7 +109,7 @@ public class MonoHost : IDotnetHost
 		[Address(RVA = "0x234D3E0", Offset = "0x234B9E0", Length = "0x58")]
 		get
 		{
-			return default(MonoHost);
+			return _currentHost;
 		}
 	}
 
@@ -120,13 +120,31 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x54E970", Offset = "0x54CF70", Length = "0x5")]
 	protected virtual string MakeAssemblySearchPath()
 	{
-		return default(string);
+		return _assemblyFolder;
 	}
 
 	[Token(Token = "0x6000068")]
 	[Address(RVA = "0x234CB70", Offset = "0x234B170", Length = "0x5B8")]
 	public void Init(string assemblyFolder)
 	{
+		_assemblyFolder = assemblyFolder;
+		_configFile = System.IO.Path.Combine(assemblyFolder ?? string.Empty, "config");
+		_mainThreadID = Environment.CurrentManagedThreadId;
+		MonoDll.SetDirs(MakeAssemblySearchPath(), assemblyFolder);
+		if (System.IO.File.Exists(_configFile))
+		{
+			MonoDll.ParseConfigFromFile(_configFile);
+		}
+		MonoDll.SetCrashChaining(true);
+		MonoDll.SetSignalChaining(true);
+		_rootDomain = MonoDomain.CreateDomainJit("MonoGame");
+		if (_rootDomain == null)
+		{
+			throw new MonoInvokeException("mono_jit_init failed");
+		}
+		_rootDomain.SetCurrent();
+		_monoThread = _rootDomain.AttachThread();
+		_currentHost = this;
 	}
 
 	/// <summary>
@@ -136,8 +154,29 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234D130", Offset = "0x234B730", Length = "0x1C8")]
 	protected bool TryGetOrLoadAssembly(string assemblyName, out MonoAssemblyAndImage result)
 	{
+		if (_loadedAssemblies.TryGetValue(assemblyName, out result))
+		{
+			return true;
+		}
 		result = default(MonoAssemblyAndImage);
-		return false;
+		if (_rootDomain == null)
+		{
+			return false;
+		}
+		string file = System.IO.Path.Combine(_assemblyFolder ?? string.Empty, assemblyName.EndsWith(".dll") ? assemblyName : assemblyName + ".dll");
+		if (!System.IO.File.Exists(file))
+		{
+			return false;
+		}
+		MonoAssembly assembly = _rootDomain.OpenAssembly(file);
+		MonoImage image = assembly?.GetImage();
+		if (image == null)
+		{
+			return false;
+		}
+		result.Image = image;
+		_loadedAssemblies[assemblyName] = result;
+		return true;
 	}
 
 	/// <summary>
@@ -158,6 +197,7 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234B670", Offset = "0x2349C70", Length = "0xD4")]
 	public virtual void AddInternalCall(string assemblyName, string typeNameWithNamespace, string methodName, nint fptr)
 	{
+		MonoDll.AddInternalCall(typeNameWithNamespace + "::" + methodName, fptr);
 	}
 
 	[Token(Token = "0x600006C")]
@@ -170,13 +210,20 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234B8F0", Offset = "0x2349EF0", Length = "0x5E")]
 	public virtual void DestroyWorld()
 	{
+		_loadedAssemblies.Clear();
+		_rootDomain?.Dispose();
+		_rootDomain = null;
+		if (_currentHost == this)
+		{
+			_currentHost = null;
+		}
 	}
 
 	[Token(Token = "0x600006E")]
 	[Address(RVA = "0x234C1A0", Offset = "0x234A7A0", Length = "0x254")]
 	protected virtual MonoImage GetImage(string assemblyName)
 	{
-		return default(MonoImage);
+		return TryGetOrLoadAssembly(assemblyName, out MonoAssemblyAndImage result) ? result.Image : null;
 	}
 
 	[Token(Token = "0x600006F")]
@@ -204,12 +251,17 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234C810", Offset = "0x234AE10", Length = "0x35D")]
 	public virtual void InitModule(string assemblyName)
 	{
+		if (!TryGetOrLoadAssembly(assemblyName, out MonoAssemblyAndImage _))
+		{
+			throw new MonoInvokeException("script assembly not found: " + assemblyName);
+		}
 	}
 
 	[Token(Token = "0x6000073")]
 	[Address(RVA = "0x2349620", Offset = "0x2347C20", Length = "0x6D")]
 	public void GCCollect()
 	{
+		MonoDll.GCCollect();
 	}
 
 	/// <summary>
@@ -220,14 +272,18 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234C480", Offset = "0x234AA80", Length = "0xCD")]
 	public long GetTotalMemory(bool forceFullGc)
 	{
-		return default(long);
+		if (forceFullGc)
+		{
+			GCCollect();
+		}
+		return MonoDll.GetGcUsedHeapSize();
 	}
 
 	[Token(Token = "0x6000075")]
 	[Address(RVA = "0x740CF0", Offset = "0x73F2F0", Length = "0x6")]
 	public ClrType GetClrType()
 	{
-		return default(ClrType);
+		return ClrType.EmbeddingMono;
 	}
 
 	/// <summary>
@@ -293,6 +349,7 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234D340", Offset = "0x234B940", Length = "0x95")]
 	public MonoHost()
 	{
+		_loadedAssemblies = new Dictionary<string, MonoAssemblyAndImage>();
 	}
 
 	[Token(Token = "0x600007E")]

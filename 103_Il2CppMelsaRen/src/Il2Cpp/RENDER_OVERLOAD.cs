@@ -295,7 +295,7 @@ public class RENDER_OVERLOAD : UnityEngine.MonoBehaviour
 		{
 			System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = System.IntPtr.Zero;
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}
@@ -460,7 +460,7 @@ public class RENDER_OVERLOAD : UnityEngine.MonoBehaviour
 	{
 		System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = System.IntPtr.Zero;
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, arguments, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

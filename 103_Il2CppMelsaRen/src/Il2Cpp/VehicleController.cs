@@ -43,7 +43,7 @@ public class VehicleController : ControllerBase
         IntPtr exception = default;
         // Calling this runs native Start directly, outside Unity's own call, so native Start runs
         // once per call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -54,7 +54,7 @@ public class VehicleController : ControllerBase
     {
         IntPtr* parameters = null;
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

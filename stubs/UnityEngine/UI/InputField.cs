@@ -8,5 +8,7 @@ namespace UnityEngine.UI
         public InputField() { }
 
         public InputField(IntPtr pointer) : base(pointer) { }
+
+        public string text { get; set; } = string.Empty;
     }
 }

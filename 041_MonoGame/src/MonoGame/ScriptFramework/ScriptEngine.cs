@@ -46,24 +46,49 @@ public class ScriptEngine : MonoBehaviour
 	[Address(RVA = "0xA0FCB0", Offset = "0xA0E2B0", Length = "0x22A")]
 	private void Awake()
 	{
+		if (ScriptEngineImpl.Instance.Host != null)
+		{
+		    _dupInit = true;
+		    return;
+		}
+		string assemblyDirectory = System.IO.Path.Combine(Application.persistentDataPath, monoAppRootPath ?? string.Empty);
+		ScriptEngineImpl.Instance.Init<MonoHost>(assemblyDirectory, typeRegister);
+		if (!string.IsNullOrEmpty(monoAssemblyPath))
+		{
+		    ScriptEngineImpl.Instance.Host.InitModule(System.IO.Path.GetFileNameWithoutExtension(monoAssemblyPath));
+		}
 	}
 
 	[Token(Token = "0x60001C5")]
 	[Address(RVA = "0xA10300", Offset = "0xA0E900", Length = "0x46")]
 	private void Start()
 	{
+		if (_dupInit)
+		{
+		    Destroy(this);
+		    return;
+		}
+		ScriptEngineImpl.Instance.StartProcessTask();
 	}
 
 	[Token(Token = "0x60001C6")]
 	[Address(RVA = "0xA10350", Offset = "0xA0E950", Length = "0xA6")]
 	private void Update()
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.Update();
+		}
 	}
 
 	[Token(Token = "0x60001C7")]
 	[Address(RVA = "0xA0FEE0", Offset = "0xA0E4E0", Length = "0x85")]
 	private void FixedUpdate()
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.FixedUpdate();
+		}
 	}
 
 	/// <summary>
@@ -74,12 +99,22 @@ public class ScriptEngine : MonoBehaviour
 	[Address(RVA = "0xA0FF70", Offset = "0xA0E570", Length = "0x20A")]
 	private void LateUpdate()
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.LateUpdate();
+		}
 	}
 
 	[Token(Token = "0x60001C9")]
 	[Address(RVA = "0xA102A0", Offset = "0xA0E8A0", Length = "0x60")]
 	private void OnDestroy()
 	{
+		if (_dupInit)
+		{
+		    return;
+		}
+		(ScriptEngineImpl.Instance.Host as MonoHost)?.DestroyWorld();
+		ScriptEngineImpl.SetCurrent(null);
 	}
 
 	/// <summary>
@@ -90,17 +125,29 @@ public class ScriptEngine : MonoBehaviour
 	[Address(RVA = "0xA101E0", Offset = "0xA0E7E0", Length = "0x5C")]
 	private void OnApplicationPause(bool pauseStatus)
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.OnApplicationPause(pauseStatus);
+		}
 	}
 
 	[Token(Token = "0x60001CB")]
 	[Address(RVA = "0xA10240", Offset = "0xA0E840", Length = "0x51")]
 	private void OnApplicationQuit()
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.OnApplicationQuit();
+		}
 	}
 
 	[Token(Token = "0x60001CC")]
 	[Address(RVA = "0xA10180", Offset = "0xA0E780", Length = "0x5C")]
 	private void OnApplicationFocus(bool hasFocus)
 	{
+		if (!_dupInit)
+		{
+		    ScriptEngineImpl.Instance.OnApplicationFocus(hasFocus);
+		}
 	}
 }

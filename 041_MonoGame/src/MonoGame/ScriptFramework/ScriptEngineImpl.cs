@@ -39,7 +39,7 @@ public class ScriptEngineImpl
     public static ScriptEngineImpl Instance {
 		[Token(Token = "0x60001CE")]
 		[Address(RVA = "0xA0FC70", Offset = "0xA0E270", Length = "0x36")]
-		get => default;
+		get => _instance ??= new ScriptEngineImpl();
 	}
 
     [Token(Token = "0x4000072")]
@@ -73,19 +73,21 @@ public class ScriptEngineImpl
     [Address(RVA = "0xA0F8B0", Offset = "0xA0DEB0", Length = "0x43")]
     public static void SetCurrent(ScriptEngineImpl instance)
 	{
+		_instance = instance;
 	}
 
     [Token(Token = "0x1700000F")]
     public IDotnetHost Host {
 		[Token(Token = "0x60001D0")]
 		[Address(RVA = "0x54E970", Offset = "0x54CF70", Length = "0x5")]
-		get => default;
+		get => _host;
 	}
 
     [Token(Token = "0x60001D1")]
     [Address(RVA = "0x54E9A0", Offset = "0x54CFA0", Length = "0xC")]
     public void SetMonoScriptEngine(IMonoScriptEngine monoScriptEngine)
 	{
+		_monoScriptEngine = monoScriptEngine;
 	}
 
     /// <summary>
@@ -96,24 +98,60 @@ public class ScriptEngineImpl
     [Address(RVA = "0x2089870", Offset = "0x2087E70", Length = "0x155")]
     public void Init<T>(string assemblyDirectory, MonoBehaviour typeRegister, System.Action<T> beforeInit = null) where T : IDotnetHost, new()
 	{
+		T host = new T();
+		beforeInit?.Invoke(host);
+		host.Init(assemblyDirectory);
+		_host = host;
+		DoInit(typeRegister);
 	}
 
 	[Token(Token = "0x60001D3")]
 	[Address(RVA = "0xA0E4B0", Offset = "0xA0CAB0", Length = "0x620")]
 	private void DoInit(MonoBehaviour typeRegister)
 	{
+		_destroyed = false;
+		_listeners ??= new List<IApplicationBehaviourHandler>();
+		if (typeRegister != null)
+		{
+		    _host.RegisterInternalCalls(typeRegister.GetType());
+		}
+		_host.CreateWorld();
 	}
 
 	[Token(Token = "0x60001D4")]
 	[Address(RVA = "0xA0FBF0", Offset = "0xA0E1F0", Length = "0x76")]
 	public void Update()
 	{
+		if (_destroyed || _monoScriptEngine == null)
+		{
+		    return;
+		}
+		try
+		{
+		    _monoScriptEngine.Update(Time.deltaTime);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001D5")]
 	[Address(RVA = "0xA0EC60", Offset = "0xA0D260", Length = "0x56")]
 	public void FixedUpdate()
 	{
+		if (_destroyed || _monoScriptEngine == null)
+		{
+		    return;
+		}
+		try
+		{
+		    _monoScriptEngine.FixedUpdate(Time.fixedDeltaTime);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	/// <summary>
@@ -124,18 +162,38 @@ public class ScriptEngineImpl
 	[Address(RVA = "0xA0ECC0", Offset = "0xA0D2C0", Length = "0x58")]
 	internal void FreeMonoObject(ulong handle)
 	{
+		_monoScriptEngine?.FreeMonoObject(handle);
 	}
 
 	[Token(Token = "0x60001D7")]
 	[Address(RVA = "0xA0EDE0", Offset = "0xA0D3E0", Length = "0x191")]
 	public void LateUpdate()
 	{
+		if (_destroyed || _monoScriptEngine == null)
+		{
+		    return;
+		}
+		try
+		{
+		    _monoScriptEngine.LateUpdate(Time.deltaTime);
+		    _monoScriptEngine.ProcessAsyncTasks();
+		    _monoScriptEngine.GCUpdate();
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001D8")]
 	[Address(RVA = "0xA0E0A0", Offset = "0xA0C6A0", Length = "0xAB")]
 	public void AddListener(IApplicationBehaviourHandler listener)
 	{
+		_listeners ??= new List<IApplicationBehaviourHandler>();
+		if (listener != null && !_listeners.Contains(listener))
+		{
+		    _listeners.Add(listener);
+		}
 	}
 
 	/// <summary>
@@ -146,24 +204,125 @@ public class ScriptEngineImpl
 	[Address(RVA = "0xA0F7F0", Offset = "0xA0DDF0", Length = "0xB3")]
 	public void RemoveListener(IApplicationBehaviourHandler listener)
 	{
+		int index = _listeners == null ? -1 : _listeners.IndexOf(listener);
+		if (index < 0)
+		{
+		    return;
+		}
+		if (_isInvoking)
+		{
+		    _listeners[index] = null;
+		    _hasRemovedItem = true;
+		}
+		else
+		{
+		    _listeners.RemoveAt(index);
+		}
 	}
 
 	[Token(Token = "0x60001DA")]
 	[Address(RVA = "0xA0F1F0", Offset = "0xA0D7F0", Length = "0x264")]
 	public void OnApplicationPause(bool pauseStatus)
 	{
+		_monoScriptEngine?.OnApplicationPause(pauseStatus);
+		if (_listeners == null)
+		{
+		    return;
+		}
+		_isInvoking = true;
+		try
+		{
+		    for (int i = 0; i < _listeners.Count; i++)
+		    {
+		        try
+		        {
+		            _listeners[i]?.OnApplicationPause(pauseStatus);
+		        }
+		        catch (System.Exception e)
+		        {
+		            RaiseException(e);
+		        }
+		    }
+		}
+		finally
+		{
+		    _isInvoking = false;
+		    if (_hasRemovedItem)
+		    {
+		        _listeners.RemoveAll(l => l == null);
+		        _hasRemovedItem = false;
+		    }
+		}
 	}
 
 	[Token(Token = "0x60001DB")]
 	[Address(RVA = "0xA0F460", Offset = "0xA0DA60", Length = "0x246")]
 	public void OnApplicationQuit()
 	{
+		_monoScriptEngine?.OnApplicationQuit();
+		if (_listeners == null)
+		{
+		    return;
+		}
+		_isInvoking = true;
+		try
+		{
+		    for (int i = 0; i < _listeners.Count; i++)
+		    {
+		        try
+		        {
+		            _listeners[i]?.OnApplicationQuit();
+		        }
+		        catch (System.Exception e)
+		        {
+		            RaiseException(e);
+		        }
+		    }
+		}
+		finally
+		{
+		    _isInvoking = false;
+		    if (_hasRemovedItem)
+		    {
+		        _listeners.RemoveAll(l => l == null);
+		        _hasRemovedItem = false;
+		    }
+		}
 	}
 
 	[Token(Token = "0x60001DC")]
 	[Address(RVA = "0xA0EF80", Offset = "0xA0D580", Length = "0x267")]
 	public void OnApplicationFocus(bool hasFocus)
 	{
+		_monoScriptEngine?.OnApplicationFocus(hasFocus);
+		if (_listeners == null)
+		{
+		    return;
+		}
+		_isInvoking = true;
+		try
+		{
+		    for (int i = 0; i < _listeners.Count; i++)
+		    {
+		        try
+		        {
+		            _listeners[i]?.OnApplicationFocus(hasFocus);
+		        }
+		        catch (System.Exception e)
+		        {
+		            RaiseException(e);
+		        }
+		    }
+		}
+		finally
+		{
+		    _isInvoking = false;
+		    if (_hasRemovedItem)
+		    {
+		        _listeners.RemoveAll(l => l == null);
+		        _hasRemovedItem = false;
+		    }
+		}
 	}
 
 	/// <summary>
@@ -173,60 +332,134 @@ public class ScriptEngineImpl
 	[Address(RVA = "0xA0F770", Offset = "0xA0DD70", Length = "0x7B")]
 	public void RaiseException(System.Exception e)
 	{
+		_lastException = e;
+		Debug.LogException(e);
 	}
 
 	[Token(Token = "0x60001DE")]
 	[Address(RVA = "0xA0F900", Offset = "0xA0DF00", Length = "0x58")]
 	internal void StartDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.StartBehaviour(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001DF")]
 	[Address(RVA = "0xA0EC00", Offset = "0xA0D200", Length = "0x58")]
 	internal void EnableDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.EnableBehaviour(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E0")]
 	[Address(RVA = "0xA0E450", Offset = "0xA0CA50", Length = "0x58")]
 	internal void DisableDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.DisableBehaviour(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E1")]
 	[Address(RVA = "0xA0E210", Offset = "0xA0C810", Length = "0x58")]
 	internal void AwakeDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.AwakeBehaviour(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E2")]
 	[Address(RVA = "0xA0FAD0", Offset = "0xA0E0D0", Length = "0x58")]
 	internal void UpdateDataDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.UpdateBehaviourData(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E3")]
 	[Address(RVA = "0xA0E330", Offset = "0xA0C930", Length = "0x58")]
 	internal void DestroyDynamicMonoBehaviour(DynamicMonoBehaviour dynamicMonoBehaviour)
 	{
+		try
+		{
+		    _monoScriptEngine?.DestroyBehaviour(dynamicMonoBehaviour);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E4")]
 	[Address(RVA = "0xA0E2D0", Offset = "0xA0C8D0", Length = "0x58")]
 	internal void AwakeDynamicScriptableObject(DynamicScriptableObject dynamicScriptableObject)
 	{
+		try
+		{
+		    _monoScriptEngine?.AwakeScriptableObject(dynamicScriptableObject);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E5")]
 	[Address(RVA = "0xA0FB90", Offset = "0xA0E190", Length = "0x58")]
 	internal void UpdateDataDynamicScriptableObject(DynamicScriptableObject dynamicScriptableObject)
 	{
+		try
+		{
+		    _monoScriptEngine?.UpdateScriptableObjectData(dynamicScriptableObject);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E6")]
 	[Address(RVA = "0xA0E3F0", Offset = "0xA0C9F0", Length = "0x58")]
 	internal void DestroyDynamicScriptableObject(DynamicScriptableObject dynamicScriptableObject)
 	{
+		try
+		{
+		    _monoScriptEngine?.DestroyScriptableObject(dynamicScriptableObject);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E7")]
@@ -239,30 +472,63 @@ public class ScriptEngineImpl
 	[Address(RVA = "0xA0E270", Offset = "0xA0C870", Length = "0x58")]
 	internal void AwakeDynamicRenderFeature(DynamicRenderFeature dynamicRenderFeature)
 	{
+		try
+		{
+		    _monoScriptEngine?.AwakeRenderFeature(dynamicRenderFeature);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001E9")]
 	[Address(RVA = "0xA0FB30", Offset = "0xA0E130", Length = "0x58")]
 	internal void UpdateDataDynamicRenderFeature(DynamicRenderFeature dynamicRenderFeature)
 	{
+		try
+		{
+		    _monoScriptEngine?.UpdateRenderFeatureData(dynamicRenderFeature);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001EA")]
 	[Address(RVA = "0xA0E390", Offset = "0xA0C990", Length = "0x58")]
 	internal void DestroyDynamicRenderFeature(DynamicRenderFeature dynamicRenderFeature)
 	{
+		try
+		{
+		    _monoScriptEngine?.DestroyRenderFeature(dynamicRenderFeature);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001EB")]
 	[Address(RVA = "0xA0E150", Offset = "0xA0C750", Length = "0xBE")]
 	internal void AddRenderPasses(DynamicRenderFeature dynamicRenderFeature, ScriptableRenderer renderer)
 	{
+		try
+		{
+		    _monoScriptEngine?.AddRenderPasses(dynamicRenderFeature, renderer);
+		}
+		catch (System.Exception e)
+		{
+		    RaiseException(e);
+		}
 	}
 
 	[Token(Token = "0x60001EC")]
 	[Address(RVA = "0xA0F960", Offset = "0xA0DF60", Length = "0x161")]
 	public void StartProcessTask()
 	{
+		_monoScriptEngine?.ProcessAsyncTasks();
 	}
 
 	/// <summary>
@@ -276,7 +542,7 @@ public class ScriptEngineImpl
 
 	[Token(Token = "0x60001EE")]
 	[Address(RVA = "0xA0F6B0", Offset = "0xA0DCB0", Length = "0xB6")]
-	internal nint OnCheckExceptionAsNativeBuffer(nint exc) => default;
+	internal nint OnCheckExceptionAsNativeBuffer(nint exc) => _monoScriptEngine?.OnCheckExceptionAsNativeBuffer(exc) ?? 0;
 
 	/// <summary>
 	/// The delegate type uses an unmanaged calling convention, so native code can call

@@ -31,10 +31,10 @@ namespace DraveNia.AnimXFX
         public override void OnBegin()
         {
             // 播放一次后，不在播放
-            if(m_Signal.playOnce && callCount > 0)
+            if(m_Signal.isPlayOnce && callCount > 0)
             {
                 return;
-            }else if(m_Signal.playOnce){
+            }else if(m_Signal.isPlayOnce){
                 callCount ++;
             }
 

@@ -49,7 +49,7 @@ public class BezierLightmapData : Il2CppSystem.Object
         // Receives any exception thrown inside the native constructor.
         IntPtr exception = default;
         // The native constructor takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Turns a native exception into a managed one so a failed construction is not silently
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -40,7 +40,7 @@ public class HLODCellData : UnityEngine.ScriptableObject
 			IntPtr exc = default(IntPtr);
 			// Native exceptions come back through exc and are rethrown on the next line, before
 			// the return value is touched.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalSize_Private_get_Int32_0, intPtr, null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalSize_Private_get_Int32_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter result arrives boxed, and unboxing yields a pointer to its four int
 			// bytes.
@@ -89,7 +89,7 @@ public class HLODCellData : UnityEngine.ScriptableObject
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

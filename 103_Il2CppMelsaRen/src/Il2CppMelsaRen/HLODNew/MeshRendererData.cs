@@ -136,7 +136,7 @@ public class MeshRendererData : Il2CppSystem.Object
 		// rethrown before the wrapper is used.
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

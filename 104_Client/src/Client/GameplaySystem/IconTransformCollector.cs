@@ -10,7 +10,7 @@ namespace Client.GameplaySystem
         {
             var list = data.items;
             // Returns null when no item has this name; on duplicate names the first match wins.
-            var find = list.Find(item => item.name == name);
+            var find = list.Find(item => item._textureID == name);
             return find;
         }
     }

@@ -27,5 +27,51 @@ namespace Unity.Mathematics
         public static bool all(bool3 b) => b.x && b.y && b.z;
         public static bool all(bool4 b) => b.x && b.y && b.z && b.w;
         public static bool any(bool3 b) => b.x || b.y || b.z;
+            public const float INFINITY = float.PositiveInfinity;
+        public static float3 up() => new float3(0f, 1f, 0f);
+        public static float3 cross(float3 a, float3 b) => new float3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
+        public static float smoothstep(float a, float b, float x) { float t = saturate((x - a) / (b - a)); return t * t * (3f - 2f * t); }
+        public static float radians(float x) => x * 0.0174532925f;
+        public static float atan(float x) => (float)System.Math.Atan(x);
+        public static float atan2(float y, float x) => (float)System.Math.Atan2(y, x);
+        public static float distancesq(float3 a, float3 b) { float3 d = b - a; return dot(d, d); }
+        public static float distancesq(float4 a, float4 b) { float4 d = b - a; return d.x * d.x + d.y * d.y + d.z * d.z + d.w * d.w; }
+        public static float dot(float4 a, float4 b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+        public static float4 normalize(float4 v) => v * (1f / (float)System.Math.Sqrt(dot(v, v)));
+        public static quaternion normalize(quaternion q) => new quaternion(normalize(q.value));
+        public static bool any(bool4 b) => b.x || b.y || b.z || b.w;
+        public static float4 lerp(float4 a, float4 b, float t) => a + (b - a) * t;
+        public static quaternion inverse(quaternion q) { float4 v = q.value; return new quaternion(new float4(-v.x, -v.y, -v.z, v.w) * (1f / dot(v, v))); }
+        public static quaternion nlerp(quaternion a, quaternion b, float t)
+        {
+            float4 bv = dot(a.value, b.value) < 0f ? -1f * b.value : b.value;
+            return normalize(new quaternion(lerp(a.value, bv, t)));
+        }
+        public static quaternion mul(quaternion a, quaternion b)
+        {
+            float4 p = a.value, q = b.value;
+            return new quaternion(p.w * q.x + p.x * q.w + p.y * q.z - p.z * q.y, p.w * q.y + p.y * q.w + p.z * q.x - p.x * q.z, p.w * q.z + p.z * q.w + p.x * q.y - p.y * q.x, p.w * q.w - p.x * q.x - p.y * q.y - p.z * q.z);
+        }
+        public static float3 mul(quaternion q, float3 v)
+        {
+            float3 u = q.value.xyz;
+            float3 t = 2f * cross(u, v);
+            return v + q.value.w * t + cross(u, t);
+        }
+        public static float3 mul(float3x3 m, float3 v) => m.c0 * v.x + m.c1 * v.y + m.c2 * v.z;
+        public static float4 mul(float4x4 m, float4 v) => m.c0 * v.x + m.c1 * v.y + m.c2 * v.z + m.c3 * v.w;
+        public static float4x4 mul(float4x4 a, float4x4 b) => new float4x4(mul(a, b.c0), mul(a, b.c1), mul(a, b.c2), mul(a, b.c3));
+        public static float3x3 float3x3(quaternion q) => new float3x3(q);
+        public static unsafe uint hash(void* pBuffer, int numBytes, uint seed = 0)
+        {
+            uint h = 0x811C9DC5u ^ seed;
+            byte* p = (byte*)pBuffer;
+            for (int i = 0; i < numBytes; i++)
+            {
+                h ^= p[i];
+                h *= 0x1000193u;
+            }
+            return h;
+        }
     }
 }

@@ -14,14 +14,20 @@ public class MonoAssembly : IDisposable
 
     internal MonoAssembly(IntPtr handle, MonoDomain domain)
     {
+        Handle = handle;
+        Domain = domain;
     }
 
     public MonoImage GetImage()
     {
-        return null;
+        IntPtr image = MonoDll.mono_assembly_get_image(Handle);
+        return image == IntPtr.Zero ? null : new MonoImage(image);
     }
 
     public void Dispose()
     {
+        if (Handle != IntPtr.Zero)
+            MonoDll.mono_assembly_close(Handle);
+        Handle = IntPtr.Zero;
     }
 }

@@ -185,22 +185,27 @@ public static class MonoDll
     /// <param name="chainSignals"></param>
     public static void SetCrashChaining(bool chainSignals)
     {
+        mono_set_crash_chaining(chainSignals ? 1 : 0);
     }
 
     public static void SetSignalChaining(bool chainSignals)
     {
+        mono_set_signal_chaining(chainSignals ? 1 : 0);
     }
 
     public static void GCCollect()
     {
+        mono_gc_collect(mono_gc_max_generation());
     }
 
     public static void ParseConfigFromFile(string fileName)
     {
+        mono_config_parse(fileName);
     }
 
     public static void SetDirs(string assemblyDir, string configDir)
     {
+        mono_set_dirs(assemblyDir, configDir);
     }
 
     /// <summary>
@@ -209,7 +214,7 @@ public static class MonoDll
     /// <returns></returns>
     public static long GetGcHeapSize()
     {
-        return 0;
+        return mono_gc_get_heap_size();
     }
 
     /// <summary>
@@ -218,11 +223,12 @@ public static class MonoDll
     /// <returns></returns>
     public static long GetGcUsedHeapSize()
     {
-        return 0;
+        return mono_gc_get_used_size();
     }
 
     public static void AddInternalCall(string methodName, IntPtr fptr)
     {
+        mono_add_internal_call(methodName, fptr);
     }
     #endregion
 }

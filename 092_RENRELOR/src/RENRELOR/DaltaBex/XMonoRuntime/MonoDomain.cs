@@ -21,6 +21,7 @@ public class MonoDomain : IDisposable
 
     internal MonoDomain(IntPtr handle)
     {
+        Handle = handle;
     }
 
     #endregion
@@ -32,7 +33,11 @@ public class MonoDomain : IDisposable
     /// </summary>
     public static MonoDomain CreateDomainJit(string domainName)
     {
-        return null;
+        IntPtr handle = MonoDll.mono_jit_init(domainName);
+        if (handle == IntPtr.Zero)
+            return null;
+        _rootDomain = new MonoDomain(handle);
+        return _rootDomain;
     }
 
     /// <summary>
@@ -41,6 +46,7 @@ public class MonoDomain : IDisposable
     /// <param name="force"></param>
     public void SetCurrent(bool force = false)
     {
+        MonoDll.mono_domain_set(Handle, force ? 1 : 0);
     }
 
     /// <summary>
@@ -50,7 +56,8 @@ public class MonoDomain : IDisposable
     /// <returns></returns>
     public MonoAssembly OpenAssembly(string assemblyFile)
     {
-        return null;
+        IntPtr handle = MonoDll.mono_domain_assembly_open(Handle, assemblyFile);
+        return handle == IntPtr.Zero ? null : new MonoAssembly(handle, this);
     }
 
 
@@ -59,6 +66,12 @@ public class MonoDomain : IDisposable
     /// </summary>
     public void Dispose()
     {
+        if (Handle == IntPtr.Zero)
+            return;
+        MonoDll.mono_domain_unload(Handle);
+        if (_rootDomain == this)
+            _rootDomain = null;
+        Handle = IntPtr.Zero;
     }
 
     /// <summary>
@@ -67,12 +80,18 @@ public class MonoDomain : IDisposable
     /// <returns></returns>
     public IntPtr AttachThread()
     {
-        return IntPtr.Zero;
+        return MonoDll.mono_thread_attach(Handle);
     }
 
     public static MonoDomain GetRootDomain()
     {
-        return null;
+        if (_rootDomain == null)
+        {
+            IntPtr handle = MonoDll.mono_get_root_domain();
+            if (handle != IntPtr.Zero)
+                _rootDomain = new MonoDomain(handle);
+        }
+        return _rootDomain;
     }
     #endregion
 }

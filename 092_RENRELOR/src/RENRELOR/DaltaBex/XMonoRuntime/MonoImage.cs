@@ -22,6 +22,7 @@ public class MonoImage
 
     internal MonoImage(IntPtr handle)
     {
+        Handle = handle;
     }
 
     #endregion

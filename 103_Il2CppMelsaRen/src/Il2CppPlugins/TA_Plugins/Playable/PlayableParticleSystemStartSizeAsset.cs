@@ -55,7 +55,7 @@ public class PlayableParticleSystemStartSizeAsset : PlayableAsset
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayableParticleSystemStartSizeAsset>.NativeClassPtr))
     {
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception from the constructor into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
