@@ -225,34 +225,7 @@ public class ScriptEngineImpl
 	public void OnApplicationPause(bool pauseStatus)
 	{
 		_monoScriptEngine?.OnApplicationPause(pauseStatus);
-		if (_listeners == null)
-		{
-		    return;
-		}
-		_isInvoking = true;
-		try
-		{
-		    for (int i = 0; i < _listeners.Count; i++)
-		    {
-		        try
-		        {
-		            _listeners[i]?.OnApplicationPause(pauseStatus);
-		        }
-		        catch (System.Exception e)
-		        {
-		            RaiseException(e);
-		        }
-		    }
-		}
-		finally
-		{
-		    _isInvoking = false;
-		    if (_hasRemovedItem)
-		    {
-		        _listeners.RemoveAll(l => l == null);
-		        _hasRemovedItem = false;
-		    }
-		}
+		InvokeListeners(l => l.OnApplicationPause(pauseStatus));
 	}
 
 	[Token(Token = "0x60001DB")]
@@ -260,34 +233,7 @@ public class ScriptEngineImpl
 	public void OnApplicationQuit()
 	{
 		_monoScriptEngine?.OnApplicationQuit();
-		if (_listeners == null)
-		{
-		    return;
-		}
-		_isInvoking = true;
-		try
-		{
-		    for (int i = 0; i < _listeners.Count; i++)
-		    {
-		        try
-		        {
-		            _listeners[i]?.OnApplicationQuit();
-		        }
-		        catch (System.Exception e)
-		        {
-		            RaiseException(e);
-		        }
-		    }
-		}
-		finally
-		{
-		    _isInvoking = false;
-		    if (_hasRemovedItem)
-		    {
-		        _listeners.RemoveAll(l => l == null);
-		        _hasRemovedItem = false;
-		    }
-		}
+		InvokeListeners(l => l.OnApplicationQuit());
 	}
 
 	[Token(Token = "0x60001DC")]
@@ -295,6 +241,14 @@ public class ScriptEngineImpl
 	public void OnApplicationFocus(bool hasFocus)
 	{
 		_monoScriptEngine?.OnApplicationFocus(hasFocus);
+		InvokeListeners(l => l.OnApplicationFocus(hasFocus));
+	}
+
+	/// <summary>
+	/// Calls every listener; a listener removed meanwhile is dropped once the pass ends.
+	/// </summary>
+	private void InvokeListeners(System.Action<IApplicationBehaviourHandler> call)
+	{
 		if (_listeners == null)
 		{
 		    return;
@@ -306,7 +260,7 @@ public class ScriptEngineImpl
 		    {
 		        try
 		        {
-		            _listeners[i]?.OnApplicationFocus(hasFocus);
+		            if (_listeners[i] != null) call(_listeners[i]);
 		        }
 		        catch (System.Exception e)
 		        {
