@@ -157,7 +157,7 @@ public class DistantLod : MonoBehaviour
 				}
 				if (num8 > 2f && num8 > (float)limits[i + 1])
 				{
-					SetLayer(layer - 1, _invisibleLayer);
+					SetLayer(lastVisible, _invisibleLayer);
 					SetLayer(i, 0);
 					lastVisible = i;
 					break;

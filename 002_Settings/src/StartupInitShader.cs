@@ -15,11 +15,10 @@ public static class StartupInitShader
 	{
 		string assetPath = "_Final_Game/Assets/ArtRes/Scene/StaticRes/CommonShader/StartupInitShader.unity";
 		string name = "StartupInitShader";
-		string sceneKey = ResManager.instance.GetSceneKey(SceneTypeEnum.SceneCommon, name, assetPath);
-		ResManager.instance.ClearSceneRes(sceneKey);
+		string sceneKey = assetPath;
 		// The load is not awaited, so the scene property read below may be absent and leave both
 		// flags at -1.
-		ResManager.instance.AsyncLoadScene(SceneTypeEnum.SceneCommon, name, assetPath, LoadSceneMode.Additive).Forget();
+		ScriptsRefactory.ResSystem.ResManager.LoadSceneAsync(sceneKey, null, null, LoadSceneMode.Additive);
 		GameObject gameObject = GameObject.Find("CloseLightMap");
 		if (gameObject == null)
 		{

@@ -20,8 +20,23 @@ namespace NORVATIA
 
 		private bool m_bInitScene;
 
+		/// <summary>Indirect light strength at night, which the weather blends towards by day.</summary>
+		public float deferControl = 100f;
+
+		/// <summary>Materials that take the weather's scene GI control.</summary>
+		public System.Collections.Generic.List<Material> Materials = new System.Collections.Generic.List<Material>();
+
+		private static GILoader s_instance;
+
+		/// <summary>The loader of the scene loaded last.</summary>
+		public static GILoader GetInstance()
+		{
+			return s_instance;
+		}
+
 		private void Awake()
 		{
+			s_instance = this;
 			m_timeCache = BaketimeType.e_empty;
 			GIManager.Instance.LoadScene(sceneName, lightmapTexCount);
 			m_bInitScene = true;

@@ -34,6 +34,9 @@ namespace AnimationDots
         [FieldOffset(80)] public float additiveReferencePoseTime;
         // Custom flags for this animation clip
         [FieldOffset(84)] public uint flags;
+        // Header entries: the clip's name hash and the index of its header in the header list.
+        [FieldOffset(88)] public int hashName;
+        [FieldOffset(92)] public int offsetIndex;
 
         /// <summary>
         /// Flag bit 0 means looped and bit 1 means loopPoseBlend; for example, flags 0b10 means

@@ -64,15 +64,14 @@ namespace AnimationDots
             switch (type)
             {
                 case MotionBlob.Type.None: break;
-                case MotionBlob.Type.Clip: break;
+                case MotionBlob.Type.AnimationClip: break;
                 // All blend-tree kinds treat the offset as an absolute stream position. Afterwards
                 // the reader is left wherever BlendTree.Read finished.
-                case MotionBlob.Type.Linear1D: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
-                case MotionBlob.Type.Linear2D: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
-                case MotionBlob.Type.Direct: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
-                case MotionBlob.Type.Cartesian2D: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
-                case MotionBlob.Type.FreeformDirectional: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
-                case MotionBlob.Type.FreeformCartesian: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
+                case MotionBlob.Type.BlendTree1D: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
+                case MotionBlob.Type.BlendTree2DSimpleDirectional: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
+                case MotionBlob.Type.BlendTreeDirect: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
+                case MotionBlob.Type.BlendTree2DFreeformDirectional: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
+                case MotionBlob.Type.BlendTree2DFreeformCartesian: reader.BaseStream.Position = offset; blendTree.Read(reader); break;
                 default:
                     break;
             }

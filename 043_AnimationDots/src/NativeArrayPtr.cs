@@ -17,7 +17,7 @@ namespace AnimationDots
         /// Shares the list's buffer, so growing the list can leave this pointer stale.
         /// </summary>
         public static NativeArrayPtr<T> Create(UnsafeList<T> list) =>
-            new NativeArrayPtr<T> { m_Buffer = list.Ptr };
+            new NativeArrayPtr<T> { m_Buffer = list.Ptr, Length = list.Length };
 
         public bool IsValid()
         {

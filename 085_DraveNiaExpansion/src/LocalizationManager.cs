@@ -38,8 +38,12 @@ namespace DraveNia.Expansion
 		private LocalizationDb _designTableDb;
 		private Font _currentFont;
 		private TMP_FontAsset _currentTMPFont;
-		public static string[] supportedLanguages;
-		public static string[] exceptionFonts;
+		/// <summary>
+		/// Language index to the language's name, as the CSV column titles and the system language
+		/// names give it.
+		/// </summary>
+		public static string[] supportedLanguages = { "ChineseSimplified", "English", "ChineseTraditional", "Japanese", "Korean", "Thai" };
+		public static string[] exceptionFonts = new string[0];
 		/// <summary>
 		/// The single-value m_ fields below sit beside this per-language table and are read and
 		/// written separately through the public properties.
@@ -54,6 +58,334 @@ namespace DraveNia.Expansion
 
 		LocalizationManager()
 		{
+			_textDB = new Dictionary<int, string>();
+			_dialoqueDB = new Dictionary<long, string>();
+			_fontTable = new Dictionary<int, string>();
+			_tmpFontTable = new Dictionary<int, string>();
+			m_marksCheckDic = new Dictionary<int, LanguageSet>();
+		}
+
+		/// <summary>
+		/// Tables are read from this folder: Text.csv (or Text.db when usingDB), Dialogue.csv,
+		/// Font.csv.
+		/// </summary>
+		public static string tableFolder = "Localization";
+		const string LanguageKeyPref = "LocalizationLanguageKey";
+
+		public static LocalizationManager Instance
+		{
+			get
+			{
+				if (_instance == null)
+					_instance = new LocalizationManager();
+				return _instance;
+			}
+		}
+
+		public static bool IsExceptionFont(string fontName)
+		{
+			return exceptionFonts != null && Array.IndexOf(exceptionFonts, fontName) >= 0;
+		}
+
+		public static void RegisterMonoHashFunction(Func<string, int> hashDelegate, Action localizationChangedDelegate = null)
+		{
+			_hashDelegate = hashDelegate;
+			_localizationChangedDelegate = localizationChangedDelegate;
+		}
+
+		/// <summary>
+		/// The id a text key is stored under: the registered hash function, or a fixed string hash.
+		/// </summary>
+		public static bool LocalizedHash(string str, out int hash)
+		{
+			hash = 0;
+			if (string.IsNullOrEmpty(str))
+				return false;
+			if (_hashDelegate != null)
+			{
+				hash = _hashDelegate(str);
+				return true;
+			}
+			unchecked
+			{
+				int h = 5381;
+				foreach (char c in str)
+					h = h * 33 ^ c;
+				hash = h;
+			}
+			return true;
+		}
+
+		public bool IsDefaultLanguage()
+		{
+			return _languageKey == GetLocalizedLanguageIndex();
+		}
+
+		public int GetLanguageKey()
+		{
+			return _languageKey;
+		}
+
+		/// <summary>
+		/// Loads the default-language and font tables and the saved (or the system's) language.
+		/// </summary>
+		public void Init()
+		{
+			if (_inited)
+				return;
+			LoadDefaultLanguageTable();
+			LoadFontTable();
+			InitMarksCheck();
+			_languageKey = PlayerPrefs.GetInt(LanguageKeyPref, GetLocalizedLanguageIndex());
+			LoadSpecificLanguage(_languageKey);
+			_inited = true;
+		}
+
+		public void UnInit()
+		{
+			_textDB.Clear();
+			_dialoqueDB.Clear();
+			_dialogueTableDb?.Close();
+			_designTableDb?.Close();
+			_dialogueTableDb = null;
+			_designTableDb = null;
+			_currentFont = null;
+			_currentTMPFont = null;
+			_inited = false;
+		}
+
+		public void ChangeLanguageId(int languageId)
+		{
+			if (supportedLanguages == null || languageId < 0 || languageId >= supportedLanguages.Length)
+				return;
+			_languageKey = languageId;
+			PlayerPrefs.SetInt(LanguageKeyPref, languageId);
+			LoadSpecificLanguage(languageId);
+			OnLocalizationChanged();
+		}
+
+		public void ReloadLocalizationTable(bool text, bool font, bool marks)
+		{
+			if (text)
+				LoadLocalizationTable(_languageKey);
+			if (font)
+			{
+				LoadFontTable();
+				LoadLanguageFont(_languageKey);
+			}
+			if (marks)
+			{
+				InitMarksCheck();
+				SetMarksCheck(_languageKey);
+			}
+		}
+
+		void OnLocalizationChanged()
+		{
+			_localizationChangedDelegate?.Invoke();
+		}
+
+		void LoadSpecificLanguage(int languageId)
+		{
+			LoadLocalizationTable(languageId);
+			LoadLanguageFont(languageId);
+			SetMarksCheck(languageId);
+		}
+
+		/// <summary>
+		/// System language to language index; a language with no table falls back to 0.
+		/// </summary>
+		void LoadDefaultLanguageTable()
+		{
+			_defaultLanguageTable = new Dictionary<int, int>();
+			if (supportedLanguages == null)
+				return;
+			for (int i = 0; i < supportedLanguages.Length; i++)
+			{
+				if (Enum.TryParse(supportedLanguages[i], true, out SystemLanguage language))
+					_defaultLanguageTable[(int)language] = i;
+			}
+		}
+
+		public int GetLocalizedLanguageIndex()
+		{
+			if (_defaultLanguageTable != null && _defaultLanguageTable.TryGetValue((int)Application.systemLanguage, out int index))
+				return index;
+			return 0;
+		}
+
+		void LoadFontTable()
+		{
+			string path = GetLocalizedFilePath("Font.csv", false, -1);
+			if (System.IO.File.Exists(path))
+				LocalizationCSVPaser.DeserializeFontTable(System.IO.File.ReadAllText(path), ref _fontTable, ref _tmpFontTable);
+		}
+
+		string GetFontPath(Dictionary<int, string> table, int languageId)
+		{
+			if (table.TryGetValue(languageId, out string path) || table.TryGetValue(0, out path))
+				return path;
+			return null;
+		}
+
+		void LoadLanguageFont(int languageId)
+		{
+			string fontPath = GetFontPath(_fontTable, languageId);
+			_currentFont = null;
+			if (fontPath != null)
+				_currentFont = Resources.Load<Font>(fontPath) ?? Font.CreateDynamicFontFromOSFont(System.IO.Path.GetFileNameWithoutExtension(fontPath), 16);
+			string tmpFontPath = GetFontPath(_tmpFontTable, languageId);
+			_currentTMPFont = null;
+			if (tmpFontPath != null)
+				_currentTMPFont = Resources.Load<TMP_FontAsset>(tmpFontPath) ?? TMP_FontAsset.CreateFontAsset(Font.CreateDynamicFontFromOSFont(System.IO.Path.GetFileNameWithoutExtension(tmpFontPath), 16));
+		}
+
+		public Font GetFont()
+		{
+			return _currentFont;
+		}
+
+		public TMP_FontAsset GetTMPFont()
+		{
+			return _currentTMPFont;
+		}
+
+		string GetLocalizedFileName(string fileName, int languageId)
+		{
+			if (languageId < 0 || supportedLanguages == null || languageId >= supportedLanguages.Length)
+				return fileName;
+			return System.IO.Path.GetFileNameWithoutExtension(fileName) + "_" + supportedLanguages[languageId] + System.IO.Path.GetExtension(fileName);
+		}
+
+		/// <summary>
+		/// The table's path under the streaming assets; with localized set, the language's own
+		/// copy (Name_lang.ext) when there is one.
+		/// </summary>
+		public string GetLocalizedFilePath(string fileName, bool localized, int languageId)
+		{
+			string folder = System.IO.Path.Combine(Application.streamingAssetsPath, tableFolder);
+			if (localized)
+			{
+				string path = System.IO.Path.Combine(folder, GetLocalizedFileName(fileName, languageId));
+				if (System.IO.File.Exists(path))
+					return path;
+			}
+			return System.IO.Path.Combine(folder, fileName);
+		}
+
+		/// <summary>
+		/// Texts of one language, from the SQLite table (usingDB) or the CSV table.
+		/// </summary>
+		void LoadLocalizationTable(int languageId)
+		{
+			_textDB.Clear();
+			_dialoqueDB.Clear();
+			if (usingDB)
+			{
+				_designTableDb?.Close();
+				_dialogueTableDb?.Close();
+				_designTableDb = new LocalizationDb(GetLocalizedFilePath("Text.db", false, -1), "text", false);
+				_dialogueTableDb = new LocalizationDb(GetLocalizedFilePath("Dialogue.db", false, -1), "dialogue", true);
+				_designTableDb.SetCacheEnabled(true);
+				_dialogueTableDb.SetCacheEnabled(true);
+				return;
+			}
+			string textPath = GetLocalizedFilePath("Text.csv", true, languageId);
+			if (System.IO.File.Exists(textPath))
+				LocalizationCSVPaser.DeserializeText(System.IO.File.ReadAllText(textPath), languageId, ref _textDB, 0, 1);
+			string dialoguePath = GetLocalizedFilePath("Dialogue.csv", true, languageId);
+			if (System.IO.File.Exists(dialoguePath))
+				_dialoqueDB = LocalizationCSVPaser.DeserializeDialogueText(System.IO.File.ReadAllText(dialoguePath), languageId);
+		}
+
+		public void AddLocalizedText(string keyStr, string localizedText)
+		{
+			if (LocalizedHash(keyStr, out int hash))
+				_textDB[hash] = localizedText;
+		}
+
+		public bool HasText(int id)
+		{
+			if (_textDB.ContainsKey(id))
+				return true;
+			return usingDB && _designTableDb != null && _designTableDb.HasText(id, _languageKey);
+		}
+
+		public string GetText(int id)
+		{
+			if (_textDB.TryGetValue(id, out string text))
+				return text;
+			if (usingDB && _designTableDb != null && _designTableDb.TryGetText(id, _languageKey, out text))
+				return text;
+			return null;
+		}
+
+		/// <summary>
+		/// The text stored under the key's hash; a key with no text is returned as it is.
+		/// </summary>
+		public string GetText(string str)
+		{
+			return GetText(str, out _);
+		}
+
+		public string GetText(string str, out int hash)
+		{
+			if (!LocalizedHash(str, out hash))
+				return str;
+			return GetText(hash) ?? str;
+		}
+
+		public bool HasDialogueID(long id)
+		{
+			if (_dialoqueDB.ContainsKey(id))
+				return true;
+			return usingDB && _dialogueTableDb != null && _dialogueTableDb.HasText(id, _languageKey);
+		}
+
+		public string GetDialogueText(long id)
+		{
+			if (_dialoqueDB.TryGetValue(id, out string text))
+				return text;
+			if (usingDB && _dialogueTableDb != null && _dialogueTableDb.TryGetText(id, _languageKey, out text))
+				return text;
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// Per-language rules from the scene's LocalizationMarkCheck, if there is one.
+		/// </summary>
+		void InitMarksCheck()
+		{
+			m_marksCheckDic.Clear();
+			LocalizationMarkCheck markCheck = UnityEngine.Object.FindObjectOfType<LocalizationMarkCheck>();
+			if (markCheck == null)
+				return;
+			m_richTextRegex = markCheck.richTextRegex;
+			m_maxLineCount = markCheck.maxLineCount;
+			if (markCheck.serialLanguageSets == null)
+				return;
+			foreach (LocalizationMarkCheck.SerialLanguageSet set in markCheck.serialLanguageSets)
+			{
+				m_marksCheckDic[set.index] = new LanguageSet { useCheck = set.useCheck, preStr = set.preStr, lastStr = set.lastStr, useFormat = set.format };
+			}
+		}
+
+		void SetMarksCheck(int languageId)
+		{
+			if (m_marksCheckDic.TryGetValue(languageId, out LanguageSet set))
+			{
+				m_useMarkCheck = set.useCheck;
+				m_markCheckPreStr = set.preStr;
+				m_markCheckLastStr = set.lastStr;
+				m_useFormatCheck = set.useFormat;
+			}
+			else
+			{
+				m_useMarkCheck = false;
+				m_markCheckPreStr = null;
+				m_markCheckLastStr = null;
+				m_useFormatCheck = false;
+			}
 		}
 
 		public bool UseMarkCheck
@@ -118,7 +450,72 @@ namespace DraveNia.Expansion
 		public List<SerialLanguageSet> serialLanguageSets;
 	}
 
+	/// <summary>
+	/// Moves Thai marks to the font's shifted glyphs (private use area) so they do not overlap:
+	/// upper marks after a tall consonant go left, a tone mark with no upper vowel goes down, and
+	/// lower vowels under a consonant with a tail go down.
+	/// </summary>
 	public class ThaiFontUtility
 	{
+		public static string Adjust(string text)
+		{
+			if (string.IsNullOrEmpty(text))
+				return text;
+			char[] chars = text.ToCharArray();
+			for (int i = 0; i < chars.Length; i++)
+			{
+				char c = chars[i];
+				char prev = i > 0 ? chars[i - 1] : '\0';
+				char prev2 = i > 1 ? chars[i - 2] : '\0';
+				if (IsTop(c))
+				{
+					if (IsUpper(prev))
+					{
+						// A tone mark above an upper vowel: after a tall consonant both go left.
+						if (IsBaseAsc(prev2))
+							chars[i] = (char)(c - 0x0E48 + 0xF713);
+					}
+					else if (IsBaseAsc(prev))
+						chars[i] = (char)(c - 0x0E48 + 0xF705);
+					else if (!IsLower(prev))
+						chars[i] = (char)(c - 0x0E48 + 0xF70A);
+				}
+				else if (IsUpper(c) && IsBaseAsc(prev))
+				{
+					chars[i] = c == '\u0E31' ? '\uF710' : c == '\u0E47' ? '\uF712' : (char)(c - 0x0E34 + 0xF701);
+				}
+				else if (IsLower(c) && (prev == '\u0E0E' || prev == '\u0E0F'))
+				{
+					chars[i] = (char)(c - 0x0E38 + 0xF718);
+				}
+				else if (IsLower(c) && (prev == '\u0E0D' || prev == '\u0E10'))
+				{
+					chars[i - 1] = prev == '\u0E0D' ? '\uF70F' : '\uF700';
+				}
+			}
+			return new string(chars);
+		}
+
+		// Consonants whose stem rises above the line: PO PLA, FO FA, FO FAN, LO CHULA.
+		static bool IsBaseAsc(char c)
+		{
+			return c == '\u0E1B' || c == '\u0E1D' || c == '\u0E1F' || c == '\u0E2C';
+		}
+
+		static bool IsLower(char c)
+		{
+			return c >= '\u0E38' && c <= '\u0E3A';
+		}
+
+		// Tone marks and the thanthakhat.
+		static bool IsTop(char c)
+		{
+			return c >= '\u0E48' && c <= '\u0E4C';
+		}
+
+		static bool IsUpper(char c)
+		{
+			return c == '\u0E31' || c == '\u0E47' || (c >= '\u0E34' && c <= '\u0E37');
+		}
 	}
 }

@@ -75,7 +75,7 @@ public class MemoryDebugger : MonoBehaviour
         // Three-second timeout; when it expires, SendAsync throws.
         client.Timeout = new TimeSpan(0, 0, 3);
         HttpRequestMessage req = new HttpRequestMessage {
-            RequestUri = new Uri("http://203.0.113.10:58787/fps_add"),
+            RequestUri = new Uri(RuntimeLogSettings.instance.postUrl),
             Method = HttpMethod.Post,
             Content = new StringContent(jsonData, Encoding.UTF8, "application/json")
         };

@@ -103,6 +103,19 @@ namespace RENRELOR.Weather
 		}
 
 		
+		public void SetDateTime(DateTime dateTime)
+		{
+			this.SetDate(dateTime);
+		}
+
+		/// <summary>The time of day as a fraction of the day (time is in minutes).</summary>
+		public float Normalized()
+		{
+			return this.time / 1440f;
+		}
+
+		public Vector3 sunDirection => this.sunWorldDir;
+
 		public void SetTimeNormalize(float timeNormalize)
 		{
 			this.updateMode = UpdateMode.AnimateTime;

@@ -15,5 +15,10 @@ namespace RENRELOR.Weather
         Client = 0,
         Local  = 1,
         Other  = 2,
+        // TimeOfDay's modes: the hour comes from a date, from an animated normalized time, or
+        // stays as set.
+        SystemDateTime = 3,
+        AnimateTime    = 4,
+        NormalTime     = 5,
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 
 namespace RENRELOR.Weather
 {

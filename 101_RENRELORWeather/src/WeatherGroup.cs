@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
 using ColorUtility = UnityEngine.ColorUtility;

@@ -62,6 +62,16 @@ namespace RENRELOR.Weather
         [VerticalGroup("Weather Property Config/Weather Property Config/Weather Property Config1")]
         public Vector4 vector;
 
+        // The values evaluated for the current time of day, which the shader uniforms take.
+        [NonSerialized]
+        public Color Color;
+        [NonSerialized]
+        public float Float;
+        [NonSerialized]
+        public Vector4 Vector;
+        [NonSerialized]
+        public Texture Texture;
+
         /// <summary>
         /// Always evaluates curve, whatever floatPropertyType says, so a Constant property's slider
         /// value is not returned here and curve must be assigned.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 
 namespace RENRELOR.Weather
 {
@@ -29,6 +28,34 @@ namespace RENRELOR.Weather
         [OnValueChanged("CheckProperty")]
         [LabelText("属性列表")]
         public List<PropertyCurve> propertyCurveList = new List<PropertyCurve>();
+
+        /// <summary>The curve a property without its own follows, over a duration of 1.</summary>
+        [NonSerialized]
+        public PropertyCurve defaultCurve = new PropertyCurve { curve = AnimationCurve.Linear(0f, 0f, 1f, 1f) };
+
+        /// <summary>The transition's progress at normalized time t, by the default curve.</summary>
+        public float Result(double t)
+        {
+            float x = Mathf.Clamp01((float)t);
+            return defaultCurve.curve != null ? defaultCurve.curve.Evaluate(x) : x;
+        }
+
+        /// <summary>The curve of the override entry whose shader uniform has this property name.</summary>
+        public bool TryGetValue(string propertyName, out PropertyCurve pc)
+        {
+            pc = null;
+            if (overrideObject == null)
+                return false;
+            for (int i = 0; i < propertyCurveList.Count && i < overrideObject.customPropertyList.Count; i++)
+            {
+                if (WeatherProfile.PropertyName(overrideObject.customPropertyList[i]) == propertyName)
+                {
+                    pc = propertyCurveList[i];
+                    return pc != null;
+                }
+            }
+            return false;
+        }
         
         // Check Over Object
         public void ResizeList(int newCount)
@@ -81,5 +108,7 @@ namespace RENRELOR.Weather
     public class PropertyCurve
     {
         public AnimationCurve curve;
+
+        public float duration = 1f;
     }
 }

@@ -101,25 +101,102 @@ namespace RENRELOR.Weather
 		}
 		public Color Evaluate(float time)
 		{
-			return default(Color);
+			Color color = GetColor(time);
+			color.a = GetAlpha(time);
+			return color;
+		}
+
+		/// <summary>
+		/// The colour of the last key at or before time, unblended (the first key's before it).
+		/// </summary>
+		public Color PatternColor(float time)
+		{
+			FindPreviousNextColorKeys(time);
+			Color color = m_colorKeys[colorKeyHelper[0]].color;
+			color.a = GetAlpha(time);
+			return color;
 		}
 
 		private Color GetColor(float time)
 		{
-			return default(Color);
+			if (m_colorKeys == null || m_colorKeys.Length == 0)
+			{
+				return default(Color);
+			}
+			FindPreviousNextColorKeys(time);
+			XDGradientColorKey a = m_colorKeys[colorKeyHelper[0]];
+			XDGradientColorKey b = m_colorKeys[colorKeyHelper[1]];
+			if (m_gradientMode == XDGradientMode.Fixed || b.time <= a.time)
+			{
+				return m_gradientMode == XDGradientMode.Fixed && time > a.time ? b.color : a.color;
+			}
+			return Color.Lerp(a.color, b.color, (time - a.time) / (b.time - a.time));
 		}
 
 		private float GetAlpha(float time)
 		{
-			return 0f;
+			if (m_alphaKeys == null || m_alphaKeys.Length == 0)
+			{
+				return 1f;
+			}
+			FindPreviousNextAlphaKeys(time);
+			XDGradientAlphaKey a = m_alphaKeys[alphaKeyHelper[0]];
+			XDGradientAlphaKey b = m_alphaKeys[alphaKeyHelper[1]];
+			if (m_gradientMode == XDGradientMode.Fixed || b.time <= a.time)
+			{
+				return m_gradientMode == XDGradientMode.Fixed && time > a.time ? b.alpha : a.alpha;
+			}
+			return Mathf.Lerp(a.alpha, b.alpha, (time - a.time) / (b.time - a.time));
 		}
 
+		/// <summary>
+		/// colorKeyHelper gets the indices of the keys around time: the last at or before it and
+		/// the first after it (both the end key outside the keys' range).
+		/// </summary>
 		private void FindPreviousNextColorKeys(float time)
 		{
+			colorKeyHelper ??= new int[2];
+			int prev = 0;
+			int next = m_colorKeys.Length - 1;
+			for (int i = 0; i < m_colorKeys.Length; i++)
+			{
+				if (m_colorKeys[i].time <= time && m_colorKeys[i].time >= m_colorKeys[prev].time)
+					prev = i;
+			}
+			for (int i = m_colorKeys.Length - 1; i >= 0; i--)
+			{
+				if (m_colorKeys[i].time > time && m_colorKeys[i].time <= m_colorKeys[next].time)
+					next = i;
+			}
+			if (time < m_colorKeys[prev].time)
+				next = prev;
+			if (m_colorKeys[next].time < m_colorKeys[prev].time)
+				next = prev;
+			colorKeyHelper[0] = prev;
+			colorKeyHelper[1] = next;
 		}
 
 		private void FindPreviousNextAlphaKeys(float time)
 		{
+			alphaKeyHelper ??= new int[2];
+			int prev = 0;
+			int next = m_alphaKeys.Length - 1;
+			for (int i = 0; i < m_alphaKeys.Length; i++)
+			{
+				if (m_alphaKeys[i].time <= time && m_alphaKeys[i].time >= m_alphaKeys[prev].time)
+					prev = i;
+			}
+			for (int i = m_alphaKeys.Length - 1; i >= 0; i--)
+			{
+				if (m_alphaKeys[i].time > time && m_alphaKeys[i].time <= m_alphaKeys[next].time)
+					next = i;
+			}
+			if (time < m_alphaKeys[prev].time)
+				next = prev;
+			if (m_alphaKeys[next].time < m_alphaKeys[prev].time)
+				next = prev;
+			alphaKeyHelper[0] = prev;
+			alphaKeyHelper[1] = next;
 		}
 
 		public bool Equals(XDGradient other)

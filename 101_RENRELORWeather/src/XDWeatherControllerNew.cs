@@ -240,6 +240,8 @@ namespace RENRELOR.Weather
         private void UpdateGIValue()
         {
             var giLoader = _giLoader==null?NORVATIA.GILoader.GetInstance():_giLoader;
+            if (giLoader == null)
+                return;
             float timeHour =(float)(24*(nextWeather==null?time:nextWeather.Normalized()));
             if (timeHour >= 18 || timeHour<5.5)
             {

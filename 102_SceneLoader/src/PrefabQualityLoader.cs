@@ -1,7 +1,6 @@
 using System;
 using Client.BaseService.ResSystem;
 using UnityEngine;
-using Client.BaseService.SceneSystem;
 
 public class PrefabQualityLoader : MonoBehaviour
 {

@@ -53,6 +53,54 @@ public class SceneLoaderNotify : LayerLoaderBase
 	/// Static, so the watch list is shared by every instance rather than held per loader.
 	/// </summary>
 	private static List<SceneWatchRecord> watches;
+
+	public override void Init(int resType, int subType, object data)
+	{
+		instance = this;
+		config = data as SceneLoaderRoot.SceneLoaderConfig;
+		loaded = new HashSet<Vector2Int>();
+		if (config != null)
+		{
+			halfSideLength = config.cellSize * 0.5f;
+			originOffset = config.offset;
+		}
+	}
+
+	public override void Close()
+	{
+		if (instance == this)
+			instance = null;
+		loaded = null;
+	}
+
+	/// <summary>
+	/// Loads nothing: marks the cell loaded, answers with the cell itself and calls the watches
+	/// whose position falls in it.
+	/// </summary>
+	public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+	{
+		Vector2Int cell = new Vector2Int(x, y);
+		loaded?.Add(cell);
+		cb?.Invoke(cell);
+		if (watches == null || config == null)
+			return;
+		for (int i = watches.Count - 1; i >= 0; i--)
+		{
+			SceneWatchRecord record = watches[i];
+			Vector3 p = record.position - originOffset;
+			if (Mathf.FloorToInt(p.x / config.cellSize) == x && Mathf.FloorToInt(p.z / config.cellSize) == y)
+			{
+				watches.RemoveAt(i);
+				record.callback?.Invoke();
+			}
+		}
+	}
+
+	public override void Unload(object o)
+	{
+		if (o is Vector2Int cell)
+			loaded?.Remove(cell);
+	}
 }
 
 [CreateAssetMenu]
@@ -135,7 +183,7 @@ public class UmbraStreamingController : MonoBehaviour
 {
 	private Camera m_MainCamera;
 
-	private UmbraBlockData m_UmbraBlockData;
+	private Il2Cpp.UmbraBlockData m_UmbraBlockData;
 
 	private bool m_IsLoading;
 }

@@ -1,14 +1,10 @@
-using Cinemachine;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using DraveNia.XDAnimation;
-using Engine.Tool.LocalModeTool;
 using UnityEngine.Profiling;
 using Unity.Profiling;
 using Debug = UnityEngine.Debug;
-using Logger;
-using Engine.Common;
 
 /// <summary>
 /// Avatar recipe: a skeleton to instantiate, mesh parts reskinned onto it, and animation clip

@@ -1,7 +1,3 @@
-using Assets.Scripts.UI.Panels;
-using Engine.Facade;
-using Engine.Settings;
-using Logger;
 using Unity.Profiling;
 using UnityEngine;
 using UnityEngine.EventSystems;

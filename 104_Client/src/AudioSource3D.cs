@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using AkWwiseEditor;
 using Engine;
 using UnityEngine;
 using Wwise;
@@ -68,7 +67,7 @@ public class AudioSource3D : MonoBehaviour
 	{
 		if (this.points.Count == 0)
 		{
-			global::Debug.LogWarning("AudioSource3D " + base.name + " have no points, please set some points you need.");
+			Debug.LogWarning("AudioSource3D " + base.name + " have no points, please set some points you need.");
 			return false;
 		}
 		return true;
@@ -80,7 +79,7 @@ public class AudioSource3D : MonoBehaviour
 	/// </summary>
 	private void SetAudioSource(AudioSource3D source)
 	{
-		global::Debug.Log("add audio source " + source);
+		Debug.Log("add audio source " + source);
 		GameObject gameObject = this.points[0].gameObject;
 		AkWwiseUtil.AddAndSetForamentCmd(base.gameObject, source, gameObject);
 		AkWwiseUtil.BindTransform(base.gameObject, gameObject.transform);

@@ -172,6 +172,7 @@ public class WindowsUtil : MonoBehaviour
 
 	private void Awake()
 	{
+		Instance = this;
 	}
 
 	private void Start()

@@ -64,6 +64,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         protected static IntPtr NewArray(long length, int elementSize)
             => IL2CPP.ArrayNew(Il2CppClassPointerStore<T>.NativeClassPtr, length, elementSize);
+
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            Type view = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(T).IsValueType ? typeof(Il2CppStructArray<>).MakeGenericType(typeof(T))
+                : typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(view, pointer);
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged

@@ -89,6 +89,7 @@ namespace UnityEngine
 
         public static RuntimePlatform platform => RuntimePlatform.WindowsPlayer;
         public static bool isPlaying => true;
+        public static bool IsPlaying(Object obj) => true;
         public static bool isEditor => false;
         public static bool isMobilePlatform => false;
         public static string version => "1.0";

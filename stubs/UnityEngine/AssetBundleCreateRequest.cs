@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public AssetBundleCreateRequest() { }
 
+        public AssetBundleCreateRequest(System.IntPtr pointer) : base(pointer) { }
+
         internal AssetBundleCreateRequest(AssetBundle bundle)
         {
             m_Bundle = bundle;

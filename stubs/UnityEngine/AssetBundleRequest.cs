@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public AssetBundleRequest() { }
 
+        public AssetBundleRequest(System.IntPtr pointer) : base(pointer) { }
+
         internal AssetBundleRequest(Object asset)
         {
             if (asset != null) m_Assets = new[] { asset };

@@ -5,17 +5,31 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class YieldInstruction { }
+    /// <summary>As in the interop assemblies, a yield instruction is a native object (Il2CppSystem.Object), so wrappers can pass it by pointer.</summary>
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        public YieldInstruction() { }
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+    }
 
     public sealed class WaitForSeconds : YieldInstruction
     {
         internal readonly float m_Seconds;
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
+        public WaitForSeconds(IntPtr pointer) : base(pointer) { }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
+    public sealed class WaitForEndOfFrame : YieldInstruction
+    {
+        public WaitForEndOfFrame() { }
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+    }
 
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
+    public sealed class WaitForFixedUpdate : YieldInstruction
+    {
+        public WaitForFixedUpdate() { }
+        public WaitForFixedUpdate(IntPtr pointer) : base(pointer) { }
+    }
 
     /// <summary>A yield instruction the scheduler polls through IEnumerator: it waits while keepWaiting is true.</summary>
     public abstract class CustomYieldInstruction : IEnumerator
@@ -71,6 +85,7 @@ namespace UnityEngine
         private Action<AsyncOperation> m_Completed;
 
         public AsyncOperation() { }
+        public AsyncOperation(IntPtr pointer) : base(pointer) { }
 
         public virtual bool isDone => m_IsDone;
         public virtual float progress => m_Progress;
@@ -122,6 +137,7 @@ namespace UnityEngine
         internal List<Coroutine> m_Waiters;
 
         internal Coroutine() { }
+        public Coroutine(IntPtr pointer) : base(pointer) { }
     }
 
     internal sealed class InvokeCall

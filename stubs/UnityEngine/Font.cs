@@ -8,5 +8,8 @@ namespace UnityEngine
         public Font() { }
 
         public Font(IntPtr pointer) : base(pointer) { }
+
+        // A font named after the OS font asked for (nothing is drawn).
+        public static Font CreateDynamicFontFromOSFont(string fontname, int size) => new Font { name = fontname };
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Input (the legacy input manager): no device; a run feeds the mouse through SetMousePosition,
-// SetMouseButton and SetMouseScroll. Button edges (Down/Up) are seen by the first poll of each frame.
+// SetMouseButton and SetMouseScroll, and touches through SetTouches. Button edges (Down/Up) are seen by the first poll of each frame.
 using System;
 
 namespace UnityEngine
@@ -13,7 +13,8 @@ namespace UnityEngine
 
         public static Vector3 mousePosition { get; private set; }
         public static Vector2 mouseScrollDelta { get; private set; }
-        public static int touchCount => 0;
+        private static Touch[] s_Touches = Array.Empty<Touch>();
+        public static int touchCount => s_Touches.Length;
         private static readonly System.Collections.Generic.Dictionary<string, float> s_Axes = new System.Collections.Generic.Dictionary<string, float>();
         private static readonly System.Collections.Generic.HashSet<KeyCode> s_Keys = new System.Collections.Generic.HashSet<KeyCode>();
 
@@ -21,7 +22,8 @@ namespace UnityEngine
         public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out var v) ? v : 0f;
         public static void SetKey(KeyCode key, bool pressed) { if (pressed) s_Keys.Add(key); else s_Keys.Remove(key); }
         public static bool GetKey(KeyCode key) => s_Keys.Contains(key);
-        public static Touch GetTouch(int index) => throw new ArgumentOutOfRangeException(nameof(index));
+        public static Touch GetTouch(int index) => index >= 0 && index < s_Touches.Length ? s_Touches[index] : throw new ArgumentOutOfRangeException(nameof(index));
+        public static void SetTouches(params Touch[] touches) => s_Touches = touches ?? Array.Empty<Touch>();
 
         public static void SetMousePosition(Vector3 position) => mousePosition = position;
         public static void SetMouseButton(int button, bool pressed) => s_Current[button] = pressed;

@@ -43,6 +43,9 @@ namespace UnityEngine
 
         private T Get<T>(int id, T fallback) => m_Values.TryGetValue(id, out object v) && v is T t ? t : fallback;
 
+        // Nothing is drawn: every pass is taken as ready.
+        public bool SetPass(int pass) => true;
+
         public bool HasProperty(string name) => true;
         public bool HasProperty(int nameID) => true;
 

@@ -43,6 +43,9 @@ namespace UnityEngine
         public void SetFloatArray(string name, float[] values) => m_Values[Shader.PropertyToID(name)] = (float[])values.Clone();
         public void SetFloatArray(int nameID, float[] values) => m_Values[nameID] = (float[])values.Clone();
         public void SetFloatArray(int nameID, List<float> values) => m_Values[nameID] = values.ToArray();
+        public void SetBuffer(string name, ComputeBuffer value) => m_Values[Shader.PropertyToID(name)] = value;
+        public void SetBuffer(int nameID, ComputeBuffer value) => m_Values[nameID] = value;
+        public void SetConstantBuffer(string name, ComputeBuffer value, int offset, int size) => m_Values[Shader.PropertyToID(name)] = value;
         public void SetMatrixArray(string name, Matrix4x4[] values) => m_Values[Shader.PropertyToID(name)] = (Matrix4x4[])values.Clone();
         public void SetMatrixArray(int nameID, Matrix4x4[] values) => m_Values[nameID] = (Matrix4x4[])values.Clone();
     }

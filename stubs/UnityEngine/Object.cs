@@ -121,6 +121,8 @@ namespace UnityEngine
             return list.ToArray();
         }
 
+        public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object => FindObjectsOfType<T>(false);
+
         public static Object[] FindObjectsOfType(Type type) => FindObjectsOfType(type, false);
         public static Object[] FindObjectsOfType(Type type, bool includeInactive) => new List<Object>(EngineLoop.FindObjects(type, includeInactive)).ToArray();
 

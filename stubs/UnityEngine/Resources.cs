@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public static Object Load(string path) => null;
 
+        public static void UnloadAsset(Object assetToUnload) { }
+
         public static Object Load(string path, Type systemTypeInstance) => null;
 
         public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation();

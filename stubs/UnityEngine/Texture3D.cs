@@ -15,6 +15,8 @@ namespace UnityEngine
             format = textureFormat;
         }
 
+        public Texture3D(int width, int height, int depth, TextureFormat textureFormat, int mipCount) : this(width, height, depth, textureFormat, mipCount > 1) { }
+
         public int width { get; }
 
         public int height { get; }

@@ -1,18 +1,87 @@
 using System;
 using System.Collections.Generic;
 using MelsaRen.TreeInstanceBlock;
+using TalleNia;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J35 tree category toggles (issue 14).</summary>
+    /// <summary>J35 tree category toggles and J37 fish flocking (issue 14).</summary>
     [Collection("EngineLoop")]
     public class EnvironmentTests : IDisposable
     {
         public EnvironmentTests() => EngineLoop.Reset();
 
         public void Dispose() => EngineLoop.Reset();
+
+        private class SplineController : MonoBehaviour
+        {
+            public TalleNiaSplinePath spline;
+        }
+
+        [Fact]
+        public void FishEnvironmentSizesItsPoolAndUploadsFlockAndSplineParams()
+        {
+            var pathGo = new GameObject("path");
+            var path = pathGo.AddComponent<TalleNiaSplinePath>();
+            path.loop = false;
+            foreach (var p in new[] { Vector3.zero, new Vector3(10f, 0f, 0f), new Vector3(10f, 0f, 10f) })
+            {
+                var point = new GameObject("point").transform;
+                point.position = p;
+                path.points.Add(point);
+            }
+            // The controller's spline field is empty: the path beside it is found by the field's type.
+            var controller = pathGo.AddComponent<SplineController>();
+
+            var flock = new GameObject("school").AddComponent<TalleNiaFlockAgent>();
+            flock.agentPrefab = new GameObject("fish");
+            flock.boidParts = new[] { new TalleNiaFlockAgent.BoidPart(), new TalleNiaFlockAgent.BoidPart { maxAccelerationScale = 2f } };
+            flock.totalNumber = 4;
+            flock.minSpeed = 3f;
+            flock.maxSpeed = 1f;
+            flock.maxAcceleration = 5f;
+            flock.flockSplineMode = 1;
+            flock.flockSplineSampleCount = 5;
+            flock.splineAttractController = controller;
+            var drive = new GameObject("drive").AddComponent<TalleNiaDriveController>();
+
+            var sortReduce = new ComputeShader();
+            var forceMove = new ComputeShader();
+            var envGo = new GameObject("env");
+            envGo.SetActive(false);
+            var env = envGo.AddComponent<TalleNiaGlobalEnvironment>();
+            env.flocks = new[] { flock };
+            env.sortReduceCompute = sortReduce;
+            env.forceMoveCompute = forceMove;
+            env.enableInfluenceVolumes = true;
+            env.worldGridDims = new Vector3Int(4, 4, 4);
+            env.SetDriveControllers(new[] { drive });
+            envGo.SetActive(true);
+            Assert.True(env.IsReady);
+
+            // The world tick is the environment's own (its manager calls it once a frame).
+            typeof(TalleNiaGlobalEnvironment).GetMethod("TickWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(env, new object[] { 0.02f });
+
+            int force = forceMove.FindKernel("Force");
+            Assert.Equal(1, forceMove.GetRecorded("FlockCount"));
+            // 4 fish for each of the 2 parts.
+            Assert.Equal(8, ((ComputeBuffer)forceMove.GetRecorded(force, "#" + Shader.PropertyToID("FishBuf"))).count);
+            Assert.Equal(1, ((ComputeBuffer)forceMove.GetRecorded(force, "Influence")).count);
+            var flockParams = (ComputeBuffer)forceMove.GetRecorded(force, "#" + Shader.PropertyToID("FlockParams"));
+            var floats = new float[flockParams.count * flockParams.stride / 4];
+            var uints = new uint[floats.Length];
+            flockParams.GetData(floats);
+            flockParams.GetData(uints);
+            Assert.Equal(1f, floats[8]);   // minSpeed, the speeds ordered
+            Assert.Equal(3f, floats[9]);   // maxSpeed
+            Assert.Equal(10f, floats[10]); // maxAcceleration times the largest part scale
+            Assert.Equal(1u, uints[17]);   // spline tube on
+            Assert.Equal(5u, uints[19]);   // spline points sampled
+            Assert.Contains(sortReduce.Dispatches, d => d.kernel == "ReduceCells");
+        }
 
         [Fact]
         public void TreeManagerTogglesCategoriesButNotBillboards()

@@ -258,6 +258,15 @@ namespace Game.Tests
             Assert.Equal(Il2CppMono.Data.Sqlite.SQLiteErrorCode.Busy, e._errorCode);
             Assert.Same(e, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMono.Data.Sqlite.SqliteException>(e.Pointer));
 
+            // A request wrapper holds the engine's load operation as a native object and hands back the same one.
+            var bundleRequest = new Il2CppMiriTec.BundleRequest(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppMiriTec.BundleRequest>.NativeClassPtr));
+            var load = new AssetBundleCreateRequest();
+            bundleRequest._request = load;
+            bundleRequest.name = "heroes";
+            Assert.Same(load, bundleRequest._request);
+            Assert.Equal("heroes", bundleRequest.name);
+            bundleRequest.RequestOncompleted(load);
+
             string db = Path.Combine(Application.temporaryCachePath, "wrapper_table.db");
             if (File.Exists(db)) File.Delete(db);
             var table = new Il2CppScriptsRefactory.ResSystem.RENRAZOSqlite(db, "Loc", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(new[] { "id", "text" }));

@@ -107,8 +107,8 @@ namespace Game.Tests
         [Fact]
         public void DelegateImportStaticFieldRoundTripsThroughTheHost()
         {
-            var native = new del1_ret_void_param_ulong_ulong_out_System_IntPtr(
-                IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<del1_ret_void_param_ulong_ulong_out_System_IntPtr>.NativeClassPtr));
+            var native = new del1_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr(
+                IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<del1_ret_void_param_ulong_System_IntPtr_System_IntPtr_out_System_IntPtr>.NativeClassPtr));
             Wrapper_EventHandler._globalDelegate = native;
             Assert.Equal(native.Pointer, Wrapper_EventHandler._globalDelegate.Pointer);
             Wrapper_EventHandler._globalDelegate = null;

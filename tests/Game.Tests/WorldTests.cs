@@ -2,13 +2,14 @@ using System;
 using System.IO;
 using NavMeshClient.AI;
 using RENRAZO.Physics;
+using SceneLoader;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J33 physics facade and J34 navigation (issue 13).</summary>
+    /// <summary>J32 world streaming, J33 physics facade and J34 navigation (issue 13).</summary>
     [Collection("EngineLoop")]
     public class WorldTests : IDisposable
     {
@@ -32,6 +33,57 @@ namespace Game.Tests
             var box = go.AddComponent<BoxCollider>();
             box.size = size;
             return box;
+        }
+
+        private class CellLoader : ILayerLoader, ILayerLoaderFactory
+        {
+            public readonly System.Collections.Generic.HashSet<Vector2Int> Loaded = new System.Collections.Generic.HashSet<Vector2Int>();
+            public int Unloads;
+            public ILayerLoader Create() => this;
+            public void Init(int resType, int subType, object data) { }
+            public void Close() { }
+            public void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
+            {
+                Loaded.Add(new Vector2Int(x, y));
+                cb(new Vector2Int(x, y));
+            }
+            public void Unload(object o)
+            {
+                Loaded.Remove((Vector2Int)o);
+                Unloads++;
+            }
+            public bool IsCallback() => false;
+        }
+
+        [Fact]
+        public void SceneLoaderRootStreamsCellsAroundAMovingCamera()
+        {
+            var loader = new CellLoader();
+            SceneLoaderRoot.Register(42, loader);
+            var camera = new GameObject("camera").AddComponent<Camera>();
+            camera.transform.position = new Vector3(5f, 0f, 5f);
+            SceneLoaderRoot.MainCamera = camera;
+            var root = new GameObject("world").AddComponent<SceneLoaderRoot>();
+            root.configs = new[]
+            {
+                new SceneLoaderRoot.SceneLoaderConfig
+                {
+                    parent = root.transform, type = (LoaderType)42, cellSize = 10f, loadDistance = 10f,
+                    unloadDistance = 5f, hlodDistances = new[] { 10f }, hlodScales = new[] { 1 },
+                },
+            };
+
+            EngineLoop.Run(2);
+            // Cells -1..1 on both axes lie within 10 units of (5, 5).
+            Assert.Equal(9, loader.Loaded.Count);
+            Assert.Contains(new Vector2Int(-1, 1), loader.Loaded);
+
+            camera.transform.position = new Vector3(105f, 0f, 5f);
+            EngineLoop.Run(1);
+            Assert.Equal(9, loader.Unloads);
+            Assert.Equal(9, loader.Loaded.Count);
+            Assert.Contains(new Vector2Int(11, -1), loader.Loaded);
+            Assert.DoesNotContain(new Vector2Int(1, 0), loader.Loaded);
         }
 
         [Fact]

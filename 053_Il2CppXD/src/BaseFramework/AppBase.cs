@@ -18,4 +18,13 @@ public class AppBase : MonoBehaviour
 	public AppBase(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	// The native protected virtuals GameApp overrides; AppBase's own bodies are empty.
+	public virtual void OnCreate()
+	{
+	}
+
+	public virtual void OnDestroy()
+	{
+	}
 }

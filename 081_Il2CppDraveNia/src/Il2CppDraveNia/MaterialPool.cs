@@ -41,7 +41,7 @@ namespace Il2CppDraveNia
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182629, XrefRangeEnd = 1182638, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnCreateItem(OutlineMaterial poolObject)
+		public unsafe void OnCreateItem(OutlineMaterial poolObject)
 		{
 			// Called first for its null check, so a wrapper whose native object is gone throws
 			// here before any arguments are built.
@@ -58,7 +58,7 @@ namespace Il2CppDraveNia
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182735, XrefRangeEnd = 1182744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnDestroyItem(OutlineMaterial poolObject)
+		public unsafe void OnDestroyItem(OutlineMaterial poolObject)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;

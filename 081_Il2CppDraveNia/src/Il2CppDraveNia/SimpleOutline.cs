@@ -305,7 +305,7 @@ public class SimpleOutline : BaseMeshEffect
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182747, XrefRangeEnd = 1182765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Start()
+    protected unsafe override void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
@@ -317,7 +317,7 @@ public class SimpleOutline : BaseMeshEffect
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182765, XrefRangeEnd = 1182806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnEnable()
+    protected unsafe override void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
@@ -327,7 +327,7 @@ public class SimpleOutline : BaseMeshEffect
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182806, XrefRangeEnd = 1182823, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnDisable()
+    protected unsafe override void OnDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;

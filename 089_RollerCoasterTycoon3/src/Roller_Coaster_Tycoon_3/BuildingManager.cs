@@ -231,7 +231,18 @@ namespace Roller_Coaster_Tycoon_3
         private bool _Raycast(ref Ray ray, out Grid grid)
         {
             grid = default(Grid);
-            return false;
+            // The grid lies in this object's XZ plane: the hit is taken to local space and rounded
+            // to the nearest cell centre of DrawGridGizmos (UNIT apart in x, UNIT/2 in z).
+            var plane = new Plane(transform.up, transform.position);
+            if (!plane.Raycast(ray, out var enter))
+                return false;
+            Vector3 local = transform.InverseTransformPoint(ray.GetPoint(enter));
+            int col = Mathf.RoundToInt(local.x / Grid.UNIT);
+            int row = Mathf.RoundToInt(local.z / (Grid.UNIT / 2f));
+            if (Mathf.Abs(col) > mapSize || Mathf.Abs(row) > mapHight)
+                return false;
+            grid = new Grid((short)col, 0, (short)row);
+            return true;
         }
         
         private TrackElemType MatchNextTrack(TrackYawOptions yawOptions, TrackPitchOptions pitchOptions)

@@ -62,10 +62,10 @@ var __arg0 = (IntPtr)default;var __params = stackalloc IntPtr[1]; *__params = IL
 /// <summary>
 /// Shared native static field; every get creates or fetches a pooled proxy for the current pointer.
 /// </summary>
-public unsafe static global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 {
 get {
-IntPtr __v;IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&__v);return __v == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(__v);
+IntPtr __v;IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&__v);return __v == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(__v);
 }
 
 set {

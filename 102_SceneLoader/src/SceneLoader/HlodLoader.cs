@@ -1,5 +1,3 @@
-using Manager;
-using Net.Remote;
 using UnityEngine;
 
 namespace SceneLoader

@@ -1,6 +1,4 @@
 using System;
-using Client.Runtime.Scene;
-using Manager;
 using UnityEngine;
 
 namespace SceneLoader

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using Client.BaseService.ResSystem;
-using Manager;
-using Net.Remote;
 using UnityEngine;
 using RENRAZO.Physics;
+using XDCollider = Il2CppRENRAZO.Physics.XDCollider;
 
 namespace SceneLoader
 {

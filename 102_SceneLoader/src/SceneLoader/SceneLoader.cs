@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
-using PhysicsManager;
 using UnityEngine.Rendering;
+// InstBoxColData stands in SceneColliderData.cs, which stays out of the build; the native data class is used.
+using InstBoxColData = Il2Cpp.InstBoxColData;
 
 /// <summary>
 /// Marked serializable so Unity can store the collider array with an asset.
@@ -59,6 +60,61 @@ namespace SceneLoader
         void Unload(object o);
 
         bool IsCallback();
+
+        /// <summary>
+        /// The grid-streaming form SceneLoaderRoot calls: runs LoadAsync and returns what its
+        /// callback handed back before LoadAsync returned. An answer that comes later has no
+        /// request left to take it, so it is unloaded at once.
+        /// </summary>
+        object LoadGrid(int x, int y, int level)
+        {
+            object result = null;
+            bool returned = false;
+            LoadAsync(x, y, level, o =>
+            {
+                if (returned)
+                    Unload(o);
+                else
+                    result = o;
+            });
+            returned = true;
+            return result;
+        }
+
+        void UnloadGrid(object o)
+        {
+            Unload(o);
+        }
+
+        bool IsReady()
+        {
+            return true;
+        }
+
+        void Release()
+        {
+            Close();
+        }
+
+        internal void SetupHlod(HlodInfo hlod, IntArea area)
+        {
+        }
+
+        bool IsInGridLoad(Vector3 position, out Vector2Int grid)
+        {
+            grid = default(Vector2Int);
+            return false;
+        }
+
+        bool HasPresetCell()
+        {
+            return false;
+        }
+
+        Vector2Int GetPresetCell()
+        {
+            return default(Vector2Int);
+        }
     }
 
     /// <summary>
@@ -147,6 +203,11 @@ namespace SceneLoader
         [RuntimeInitializeOnLoadMethod]
         private static void RegisterLoader()
         {
+            SceneLoaderRoot.Register<SceneListLoader>(LoaderType.ListLoader);
+            SceneLoaderRoot.Register<QualityHighLoader>(LoaderType.QualityHighLoader);
+            SceneLoaderRoot.Register<SceneColliderLoader>(LoaderType.ColliderLoader);
+            SceneLoaderRoot.Register<QualityHighColliderLoader>(LoaderType.QualityHighColliderLoader);
+            SceneLoaderRoot.Register<SceneLoaderNotify>(LoaderType.NotifyFakeLoader);
         }
     }
 

@@ -60,8 +60,7 @@ namespace SceneLoader
                 loaded = new Dictionary<Vector2Int, LoadRecord>();
                 requests = new List<LoadRequest>();
                 hlod = new HlodInfo(config.hlodDistances, config.hlodScales);
-                // The loader is created asynchronously, so until the asset callback assigns it,
-                // DoUpdate returns false and no cells are loaded.
+                // Until a loader is assigned, DoUpdate returns false and no cells are loaded.
                 CreateLoader();
             }
 
@@ -69,76 +68,19 @@ namespace SceneLoader
             {
                 switch (config.type)
                 {
-                    case LoaderType.LoaderType_HLOD:
-                    {
-                        ResourceManager.LoadAssetAsync(config.resourceType, config.data.name, LoadType.LoadFromCache, SubType, assetObj =>
-                        {
-                            var prefab = assetObj.MainAsset as GameObject;
-                            if (prefab == null)
-                                return;
-                        
-                            var node = Instantiate(prefab);
-                            if (!node)
-                            {
-                                Debug.LogError($"Instantiate prefab({config.data.name}) failed");
-                                return;
-                            }
-                        
-                            node.transform.parent = config.parent;
-                            node.transform.position = config.offset;
-                            var go = node.gameObject;
-
-                            var hlod = go.GetComponentSafe<HlodRoot>();
-                            if (hlod)
-                            {
-                                hlod.Init();
-
-                                // When pcLoadMag is non-zero the terrain is lowered by 6 units;
-                                // this assumes the prefab also carries a Terrain component.
-                                if (config.pcLoadMag != 0)
-                                {
-                                    var terrain = go.GetComponentSafe<Terrain>();
-                                    Transform tt = terrain.transform;
-                                    Vector3 pos = tt.position;
-                                    pos.y -= 6;
-                                    tt.position = pos;
-                                }
-                                // An HlodRoot in the prefab becomes the loader itself; only
-                                // prefabs without one fall back to LayerLoaderTerrain.
-                                loader = hlod;
-                                return;
-                            }
-
-                            loader = new LayerLoaderTerrain(go, config.hlodDistances);
-                        
-                        });
-                    }break;
-                    case LoaderType.LoaderType_Terrain:
-                    {
-                        ResourceManager.LoadAssetAsync(config.resourceType, config.data.name, LoadType.LoadFromCache, SubType, assetObj =>
-                        {
-                            var prefab = assetObj.MainAsset as GameObject;
-                            if (prefab == null)
-                                return;
-                        
-                            var node = Instantiate(prefab);
-                            if (!node)
-                            {
-                                Debug.LogError($"Instantiate prefab({config.data.name}) failed");
-                                return;
-                            }
-                        
-                            node.transform.parent = config.parent;
-                            node.transform.position = config.offset;
-                            var go = node.gameObject;
-                            loader = new LayerLoaderTerrain(go, config.hlodDistances);
-                        
-                        });
-
-                    }break;
                     default:
+                    {
+                        // Loaders come from the factories registered by type (Register), and are
+                        // set up with the layer's resource type, sub type and data.
+                        if (loaderFactories.TryGetValue((int)config.type, out var factory))
+                        {
+                            var created = factory.Create();
+                            created.Init((int)config.resourceType, (int)config.resourceSubType, config.data);
+                            loader = created;
+                            break;
+                        }
                         Debug.LogError("layer load type not support");
-                        break;
+                    }break;
                 }
             }
 

@@ -8,5 +8,11 @@ namespace UnityEngine.EventSystems
         public PointerEventData() { }
 
         public PointerEventData(IntPtr pointer) : base(pointer) { }
+
+        public PointerEventData(EventSystem eventSystem) { }
+
+        public Vector2 position { get; set; }
+        public Vector2 pressPosition { get; set; }
+        public int pointerId { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace UnityEngine.Networking
     {
         public UnityWebRequestAsyncOperation() { }
 
+        public UnityWebRequestAsyncOperation(System.IntPtr pointer) : base(pointer) { }
+
         internal UnityWebRequestAsyncOperation(UnityWebRequest request)
         {
             webRequest = request;

@@ -9,5 +9,8 @@ namespace TMPro
         public TMP_FontAsset() { }
 
         public TMP_FontAsset(IntPtr pointer) : base(pointer) { }
+
+        // A font asset made from a font, named after it.
+        public static TMP_FontAsset CreateFontAsset(Font font) => font == null ? null : new TMP_FontAsset { name = font.name };
     }
 }

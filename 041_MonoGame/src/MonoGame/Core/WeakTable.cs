@@ -157,11 +157,10 @@ namespace MonoGame.Core
                     }
                     else
                     {
-                        // Collected entries are removed by moving the last entry into their slot,
-                        // which does not keep handle order. The index is not advanced, so the
-                        // moved entry is checked too.
-                        array[index] = array[--_size];
-                        //交换末尾到中间
+                        // Collected entries are removed by moving the later entries down one slot,
+                        // which keeps the handle order GetItem's search needs. The index is not
+                        // advanced, so the moved entry is checked too.
+                        Array.Copy(array, index + 1, array, index, --_size - index);
                         //一定要让此位置的项目也进行检测
                         continue;
                     }

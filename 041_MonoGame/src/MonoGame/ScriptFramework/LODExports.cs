@@ -280,9 +280,8 @@ namespace MonoGame.ScriptFramework
                 {
                     resultLodArr[i] = new LOD(_screenRelativeTransitionHeights[i], lodArr[i].renderers);
                     resultLodArr[i].fadeTransitionWidth = _fadeTransitionWidths[i];
-                    // && binds tighter than ||, so an empty renderer array is nulled whatever
-                    // rendererEnable is.
-                    if (!rendererEnable && resultLodArr[i].renderers == null || resultLodArr[i].renderers.Length == 0)
+                    // With renderers disabled, an empty renderer array is nulled.
+                    if (!rendererEnable && (resultLodArr[i].renderers == null || resultLodArr[i].renderers.Length == 0))
                     {
                         resultLodArr[i].renderers = null;
                     }

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Mono.MonoGame.ScriptFramework;
 using UnityEngine;
 using RENRAZO.Physics;
+using XDCollider = Il2CppRENRAZO.Physics.XDCollider;
 namespace MonoGame.ScriptFramework
 {
     /// <summary>

@@ -5,7 +5,7 @@ using Unity.Collections.LowLevel.Unsafe;
 namespace MonoGame.ScriptFramework;
 
 [Token(Token = "0x2000057")]
-public class UnmanagedArrayWrapper<T> : ArrayWrapperBase<T>, IMemoryReference<T> where T : struct
+public class UnmanagedArrayWrapper<T> : ArrayWrapperBase<T>, IMemoryReference<T> where T : unmanaged
 {
 	/// <summary>
 	/// The base is always built with length 0, because the data lives in unmanaged memory and not

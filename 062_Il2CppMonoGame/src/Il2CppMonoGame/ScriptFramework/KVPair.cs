@@ -28,7 +28,7 @@ public class KVPair<TKey, TValue> : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The getter result is a boxed object for value types, so it is unboxed; reference
             // types are wrapped as a strong reference.
-            return IL2CPP.PointerToValueGeneric<TKey>(ptr, isWeak: false, valueTypeWouldBeBoxed: true);
+            return IL2CPP.PointerToValueGeneric<TKey>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 
@@ -42,7 +42,7 @@ public class KVPair<TKey, TValue> : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.PointerToValueGeneric<TValue>(ptr, isWeak: false, valueTypeWouldBeBoxed: true);
+            return IL2CPP.PointerToValueGeneric<TValue>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 
@@ -66,9 +66,9 @@ public class KVPair<TKey, TValue> : Il2CppSystem.Object
             // The field address itself is passed, not a boxed object, since the value sits inline
             // in the object.
             IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
-            // isWeak true and no boxing because the pointer is the field's own storage, not a
+            // isFieldPointer true and no boxing because the pointer is the field's own storage, not a
             // returned object.
-            return IL2CPP.PointerToValueGeneric<TKey>(ptr, isWeak: true, valueTypeWouldBeBoxed: false);
+            return IL2CPP.PointerToValueGeneric<TKey>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -77,7 +77,7 @@ public class KVPair<TKey, TValue> : Il2CppSystem.Object
         get
         {
             IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField));
-            return IL2CPP.PointerToValueGeneric<TValue>(ptr, isWeak: true, valueTypeWouldBeBoxed: false);
+            return IL2CPP.PointerToValueGeneric<TValue>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 

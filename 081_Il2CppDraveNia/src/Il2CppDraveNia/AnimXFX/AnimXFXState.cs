@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
-using Il2CppDotsAnimation.Runtime;
+// using Il2CppDotsAnimation.Runtime; (namespace found in no part; nothing here uses it)
 
 namespace Il2CppDraveNia.AnimXFX
 {

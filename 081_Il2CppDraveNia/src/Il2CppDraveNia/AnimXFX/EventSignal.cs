@@ -81,7 +81,7 @@ public class EventSignal : Signal
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null value stores a null reference; the write barrier keeps the GC aware of the
 			// new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Event)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Event)), IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataTypes;
+// using Il2CppInterop.Runtime.Il2CppDataTypes; (namespace found nowhere; nothing here uses it)
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;

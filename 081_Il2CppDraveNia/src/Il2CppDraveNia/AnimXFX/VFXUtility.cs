@@ -39,9 +39,9 @@ public static class VFXUtility
     public static unsafe float GetMaxValue(this MinMaxCurve minMaxCurve)
     {
         IntPtr* args = stackalloc IntPtr[1];
-        // MinMaxCurve is a value type, so the call passes a pointer to its unboxed data rather
-        // than to the object; NotNull throws on a null wrapper.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(minMaxCurve));
+        // MinMaxCurve is a value type, so the call passes a pointer to its data rather
+        // than to an object.
+        args[0] = (IntPtr)(&minMaxCurve);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxValue_Public_Static_Single_MinMaxCurve_0, IntPtr.Zero, (void**)args, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(float*)IL2CPP.il2cpp_object_unbox(value);

@@ -262,7 +262,7 @@ public class PriorityManager : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1185241, XrefRangeEnd = 1185244, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UnRegisterPriorityGroup(IPriorityAgent agent)
+	public unsafe void UnRegisterPriorityGroup(Il2Cpp.IPriorityAgent agent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
@@ -274,7 +274,7 @@ public class PriorityManager : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1185244, XrefRangeEnd = 1185246, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UnRegisterPriorityGroup(IPriorityAgent agent, string? typeString)
+	public unsafe void UnRegisterPriorityGroup(Il2Cpp.IPriorityAgent agent, string? typeString)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
@@ -289,7 +289,7 @@ public class PriorityManager : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1185262, XrefRangeEnd = 1185265, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UnRegisterPriorityGroupAll(IPriorityAgent agent)
+	public unsafe void UnRegisterPriorityGroupAll(Il2Cpp.IPriorityAgent agent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];

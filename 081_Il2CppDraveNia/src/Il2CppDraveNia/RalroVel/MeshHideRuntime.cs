@@ -179,7 +179,7 @@ public class MeshHideRuntime : MonoBehaviour
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 1189911, RefRangeEnd = 1189912, XrefRangeStart = 1189894, XrefRangeEnd = 1189911, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void AutoHideInsiderMesh(SkinnedMeshRenderer toBeHidden, List<MeshHideBakeData> bakedMeshHideData)
+    public unsafe void AutoHideInsiderMesh(SkinnedMeshRenderer toBeHidden, List<Il2CppDraveNia.XDExpansion.MeshHideBakeData> bakedMeshHideData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The argument block holds one pointer per parameter, in declaration order. Swapping the

@@ -91,7 +91,7 @@ namespace Il2CppXD.UI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1178967, XrefRangeEnd = 1178969, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -103,7 +103,7 @@ namespace Il2CppXD.UI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1178969, XrefRangeEnd = 1178980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnEnable()
+        protected override unsafe void OnEnable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -113,7 +113,7 @@ namespace Il2CppXD.UI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1178980, XrefRangeEnd = 1178990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnDisable()
+        protected override unsafe void OnDisable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -213,7 +213,7 @@ namespace Il2CppXD.UI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1179037, XrefRangeEnd = 1179044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnPopulateMesh(UnityEngine.UI.VertexHelper toFill)
+        protected override unsafe void OnPopulateMesh(UnityEngine.UI.VertexHelper toFill)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The VertexHelper is passed as its native pointer in the one argument slot; null

@@ -15,14 +15,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_InputSystem_PlayerInput_ : MonoDelegateWrapper
 	{
 		public Wrapper_Action_UnityEngine_InputSystem_PlayerInput_(IntPtr pointer) : base(pointer){ }
-		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
 				IntPtr handle;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
 				// A zero handle gives null, so callers must test before invoking.
-				return (handle == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle);
+				return (handle == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(handle);
 			}
 			set{
 				// Null writes a zero pointer and clears the stored callback.

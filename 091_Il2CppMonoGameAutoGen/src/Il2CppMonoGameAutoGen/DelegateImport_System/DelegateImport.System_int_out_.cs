@@ -15,7 +15,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_GameObject_ : MonoDelegateWrapper
 	{
 
-		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
@@ -23,7 +23,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // The native static field is copied into a local handle. A zero handle means no
                 // callback is stored, and the getter then returns null instead of a wrapper.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
-				ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr)null) : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(handle));
+				global::Il2CppSystem.MulticastDelegate result = ((handle == IntPtr.Zero) ? ((global::Il2CppSystem.MulticastDelegate)null) : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(handle));
 				return result;
 			}
 			set

@@ -15,14 +15,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 	public class Wrapper_Action_UnityEngine_GameObject_int_ : MonoDelegateWrapper
 	{
 
-		public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+		public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
                 IntPtr handle;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &handle);
 				// A zero handle yields null, so callers must check before use.
-				ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr result = ((handle == IntPtr.Zero) ? ((ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr)null) : Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(handle));
+				global::Il2CppSystem.MulticastDelegate result = ((handle == IntPtr.Zero) ? ((global::Il2CppSystem.MulticastDelegate)null) : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(handle));
 				return result;
 			}
 			set

@@ -97,14 +97,14 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 	/// This is one static slot shared by every instance of this wrapper class. A set here replaces
 	/// the delegate for all of them.
 	/// </summary>
-	public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			IntPtr intPtr;
 			// Copies the raw static field value into a local before it is wrapped.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_.NativeFieldInfoPtr__globalDelegate, &intPtr);
-			global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			// An unset field reads as zero and is returned as null.
 			if (intPtr == global::System.IntPtr.Zero)
 			{
@@ -112,7 +112,7 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr);
 			}
 			return result;
 		}
@@ -198,20 +198,20 @@ public class Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyColle
 	/// This delegate type takes one more IntPtr than the single-argument wrappers, which carries
 	/// the extra string argument.
 	/// </summary>
-	public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_System_IntPtr_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			IntPtr intPtr;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_EngineFenroVio_Friends_ThirdPartyFriendReadOnlyCollection_string_.NativeFieldInfoPtr__globalDelegate, &intPtr);
-			global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_System_IntPtr_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			if (intPtr == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_System_IntPtr_out_System_IntPtr>(intPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr);
 			}
 			return result;
 		}
@@ -289,20 +289,20 @@ public class Wrapper_Action_EngineUnityEngine_RendererList_ : MonoDelegateWrappe
 	/// This uses the same delegate type as the other single-argument wrappers; only the DoInvoke
 	/// argument type differs.
 	/// </summary>
-	public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			IntPtr intPtr;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_EngineUnityEngine_RendererList_.NativeFieldInfoPtr__globalDelegate, &intPtr);
-			global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			if (intPtr == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr);
 			}
 			return result;
 		}
@@ -379,20 +379,20 @@ public class Wrapper_Action_LeanCloud_Storage_LCFile_ : MonoDelegateWrapper
 	{
 	}
 
-	public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			IntPtr intPtr;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_LeanCloud_Storage_LCFile_.NativeFieldInfoPtr__globalDelegate, &intPtr);
-			global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			if (intPtr == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr);
 			}
 			return result;
 		}

@@ -84,7 +84,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// Native static field; null in the setter stores a zero pointer and a zero pointer reads
         /// back as null.
         /// </summary>
-        public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
@@ -92,10 +92,10 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 Il2CppObjectBase fieldValue = default;
                 if (!(value == IntPtr.Zero))
                 {
-                    fieldValue = Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_out_System_IntPtr>(value);
+                    fieldValue = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
                 }
 
-                return (Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_out_System_IntPtr)fieldValue;
+                return (global::Il2CppSystem.MulticastDelegate)fieldValue;
             }
             set
             {

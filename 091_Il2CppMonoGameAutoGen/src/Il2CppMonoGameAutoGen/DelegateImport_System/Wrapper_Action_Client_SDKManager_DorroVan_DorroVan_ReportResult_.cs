@@ -82,16 +82,16 @@ public class Wrapper_Action_Client_SDKManager_DorroVan_DorroVan_ReportResult_ : 
     /// One static slot shared by every instance of this wrapper type; reading it returns null when
     /// the native field is zero.
     /// </summary>
-    public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate {
+    public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate {
         get {
             System.IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &fieldValue);
             System.IntPtr returnVal = fieldValue;
-            Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr obj;
+            global::Il2CppSystem.MulticastDelegate obj;
             if (fieldValue == System.IntPtr.Zero) {
                 obj = null;
             } else {
-                obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(returnVal);
+                obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(returnVal);
             }
             return obj;
         }

@@ -80,7 +80,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		{
 		}
 
-		public unsafe static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // v stays zero while the native field is unset, which the getter reports as null.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &v);
                 
-				return v == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(v);
+				return v == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(v);
 			}
 			
 			set

@@ -38,7 +38,7 @@ public class Wrapper_Action_DraveNia_AnimXFX_Signal_ : Il2CppMonoGame.Core.MonoD
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0;
 
-	public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
@@ -46,7 +46,7 @@ public class Wrapper_Action_DraveNia_AnimXFX_Signal_ : Il2CppMonoGame.Core.MonoD
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&val));
 			IntPtr val2 = val;
 			// Zero maps to null; any other pointer yields the pooled managed proxy.
-			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(val2);
+			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(val2);
 		}
 		set
 		{

@@ -39,7 +39,7 @@ public class Wrapper_Action_DraveNia_XDExpansion_DebugAssetbundleAssets_ : Il2Cp
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0;
 
-	public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
@@ -48,7 +48,7 @@ public class Wrapper_Action_DraveNia_XDExpansion_DebugAssetbundleAssets_ : Il2Cp
 			IntPtr val2 = val;
 			// A zero native value returns null; otherwise the pooled proxy for that pointer is
 			// returned.
-			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(val2);
+			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(val2);
 		}
 		set
 		{

@@ -72,14 +72,14 @@ public class Wrapper_Action_EngineClient_SDKManager_DorroVan_XDGRestoredPurchase
     /// Reads and writes go straight to the native static field, so every instance and native code
     /// see the same value; a zero field reads back as null.
     /// </summary>
-    public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+    public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
     {
       get
       {
         IntPtr ptr;
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&ptr));
         IntPtr obj = ptr;
-        return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(obj);
+        return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(obj);
       }
 
       set

@@ -23,16 +23,16 @@ public class Wrapper_Action_FenroVio_Common_TapException_ : MonoDelegateWrapper
 
     private static readonly nint NativeMethodInfoPtr_DoInvoke_Private_Void_TapException_0;
 
-    public static unsafe del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+    public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			IntPtr ret;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&ret));
-			Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			if (!(ret == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(ret);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(ret);
 			}
 			else
 			{

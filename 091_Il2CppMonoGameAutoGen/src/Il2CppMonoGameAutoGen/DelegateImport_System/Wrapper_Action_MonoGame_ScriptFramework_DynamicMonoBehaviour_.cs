@@ -51,7 +51,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// Shared static delegate on the native side; every instance of this wrapper sees the same
         /// value.
         /// </summary>
-        public static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&__result);
                 // A zero pointer maps to null; otherwise the pool supplies the managed proxy for
                 // the native object.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(__result);
             }
             set
             {

@@ -50,14 +50,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// Static native field shared by all instances; its delegate type has the same shape as the
         /// one in the DynamicMonoBehaviour wrapper.
         /// </summary>
-        public static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 IntPtr __result = default;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&__result);
                 // A zero pointer reads back as null instead of producing an empty proxy.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(__result);
             }
             set
             {

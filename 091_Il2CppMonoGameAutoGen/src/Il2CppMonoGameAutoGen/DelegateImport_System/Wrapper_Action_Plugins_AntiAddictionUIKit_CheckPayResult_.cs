@@ -48,14 +48,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// Shared across all instances; it uses the same delegate type as the other single-argument
         /// wrappers.
         /// </summary>
-        public static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 IntPtr __result = default;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&__result);
                 // A zero field value is returned as null.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(__result);
             }
             set
             {

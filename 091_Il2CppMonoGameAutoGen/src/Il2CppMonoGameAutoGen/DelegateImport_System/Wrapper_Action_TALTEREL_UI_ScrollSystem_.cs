@@ -71,13 +71,13 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         {
         }
         
-        public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate {
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate {
             get
             {
                 IntPtr field_Static_Value_Ptr;
                 IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_TALTEREL_UI_ScrollSystem_.NativeFieldInfoPtr__globalDelegate, &field_Static_Value_Ptr);
                 IntPtr return_value_ptr=field_Static_Value_Ptr;
-                return return_value_ptr== IntPtr.Zero? null:Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(return_value_ptr);
+                return return_value_ptr== IntPtr.Zero? null:Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(return_value_ptr);
             }
             
             set

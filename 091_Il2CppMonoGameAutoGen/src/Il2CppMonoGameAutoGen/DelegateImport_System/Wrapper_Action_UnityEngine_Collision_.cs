@@ -75,22 +75,22 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// Process-wide static slot shared by every instance of this class.
         /// </summary>
-        public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr intPtr3;
+                global::Il2CppSystem.MulticastDelegate intPtr3;
                 if (intPtr2 == IntPtr.Zero)
                 {
-                    ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
+                    global::Il2CppSystem.MulticastDelegate del1_ret_void_param_ulong_ulong_out_System_IntPtr = null;
                     intPtr3 = del1_ret_void_param_ulong_ulong_out_System_IntPtr;
                 }
                 else
                 {
-                    intPtr3 = Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    intPtr3 = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
                 }
                 return intPtr3;
             }

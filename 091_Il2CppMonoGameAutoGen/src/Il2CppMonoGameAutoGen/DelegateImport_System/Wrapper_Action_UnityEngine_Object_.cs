@@ -75,7 +75,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// A single static slot on the native class, shared by all instances of this wrapper.
         /// </summary>
-        public static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
 
             get
@@ -83,7 +83,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 var __1 = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &__1);
                 var __2 = __1;
-                return __2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(__2);
+                return __2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(__2);
             }
             set
             {

@@ -71,14 +71,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		/// A single native static shared across all instances; the getter returns null when the
 		/// field is zero.
 		/// </summary>
-		public unsafe static del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_UnityEngine_PhysicsMaterial2D_.NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
 			}
 			set
 			{

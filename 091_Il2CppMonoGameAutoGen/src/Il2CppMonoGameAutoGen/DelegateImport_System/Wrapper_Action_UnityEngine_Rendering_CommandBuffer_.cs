@@ -70,14 +70,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
 		/// <summary>
 		/// One native static shared by all instances of this type; setting it to null stores zero.
 		/// </summary>
-		public unsafe static del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+		public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 		{
 			get
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Wrapper_Action_UnityEngine_Rendering_CommandBuffer_.NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
 			}
 			set
 			{

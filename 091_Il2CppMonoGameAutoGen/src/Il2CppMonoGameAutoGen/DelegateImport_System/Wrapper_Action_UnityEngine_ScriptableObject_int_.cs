@@ -28,13 +28,13 @@ public class Wrapper_Action_UnityEngine_ScriptableObject_int_ : MonoDelegateWrap
 	/// Reads and writes the one native static field, so every instance of this wrapper class shares
 	/// the same callback.
 	/// </summary>
-	public unsafe static del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+	public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			nint value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&value));
-			del1_ret_void_param_ulong_ulong_int_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			// A zero field means no callback has been set, so the getter returns null rather than
 			// asking the object pool for a wrapper of address zero.
 			if (value == 0)
@@ -43,7 +43,7 @@ public class Wrapper_Action_UnityEngine_ScriptableObject_int_ : MonoDelegateWrap
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(value);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
 			}
 			return result;
 		}

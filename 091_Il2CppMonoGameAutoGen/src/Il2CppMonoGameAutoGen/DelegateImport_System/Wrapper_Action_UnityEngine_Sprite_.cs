@@ -27,13 +27,13 @@ public class Wrapper_Action_UnityEngine_Sprite_ : MonoDelegateWrapper
 	/// <summary>
 	/// Backed by a single native static field, so all instances share one callback.
 	/// </summary>
-	public unsafe static del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			nint value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&value));
-			del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			// Zero means no callback is set, so the getter returns null.
 			if (value == 0)
 			{
@@ -41,7 +41,7 @@ public class Wrapper_Action_UnityEngine_Sprite_ : MonoDelegateWrapper
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<del1_ret_void_param_ulong_ulong_out_System_IntPtr>(value);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
 			}
 			return result;
 		}

@@ -27,13 +27,13 @@ public class Wrapper_Action_UnityEngine_TextAsset_ : MonoDelegateWrapper
 	/// <summary>
 	/// Shared through one native static field, so setting it affects every instance.
 	/// </summary>
-	public unsafe static del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			nint value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&value));
-			del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+			global::Il2CppSystem.MulticastDelegate result;
 			// An unset field reads as zero and is returned as null.
 			if (value == 0)
 			{
@@ -41,7 +41,7 @@ public class Wrapper_Action_UnityEngine_TextAsset_ : MonoDelegateWrapper
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<del1_ret_void_param_ulong_ulong_out_System_IntPtr>(value);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
 			}
 			return result;
 		}

@@ -71,7 +71,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// Static, so one dispatch delegate is shared by all instances of this class.
         /// </summary>
-        public unsafe static global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+        public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
@@ -79,7 +79,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // Writes the pointer stored in the native static field into value; it stays zero
                 // when unset.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &value);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
             }
 
             set

@@ -79,13 +79,13 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// One delegate shared by every instance; the getter returns null while it is unset.
         /// </summary>
-        public unsafe static global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 IntPtr value = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &value);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
             }
 
             set

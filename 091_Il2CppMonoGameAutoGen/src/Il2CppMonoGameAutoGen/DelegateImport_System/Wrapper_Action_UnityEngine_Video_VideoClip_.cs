@@ -40,7 +40,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_ : Il2CppMonoGame.Core.M
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0;
 
-	public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
@@ -49,7 +49,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_ : Il2CppMonoGame.Core.M
 			IntPtr val2 = val;
 			// A zero field value maps to null; otherwise the pooled managed proxy for that native
 			// object is returned.
-			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(val2);
+			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(val2);
 		}
 		set
 		{

@@ -40,7 +40,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_int_ : Il2CppMonoGame.Co
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDelegate_Public_Virtual_Delegate_0;
 
-	public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
@@ -48,7 +48,7 @@ public class Wrapper_Action_UnityEngine_Video_VideoClip_int_ : Il2CppMonoGame.Co
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&val));
 			IntPtr val2 = val;
 			// A zero field value returns null rather than a proxy.
-			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(val2);
+			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(val2);
 		}
 		set
 		{

@@ -59,7 +59,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// <summary>
         /// One static delegate is shared by every instance of this class.
         /// </summary>
-        public unsafe static del1_ret_void_param_ulong_long_long_out_System_IntPtr _globalDelegate
+        public unsafe static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
@@ -67,7 +67,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
                 // An unset field, which reads as zero, gives null.
-                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<del1_ret_void_param_ulong_long_long_out_System_IntPtr>(intPtr2);
+                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
             }
             set
             {

@@ -46,13 +46,13 @@ public class Wrapper_Func_TALTEREL_UI_IScrollSystemData_UnityEngine_Vector2_ : I
 		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
-	public static unsafe ICallDelegates.del1_ret_void_param_ulong_ulong_System_IntPtr_out_System_IntPtr _globalDelegate
+	public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
 	{
 		get
 		{
 			nint value = default(nint);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &value);
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<ICallDelegates.del1_ret_void_param_ulong_ulong_System_IntPtr_out_System_IntPtr>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value) : null;
 		}
 		set
 		{

@@ -93,7 +93,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// This is a static field on the native class, so one value is shared by every instance of
         /// this wrapper type. Setting it affects all of them.
         /// </summary>
-        public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
              get
              {
@@ -102,7 +102,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // is wrapped.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture2D_.NativeFieldInfoPtr__globalDelegate, &intPtr);
                 IntPtr intPtr2 = intPtr;
-                Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+                global::Il2CppSystem.MulticastDelegate result;
                 // An unset field reads as zero and is reported as null.
                 if (intPtr == IntPtr.Zero)
                 {
@@ -110,7 +110,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
                 }
                 return result;
              }
@@ -204,21 +204,21 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// The shared static callback for this wrapper type. A zero field value reads as null, and
         /// null writes as zero.
         /// </summary>
-        public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
              get
              {
                 IntPtr intPtr = default(IntPtr);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_.NativeFieldInfoPtr__globalDelegate, &intPtr);
                 IntPtr intPtr2 = intPtr;
-                Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+                global::Il2CppSystem.MulticastDelegate result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
                 }
                 return result;
              }
@@ -291,7 +291,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// The shared static callback has its own delegate type, whose name carries one more int
         /// parameter than the other wrappers. One value is shared by all instances.
         /// </summary>
-        public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
              get
              {
@@ -299,7 +299,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 // The native static field is read as a raw object pointer.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_Texture_int_.NativeFieldInfoPtr__globalDelegate, &intPtr);
                 IntPtr intPtr2 = intPtr;
-                Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr result;
+                global::Il2CppSystem.MulticastDelegate result;
                 // A zero pointer means no callback is set and yields null.
                 if (intPtr == IntPtr.Zero)
                 {
@@ -307,7 +307,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_out_System_IntPtr>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
                 }
                 return result;
              }
@@ -397,21 +397,21 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_System
         /// The static callback is shared across all instances of this wrapper type. It reads null
         /// when unset, and writing null clears it.
         /// </summary>
-        public static unsafe Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
              get
              {
                 IntPtr intPtr = default(IntPtr);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppMonoGameAutoGen.DelegateImport_System.Wrapper_Action_UnityEngine_U2D_SpriteAtlas_.NativeFieldInfoPtr__globalDelegate, &intPtr);
                 IntPtr intPtr2 = intPtr;
-                Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr result;
+                global::Il2CppSystem.MulticastDelegate result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(intPtr2);
                 }
                 return result;
              }

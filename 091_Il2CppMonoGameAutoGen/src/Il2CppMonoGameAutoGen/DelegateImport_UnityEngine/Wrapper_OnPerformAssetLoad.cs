@@ -42,14 +42,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine
         /// Shared static callback stored on the native class, so every instance and every caller
         /// sees the same value.
         /// </summary>
-        public new static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_bool_System_IntPtr_out_System_IntPtr _globalDelegate
+        public new static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 // A null native field comes back as a zero pointer and is surfaced as null rather
                 // than wrapped.
                 IntPtr to_out; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &to_out);
-                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_bool_System_IntPtr_out_System_IntPtr>(to_out);
+                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(to_out);
             }
             set
             {

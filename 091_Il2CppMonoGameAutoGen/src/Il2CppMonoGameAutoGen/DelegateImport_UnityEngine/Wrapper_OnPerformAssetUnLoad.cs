@@ -40,13 +40,13 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine
         /// This delegate signature has no bool parameter, which sets it apart from the asset-load
         /// callback.
         /// </summary>
-        public new static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate
+        public new static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 // A zero pointer in the static field is returned as null.
                 IntPtr to_out; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &to_out);
-                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_System_IntPtr_out_System_IntPtr>(to_out);
+                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(to_out);
             }
             set
             {

@@ -39,14 +39,14 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine
         /// <summary>
         /// Process-wide static callback on the native class, shared by all instances.
         /// </summary>
-        public new static Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_System_IntPtr_out_System_IntPtr _globalDelegate
+        public new static global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
                 // An unset native field is reported as null instead of as a wrapper around a zero
                 // pointer.
                 IntPtr to_out; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, &to_out);
-                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_int_System_IntPtr_out_System_IntPtr>(to_out);
+                return to_out == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(to_out);
             }
             set
             {

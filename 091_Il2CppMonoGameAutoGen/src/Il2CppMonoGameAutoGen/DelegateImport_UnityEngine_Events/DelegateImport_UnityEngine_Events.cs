@@ -81,14 +81,14 @@ public class Wrapper_UnityAction : MonoDelegateWrapper {
     /// This static slot is shared by every instance of this wrapper class and lives in native
     /// memory, not in a managed field.
     /// </summary>
-    public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_out_System_IntPtr _globalDelegate {
+    public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate {
         get {
             System.IntPtr value;
             // The static field holds an object pointer, so it is copied into a pointer-sized
             // local.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__globalDelegate, (void*)&value);
             // An empty slot reads back as null, not as a wrapper around zero.
-            return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_out_System_IntPtr>(value);
+            return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
         }
         set {
             // Assigning null stores a zero pointer and clears the slot for all instances.

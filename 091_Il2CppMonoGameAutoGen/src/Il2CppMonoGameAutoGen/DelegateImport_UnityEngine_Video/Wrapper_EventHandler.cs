@@ -85,7 +85,7 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video
         /// Native static field; getter returns null for a zero pointer, setter writes zero for
         /// null.
         /// </summary>
-        public static unsafe global::Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr _globalDelegate
+        public static unsafe global::Il2CppSystem.MulticastDelegate _globalDelegate
         {
             get
             {
@@ -93,10 +93,10 @@ namespace Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video
                 Il2CppObjectBase fieldValue = default;
                 if (!(value == IntPtr.Zero))
                 {
-                    fieldValue = Il2CppObjectPool.Get<Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr>(value);
+                    fieldValue = Il2CppObjectPool.Get<global::Il2CppSystem.MulticastDelegate>(value);
                 }
 
-                return (Il2CppMonoGameAutoGen.ICallDelegates.del1_ret_void_param_ulong_ulong_out_System_IntPtr)fieldValue;
+                return (global::Il2CppSystem.MulticastDelegate)fieldValue;
             }
             set
             {

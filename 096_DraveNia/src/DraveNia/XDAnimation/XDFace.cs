@@ -495,5 +495,13 @@ namespace DraveNia.XDAnimation
 		public float closingSpeed = 2;
 		public float openingSpeed = 2;
 		public Quaternion offsetRotation = Quaternion.identity;
+		// Read by XDLookAt's IK job (written against these): the chain's joints (root, mid, tip
+		// first), its weights and the target offset.
+		public List<MaskJointConfig> maskJoints = new List<MaskJointConfig>();
+		public float targetPositionWeight = 1;
+		public float targetRotationWeight = 1;
+		public float hintweight = 1;
+		public Vector3 targetOffsetPosition = Vector3.zero;
+		public Quaternion targetOffsetRotation = Quaternion.identity;
 	}
 }

@@ -21,13 +21,13 @@ namespace NatSuite.Recorders
             int videoBitRate = 10000000,
             int keyframeInterval = 2,
             int audioBitRate = 64000
-        ) : base(Create(width, height, frameRate, sampleRate, channelCount, videoBitRate, keyframeInterval, audioBitRate)) =>
-                frameSize = new UnityEngine.Vector2Int(width, height);
+        ) : base(Create(width, height, frameRate, sampleRate, channelCount, videoBitRate, keyframeInterval, audioBitRate)) { }
 
 
         private static IntPtr Create(int width, int height, float frameRate, int sampleRate, int channelCount, int videoBitRate, int keyframeInterval, int audioBitRate)
         {
-            return IntPtr.Zero;
+            NatCorder.CreateMP4Recorder(Utility.GetPath("mp4"), width, height, frameRate, sampleRate, channelCount, videoBitRate, keyframeInterval, audioBitRate, out var recorder);
+            return recorder;
         }
     }
 }

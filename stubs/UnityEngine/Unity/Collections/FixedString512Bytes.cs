@@ -32,6 +32,15 @@ namespace Unity.Collections
 
         public bool IsEmpty => utf8LengthInBytes == 0;
 
+        public byte this[int index]
+        {
+            get
+            {
+                fixed (byte* p = bytes)
+                    return p[index];
+            }
+        }
+
         public byte* GetUnsafePtr()
         {
             fixed (byte* p = bytes)

@@ -12,6 +12,7 @@ namespace Unity.Mathematics
 
         public float3(float v) : this(v, v, v) { }
 
+        public static implicit operator float3(float v) => new float3(v);
         public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
         public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3(v.x, v.y, v.z);
 

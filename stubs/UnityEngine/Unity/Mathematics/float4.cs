@@ -13,6 +13,14 @@ namespace Unity.Mathematics
 
         public float4(float v) : this(v, v, v, v) { }
 
+        public static implicit operator float4(float v) => new float4(v);
+
+        public float this[int index]
+        {
+            get => index == 0 ? x : index == 1 ? y : index == 2 ? z : w;
+            set { if (index == 0) x = value; else if (index == 1) y = value; else if (index == 2) z = value; else w = value; }
+        }
+
         public float4(float3 xyz, float w) : this(xyz.x, xyz.y, xyz.z, w) { }
         public float3 xyz => new float3(x, y, z);
         public static implicit operator float4(UnityEngine.Vector4 v) => new float4(v.x, v.y, v.z, v.w);

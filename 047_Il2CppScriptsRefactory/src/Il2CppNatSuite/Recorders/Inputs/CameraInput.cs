@@ -406,7 +406,7 @@ public partial class CameraInput : Il2CppSystem.Object
         {
             nint val = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_input));
             nint value = *(nint*)val;
-            return (value == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppNatSuite.Recorders.ITextureInput>(value);
+            return (value == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppNatSuite.Recorders.Inputs.ITextureInput>(value);
         }
         set
         {
@@ -512,6 +512,28 @@ public partial class CameraInput : Il2CppSystem.Object
     {
     }
 
+    public unsafe CameraInput(IMediaRecorder recorder, IClock clock, Il2CppReferenceArray<UnityEngine.Camera> cameras)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraInput>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(recorder);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(clock);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(cameras);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMediaRecorder_IClock_Il2CppReferenceArray_1_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe CameraInput(ITextureInput input, IClock clock, Il2CppReferenceArray<UnityEngine.Camera> cameras)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraInput>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(input);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(clock);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(cameras);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITextureInput_IClock_Il2CppReferenceArray_1_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 45112, RefRangeEnd = 45113, XrefRangeStart = 45103, XrefRangeEnd = 45112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void Dispose()
@@ -554,7 +576,7 @@ public partial class CameraInput : Il2CppSystem.Object
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInput_Private_Static_ITextureInput_IMediaRecorder_0, IntPtr.Zero, (void**)args, out var exc);
         if (exc != IntPtr.Zero) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         // A zero return maps to null, not to an empty wrapper.
-        return ret == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppNatSuite.Recorders.ITextureInput>(ret);
+        return ret == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppNatSuite.Recorders.Inputs.ITextureInput>(ret);
     }
 
     public CameraInput(IntPtr pointer)

@@ -52,7 +52,7 @@ public unsafe partial class RENRAZONatCorder : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         // Il2CppObjectBaseToPtr lets a null callback through as a null pointer, while the instance
         // below goes through the NotNull variant.
-        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+        ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecording_Public_Void_Action_2_String_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         // A native exception comes back as a pointer and is rethrown here as a managed exception,
         // after the native call has already returned.
@@ -65,7 +65,7 @@ public unsafe partial class RENRAZONatCorder : Il2CppSystem.Object
     {
         System.IntPtr exception;
         void** ptr = stackalloc void*[1];
-        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+        ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecordingInner_Private_Void_Action_2_String_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -77,7 +77,7 @@ public unsafe partial class RENRAZONatCorder : Il2CppSystem.Object
         System.IntPtr exception;
         void** ptr = stackalloc void*[1];
         // The managed path is turned into a newly allocated native string before the call.
-        ptr[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
+        ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowVideo_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -98,6 +98,19 @@ public unsafe partial class RENRAZONatCorder : Il2CppSystem.Object
     public System.Boolean StartRecording([System.Runtime.InteropServices.Optional] System.Int32 frameRate, [System.Runtime.InteropServices.Optional] System.Int32 videoWidth, [System.Runtime.InteropServices.Optional] System.Int32 videoHeight, params global::UnityEngine.Camera[] cameras)
     {
         return this.StartRecording(frameRate, videoWidth, videoHeight, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::UnityEngine.Camera>(cameras));
+    }
+
+    public System.Boolean StartRecording(System.Int32 frameRate, System.Int32 videoWidth, System.Int32 videoHeight, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::UnityEngine.Camera> cameras)
+    {
+        System.IntPtr exception;
+        System.IntPtr* ptr = stackalloc System.IntPtr[4];
+        ptr[0] = (System.IntPtr)(&frameRate);
+        ptr[1] = (System.IntPtr)(&videoWidth);
+        ptr[2] = (System.IntPtr)(&videoHeight);
+        ptr[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cameras);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRecording_Public_Boolean_Int32_Int32_Int32_Il2CppReferenceArray_1_Camera_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -247,7 +260,7 @@ public unsafe partial class RENRAZONatCorder : Il2CppSystem.Object
         {
             System.IntPtr exception;
             void** ptr = stackalloc void*[1];
-            ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // This unboxes for the same reason as MoveNext: the native method runs on the struct's
             // data inside the box.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exception);

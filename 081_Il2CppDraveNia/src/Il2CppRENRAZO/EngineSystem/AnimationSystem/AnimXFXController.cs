@@ -9,7 +9,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppDraveNia.AnimXFX;
 using System.Collections.Generic;
-using Il2CppRENRAZO.Lua.Core;
+// using Il2CppRENRAZO.Lua.Core; (Lua subsystem found in no part; nothing here uses it)
 using System;
 namespace Il2CppRENRAZO.EngineSystem.AnimationSystem;
 

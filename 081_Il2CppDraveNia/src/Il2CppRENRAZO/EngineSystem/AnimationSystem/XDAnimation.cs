@@ -497,6 +497,17 @@ public partial class XDAnimation : Il2CppSystem.Object
         : this(animator, xdLookAt, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppDraveNia.XDAnimation.IXDJobAnimation>(bone_ctrls))
     { }
 
+    public unsafe XDAnimation(UnityEngine.Animator animator, Il2CppDraveNia.XDAnimation.XDLookAt xdLookAt, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppDraveNia.XDAnimation.IXDJobAnimation> bone_ctrls)
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<XDAnimation>.NativeClassPtr))
+    {
+        IntPtr* ptr = stackalloc IntPtr[3];
+        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(animator);
+        ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(xdLookAt);
+        ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bone_ctrls);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Animator_XDLookAt_Il2CppReferenceArray_1_IXDJobAnimation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps a native object that already exists; no native constructor runs and no native state is
     /// changed.

@@ -139,8 +139,20 @@ namespace Il2CppRENRAZO.EngineSystem.AnimationSystem
         /// The managed array is wrapped in a native reference array, so later changes to the
         /// original array are not guaranteed to reach the native side.
         /// </summary>
-        public XDBlendableAnimation(Animator animator, int size, [Optional] XDAnimation.XDLookAt xdLookAt, params XDAnimation.IXDJobAnimation[] bone_ctrls) : this(animator, size, xdLookAt, new Il2CppReferenceArray<XDAnimation.IXDJobAnimation>(bone_ctrls))
+        public XDBlendableAnimation(Animator animator, int size, [Optional] Il2CppDraveNia.XDAnimation.XDLookAt xdLookAt, params Il2CppDraveNia.XDAnimation.IXDJobAnimation[] bone_ctrls) : this(animator, size, xdLookAt, new Il2CppReferenceArray<Il2CppDraveNia.XDAnimation.IXDJobAnimation>(bone_ctrls))
         {
+        }
+
+        public unsafe XDBlendableAnimation(Animator animator, int size, Il2CppDraveNia.XDAnimation.XDLookAt xdLookAt, Il2CppReferenceArray<Il2CppDraveNia.XDAnimation.IXDJobAnimation> bone_ctrls)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDBlendableAnimation>.NativeClassPtr))
+        {
+            void** ptr = stackalloc void*[4];
+            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(animator);
+            ptr[1] = &size;
+            *(IntPtr*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(xdLookAt);
+            *(IntPtr*)(ptr + 3) = IL2CPP.Il2CppObjectBaseToPtr(bone_ctrls);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Animator_Int32_XDLookAt_Il2CppReferenceArray_1_IXDJobAnimation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -176,9 +188,9 @@ namespace Il2CppRENRAZO.EngineSystem.AnimationSystem
                 // The struct lives inline in the native object, so its address is taken from the
                 // field offset and not from a separate allocation.
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XDBlendableAnimation.NativeFieldInfoPtr_BlendPlayable));
-                // Boxing copies the struct, so the value returned is a snapshot; changes made to
+                // Reading copies the struct, so the value returned is a snapshot; changes made to
                 // it do not write back to the field.
-                return new ScriptPlayable<XDBlendPlayable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScriptPlayable<XDBlendPlayable>>.NativeClassPtr, intPtr));
+                return *(ScriptPlayable<XDBlendPlayable>*)intPtr;
             }
         }
     }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDotsAnimation.Runtime;
+// using Il2CppDotsAnimation.Runtime; (namespace found in no part; nothing here uses it)
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -55,9 +55,17 @@ namespace Client.BaseService.DownLoadSystem
                 /// </summary>
                 private List<int> _tempRemoveList;
 
+                private int _loadingKey;
+
                 public _WorksManager(MonoBehaviour behaviour, int length)
                 {
-                    
+                    _works = new Dictionary<string, _Work>();
+                    _pendingQue = new Queue<_Work>();
+                    _loadingQue = new Dictionary<int, _Work>();
+                    _worksToken = new Dictionary<int, string>();
+                    _tempRemoveList = new List<int>();
+                    _downloadLength = length;
+                    _behaviour = behaviour;
                 }
 
                 /// <summary>
@@ -66,7 +74,13 @@ namespace Client.BaseService.DownLoadSystem
                 /// </summary>
                 public _Work GetOrCreateWork<T>(string url) where T : _Work, new()
                 {
-                    return default;
+                    if (_works.TryGetValue(url, out var work))
+                        return work;
+
+                    work = _Work.Create<T>(url);
+                    _works.Add(url, work);
+                    EnqueuePending(work);
+                    return work;
                 }
 
                 /// <summary>
@@ -74,40 +88,82 @@ namespace Client.BaseService.DownLoadSystem
                 /// </summary>
                 public void EnqueuePending(_Work work)
                 {
-                    
+                    work.status = WorkStatus.Ready;
+                    _pendingQue.Enqueue(work);
                 }
 
                 public void AddToken(int token, string work)
                 {
-                    
+                    _worksToken[token] = work;
                 }
 
                 public void Destroy(int token)
                 {
-                    
+                    if (_worksToken.TryGetValue(token, out var url) && _works.TryGetValue(url, out var work))
+                    {
+                        _worksToken.Remove(token);
+                        work.Destroy(token);
+                        if (work.IsDispose)
+                            _works.Remove(url);
+                    }
                 }
 
                 public void CancelCallBack(int token)
                 {
-                    
+                    if (_worksToken.TryGetValue(token, out var url) && _works.TryGetValue(url, out var work))
+                    {
+                        _worksToken.Remove(token);
+                        work.RemoveCallBack(token);
+                    }
                 }
                 
                 public void TickResReady()
                 {
+                    foreach (var pair in _loadingQue)
+                    {
+                        if (pair.Value.status != WorkStatus.Loaded)
+                            continue;
+                        pair.Value.InvokeAll();
+                        _tempRemoveList.Add(pair.Key);
+                    }
+                    _RemoveTempList(_loadingQue);
                 }
 
                 public void TickLoadingWork()
                 {
-                    
+                    // A loading work every caller has left is dropped; its result is freed when it arrives.
+                    foreach (var pair in _loadingQue)
+                    {
+                        if (pair.Value.status != WorkStatus.Cancel)
+                            continue;
+                        _works.Remove(pair.Value.url);
+                        _tempRemoveList.Add(pair.Key);
+                    }
+                    _RemoveTempList(_loadingQue);
                 }
 
                 private void _RemoveTempList(Dictionary<int, _Work> works)
                 {
+                    foreach (var key in _tempRemoveList)
+                        works.Remove(key);
+                    _tempRemoveList.Clear();
                 }
 
                 public void TickPendingWork()
                 {
-                    
+                    while (_loadingQue.Count < _downloadLength && _pendingQue.Count > 0)
+                    {
+                        var work = _pendingQue.Dequeue();
+                        if (work.status == WorkStatus.Cancel)
+                        {
+                            _works.Remove(work.url);
+                            work.Dispose();
+                            continue;
+                        }
+                        work.status = WorkStatus.Loading;
+                        _loadingQue.Add(++_loadingKey, work);
+                        _behaviour.StartCoroutine(work.Load());
+                    }
                 }
             }
             
@@ -120,7 +176,7 @@ namespace Client.BaseService.DownLoadSystem
 
             public _DownloadManager(MonoBehaviour behaviour, int downloadLength)
             {
-                
+                _worksManager = new _WorksManager(behaviour, downloadLength);
             }
 
             /// <summary>
@@ -129,7 +185,11 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public int LoadTexture(string url, IDownloaderHandle downloaderHandle)
             {
-                return default;
+                var token = ++_token;
+                var work = _worksManager.GetOrCreateWork<_Texture2DWork>(url);
+                work.AddCallBack(token, downloaderHandle);
+                _worksManager.AddToken(token, url);
+                return token;
             }
 
             /// <summary>
@@ -137,12 +197,12 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public void CancelLoad(int token)
             {
-                
+                _worksManager.CancelCallBack(token);
             }
 
             public void Destroy(int token)
             {
-                
+                _worksManager.Destroy(token);
             }
 
             /// <summary>
@@ -151,7 +211,9 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public void Tick()
             {
-                
+                _worksManager.TickResReady();
+                _worksManager.TickLoadingWork();
+                _worksManager.TickPendingWork();
             }
         }
 
@@ -181,6 +243,8 @@ namespace Client.BaseService.DownLoadSystem
 
             private string _url;
 
+            public string url => _url;
+
             /// <summary>
             /// Token and handle pairs, one for each subscribed caller.
             /// </summary>
@@ -195,7 +259,9 @@ namespace Client.BaseService.DownLoadSystem
 
             public static T1 Create<T1>(string url) where T1 : _Work, new()
             {
-                return default;
+                var work = ReusableObjectPool<T1>.Instance.Pop();
+                work.Construct(url);
+                return work;
             }
             
             /// <summary>
@@ -203,12 +269,20 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public override void Construct(string p1)
             {
-                
+                _url = p1;
+                status = WorkStatus.Ready;
+                _handles = new List<KeyValuePair<int, IDownloaderHandle>>();
+                _usedCnt = 0;
+                _res = null;
             }
 
             public override void Deconstruct()
             {
-                
+                if (_res != null)
+                    _DoDestroyRes(_res);
+                _res = null;
+                _handles?.Clear();
+                _url = null;
             }
 
             /// <summary>
@@ -216,7 +290,11 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public void AddCallBack(int token, IDownloaderHandle handle)
             {
-                
+                _handles.Add(new KeyValuePair<int, IDownloaderHandle>(token, handle));
+                _usedCnt++;
+                // A work already loaded answers the new caller at once.
+                if (status == WorkStatus.Loaded)
+                    InvokeAll();
             }
 
             /// <summary>
@@ -224,7 +302,9 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public void RemoveCallBack(int token)
             {
-                
+                _handles.RemoveAll(pair => pair.Key == token);
+                if (_handles.Count == 0 && status != WorkStatus.Loaded)
+                    status = WorkStatus.Cancel;
             }
 
             /// <summary>
@@ -232,12 +312,22 @@ namespace Client.BaseService.DownLoadSystem
             /// </summary>
             public void Destroy(int token)
             {
-                
+                var loaded = status == WorkStatus.Loaded;
+                RemoveCallBack(token);
+                if (--_usedCnt > 0)
+                    return;
+                status = WorkStatus.Cancel;
+                // A pending or loading work is dropped by the ticks and its result freed when it arrives.
+                if (!loaded)
+                    return;
+                // The pool takes the work back without Deconstruct, so the result is freed here.
+                Deconstruct();
+                Dispose();
             }
 
             public IEnumerator Load()
             {
-                return default;
+                return _DoLoad(_url, this);
             }
 
             /// <summary>
@@ -247,17 +337,30 @@ namespace Client.BaseService.DownLoadSystem
 
             public void OnProcess(float value)
             {
-                
+                foreach (var pair in _handles)
+                    pair.Value.OnProcess(value);
             }
 
             public void OnLoaded(Object obj)
             {
-                
+                _res = obj;
+                // Every caller left while it loaded: the result is freed at once.
+                if (status == WorkStatus.Cancel)
+                {
+                    Deconstruct();
+                    Dispose();
+                    return;
+                }
+                status = WorkStatus.Loaded;
             }
 
             public void InvokeAll()
             {
-                
+                // Each callback fires once; the list is copied, as a callback may cancel or load again.
+                var handles = _handles.ToArray();
+                _handles.Clear();
+                foreach (var pair in handles)
+                    pair.Value.OnLoaded(_res);
             }
 
             /// <summary>
@@ -271,11 +374,28 @@ namespace Client.BaseService.DownLoadSystem
         {
             protected override IEnumerator _DoLoad(string url, IDownloaderHandle handle)
             {
-                return default;
+                using (var request = UnityWebRequestTexture.GetTexture(url))
+                {
+                    var operation = request.SendWebRequest();
+                    while (!operation.isDone)
+                    {
+                        handle.OnProcess(request.downloadProgress);
+                        yield return null;
+                    }
+                    handle.OnProcess(1f);
+                    if (request.result == UnityWebRequest.Result.Success)
+                        handle.OnLoaded((request.downloadHandler as DownloadHandlerTexture)?.texture);
+                    else
+                    {
+                        Debug.LogWarning("DownloadManager: " + url + " " + request.error);
+                        handle.OnLoaded(null);
+                    }
+                }
             }
 
             protected override void _DoDestroyRes<Texture2D>(Texture2D obj)
             {
+                Object.Destroy(obj);
             }
         }
 
@@ -293,27 +413,27 @@ namespace Client.BaseService.DownLoadSystem
         /// </summary>
         public static void Init(MonoBehaviour behaviour, int downloadManager)
         {
-            
+            _downloadManager = new _DownloadManager(behaviour, downloadManager);
         }
 
         public static int LoadTexture(string url, IDownloaderHandle handle)
         {
-            return default;
+            return _downloadManager.LoadTexture(url, handle);
         }
 
         public static void Destroy(int token)
         {
-            
+            _downloadManager.Destroy(token);
         }
 
         public static void CancelLoad(int token)
         {
-            
+            _downloadManager.CancelLoad(token);
         }
 
         public static void Tick()
         {
-            
+            _downloadManager.Tick();
         }
     }
 }

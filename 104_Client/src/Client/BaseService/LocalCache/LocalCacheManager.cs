@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
-using Client.Cookie;
 using Cysharp.Threading.Tasks;
 using ECS;
-using ECS.Core;
 using ECS.Systems;
-using EventBusSystem;
-using Global;
 using IO;
-using Net.Core;
-using UIFrameworkModule;
 using UnityEngine;
-using SystemInfo = Global.SystemInfo;
 
 
 namespace Client.BaseService.LocalCache
@@ -408,6 +401,8 @@ namespace Client.BaseService.LocalCache
         {
             private LRUPool<TKey, T> _lruPool;
 
+            private int _capacity;
+
             protected string _directoryPath;
 
             /// <summary>
@@ -417,22 +412,23 @@ namespace Client.BaseService.LocalCache
             public int Init(int capacity, string directoryPath)
             {
                 if (_directoryPath == directoryPath)
-                    return _lruPool.GetCapacity();
+                    return _capacity;
 
                 this._directoryPath = directoryPath;
 
                 try
                 {
-                    _lruPool = new LRUPool<TKey, T>();
-                    if (!_lruPool.Init((uint)capacity, 10240))
+                    _lruPool = new LRUPool<TKey, T>(capacity);
+                    if (capacity <= 0)
                     {
                         _lruPool = null;
                         Debug.LogError("_localCacheManager no init");
                     }
                     else
                     {
+                        _capacity = capacity;
                         IteratorFiles();
-                        return _lruPool.GetCapacity();
+                        return _capacity;
                     }
                 }
                 catch (Exception e)
@@ -447,7 +443,6 @@ namespace Client.BaseService.LocalCache
             {
                 if (this._lruPool != null)
                 {
-                    this._lruPool.Clear();
                     var file_paths = DirectoryUtil.GetFilesPath(this._directoryPath);
                     foreach (var path in file_paths)
                     {
@@ -475,7 +470,7 @@ namespace Client.BaseService.LocalCache
             {
                 if (_lruPool != null && this._lruPool.Get(key,out var value))
                 {
-                    this._lruPool.Remove(key);
+                    this._lruPool.Del(key);
                     this._Delete(key, value);
                 }
             }
@@ -501,11 +496,12 @@ namespace Client.BaseService.LocalCache
                     if (ReferenceEquals(value, val))
                         return;
 
-                    this._lruPool.Remove(key);
+                    this._lruPool.Del(key);
                     this._Delete(key, value);
                 }
 
-                this._lruPool.Put(key, val);
+                // An entry the pool drops by capacity is released like a delete.
+                this._lruPool.Put(key, val, (k, v, dropped) => { if (dropped) this._Delete(k, v); });
 
                 if (val.IsUsing())
                     this.DealCache(val);
@@ -519,7 +515,7 @@ namespace Client.BaseService.LocalCache
             /// </summary>
             protected bool HaveCache(TKey key)
             {
-                return this._lruPool.Exist(key);
+                return this._lruPool.Have(key);
             }
 
             /// <summary>

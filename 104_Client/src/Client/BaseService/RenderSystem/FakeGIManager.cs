@@ -1,5 +1,6 @@
 using System.Collections.Generic;
-using RTpointLightDataInterface;
+using Il2Cpp;
+using static Il2Cpp.RTpointLightDataInterface;
 using UnityEngine;
 
 namespace Client.BaseService.RenderSystem

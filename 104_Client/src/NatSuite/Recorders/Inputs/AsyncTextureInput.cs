@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Unity.Collections.LowLevel.Unsafe;
 
 namespace NatSuite.Recorders.Inputs {
 
@@ -29,22 +30,13 @@ namespace NatSuite.Recorders.Inputs {
         /// <param name="texture">Texture to commit.</param>
         /// <param name="timestamp">Frame presentation timestamp in nanoseconds.</param>
         public void CommitFrame (Texture texture, Int64 timestamp) { 
-            // The readback completes on a later frame, so recorder.frame is read when the callback
-            // runs, while timestamp is captured at commit time.
+            // The readback completes on a later frame; timestamp is captured at commit time.
             AsyncGPUReadback.Request(texture, 0, req => {
-                var commandBuffer = CommandBufferPool.Get(nameof(TextureInput));
-                // The tuple is boxed behind a GCHandle so the native pushFramePtr event receives
-                // it as a single pointer on the render thread.
-                commandBuffer.IssuePluginEventAndData(
-                    recorder.pushFramePtr, 0, GCHandle.ToIntPtr(GCHandle.Alloc((req, recorder.frame, timestamp)))
-                );
-                // The buffer is executed at once, so it can go back to the pool on the next line.
-                Graphics.ExecuteCommandBuffer(commandBuffer);
-                CommandBufferPool.Release(commandBuffer);
+                unsafe { recorder.CommitFrame(NativeArrayUnsafeUtility.GetUnsafeReadOnlyPtr(req.GetData<byte>()), timestamp); }
             });
         }
 
-        (Int32, Int32) ITextureInput.frameSize => ((recorder as Recorder)?.frameSize).GetValueOrDefault();
+        (Int32, Int32) ITextureInput.frameSize => recorder.frameSize;
         #endregion
 
 

@@ -27,7 +27,7 @@ namespace NatSuite.Recorders.Inputs {
             var textureFormat = isLinear ? TextureFormat.BGRA32 : TextureFormat.ARGB32;
             // A recorder that is not a Recorder gets a 1x1 buffer, which the size check in
             // CommitFrame resizes on the first frame.
-            this.readbackBuffer = new Texture2D((recorder as Recorder)?.frameSize.width ?? 1, (recorder as Recorder)?.frameSize.height ?? 1, textureFormat, false, isLinear);
+            this.readbackBuffer = new Texture2D(recorder.frameSize.width, recorder.frameSize.height, textureFormat, false, isLinear);
         }
 
         /// <summary>
@@ -57,11 +57,10 @@ namespace NatSuite.Recorders.Inputs {
             // This is a view into readbackBuffer, not a copy. It is pushed synchronously below and
             // is overwritten by the next CommitFrame.
             var frameData = readbackBuffer.GetRawTextureData<byte>();
-            var call_ret = recorder.PushFrame((IntPtr) frameData.GetUnsafeReadOnlyPtr(), recorder.frame, timestamp);
-            Debug.Log($"CommitFrame callback finished {call_ret}");
+            recorder.CommitFrame(frameData.GetUnsafeReadOnlyPtr(), timestamp);
         } 
 
-        (Int32, Int32) ITextureInput.frameSize => ((recorder as Recorder)?.frameSize).GetValueOrDefault();
+        (Int32, Int32) ITextureInput.frameSize => recorder.frameSize;
         #endregion
 
 

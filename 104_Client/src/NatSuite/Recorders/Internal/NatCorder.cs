@@ -16,8 +16,7 @@ namespace NatSuite.Recorders.Internal
         /// </summary>
         public static void FrameSize(this IntPtr recorder, out int width, out int height)
         {
-            width = 0;
-            height = 0;
+            NatCorderNative.FrameSize(recorder, out width, out height);
         }
 
 
@@ -26,10 +25,12 @@ namespace NatSuite.Recorders.Internal
         /// </summary>
         public static unsafe void CommitFrame(this IntPtr recorder, void* pixelBuffer, long timestamp)
         {
+            NatCorderNative.CommitFrame(recorder, pixelBuffer, timestamp);
         }
 
         public static void FinishWriting(this IntPtr recorder, RecordingHandler handler, IntPtr context)
         {
+            NatCorderNative.FinishWriting(recorder, (ctx, path) => handler(ctx, path), context);
         }
 
         /// <summary>
@@ -41,8 +42,8 @@ namespace NatSuite.Recorders.Internal
         /// <summary>
         /// The native recorder handle comes back through the out parameter.
         /// </summary>
-        [DllImport(NatUtils.Assembly)]
-        public static extern void CreateMP4Recorder(string path, int width, int height, float frameRate, int sampleRate, int channelCount, int videoBitrate, int keyframeInterval, int audioBitRate, out IntPtr recorder);
+        public static void CreateMP4Recorder(string path, int width, int height, float frameRate, int sampleRate, int channelCount, int videoBitrate, int keyframeInterval, int audioBitRate, out IntPtr recorder)
+            => NatCorderNative.CreateMP4Recorder(path, width, height, frameRate, sampleRate, channelCount, videoBitrate, keyframeInterval, audioBitRate, out recorder);
 
 
         #endregion

@@ -16,6 +16,13 @@ namespace ScriptsRefactory.BaseService.Input
         void OnPerformed();
 
         void OnCanceled();
+
+        /// <summary>
+        /// Listeners of one event are called in ascending Priority.
+        /// </summary>
+        int Priority => 0;
+
+        void OnScreenTouch(bool touch) { }
     }
 
     public interface ILeftJoystick
@@ -27,6 +34,8 @@ namespace ScriptsRefactory.BaseService.Input
         void OnLeftJoystickPerformed(Vector2 vector2);
 
         void OnLeftJoystickCanceled();
+
+        int Priority => 0;
     }
 
     public interface IRightJoystick
@@ -34,5 +43,7 @@ namespace ScriptsRefactory.BaseService.Input
         void OnRightJoystickPerformed(Vector2 vector2);
 
         void OnRightJoystickCanceled();
+
+        int Priority => 0;
     }
 }

@@ -46,7 +46,7 @@ namespace ScriptsRefactory.BaseService.NatCorder
                 // one is made.
                 _cameraInput?.Dispose();
                 _cameraInput = null;
-                _recorder?.Dispose();
+                (_recorder as IDisposable)?.Dispose();
                 _recorder = null;
                 _videoPath = null;
                 // The camera is switched to a solid clear colour so that frames it does not fully
@@ -55,14 +55,7 @@ namespace ScriptsRefactory.BaseService.NatCorder
                 cam.ResetReplacementShader();
                 cam.backgroundColor = new  Color(15f / 255f, 4f / 255f, 4f / 255f, 10f / 255f);
 
-                var config = new VideoRecorderInternal.VideoFormatConfiguration()
-                {
-                    frameRate = (int)frameRate,
-                    maximumBitrate = (int)(8000 * 1000),
-                    keyframeInterval = 30,
-                    expectedBitrate = (int)(8000 * 1000)
-                };
-                _recorder = new MP4Recorder(videoWidth,videoHeight,config);
+                _recorder = new MP4Recorder(videoWidth,videoHeight,frameRate,videoBitRate:(int)(8000 * 1000),keyframeInterval:30);
                 _cameraInput = new CameraInput(_recorder,new RealtimeClock(),cam);
 
                 _isRecording = true;
@@ -100,18 +93,11 @@ namespace ScriptsRefactory.BaseService.NatCorder
 
                 _cameraInput?.Dispose();
                 _cameraInput = null;
-                _recorder?.Dispose();
+                (_recorder as IDisposable)?.Dispose();
                 _recorder = null;
                 _videoPath = null;
                 
-                var config = new VideoRecorderInternal.VideoFormatConfiguration()
-                {
-                    frameRate = (int)frameRate,
-                    maximumBitrate = (int)(8000 * 1000),
-                    keyframeInterval = 30,
-                    expectedBitrate = (int)(8000 * 1000)
-                };
-                _recorder = new MP4Recorder(videoWidth,videoHeight,config);
+                _recorder = new MP4Recorder(videoWidth,videoHeight,frameRate,videoBitRate:(int)(8000 * 1000),keyframeInterval:30);
                 // Every camera listed is set to the same clear colour before they are all fed into
                 // a single recorder.
                 for(var i = 0; i < cameras.Length; i++) 
@@ -170,7 +156,7 @@ namespace ScriptsRefactory.BaseService.NatCorder
             }
             _videoPath = await _recorder.FinishWriting();
 
-            _recorder?.Dispose();
+            (_recorder as IDisposable)?.Dispose();
             _recorder = null;
             callback?.Invoke(_videoPath, true);
 

@@ -14,7 +14,7 @@ namespace Il2CppSystem.Net.Http
         }
 
         /// <summary>The body this side sends or received.</summary>
-        public byte[] Bytes = Array.Empty<byte>();
+        public byte[] Bytes = System.Array.Empty<byte>();
 
         public Threading.Tasks.Task<string> ReadAsStringAsync() => Threading.Tasks.Task<string>.FromResult(System.Text.Encoding.UTF8.GetString(Bytes));
 

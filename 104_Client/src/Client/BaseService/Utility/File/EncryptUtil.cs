@@ -36,11 +36,16 @@ namespace Client.BaseService.Utility.File
         }
         
         /// <summary>
-        /// Always returns null, so callers such as ScreenCaptureUtil.Save would write null data.
+        /// AES-CBC with PKCS7 padding.
         /// </summary>
         public static byte[] EncryptBytes(byte[] bytes, byte[] key, byte[] iv)
         {
-            return null;
+            using (var aes = Aes.Create())
+            {
+                aes.Key = key;
+                aes.IV = iv;
+                return aes.EncryptCbc(bytes, iv, PaddingMode.PKCS7);
+            }
         }
         
         /// <summary>

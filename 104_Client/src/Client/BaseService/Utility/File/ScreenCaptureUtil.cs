@@ -15,9 +15,15 @@ namespace Client.BaseService.Utility.File
 
         public static int QUALITY = 640;
 
+        /// <summary>
+        /// The whole screen, scaled down to QUALITY pixels wide when it is wider.
+        /// </summary>
         public static Texture2D CaptureScreenshot()
         {
-            return null;
+            int w = Screen.width, h = Screen.height;
+            if (w > QUALITY)
+                Scale(ref w, QUALITY, ref h);
+            return CaptureScreenshot(new Rect(0, 0, Screen.width, Screen.height), w, h);
         }
 
         static void Scale(ref int x, int targetX, ref int y)
@@ -27,15 +33,40 @@ namespace Client.BaseService.Utility.File
             y = (int)(y * scale);
         }
 
+        /// <summary>
+        /// A new RGBA32 texture of w×h sampled from source (nearest pixel), one job row per target row.
+        /// </summary>
         public static Texture2D SaveTextureAndResize(Texture2D source, int w, int h)
         {
-            return null;
+            var target = new Texture2D(w, h, TextureFormat.RGBA32, false);
+            var job = new CalTextureJob
+            {
+                width = source.width, height = source.height, w = w, h = h,
+                source = new NativeArray<byte>(source.GetRawTextureData(), Allocator.TempJob),
+                target = new NativeArray<byte>(w * h * 4, Allocator.TempJob)
+            };
+            job.Schedule(h, 16).Complete();
+            target.LoadRawTextureData(job.target.ToArray());
+            target.Apply();
+            job.source.Dispose();
+            job.target.Dispose();
+            return target;
         }
 
+        /// <summary>
+        /// Reads screenRect from the screen into a texture of textureWidth×textureHeight.
+        /// </summary>
         public static Texture2D CaptureScreenshot(Rect screenRect, int textureWidth, int textureHeight)
         {
+            var screen = new Texture2D((int)screenRect.width, (int)screenRect.height, TextureFormat.RGBA32, false);
+            screen.ReadPixels(screenRect, 0, 0);
+            screen.Apply();
+            if (screen.width == textureWidth && screen.height == textureHeight)
+                return screen;
 
-            return null;
+            var texture = SaveTextureAndResize(screen, textureWidth, textureHeight);
+            Object.Destroy(screen);
+            return texture;
         }
 
         public static void SaveToLocalGallaryMediaStore(Texture2D texture2D, string fileName)
@@ -104,6 +135,14 @@ namespace Client.BaseService.Utility.File
             [NativeDisableParallelForRestriction] public NativeArray<byte> target;
             public void Execute(int ty)
             {
+                int sy = ty * height / h;
+                for (int tx = 0; tx < w; tx++)
+                {
+                    int s = (sy * width + tx * width / w) * 4;
+                    int t = (ty * w + tx) * 4;
+                    for (int k = 0; k < 4; k++)
+                        target[t + k] = source[s + k];
+                }
             }
         }
     }

@@ -131,6 +131,19 @@ namespace Unity.Collections.LowLevel.Unsafe
             m_length = 0;
         }
 
+        public Enumerator GetEnumerator() => new Enumerator { m_Ptr = Ptr, m_Length = m_length, m_Index = -1 };
+
+        public struct Enumerator
+        {
+            internal T* m_Ptr;
+            internal int m_Length;
+            internal int m_Index;
+
+            public T Current => m_Ptr[m_Index];
+
+            public bool MoveNext() => ++m_Index < m_Length;
+        }
+
         public void Dispose()
         {
             if (Ptr != null && Allocator > Allocator.None)

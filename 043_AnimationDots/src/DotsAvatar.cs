@@ -1,0 +1,9 @@
+namespace AnimationDots
+{
+    /// <summary>
+    /// One animated avatar kind: its meshes, materials, states and the instances drawn from it.
+    /// </summary>
+    public class DotsAvatar
+    {
+    }
+}

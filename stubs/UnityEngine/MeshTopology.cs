@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.MeshTopology (how Mesh.SetIndices reads its indices).
+namespace UnityEngine
+{
+    public enum MeshTopology
+    {
+        Triangles = 0,
+        Quads = 2,
+        Lines = 3,
+        LineStrip = 4,
+        Points = 5
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.QualitySettings: the project's colour space (linear, as the game's URP project sets it).
+namespace UnityEngine
+{
+    public static class QualitySettings
+    {
+        public static ColorSpace activeColorSpace { get; set; } = ColorSpace.Linear;
+
+        private static int s_QualityLevel;
+
+        public static int GetQualityLevel() => s_QualityLevel;
+        public static void SetQualityLevel(int index) => s_QualityLevel = index;
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.UI.ICanvasElement (an element the canvas rebuilds before drawing).
+namespace UnityEngine.UI
+{
+    public interface ICanvasElement
+    {
+        void Rebuild(CanvasUpdate executing);
+    }
+}

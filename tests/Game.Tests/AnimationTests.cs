@@ -1,0 +1,81 @@
+using System;
+using DraveNia.XDAnimation;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.Animations;
+using UnityEngine.Playables;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("EngineLoop")]
+    public class AnimationTests
+    {
+        // J23 (partial): the AnimXFX players of 096 are of another version and stay out; this checks
+        // 081's state and prefab asset wrappers on the IL2CPP host stand-in.
+        [Fact]
+        public void AnimXFXAssetWrappersResolve()
+        {
+            EngineLoop.Reset();
+
+            var state = new Il2CppDraveNia.AnimXFX.AnimXFXStateAsset();
+            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppDraveNia.AnimXFX.AnimXFXStateAsset>.NativeClassPtr);
+            state.m_StateName = "Attack01";
+            state.m_Duration = 1.25;
+
+            var prefab = new Il2CppDraveNia.AnimXFX.AnimXFXPrefabAsset(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppDraveNia.AnimXFX.AnimXFXPrefabAsset>.NativeClassPtr));
+            var states = new Il2CppSystem.Collections.Generic.List<Il2CppDraveNia.AnimXFX.AnimXFXStateAsset>();
+            states.Add(state);
+            prefab.m_AnimXfxAssets = states;
+
+            var read = prefab.m_AnimXfxAssets[0];
+            Assert.Equal("Attack01", read.m_StateName);
+            Assert.Equal(1.25, read.m_Duration);
+        }
+
+        // J24: XDLookAt builds its two-bone IK job on the animator; one evaluation bends the
+        // shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
+        [Fact]
+        public void LookAtIkBringsHandToTarget()
+        {
+            EngineLoop.Reset();
+
+            var rootGo = new GameObject("root");
+            Animator animator = rootGo.AddComponent<Animator>();
+            Transform shoulder = new GameObject("shoulder").transform;
+            shoulder.SetParent(rootGo.transform, false);
+            Transform elbow = new GameObject("elbow").transform;
+            elbow.SetParent(shoulder, false);
+            elbow.localPosition = new Vector3(0f, 1f, 0f);
+            Transform hand = new GameObject("hand").transform;
+            hand.SetParent(elbow, false);
+            hand.localPosition = new Vector3(0f, 1f, 0f);
+            Transform aimParent = new GameObject("aimParent").transform;
+            Transform aim = new GameObject("aim").transform;
+            aim.SetParent(aimParent, false);
+            aim.position = new Vector3(1f, 1f, -1f);
+
+            var lookGo = new GameObject("look");
+            lookGo.SetActive(false);
+            XDLookAt look = lookGo.AddComponent<XDLookAt>();
+            look.joint0 = rootGo.transform;
+            look.joint1 = shoulder;
+            look.joint2 = aimParent;
+            lookGo.SetActive(true);
+
+            var config = new LookAtConfig { targetRotationWeight = 0f, hintweight = 0f };
+            foreach (Transform joint in new[] { shoulder, elbow, hand })
+                config.maskJoints.Add(new MaskJointConfig { Joint = joint, BindPoseRotation = Quaternion.identity });
+            look.Init(config);
+
+            PlayableGraph graph = PlayableGraph.Create();
+            var playable = (AnimationScriptPlayable)look.GetPlayable(animator, ref graph);
+            look.IsEnable = true;
+            playable.Process(Time.deltaTime);
+
+            Vector3 goal = aim.position + Vector3.forward;
+            Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
+            Assert.Equal(1f, (elbow.position - shoulder.position).magnitude, 3);
+        }
+    }
+}

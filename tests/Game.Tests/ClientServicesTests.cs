@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using GF_Message.Event;
+using ScriptsRefactory.BaseService.Input;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("EngineLoop")]
+    public class ClientServicesTests
+    {
+        public class TouchListener : MonoBehaviour, IInput
+        {
+            public int priority;
+            public List<string> log;
+
+            public int Priority => priority;
+            public void OnPerformed() => log.Add(name + ":performed");
+            public void OnCanceled() => log.Add(name + ":canceled");
+            public void OnScreenTouch(bool touch) => log.Add(name + ":touch " + touch);
+        }
+
+        private static InputManager MakeInputManager()
+        {
+            var asset = ScriptableObject.CreateInstance<InputActionAsset>();
+            var player = asset.AddActionMap("Player");
+            player.AddAction("Move", expectedControlType: "Vector2").AddBinding("<Gamepad>/leftStick");
+            player.AddAction("TouchLook", expectedControlType: "Vector2").AddBinding("<Touchscreen>/delta");
+            player.AddAction("ThirdJoyStick", expectedControlType: "Vector2").AddBinding("<Gamepad>/rightStick");
+            player.AddAction("Jump", InputActionType.Button, expectedControlType: "Button").AddBinding("<Keyboard>/space");
+            asset.AddActionMap("UI");
+
+            var go = new GameObject("input");
+            go.SetActive(false);
+            var manager = go.AddComponent<InputManager>();
+            manager.inputActions = asset;
+            go.SetActive(true);
+            return manager;
+        }
+
+        // J08: a key, a stick and a screen touch fed through the Input System become game input events.
+        [Fact]
+        public void KeyStickAndTouchBecomeGameInputEvents()
+        {
+            EngineLoop.Reset();
+            var manager = MakeInputManager();
+            var feed = new InputTestFixture();
+
+            var jump = new List<(bool, float)>();
+            manager.RegisterInputListener(EventDefine.Jump, (bool press, float value) => jump.Add((press, value)));
+            feed.Press("<Keyboard>/space");
+            feed.Release("<Keyboard>/space");
+            Assert.Equal(new[] { (true, 1f), (false, 0f) }, jump);
+
+            var log = new List<string>();
+            var stickOwner = new GameObject("stick").AddComponent<TouchListener>();
+            stickOwner.log = log;
+            var stick = new List<(bool, Vector2)>();
+            manager.RegisterInputListener(EventDefine.Move, stickOwner);
+            manager.RegisterLeftJoystickListener(EventDefine.Move, (bool press, Vector2 v) => stick.Add((press, v)));
+            feed.Set("<Gamepad>/leftStick", new Vector2(0.5f, 0f));
+            feed.Set("<Gamepad>/leftStick", Vector2.zero);
+            Assert.Equal(new[] { (true, new Vector2(0.5f, 0f)), (false, Vector2.zero) }, stick);
+            Assert.Equal(new[] { "stick:performed", "stick:canceled" }, log);
+
+            log.Clear();
+            var late = new GameObject("late").AddComponent<TouchListener>();
+            var early = new GameObject("early").AddComponent<TouchListener>();
+            late.log = early.log = log;
+            late.priority = 2;
+            early.priority = 1;
+            manager.RegisterTouchScreenListener(EventDefine.ScreenTouch, late);
+            manager.RegisterTouchScreenListener(EventDefine.ScreenTouch, early);
+            manager.UpdateScreenTouchState(EventDefine.ScreenTouch, true);
+            Assert.Equal(new[] { "early:touch True", "late:touch True" }, log);
+        }
+
+        // Listeners that are disabled Behaviours are refused; a disabled action raises nothing.
+        [Fact]
+        public void DisabledListenersAndActionsGetNothing()
+        {
+            EngineLoop.Reset();
+            var manager = MakeInputManager();
+            var log = new List<string>();
+            var off = new GameObject("off").AddComponent<TouchListener>();
+            off.log = log;
+            off.enabled = false;
+            manager.RegisterTouchScreenListener(EventDefine.ScreenTouch, off);
+            manager.UpdateScreenTouchState(EventDefine.ScreenTouch, true);
+            Assert.Empty(log);
+
+            var jump = new List<bool>();
+            manager.RegisterInputListener(EventDefine.Jump, (bool press, float value) => jump.Add(press));
+            manager.inputActions.FindAction("Jump").Disable();
+            new InputTestFixture().Press("<Keyboard>/space");
+            Assert.Empty(jump);
+        }
+
+        private static RectTransform UiObject(string name, Vector2 size)
+        {
+            var go = new GameObject(name);
+            var rect = go.AddComponent<RectTransform>();
+            rect.sizeDelta = size;
+            return rect;
+        }
+
+        // J11: the widgets build their meshes when the canvas updates.
+        [Fact]
+        public void WidgetsBuildTheirMeshes()
+        {
+            EngineLoop.Reset();
+
+            var meshImage = UiObject("meshImage", new Vector2(100f, 100f)).gameObject.AddComponent<MeshImage>();
+            meshImage.mesh = new Mesh
+            {
+                vertices = new[] { new Vector3(0f, 0f, 0f), new Vector3(2f, 0f, 4f), new Vector3(0f, 0f, 4f) },
+                uv = new[] { new Vector2(0f, 0f), new Vector2(1f, 1f), new Vector2(0f, 1f) },
+                triangles = new[] { 0, 1, 2 },
+            };
+            meshImage.mesh.RecalculateBounds();
+            meshImage.SetVerticesDirty();
+
+            var quad = UiObject("gradient", new Vector2(200f, 100f)).gameObject;
+            quad.AddComponent<Image>();
+            var gradient = quad.AddComponent<XGradient>();
+            gradient.topColor = Color.red;
+            gradient.bottomColor = Color.blue;
+
+            var marks = UiObject("marks", new Vector2(100f, 20f)).gameObject.AddComponent<Client.UI.UIScaleMark>();
+            marks.RefreshUi("0.25,0.5");
+
+            Canvas.ForceUpdateCanvases();
+
+            Mesh built = meshImage.canvasRenderer.GetMesh();
+            Assert.Equal(new Vector3(2f, 4f, 0f), built.vertices[1]);
+            Assert.Equal(new[] { 0, 1, 2 }, built.triangles);
+
+            Color[] colors = quad.GetComponent<Image>().canvasRenderer.GetMesh().colors;
+            Assert.Equal(6, colors.Length);
+            Assert.Equal(Color.red, colors[1]);
+            Assert.Equal(Color.blue, colors[0]);
+
+            Mesh markMesh = marks.canvasRenderer.GetMesh();
+            Assert.Equal(new Vector3(-50f, 10f, 0f), markMesh.vertices[0]);
+            Assert.Equal(12, markMesh.triangles.Length);
+        }
+
+        // A click on a link of the text hands its id to the listeners; a click beside the links does nothing.
+        [Fact]
+        public void HyperlinkClickGivesTheLinkId()
+        {
+            EngineLoop.Reset();
+            var rect = UiObject("text", new Vector2(400f, 40f));
+            var text = rect.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            text.text = "Read <link=\"rules\">the rules</link> now";
+            var link = rect.gameObject.AddComponent<OpenHyperlink>();
+            var clicked = new List<string>();
+            link.onHyperlinkClicked += clicked.Add;
+
+            float charWidth = text.fontSize * 0.5f;
+            link.OnPointerClick(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(-200f + charWidth * 7.5f, 0f) });
+            link.OnPointerClick(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(-200f + charWidth * 0.5f, 0f) });
+            Assert.Equal(new[] { "rules" }, clicked);
+        }
+
+        // The background keeps the reference aspect: it fills the screen's width on a narrow screen and its height on a wide one.
+        [Fact]
+        public void AdapterFitsTheReferenceAspect()
+        {
+            EngineLoop.Reset();
+            int width = Screen.width, height = Screen.height;
+            try
+            {
+                Vector2 Fit(int w, int h)
+                {
+                    Screen.width = w;
+                    Screen.height = h;
+                    var go = new GameObject("adapter");
+                    go.SetActive(false);
+                    var adapter = go.AddComponent<Client.UI.UIAdapter>();
+                    adapter.BgRect = UiObject("bg", Vector2.zero);
+                    adapter.bg_img = UiObject("img", Vector2.zero).gameObject.AddComponent<Image>();
+                    go.SetActive(true);
+                    EngineLoop.Step();
+                    Assert.Equal(adapter.BgRect.sizeDelta, adapter.bg_img.rectTransform.sizeDelta);
+                    return adapter.BgRect.sizeDelta;
+                }
+
+                Vector2 narrow = Fit(1080, 1920);
+                Assert.Equal(1080f, narrow.x, 2);
+                Assert.Equal(607.5f, narrow.y, 2);
+                Vector2 wide = Fit(2400, 1080);
+                Assert.Equal(1920f, wide.x, 2);
+                Assert.Equal(1080f, wide.y, 2);
+            }
+            finally
+            {
+                Screen.width = width;
+                Screen.height = height;
+            }
+        }
+
+        // J13 (audio): a 3D audio source makes one emitter per point and posts its enter event.
+        [Fact]
+        public void AudioSource3DMakesEmittersAndPostsEvents()
+        {
+            EngineLoop.Reset();
+            AkSoundEngine.Reset();
+            Wwise.AkWwiseUtil.Emitters.Clear();
+
+            var door = new GameObject("Door");
+            var second = new GameObject("p1");
+            second.transform.position = new Vector3(3f, 0f, 0f);
+            var go = new GameObject("audio");
+            go.SetActive(false);
+            go.AddComponent<AudioSource>();
+            var source = go.AddComponent<AudioSource3D>();
+            source.points = new List<Transform> { door.transform, second.transform };
+            source.positions = new List<Vector3>();
+            source.forwards = new List<Vector3>();
+            source.ups = new List<Vector3>();
+            source.enterEventName = "Play_Door";
+            go.SetActive(true);
+
+            Assert.Equal(new Vector3(3f, 0f, 0f), source.GetPoints()[1]);
+            Transform generated = go.transform.Find("Object_Door_1");
+            Assert.NotNull(generated);
+            Assert.Same(door, Wwise.AkWwiseUtil.Emitters[generated.gameObject].reference);
+
+            source.EnterEvent();
+            source.ExitEvent();
+            Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Door") }, AkSoundEngine.PostedEvents);
+        }
+    }
+}
