@@ -8,5 +8,7 @@ namespace UnityEngine
         public AnimationClip() { }
 
         public AnimationClip(IntPtr pointer) : base(pointer) { }
+
+        public float length { get; set; }
     }
 }

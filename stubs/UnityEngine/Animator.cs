@@ -14,6 +14,12 @@ namespace UnityEngine
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public float speed { get; set; } = 1f;
+        public bool logWarnings { get; set; } = true;
+        public bool fireEvents { get; set; } = true;
+        public bool keepAnimatorControllerStateOnDisable { get; set; }
+        public AnimatorUpdateMode updateMode { get; set; }
+        public AnimatorCullingMode cullingMode { get; set; }
+        public bool animatePhysics { get; set; }
 
         public void SetBool(string name, bool value) => m_Parameters[name] = value;
         public bool GetBool(string name) => m_Parameters.TryGetValue(name, out var v) && v is bool b && b;
@@ -26,5 +32,22 @@ namespace UnityEngine
         public void Play(string stateName) { }
         public void Play(string stateName, int layer) { }
         public void Play(string stateName, int layer, float normalizedTime) { }
+
+        // A state is known when the controller holds a clip of that name.
+        public bool HasState(int layerIndex, int stateID)
+        {
+            var clips = runtimeAnimatorController != null ? runtimeAnimatorController.animationClips : null;
+            if (clips == null) return false;
+            foreach (var c in clips)
+                if (c != null && StringToHash(c.name) == stateID) return true;
+            return false;
+        }
+
+        public static int StringToHash(string name)
+        {
+            uint h = 2166136261;
+            foreach (char ch in name ?? "") h = (h ^ ch) * 16777619;
+            return (int)h;
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace UnityEngine
             Copy(source, dest);
         }
 
+        // The material's pass is not run: the pixels are copied.
+        public static void Blit(Texture source, RenderTexture dest, Material mat, int pass = -1)
+        {
+            Copy(source, dest);
+        }
+
         public static bool ConvertTexture(Texture src, Texture dst)
         {
             return Copy(src, dst);

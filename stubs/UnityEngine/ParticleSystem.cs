@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public class ParticleSystem : Component
+    public partial class ParticleSystem : Component
     {
         public ParticleSystem() { }
 
@@ -24,12 +24,17 @@ namespace UnityEngine
             public float constantMin;
             public float constantMax;
 
+            public float curveMultiplier;
+
             public MinMaxCurve(float constant)
             {
                 this.constant = constant;
                 constantMin = constant;
                 constantMax = constant;
+                curveMultiplier = constant;
             }
+
+            public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
         }
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public RuntimeAnimatorController() { }
 
         public RuntimeAnimatorController(IntPtr pointer) : base(pointer) { }
+
+        public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
     }
 }

@@ -77,5 +77,49 @@ namespace Game.Tests
             Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
             Assert.Equal(1f, (elbow.position - shoulder.position).magnitude, 3);
         }
+
+        // J24: XDTwoBoneIK's job bends root-mid-tip so the tip reaches its target; a mask joint
+        // weight of zero keeps that joint's animated pose.
+        [Fact]
+        public void TwoBoneIkReachesTargetWithJointWeights()
+        {
+            EngineLoop.Reset();
+
+            var rootGo = new GameObject("arm");
+            Animator animator = rootGo.AddComponent<Animator>();
+            Transform upper = new GameObject("upper").transform;
+            upper.SetParent(rootGo.transform, false);
+            Transform lower = new GameObject("lower").transform;
+            lower.SetParent(upper, false);
+            lower.localPosition = new Vector3(0f, 1f, 0f);
+            Transform wrist = new GameObject("wrist").transform;
+            wrist.SetParent(lower, false);
+            wrist.localPosition = new Vector3(0f, 1f, 0f);
+            Transform target = new GameObject("target").transform;
+            target.position = new Vector3(1.2f, 0.8f, 0f);
+
+            XDTwoBoneIK ik = rootGo.AddComponent<XDTwoBoneIK>();
+            ik.Root = upper;
+            ik.Mid = lower;
+            ik.Tip = wrist;
+            ik.Target = target;
+            ik.AttachTarget = target;
+            ik.Hint = new GameObject("hint").transform;
+            ik.Config = new TwoBoneIKConfig { maskweight = 1f, targetPositionWeight = 1f };
+            ik.MaskJoints = new[] { new MaskJointConfig { Joint = upper, weight = 1f }, new MaskJointConfig { Joint = lower, weight = 1f } };
+            ik.Init(animator);
+            PlayableGraph graph = PlayableGraph.Create();
+            var playable = (AnimationScriptPlayable)ik.GetPlayable(animator, ref graph);
+            playable.Process(Time.deltaTime);
+            Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
+
+            ik.MaskJoints[1].weight = 0f;
+            upper.localRotation = Quaternion.identity;
+            lower.localRotation = Quaternion.identity;
+            var masked = (AnimationScriptPlayable)ik.GetPlayable(animator, ref graph);
+            masked.Process(Time.deltaTime);
+            Assert.True(Quaternion.Angle(lower.localRotation, Quaternion.identity) < 0.01f);
+            Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) > 1f);
+        }
     }
 }

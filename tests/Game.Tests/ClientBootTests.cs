@@ -35,7 +35,7 @@ namespace Game.Tests
             startUp.Update_new();
         }
 
-        // J14: engine settings on a GameObject: GlobalConfigBehaviour fills GlobalConfig; SpecCubeRender turns off without a URP asset.
+        // J15: engine settings on a GameObject: GlobalConfigBehaviour fills GlobalConfig; SpecCubeRender turns off without a URP asset.
         [Fact]
         public void GlobalConfigAndSpecCubeRenderRunOnAGameObject()
         {
@@ -104,6 +104,24 @@ namespace Game.Tests
             cameraObject.transform.position = new Vector3(0f, 0f, 20f);
             EngineLoop.Run(2);
             Assert.Equal(new[] { true, false, false }, System.Array.ConvertAll(lod.lods, l => l.activeSelf));
+        }
+
+        // J15: BlurOptimized captures its camera's scene, downsampled, and gives none while disabled.
+        [Fact]
+        public void BlurOptimizedCapturesTheSceneDownsampled()
+        {
+            EngineLoop.Reset();
+            var go = new GameObject("UICamera");
+            go.AddComponent<Camera>();
+            var blur = go.AddComponent<Rendering.BlurOptimized>();
+            blur.downsample = 1;
+            blur.blurIterations = 2;
+            RenderTexture capture = Rendering.BlurOptimized.GetBlurSceneCapture();
+            Assert.Equal(Screen.width / 2, capture.width);
+            Assert.Equal(Screen.height / 2, capture.height);
+            Rendering.BlurOptimized.ReleaseCapture(capture);
+            blur.enabled = false;
+            Assert.Null(Rendering.BlurOptimized.GetBlurSceneCapture());
         }
 
         // J09: the texture cache stores and finds a picture, evicts by capacity, and finds it again from disk after a restart.
@@ -232,7 +250,7 @@ namespace Game.Tests
 {
     public class LRUPoolTests
     {
-        // J10 (the pool under the texture cache): stores, finds, and evicts the least recently used by capacity.
+        // J09 (the pool under the texture cache): stores, finds, and evicts the least recently used by capacity.
         [Fact]
         public void LRUPoolEvictsTheLeastRecentlyUsed()
         {

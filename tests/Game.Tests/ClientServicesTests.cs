@@ -148,6 +148,31 @@ namespace Game.Tests
             Assert.Equal(12, markMesh.triangles.Length);
         }
 
+        // A UV image with its four corner UVs draws the rect's quad and pushes the outline switch to its material on each rebuild.
+        [Fact]
+        public void UVImageOutlineFollowsItsSwitch()
+        {
+            EngineLoop.Reset();
+            var image = UiObject("uv", new Vector2(100f, 60f)).gameObject.AddComponent<UVImage>();
+            var mat = new Material(Shader.Find("UI/Default"));
+            mat.EnableKeyword("OUTLINE_OFF");
+            image.material = mat;
+            image.uvs = new Vector2[4];
+            image.uvs1 = new[] { new Vector2(0f, 0f), new Vector2(0f, 1f), new Vector2(1f, 1f), new Vector2(1f, 0f) };
+            image.EnableOutline = true;
+            image.OutlineWidth = 2f;
+            Canvas.ForceUpdateCanvases();
+
+            Assert.False(mat.IsKeywordEnabled("OUTLINE_OFF"));
+            Assert.Equal(2f, mat.GetFloat("_OutlineWidth"));
+            Assert.Equal(new Vector3(50f, 30f, 0f), image.canvasRenderer.GetMesh().vertices[2]);
+
+            image.EnableOutline = false;
+            image.SetVerticesDirty();
+            Canvas.ForceUpdateCanvases();
+            Assert.True(mat.IsKeywordEnabled("OUTLINE_OFF"));
+        }
+
         // A click on a link of the text hands its id to the listeners; a click beside the links does nothing.
         [Fact]
         public void HyperlinkClickGivesTheLinkId()

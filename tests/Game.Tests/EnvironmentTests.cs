@@ -1,19 +1,74 @@
 using System;
 using System.Collections.Generic;
 using MelsaRen.TreeInstanceBlock;
+using RENRELOR.Weather;
 using TalleNia;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J35 tree category toggles and J37 fish flocking (issue 14).</summary>
+    /// <summary>J35 tree category toggles, J36 weather and J37 fish flocking (issue 14).</summary>
     [Collection("EngineLoop")]
     public class EnvironmentTests : IDisposable
     {
         public EnvironmentTests() => EngineLoop.Reset();
 
         public void Dispose() => EngineLoop.Reset();
+
+        private static WeatherProfile Profile(WeatherOverrideObject overrides, Color fogColor, float fogDensity)
+        {
+            var profile = ScriptableObject.CreateInstance<WeatherProfile>();
+            profile.overrideObject = overrides;
+            profile.profilePropertyList.Add(new WeatherProfileProperty { outputType = WeatherOutputType.Color, colorPropertyType = WeatherOutputColorType.ColorField, colorField = fogColor });
+            profile.profilePropertyList.Add(new WeatherProfileProperty { outputType = WeatherOutputType.Float, floatPropertyType = WeatherOutputFloatType.Slider, slider = fogDensity });
+            return profile;
+        }
+
+        [Fact]
+        public void WeatherControllerAppliesAProfileAndBlendsToTheNext()
+        {
+            var uniforms = ScriptableObject.CreateInstance<ShaderUniformsConfig>();
+            uniforms.shaderUniforms.Add(new ShaderUniformsConfig.ShaderUniform { propertyName = "_FogColor", type = WeatherPropertyMixingType.Color });
+            uniforms.shaderUniforms.Add(new ShaderUniformsConfig.ShaderUniform { propertyName = "_FogDensity", type = WeatherPropertyMixingType.Float });
+            var overrides = ScriptableObject.CreateInstance<WeatherOverrideObject>();
+            overrides.customPropertyList.Add(new WeatherCustomProperty { outputType = WeatherOutputType.Color, shaderUniformIndex = 0 });
+            overrides.customPropertyList.Add(new WeatherCustomProperty { outputType = WeatherOutputType.Float, shaderUniformIndex = 1 });
+            WeatherProfile sunny = Profile(overrides, Color.white, 0.1f);
+            WeatherProfile rainy = Profile(overrides, Color.black, 0.9f);
+            var switchCurve = ScriptableObject.CreateInstance<WeatherPropertyCurve>();
+            switchCurve.overrideObject = overrides;
+
+            var todGo = new GameObject("tod");
+            todGo.SetActive(false);
+            todGo.AddComponent<Light>();
+            var tod = todGo.AddComponent<TimeOfDay>();
+            tod.m_SunTransform = new GameObject("sun").transform;
+            tod.shaderUniformsConfig = uniforms;
+            tod.rotateSkyMesh = new Transform[0];
+            todGo.SetActive(true);
+
+            var controller = new GameObject("weather").AddComponent<XDWeatherControllerNew>();
+            controller.timeOfDay = tod;
+            controller.curWeather = sunny;
+
+            EngineLoop.Run(40);
+            Assert.Equal(1f, Shader.GetGlobalVector("_FogColor").x, 3);
+            Assert.Equal(0.1f, Shader.GetGlobalFloat("_FogDensity"), 3);
+
+            // Halfway through the switch the globals are the even blend of the two profiles.
+            controller.SetWeather(rainy, 10f, switchCurve);
+            controller.SetTimeNormalize(0.5f);
+            EngineLoop.Run(40);
+            Assert.Equal(0.5f, Shader.GetGlobalVector("_FogColor").x, 3);
+            Assert.Equal(0.5f, Shader.GetGlobalFloat("_FogDensity"), 3);
+
+            controller.SetTimeNormalize(1f);
+            EngineLoop.Run(40);
+            Assert.Same(rainy, controller.curWeather);
+            Assert.Equal(0f, Shader.GetGlobalVector("_FogColor").x, 3);
+            Assert.Equal(0.9f, Shader.GetGlobalFloat("_FogDensity"), 3);
+        }
 
         private class SplineController : MonoBehaviour
         {

@@ -58,7 +58,7 @@ namespace Game.Tests
         }
 
         // J30: the pool spawns from its factory only when every item is in use, and a released
-        // item is handed out again.
+        // item is handed out again; the outline material pool shares one material per key.
         [Fact]
         public void ObjectPoolSpawnsAndRecycles()
         {
@@ -77,6 +77,20 @@ namespace Game.Tests
             Assert.Same(b, pool.GetItem());
             Assert.Equal(3, made);
             Assert.NotSame(a, c);
+
+            // Outline materials are shared per width and colour and counted by reference.
+            var materials = new DraveNia.MaterialPool();
+            Material red2 = materials.GetMaterial(2, Color.red);
+            Assert.Same(red2, materials.GetMaterial(2, Color.red));
+            Assert.NotSame(red2, materials.GetMaterial(1, Color.red));
+            Assert.Equal(Color.red, red2.GetColor("_OutlineColor"));
+            materials.RemoveMaterial(2, Color.red);
+            Assert.Same(red2, materials.GetMaterial(2, Color.red));
+            materials.RemoveMaterial(2, Color.red);
+            materials.RemoveMaterial(2, Color.red);
+            Assert.NotSame(red2, materials.GetMaterial(2, Color.red));
+
+            Assert.Equal("pool fx: 3/3", DraveNia.Core.Utils.BuildFormatString("pool {0}: {1}/{2}", "fx", pool.CountUsedItems, pool.Count));
         }
     }
 }

@@ -2,12 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppMonoGameAutoGen.DelegateImport_UnityEngine_Video;
 using Il2CppMonoGameAutoGen.ICallDelegates;
 using MonoGame;
+using MonoGame.Core;
+using MonoGame.ScriptFramework;
 using MonoGameAutoGen.Bridge;
 using RENRELOR.DaltaBex.XMonoRuntime;
 using UnityEngine;
@@ -113,6 +116,62 @@ namespace Game.Tests
             Assert.Equal(native.Pointer, Wrapper_EventHandler._globalDelegate.Pointer);
             Wrapper_EventHandler._globalDelegate = null;
             Assert.Null(Wrapper_EventHandler._globalDelegate);
+        }
+
+        // J17: the script side looks its objects up by handle after the table has dropped a collected one.
+        [Fact]
+        public void WeakTableFindsEveryLiveHandleAfterACollectedOneIsScannedOut()
+        {
+            var table = new WeakTable(_ => { }, _ => { });
+            var items = new object[5];
+            var handles = new GCHandle[5];
+            for (int i = 0; i < 5; i++)
+            {
+                items[i] = new object();
+                handles[i] = GCHandle.Alloc(items[i], GCHandleType.Weak);
+                table.Add((ulong)(i + 1), handles[i]);
+            }
+            handles[1].Target = null;
+            table.GCScan(10);
+
+            Assert.Null(table.GetItem(2));
+            foreach (int i in new[] { 0, 2, 3, 4 })
+                Assert.Same(items[i], table.GetItem((ulong)(i + 1)));
+            foreach (var h in handles) h.Free();
+        }
+
+        // J17: SetLODs with renderers enabled leaves levels without renderers alone; disabled, it clears empty ones.
+        [Fact]
+        public void LODExportsSetLODsAppliesHeightsAndClearsEmptyRenderersOnlyWhenDisabled()
+        {
+            EngineLoop.Reset();
+            var group = new GameObject("lod").AddComponent<LODGroup>();
+            group.SetLODs(new[] { new LOD(0.5f, null), new LOD(0.1f, new Renderer[0]) });
+
+            LODExports.SetLODs(group, new[] { 0.6f, 0.2f }, new[] { 0.1f, 0.3f }, true);
+            LOD[] lods = group.GetLODs();
+            Assert.Equal(0.6f, lods[0].screenRelativeTransitionHeight);
+            Assert.Equal(0.3f, lods[1].fadeTransitionWidth);
+            Assert.NotNull(lods[1].renderers);
+
+            LODExports.SetLODs(group, new[] { 0.6f, 0.2f }, new[] { 0.1f, 0.3f }, false);
+            Assert.Null(group.GetLODs()[1].renderers);
+            EngineLoop.Reset();
+        }
+
+        // J17: a lighting value from the script side is applied once; the same value again is reported as already set.
+        [Fact]
+        public void RenderExportAppliesAnEnvironmentValueOnlyWhenItChanges()
+        {
+            var color = new Color(0.2f, 0.4f, 0.6f, 1f);
+            Assert.False(RenderExport.SetEnvironmentParams("ambientSkyColor", color, false));
+            Assert.Equal(color, RenderSettings.ambientSkyColor);
+            RenderSettings.ambientSkyColor = Color.black;
+            Assert.True(RenderExport.SetEnvironmentParams("ambientSkyColor", color, false));
+            Assert.Equal(Color.black, RenderSettings.ambientSkyColor);
+            Assert.False(RenderExport.SetEnvironmentParams("unknown", color, false));
+            EnvironmentDataManager.Instance.ambientSkyColor = default;
+            RenderSettings.ambientSkyColor = default;
         }
     }
 }

@@ -1,6 +1,11 @@
 using RENRELOR.DaltaBex.XMonoRuntime;
 using UnityEngine;
 using MonoGameAutoGen.ICallExports_UnityEngine;
+using MonoGameAutoGen.ICallExports_Global;
+using MonoGameAutoGen.ICallExports_MonoGame_ScriptFramework;
+using MonoGameAutoGen.ICallExports_RENRAZO_Physics;
+using MonoGameAutoGen.ICallExports_SceneLoader;
+using MonoGameAutoGen.ICallExports_UnityEngine_InputSystem_UI;
 
 namespace MonoGame
 {
@@ -16,6 +21,22 @@ namespace MonoGame
 			CustomYieldInstructionICallExport.Register(host, assemblyName);
 			DebugICallExport.Register(host, assemblyName);
 			GUILayoutICallExport.Register(host, assemblyName);
+			CoroutineICallExport.Register(host, assemblyName);
+			WeakPrefabICallExport.Register(host, assemblyName);
+			XDAPerformanceMgrICallExport.Register(host, assemblyName);
+			XDProfilingWrapperICallExport.Register(host, assemblyName);
+			XDWeatherController_ProfileICallExport.Register(host, assemblyName);
+			MonoObjectStatisticICallExport.Register(host, assemblyName);
+			NativeArrayExportsICallExport.Register(host, assemblyName);
+			Physics2DExtensionICallExport.Register(host, assemblyName);
+			PointerClickEventListenerICallExport.Register(host, assemblyName);
+			PointerDownEventDispatcherICallExport.Register(host, assemblyName);
+			PointerEnterEventListenerICallExport.Register(host, assemblyName);
+			PointerExitEventListenerICallExport.Register(host, assemblyName);
+			PointerUpEventDispatcherICallExport.Register(host, assemblyName);
+			XDColliderICallExport.Register(host, assemblyName);
+			LayerLoaderBaseICallExport.Register(host, assemblyName);
+			InputSystemUIInputModuleICallExport.Register(host, assemblyName);
 		}
 	}
 }

@@ -22,12 +22,12 @@ namespace DraveNia
         /// </summary>
         public override bool Equals(object o)
         {
-            return false;
+            return o is OutlineMaterial other && other.outlineWidth == outlineWidth && other.outlineColor == outlineColor;
         }
 
         public override int GetHashCode()
         {
-            return default;
+            return outlineWidth * 31 ^ outlineColor.GetHashCode();
         }
     }
 
@@ -41,33 +41,56 @@ namespace DraveNia
 
         public MaterialPool()
         {
+            _shader = Shader.Find("UI/Default");
         }
 
         protected override void OnCreateItem(OutlineMaterial poolObject)
         {
+            poolObject.material = null;
         }
 
         private Material CreateMaterial(int width, Color color)
         {
-            return null;
+            Material material = new Material(_shader);
+            material.SetColor("_OutlineColor", color);
+            material.SetInt("_OutlineWidth", width);
+            return material;
         }
 
+        /// <summary>
+        /// One shared material per width and colour; each call adds a reference to it.
+        /// </summary>
         public Material GetMaterial(int width, Color color)
         {
-            return null;
+            OutlineMaterial item = GetItem(x => x.material != null && x.outlineWidth == width && x.outlineColor == color);
+            if (item.material == null)
+            {
+                item.outlineWidth = width;
+                item.outlineColor = color;
+                item.material = CreateMaterial(width, color);
+            }
+            return item.material;
         }
 
         public Material ChangeMaterial(int oldWidth, Color oldColor, int newWidth, Color newColor)
         {
-            return null;
+            RemoveMaterial(oldWidth, oldColor);
+            return GetMaterial(newWidth, newColor);
         }
 
+        /// <summary>
+        /// Drops one reference; the material is destroyed with its last one.
+        /// </summary>
         public void RemoveMaterial(int width, Color color)
         {
+            RecycleItem(x => x.material != null && x.outlineWidth == width && x.outlineColor == color);
         }
 
         protected override void OnDestroyItem(OutlineMaterial poolObject)
         {
+            if (poolObject.material != null)
+                Object.Destroy(poolObject.material);
+            poolObject.material = null;
         }
     }
 }

@@ -72,7 +72,7 @@ public class AVATAR_BLENDSHAPE_TEST : MonoBehaviour
         // Throws before the argument block is built if this wrapper has no native object behind
         // it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        Il2CppException exc;
+        IntPtr exc;
         // One stack slot holds the single argument. The native call reads its arguments as an
         // array of pointers, and a null list is passed as a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[1];
@@ -92,7 +92,7 @@ public class AVATAR_BLENDSHAPE_TEST : MonoBehaviour
         // Fails fast with a managed exception if the native object is gone, instead of invoking on
         // a zero receiver.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        Il2CppException exc;
+        IntPtr exc;
         // No parameters, so the argument block is a null pointer.
         IntPtr* ptr = null;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -104,7 +104,7 @@ public class AVATAR_BLENDSHAPE_TEST : MonoBehaviour
     public unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        Il2CppException exc;
+        IntPtr exc;
         // No parameters. Calling this directly runs the native destroy handler outside the
         // engine's own lifecycle callback.
         IntPtr* ptr = null;
@@ -473,7 +473,7 @@ public class AVATAR_BLENDSHAPE_TEST : MonoBehaviour
     public unsafe AVATAR_BLENDSHAPE_TEST()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AVATAR_BLENDSHAPE_TEST>.NativeClassPtr))
     {
-        Il2CppException exc;
+        IntPtr exc;
         IntPtr* ptr = null;
         // Runs the native parameterless constructor on the freshly allocated object.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -59,8 +59,8 @@ namespace Il2CppMelsaRen
             {
                 // The field offset is read from the runtime each call, so the address follows the
                 // native layout instead of a fixed number.
-                var field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_fakeCam));
-                var obj = *(IntPtr*)field;
+                var @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_fakeCam));
+                var obj = *(IntPtr*)@field;
                 // A zero pointer maps to null; otherwise the object pool supplies the managed
                 // wrapper for the native object.
                 return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(obj);
@@ -82,8 +82,8 @@ namespace Il2CppMelsaRen
         {
             get
             {
-                var field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_debugAssetList));
-                var obj = *(IntPtr*)field;
+                var @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_debugAssetList));
+                var obj = *(IntPtr*)@field;
                 return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.XDGrassAsset>>(obj);
             }
             
@@ -100,8 +100,8 @@ namespace Il2CppMelsaRen
         {
             get
             {
-                var field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_typeIndices));
-                var obj = *(IntPtr*)field;
+                var @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GrassDebug.NativeFieldInfoPtr_typeIndices));
+                var obj = *(IntPtr*)@field;
                 return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(obj);
             }
             

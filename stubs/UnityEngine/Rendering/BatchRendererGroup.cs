@@ -29,6 +29,11 @@ namespace UnityEngine.Rendering
             m_Culling = cullingCallback;
         }
 
+        public BatchRendererGroup(OnPerformCulling cullingCallback)
+        {
+            m_Culling = cullingCallback;
+        }
+
         public int GetNumBatches() => m_Batches.Count;
 
         public int AddBatch(Mesh mesh, int subMeshIndex, Material material, int layer, ShadowCastingMode castShadows, bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps, GameObject associatedSceneObject)

@@ -10,6 +10,10 @@ namespace Il2CppDraveNia.XDAnimation;
 
 public class XDMaskAimMixer : MonoBehaviour
 {
+	public XDMaskAimMixer() { }
+
+	public XDMaskAimMixer(System.IntPtr pointer) : base(pointer) { }
+
 	public MaskAimConfig Config;
 
 	public Il2CppReferenceArray<MaskJointConfig> MaskJoints;

@@ -4,18 +4,9 @@ using AOT;
 using MonoGame.Core;
 using MonoGameAutoGen;
 using MonoGameAutoGen.ICallExports_SceneLoader;
-using MonoGameAutoGen.IL2;
-using MonoGameAutoGen.Scripts.I18n;
-using MonoGameAutoGen.Scripts.I18n.Components;
-using MonoGameAutoGen.Scripts.I18n.Data;
-using MonoGameAutoGen.Scripts.RefactorCore;
-using MonoGameAutoGen.Scripts.RefactorCore.AppLoaders;
-using MonoGameAutoGen.Scripts.Shared;
-using MonoGameAutoGen.ThirdParty;
 using MonoShared;
 using UnityEngine;
 using UnityEngine.Profiling;
-using Unity2Mono;
 using Object = UnityEngine.Object;
 using RENRELOR.DaltaBex.XMonoRuntime;
 namespace MonoGameAutoGen.ICallExports_SceneLoader

@@ -4,7 +4,6 @@
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using MonoGame.Core;
-using MonoGame.Shared.MonoNative;
 
 namespace MonoGameAutoGen.ICallExports_UnityEngine_InputSystem_UI
 {

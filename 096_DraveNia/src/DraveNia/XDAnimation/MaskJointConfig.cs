@@ -15,5 +15,10 @@ namespace DraveNia.XDAnimation
 		/// Local rotation each joint is blended toward.
 		/// </summary>
 		public Quaternion BindPoseRotation;
+
+		/// <summary>
+		/// Share of the IK pose XDTwoBoneIK gives this joint (the rest stays animated).
+		/// </summary>
+		public float weight = 1f;
 	}
 }

@@ -150,7 +150,7 @@ namespace DraveNia.XDAnimation
                 return;
             }
 
-            if (playable.IsValid() && playable.IsPlaying())
+            if (playable.IsValid() && playable.GetPlayState() == PlayState.Playing)
             {
                 // Targets are refreshed every frame; each change is written back because job data
                 // is copied by value.

@@ -35,20 +35,19 @@ namespace MelsaRen.BezierRoad
                 p3 *   3f * t * t;
         }
         /// <summary>
-        /// Polyline approximation of arc length. The step is t/sampleCount but the loop always runs
-        /// to t=1, so a t below 1 takes more, smaller steps over the whole curve rather than
-        /// measuring a shorter part.
+        /// Polyline approximation of the arc length from 0 to t, in sampleCount steps.
         /// </summary>
         public static float CalculateLength(Vector3 p0, Vector3 p1, Vector3 p2, Vector3 p3, float t, int sampleCount = 100)
         {
             float step = t / sampleCount;
+            float end = t;
             //求第一个点
             Vector3 prePoint = CalculatePoint(p0, p1, p2, p3, 0);
             Vector3 nowPoint;
             float dist = 0;
-            // The 1.00001 bound absorbs float drift in the repeated additions so the sample at t=1
-            // is still taken, e.g. 100 steps of 0.01.
-            for (t = step; t <= 1.00001f; t += step)
+            // The small margin absorbs float drift in the repeated additions so the sample at t is
+            // still taken, e.g. 100 steps of 0.01.
+            for (t = step; t <= end + 0.00001f; t += step)
             {
                 nowPoint = CalculatePoint(p0, p1, p2, p3, t);
                 dist += (nowPoint - prePoint).magnitude;

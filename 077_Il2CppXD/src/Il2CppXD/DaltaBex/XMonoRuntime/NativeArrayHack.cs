@@ -30,13 +30,13 @@ public sealed class NativeArrayHack : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Unity.Collections.NativeArray<byte>.ReadOnly _readOnly
+	public unsafe global::Unity.Collections.NativeArray<byte>.ReadOnly _readOnly
 	{
 		get
 		{
 			// The field is copied out of this object by boxing its bytes into a new object, so
 			// changes to the result do not write back here.
-			return new Unity.Collections.NativeArray<byte>.ReadOnly(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>.ReadOnly>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__readOnly))));
+			return new global::Unity.Collections.NativeArray<byte>.ReadOnly(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeArray<byte>.ReadOnly>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__readOnly))));
 		}
 	}
 
@@ -73,7 +73,7 @@ public sealed class NativeArrayHack : Il2CppSystem.ValueType
 
 	[CallerCount(16)]
 	[CachedScanResults(RefRangeStart = 781596, RefRangeEnd = 781612, XrefRangeStart = 781596, XrefRangeEnd = 781612, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe NativeArrayHack(Unity.Collections.NativeArray<byte>.ReadOnly readOnly)
+	public unsafe NativeArrayHack(global::Unity.Collections.NativeArray<byte>.ReadOnly readOnly)
 		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeArrayHack>.NativeClassPtr))
 	{
 		nint exc = default(nint);

@@ -68,7 +68,7 @@ namespace Plugins.TA_Plugins.Playable
                         _ints[propName] = matexp.materialValueI; 
                         break;
 
-                    case PlayableMaterialBehaviourEnum.Vector:
+                    case PlayableMaterialBehaviourEnum.Vector4:
                         _vecs[propName] = matexp.materialValueV; 
                         break;
                     default:
