@@ -12,7 +12,7 @@ namespace AnimationDots
 {
     /// <summary>
     /// The explicit offsets assume each UnsafeList takes 32 bytes (8 to 40, and 40 to 72), giving
-    /// 88 bytes in total. Any field added or resized needs the offsets updated.
+    /// 96 bytes in total. Any field added or resized needs the offsets updated.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct AnimationClip : System.IDisposable

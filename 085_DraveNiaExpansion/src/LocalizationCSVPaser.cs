@@ -85,7 +85,7 @@ namespace DraveNia.Expansion
 			if (lines.Length == 0)
 				return;
 			Dictionary<string, int> titles = GetTitleIndexes(lines[0]);
-			string language = languageIndex >= 0 && languageIndex < LocalizationManager.supportedLanguages.Length ? LocalizationManager.supportedLanguages[languageIndex] : null;
+			string language = languageIndex >= 0 && LocalizationManager.supportedLanguages != null && languageIndex < LocalizationManager.supportedLanguages.Length ? LocalizationManager.supportedLanguages[languageIndex] : null;
 			int column = language != null && titles.TryGetValue(language, out int c) ? c : fallbackColumn;
 			for (int i = 1; i < lines.Length; i++)
 			{
@@ -109,7 +109,7 @@ namespace DraveNia.Expansion
 			if (lines.Length == 0)
 				return dialogues;
 			Dictionary<string, int> titles = GetTitleIndexes(lines[0]);
-			string language = languageIndex >= 0 && languageIndex < LocalizationManager.supportedLanguages.Length ? LocalizationManager.supportedLanguages[languageIndex] : null;
+			string language = languageIndex >= 0 && LocalizationManager.supportedLanguages != null && languageIndex < LocalizationManager.supportedLanguages.Length ? LocalizationManager.supportedLanguages[languageIndex] : null;
 			int column = language != null && titles.TryGetValue(language, out int c) ? c : 1;
 			for (int i = 1; i < lines.Length; i++)
 			{
@@ -121,27 +121,23 @@ namespace DraveNia.Expansion
 		}
 
 		/// <summary>
-		/// One row per language index: the Font and TMPFont columns name its fonts.
+		/// After the title line, one row per language: its index, its font, its TMP font (the
+		/// columns of the two tables the manager keeps).
 		/// </summary>
 		public static void DeserializeFontTable(string text, ref Dictionary<int, string> fontTable, ref Dictionary<int, string> tmpFontTable)
 		{
 			fontTable = fontTable ?? new Dictionary<int, string>();
 			tmpFontTable = tmpFontTable ?? new Dictionary<int, string>();
 			string[] lines = Lines(text);
-			if (lines.Length == 0)
-				return;
-			Dictionary<string, int> titles = GetTitleIndexes(lines[0]);
-			if (!titles.TryGetValue("Language", out int languageColumn))
-				languageColumn = 0;
 			for (int i = 1; i < lines.Length; i++)
 			{
 				string[] fields = ParseCSVLine(lines[i]);
-				if (fields.Length <= languageColumn || !int.TryParse(fields[languageColumn], out int language))
+				if (!int.TryParse(fields[0], out int language))
 					continue;
-				if (titles.TryGetValue("Font", out int f) && f < fields.Length && fields[f].Length > 0)
-					fontTable[language] = fields[f];
-				if (titles.TryGetValue("TMPFont", out int t) && t < fields.Length && fields[t].Length > 0)
-					tmpFontTable[language] = fields[t];
+				if (fields.Length > 1 && fields[1].Length > 0)
+					fontTable[language] = fields[1];
+				if (fields.Length > 2 && fields[2].Length > 0)
+					tmpFontTable[language] = fields[2];
 			}
 		}
 	}

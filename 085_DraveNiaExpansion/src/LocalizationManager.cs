@@ -38,12 +38,8 @@ namespace DraveNia.Expansion
 		private LocalizationDb _designTableDb;
 		private Font _currentFont;
 		private TMP_FontAsset _currentTMPFont;
-		/// <summary>
-		/// Language index to the language's name, as the CSV column titles and the system language
-		/// names give it.
-		/// </summary>
-		public static string[] supportedLanguages = { "ChineseSimplified", "English", "ChineseTraditional", "Japanese", "Korean", "Thai" };
-		public static string[] exceptionFonts = new string[0];
+		public static string[] supportedLanguages;
+		public static string[] exceptionFonts;
 		/// <summary>
 		/// The single-value m_ fields below sit beside this per-language table and are read and
 		/// written separately through the public properties.
@@ -66,11 +62,34 @@ namespace DraveNia.Expansion
 		}
 
 		/// <summary>
-		/// Tables are read from this folder: Text.csv (or Text.db when usingDB), Dialogue.csv,
-		/// Font.csv.
+		/// The run's localization settings, name=value lines; the code gives none of these names, so
+		/// the run provides them: languages (the language names in index order, comma-separated,
+		/// used when supportedLanguages is not set), text, dialogue, font (CSV tables beside the
+		/// settings file), textDb, dialogueDb, textDbTable, dialogueDbTable (SQLite when usingDB),
+		/// languagePref (the PlayerPrefs key of the chosen language).
 		/// </summary>
-		public static string tableFolder = "Localization";
-		const string LanguageKeyPref = "LocalizationLanguageKey";
+		public static string settingsPath;
+		static Dictionary<string, string> _settings = new Dictionary<string, string>();
+
+		static void LoadSettings()
+		{
+			_settings.Clear();
+			if (string.IsNullOrEmpty(settingsPath) || !System.IO.File.Exists(settingsPath))
+				return;
+			foreach (string line in System.IO.File.ReadAllLines(settingsPath))
+			{
+				int eq = line.IndexOf('=');
+				if (eq > 0)
+					_settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+			}
+			if (supportedLanguages == null && _settings.TryGetValue("languages", out string languages))
+				supportedLanguages = Array.ConvertAll(languages.Split(','), l => l.Trim());
+		}
+
+		static string Setting(string name)
+		{
+			return _settings.TryGetValue(name, out string value) && value.Length > 0 ? value : null;
+		}
 
 		public static LocalizationManager Instance
 		{
@@ -94,25 +113,14 @@ namespace DraveNia.Expansion
 		}
 
 		/// <summary>
-		/// The id a text key is stored under: the registered hash function, or a fixed string hash.
+		/// The id a text key is stored under, by the registered hash function; none without one.
 		/// </summary>
 		public static bool LocalizedHash(string str, out int hash)
 		{
 			hash = 0;
-			if (string.IsNullOrEmpty(str))
+			if (string.IsNullOrEmpty(str) || _hashDelegate == null)
 				return false;
-			if (_hashDelegate != null)
-			{
-				hash = _hashDelegate(str);
-				return true;
-			}
-			unchecked
-			{
-				int h = 5381;
-				foreach (char c in str)
-					h = h * 33 ^ c;
-				hash = h;
-			}
+			hash = _hashDelegate(str);
 			return true;
 		}
 
@@ -133,10 +141,12 @@ namespace DraveNia.Expansion
 		{
 			if (_inited)
 				return;
+			LoadSettings();
 			LoadDefaultLanguageTable();
 			LoadFontTable();
 			InitMarksCheck();
-			_languageKey = PlayerPrefs.GetInt(LanguageKeyPref, GetLocalizedLanguageIndex());
+			string pref = Setting("languagePref");
+			_languageKey = pref != null ? PlayerPrefs.GetInt(pref, GetLocalizedLanguageIndex()) : GetLocalizedLanguageIndex();
 			LoadSpecificLanguage(_languageKey);
 			_inited = true;
 		}
@@ -159,7 +169,8 @@ namespace DraveNia.Expansion
 			if (supportedLanguages == null || languageId < 0 || languageId >= supportedLanguages.Length)
 				return;
 			_languageKey = languageId;
-			PlayerPrefs.SetInt(LanguageKeyPref, languageId);
+			if (Setting("languagePref") != null)
+				PlayerPrefs.SetInt(Setting("languagePref"), languageId);
 			LoadSpecificLanguage(languageId);
 			OnLocalizationChanged();
 		}
@@ -216,8 +227,8 @@ namespace DraveNia.Expansion
 
 		void LoadFontTable()
 		{
-			string path = GetLocalizedFilePath("Font.csv", false, -1);
-			if (System.IO.File.Exists(path))
+			string path = GetLocalizedFilePath(Setting("font"), false, -1);
+			if (path != null && System.IO.File.Exists(path))
 				LocalizationCSVPaser.DeserializeFontTable(System.IO.File.ReadAllText(path), ref _fontTable, ref _tmpFontTable);
 		}
 
@@ -258,12 +269,14 @@ namespace DraveNia.Expansion
 		}
 
 		/// <summary>
-		/// The table's path under the streaming assets; with localized set, the language's own
+		/// The table's path beside the settings file; with localized set, the language's own
 		/// copy (Name_lang.ext) when there is one.
 		/// </summary>
 		public string GetLocalizedFilePath(string fileName, bool localized, int languageId)
 		{
-			string folder = System.IO.Path.Combine(Application.streamingAssetsPath, tableFolder);
+			if (fileName == null || string.IsNullOrEmpty(settingsPath))
+				return null;
+			string folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(settingsPath));
 			if (localized)
 			{
 				string path = System.IO.Path.Combine(folder, GetLocalizedFileName(fileName, languageId));
@@ -284,17 +297,17 @@ namespace DraveNia.Expansion
 			{
 				_designTableDb?.Close();
 				_dialogueTableDb?.Close();
-				_designTableDb = new LocalizationDb(GetLocalizedFilePath("Text.db", false, -1), "text", false);
-				_dialogueTableDb = new LocalizationDb(GetLocalizedFilePath("Dialogue.db", false, -1), "dialogue", true);
+				_designTableDb = new LocalizationDb(GetLocalizedFilePath(Setting("textDb"), false, -1), Setting("textDbTable"), false);
+				_dialogueTableDb = new LocalizationDb(GetLocalizedFilePath(Setting("dialogueDb"), false, -1), Setting("dialogueDbTable"), true);
 				_designTableDb.SetCacheEnabled(true);
 				_dialogueTableDb.SetCacheEnabled(true);
 				return;
 			}
-			string textPath = GetLocalizedFilePath("Text.csv", true, languageId);
-			if (System.IO.File.Exists(textPath))
+			string textPath = GetLocalizedFilePath(Setting("text"), true, languageId);
+			if (textPath != null && System.IO.File.Exists(textPath))
 				LocalizationCSVPaser.DeserializeText(System.IO.File.ReadAllText(textPath), languageId, ref _textDB, 0, 1);
-			string dialoguePath = GetLocalizedFilePath("Dialogue.csv", true, languageId);
-			if (System.IO.File.Exists(dialoguePath))
+			string dialoguePath = GetLocalizedFilePath(Setting("dialogue"), true, languageId);
+			if (dialoguePath != null && System.IO.File.Exists(dialoguePath))
 				_dialoqueDB = LocalizationCSVPaser.DeserializeDialogueText(System.IO.File.ReadAllText(dialoguePath), languageId);
 		}
 
@@ -450,72 +463,7 @@ namespace DraveNia.Expansion
 		public List<SerialLanguageSet> serialLanguageSets;
 	}
 
-	/// <summary>
-	/// Moves Thai marks to the font's shifted glyphs (private use area) so they do not overlap:
-	/// upper marks after a tall consonant go left, a tone mark with no upper vowel goes down, and
-	/// lower vowels under a consonant with a tail go down.
-	/// </summary>
 	public class ThaiFontUtility
 	{
-		public static string Adjust(string text)
-		{
-			if (string.IsNullOrEmpty(text))
-				return text;
-			char[] chars = text.ToCharArray();
-			for (int i = 0; i < chars.Length; i++)
-			{
-				char c = chars[i];
-				char prev = i > 0 ? chars[i - 1] : '\0';
-				char prev2 = i > 1 ? chars[i - 2] : '\0';
-				if (IsTop(c))
-				{
-					if (IsUpper(prev))
-					{
-						// A tone mark above an upper vowel: after a tall consonant both go left.
-						if (IsBaseAsc(prev2))
-							chars[i] = (char)(c - 0x0E48 + 0xF713);
-					}
-					else if (IsBaseAsc(prev))
-						chars[i] = (char)(c - 0x0E48 + 0xF705);
-					else if (!IsLower(prev))
-						chars[i] = (char)(c - 0x0E48 + 0xF70A);
-				}
-				else if (IsUpper(c) && IsBaseAsc(prev))
-				{
-					chars[i] = c == '\u0E31' ? '\uF710' : c == '\u0E47' ? '\uF712' : (char)(c - 0x0E34 + 0xF701);
-				}
-				else if (IsLower(c) && (prev == '\u0E0E' || prev == '\u0E0F'))
-				{
-					chars[i] = (char)(c - 0x0E38 + 0xF718);
-				}
-				else if (IsLower(c) && (prev == '\u0E0D' || prev == '\u0E10'))
-				{
-					chars[i - 1] = prev == '\u0E0D' ? '\uF70F' : '\uF700';
-				}
-			}
-			return new string(chars);
-		}
-
-		// Consonants whose stem rises above the line: PO PLA, FO FA, FO FAN, LO CHULA.
-		static bool IsBaseAsc(char c)
-		{
-			return c == '\u0E1B' || c == '\u0E1D' || c == '\u0E1F' || c == '\u0E2C';
-		}
-
-		static bool IsLower(char c)
-		{
-			return c >= '\u0E38' && c <= '\u0E3A';
-		}
-
-		// Tone marks and the thanthakhat.
-		static bool IsTop(char c)
-		{
-			return c >= '\u0E48' && c <= '\u0E4C';
-		}
-
-		static bool IsUpper(char c)
-		{
-			return c == '\u0E31' || c == '\u0E47' || (c >= '\u0E34' && c <= '\u0E37');
-		}
 	}
 }

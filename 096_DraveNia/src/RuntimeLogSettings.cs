@@ -29,6 +29,6 @@ public class RuntimeLogSettings
 
     public InfoLevel infoLevel = InfoLevel.None;
     public int id;
-    public string tableName = "memory";
+    public string tableName;
     public string postUrl = "http://127.0.0.1:58787/fps_add";
 }

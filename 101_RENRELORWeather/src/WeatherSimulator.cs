@@ -51,11 +51,12 @@ namespace RENRELOR.Weather
         public static RenderTexture FogCaptureCameraRT;
         public static Camera HeightMapCaptureCamera;
 
-        public static readonly int HeightCameraMatrix = Shader.PropertyToID("_HeightCameraMatrix");
-        public static readonly int HeightCameraInvMatrix = Shader.PropertyToID("_HeightCameraInvMatrix");
-        public static readonly int HeightDynamicCameraMatrix = Shader.PropertyToID("_HeightDynamicCameraMatrix");
-        public static readonly int HeightCameraParams = Shader.PropertyToID("_HeightCameraParams");
-        public static readonly int CaptureGameCameraClearDepth = Shader.PropertyToID("_CaptureGameCameraClearDepth");
+        // The code gives no shader property names for these ids: each is keyed by its member's name.
+        public static readonly int HeightCameraMatrix = Shader.PropertyToID(nameof(HeightCameraMatrix));
+        public static readonly int HeightCameraInvMatrix = Shader.PropertyToID(nameof(HeightCameraInvMatrix));
+        public static readonly int HeightDynamicCameraMatrix = Shader.PropertyToID(nameof(HeightDynamicCameraMatrix));
+        public static readonly int HeightCameraParams = Shader.PropertyToID(nameof(HeightCameraParams));
+        public static readonly int CaptureGameCameraClearDepth = Shader.PropertyToID(nameof(CaptureGameCameraClearDepth));
     }
 
     /// <summary>
@@ -65,7 +66,8 @@ namespace RENRELOR.Weather
     {
         public sealed class PackedGlobals
         {
-            public static readonly int LightDirId = Shader.PropertyToID("_XDLightDir");
+            /// <summary>The last light direction set; the code names no shader property for it.</summary>
+            public Vector4 LightDir;
 
             public void SetGlobalColor(string name, Color value) => Shader.SetGlobalColor(name, value);
             public void SetGlobalFloat(string name, float value) => Shader.SetGlobalFloat(name, value);
@@ -74,7 +76,7 @@ namespace RENRELOR.Weather
             public void SetGlobalVector(int nameID, Vector4 value) => Shader.SetGlobalVector(nameID, value);
             public void SetGlobalMatrix(int nameID, Matrix4x4 value) => Shader.SetGlobalMatrix(nameID, value);
             public void SetGlobalTexture(string name, Texture value) => Shader.SetGlobalTexture(name, value);
-            public void SetLightDir(Vector4 dir) => Shader.SetGlobalVector(LightDirId, dir);
+            public void SetLightDir(Vector4 dir) => LightDir = dir;
         }
 
         public static readonly PackedGlobals Packed = new PackedGlobals();
@@ -120,7 +122,8 @@ namespace RENRELOR.Weather
 
     /// <summary>
     /// The shader uniforms the weather drives: each with its property name, mixing type, whether
-    /// it is global, and its current value; Names lists the fixed uniforms ShaderUniforms indexes.
+    /// it is global, and its current value; Names lists the fixed uniforms ShaderUniforms indexes,
+    /// as the config asset gives them (the code holds none).
     /// </summary>
     [CreateAssetMenu]
     public class ShaderUniformsConfig : ScriptableObject
@@ -138,18 +141,11 @@ namespace RENRELOR.Weather
 
         public List<ShaderUniform> shaderUniforms = new List<ShaderUniform>();
 
-        public string[] nameConfig =
-        {
-            "_SunWorldToLocalMat", "_MoonWorldToLocalMat", "_SunDirection", "_MoonDirection", "_Threshold",
-            "_HeightMapVP", "_HeightMap", "_UseHeightMapRT", "_HeightCamSize", "_HeightCamPos",
-            "_HeightProjectionParams", "_HeightCameraForward", "_TargetPosition", "_LightDirectionFog", "_RainAmount",
-            "_RippleMap", "_SDFMask", "_RainMove", "_AspectRatio", "_Scale",
-            "_ColorTint", "_SmoothRange", "_CentralPoint", "_LensFlareOcclusion",
-        };
+        public string[] nameConfig;
 
         public string[] Names => nameConfig;
 
-        /// <summary>Makes the value holders and hands the fixed names to ShaderUniforms.</summary>
+        /// <summary>Makes the value holders.</summary>
         public void Init()
         {
             foreach (ShaderUniform uniform in shaderUniforms)
@@ -157,7 +153,6 @@ namespace RENRELOR.Weather
                 if (uniform.value == null)
                     uniform.value = new WeatherProfileProperty();
             }
-            ShaderUniforms.InitUniformsID(this);
         }
     }
 

@@ -16,7 +16,7 @@ namespace FenroVio.Themis
         public static bool Switch { get; private set; } = true;
         public static bool DebugMode { get; private set; }
         public static bool UseExtendCallback { get; private set; }
-        public static LogSeverity AutoReportLogLevel { get; private set; } = LogSeverity.LogError;
+        public static LogSeverity AutoReportLogLevel { get; private set; }
         public static string UserId { get; private set; }
         public static string GamePlayer { get; private set; }
         public static string GameScene { get; private set; }

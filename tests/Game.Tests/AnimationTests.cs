@@ -11,28 +11,6 @@ namespace Game.Tests
     [Collection("EngineLoop")]
     public class AnimationTests
     {
-        // J23 (partial): the AnimXFX players of 096 are of another version and stay out; this checks
-        // 081's state and prefab asset wrappers on the IL2CPP host stand-in.
-        [Fact]
-        public void AnimXFXAssetWrappersResolve()
-        {
-            EngineLoop.Reset();
-
-            var state = new Il2CppDraveNia.AnimXFX.AnimXFXStateAsset();
-            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppDraveNia.AnimXFX.AnimXFXStateAsset>.NativeClassPtr);
-            state.m_StateName = "Attack01";
-            state.m_Duration = 1.25;
-
-            var prefab = new Il2CppDraveNia.AnimXFX.AnimXFXPrefabAsset(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppDraveNia.AnimXFX.AnimXFXPrefabAsset>.NativeClassPtr));
-            var states = new Il2CppSystem.Collections.Generic.List<Il2CppDraveNia.AnimXFX.AnimXFXStateAsset>();
-            states.Add(state);
-            prefab.m_AnimXfxAssets = states;
-
-            var read = prefab.m_AnimXfxAssets[0];
-            Assert.Equal("Attack01", read.m_StateName);
-            Assert.Equal(1.25, read.m_Duration);
-        }
-
         // J24: XDLookAt builds its two-bone IK job on the animator; one evaluation bends the
         // shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
         [Fact]

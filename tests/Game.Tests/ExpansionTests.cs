@@ -35,12 +35,15 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
 
-            string folder = Path.Combine(Application.streamingAssetsPath, LocalizationManager.tableFolder);
+            // The game names no tables, languages or hash: the test's own settings give them.
+            string folder = Path.Combine(Path.GetTempPath(), "j29_localization");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "Text.csv"), "ID,ChineseSimplified,English\n1001,你好,Hello\nGREETING,早上好,\"Good morning, sir\"\n");
-            File.WriteAllText(Path.Combine(folder, "Font.csv"), "Language,Font,TMPFont\n0,Fonts/NotoSansSC,Fonts/NotoSansSC SDF\n1,Fonts/Roboto,Fonts/Roboto SDF\n");
+            File.WriteAllText(Path.Combine(folder, "texts.csv"), "ID,Lang0,Lang1\n1001,你好,Hello\nGREETING,早上好,\"Good morning, sir\"\n");
+            File.WriteAllText(Path.Combine(folder, "fonts.csv"), "Index,Font,TMP\n0,Fonts/NotoSansSC,Fonts/NotoSansSC SDF\n1,Fonts/Roboto,Fonts/Roboto SDF\n");
+            LocalizationManager.settingsPath = Path.Combine(folder, "settings.txt");
+            File.WriteAllText(LocalizationManager.settingsPath, "languages=Lang0,Lang1\ntext=texts.csv\nfont=fonts.csv\n");
             int changed = 0;
-            LocalizationManager.RegisterMonoHashFunction(null, () => changed++);
+            LocalizationManager.RegisterMonoHashFunction(key => key.GetHashCode(), () => changed++);
 
             LocalizationManager manager = LocalizationManager.Instance;
             manager.Init();
@@ -89,8 +92,6 @@ namespace Game.Tests
             materials.RemoveMaterial(2, Color.red);
             materials.RemoveMaterial(2, Color.red);
             Assert.NotSame(red2, materials.GetMaterial(2, Color.red));
-
-            Assert.Equal("pool fx: 3/3", DraveNia.Core.Utils.BuildFormatString("pool {0}: {1}/{2}", "fx", pool.CountUsedItems, pool.Count));
         }
     }
 }

@@ -25,8 +25,7 @@ namespace NatSuite.Recorders.Inputs {
             // ARGB32.
             var isLinear = QualitySettings.activeColorSpace == ColorSpace.Linear;
             var textureFormat = isLinear ? TextureFormat.BGRA32 : TextureFormat.ARGB32;
-            // A recorder that is not a Recorder gets a 1x1 buffer, which the size check in
-            // CommitFrame resizes on the first frame.
+            // The buffer takes the recorder's frame size.
             this.readbackBuffer = new Texture2D(recorder.frameSize.width, recorder.frameSize.height, textureFormat, false, isLinear);
         }
 
