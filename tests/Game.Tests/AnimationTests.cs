@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using DraveNia.AnimXFX;
 using DraveNia.XDAnimation;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -98,6 +100,73 @@ namespace Game.Tests
             masked.Process(Time.deltaTime);
             Assert.True(Quaternion.Angle(lower.localRotation, Quaternion.identity) < 0.01f);
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) > 1f);
+        }
+
+        // J23: a state asset lists an SFX and a VFX signal and their stops on one signal track. Entering
+        // the state begins its sorted signals (the state runner itself, AnimXFXController/AnimXFXState,
+        // is kept out, so the test hands each signal to its model/player): the VfxEventPlayer spawns its
+        // effect, the AudioSignalModel posts the Wwise event; the stop signals end the sound and destroy
+        // the effect by tag, which closes the player.
+        [Fact]
+        public void StateSignalsPlayAndStopVfxAndSfx()
+        {
+            EngineLoop.Reset();
+            AkSoundEngine.Reset();
+            var owner = new GameObject("owner");
+            var fxPrefab = new GameObject("fx") { tag = "Fx" };
+            fxPrefab.SetActive(false);
+            var playerGo = new GameObject("vfxPlayer");
+            playerGo.transform.SetParent(owner.transform, false);
+            var player = playerGo.AddComponent<VfxEventPlayer>();
+            player.config = new VfxEventConfig { gameObjectInstance = fxPrefab, m_ReleaseTime = 1f };
+
+            var vfx = ScriptableObject.CreateInstance<VfxSignal>();
+            vfx.time = 0.2;
+            vfx.vfxGameObjects.Add(new VfxSignal.VfxGameObject { gameObject = playerGo });
+            var sfx = ScriptableObject.CreateInstance<AudioSignal>();
+            sfx.time = 0.1;
+            sfx.eventName = "Play_Swing";
+            var stopSfx = ScriptableObject.CreateInstance<StopAudioSignal>();
+            stopSfx.time = 0.8;
+            stopSfx.stopEventName = "Play_Swing";
+            var stopVfx = ScriptableObject.CreateInstance<StopSignal>();
+            stopVfx.time = 0.9;
+            stopVfx.gameObjectToDestroyPath = "fx";
+            stopVfx.gameObjectToDestroyString = "Fx";
+            var track = ScriptableObject.CreateInstance<SignalTrack>();
+            track.signals.AddRange(new Signal[] { stopVfx, vfx, stopSfx, sfx });
+            var state = ScriptableObject.CreateInstance<AnimXFXStateAsset>();
+            state.tracks.Add(track);
+
+            var begun = new List<Signal>();
+            foreach (Signal signal in state.cacheSortedSignals)
+            {
+                begun.Add(signal);
+                if (signal is VfxSignal vfxSignal)
+                    vfxSignal.vfxGameObjects.ForEach(x => x.vfxEventPlayer.OnBegin());
+                SignalModel model = signal switch
+                {
+                    AudioSignal a => new AudioSignalModel(a, owner, x => AkSoundEngine.PostEvent(x.sfx, owner)),
+                    StopAudioSignal s => new StopAudioSignalModel(s, owner, x => AkSoundEngine.ExecuteActionOnEvent(AkSoundEngine.GetIDFromString(x.stopEventName), AkActionOnEventType.AkActionOnEventType_Stop, owner)),
+                    StopSignal s => new StopSignalModel(s, owner, null),
+                    _ => null
+                };
+                model?.OnBegin();
+                if (signal == vfx)
+                {
+                    Assert.Equal(1, playerGo.transform.childCount);
+                    Assert.StartsWith("fx", playerGo.transform.GetChild(0).name);
+                    Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Swing") }, AkSoundEngine.PostedEvents);
+                    Assert.Single(AkSoundEngine.PlayingEvents);
+                }
+            }
+
+            Assert.Equal(new Signal[] { sfx, vfx, stopSfx, stopVfx }, begun);
+            Assert.Empty(AkSoundEngine.PlayingEvents);
+            Assert.Empty(GameObject.FindGameObjectsWithTag("Fx"));
+            EngineLoop.Step();
+            Assert.True(playerGo == null);
+            Assert.True(owner != null);
         }
     }
 }

@@ -29,7 +29,11 @@ namespace Game.Tests
             public void AddInternalCall(string assemblyName, string typeNameWithNamespace, string methodName, nint fptr)
                 => InternalCalls[typeNameWithNamespace + "::" + methodName] = fptr;
 
-            public nint GetFunctionPointer(string assemblyName, string @namespace, string typeNameWithoutNamespace, string methodName, string parameterDesc) => 0;
+            /// <summary>Methods of the script assembly, by "Namespace.Type::method".</summary>
+            public readonly Dictionary<string, nint> ScriptMethods = new Dictionary<string, nint>();
+
+            public nint GetFunctionPointer(string assemblyName, string @namespace, string typeNameWithoutNamespace, string methodName, string parameterDesc)
+                => ScriptMethods.TryGetValue(@namespace + "." + typeNameWithoutNamespace + "::" + methodName, out nint fptr) ? fptr : 0;
             public void Init(string assemblyDirectory) { }
             public void CreateWorld() { }
             public void CheckException(string exc) { }
@@ -74,6 +78,22 @@ namespace Game.Tests
             Cursor.visible = true;
             Cursor.lockState = CursorLockMode.None;
             XObject.Release(handle);
+        }
+
+        private static ulong ScriptMoonPhase() => 7;
+
+        // J17: a hot-fix export binds each member to the stub the host resolves in the script assembly.
+        [Fact]
+        public unsafe void HotfixExportsBindMembersToTheScriptSideStubs()
+        {
+            EngineLoop.Reset();
+            var typeRegister = new GameObject("ScriptEngine").AddComponent<TypeRegister>();
+            var host = new RecordingHost();
+            host.ScriptMethods["MonoGameAutoGen.ICallHotfixSupport::icall_351F0D46"] = (nint)(delegate*<ulong>)&ScriptMoonPhase;
+            host.RegisterInternalCalls(typeRegister.GetType());
+
+            Assert.Equal(7uL, ((delegate*<ulong>)host.InternalCalls["UniverseToUnity9.SkyController::GetMouthPhaseIntance()"])());
+            Assert.Contains("RENRELOR.DaltaBex.XSound.SoundBanksInfo::HasMediaRefForEvent(System.UInt32)", host.InternalCalls.Keys);
         }
 
         // J54: every wrapper class of the bridge resolves its class on the IL2CPP host stand-in.

@@ -6,6 +6,7 @@ using MonoGameAutoGen.ICallExports_MonoGame_ScriptFramework;
 using MonoGameAutoGen.ICallExports_RENRAZO_Physics;
 using MonoGameAutoGen.ICallExports_SceneLoader;
 using MonoGameAutoGen.ICallExports_UnityEngine_InputSystem_UI;
+using MonoGameAutoGen.ICallExports_EngineSystem;
 
 namespace MonoGame
 {
@@ -37,6 +38,21 @@ namespace MonoGame
 			XDColliderICallExport.Register(host, assemblyName);
 			LayerLoaderBaseICallExport.Register(host, assemblyName);
 			InputSystemUIInputModuleICallExport.Register(host, assemblyName);
+			SceneColliderDataICallExport.Register(host, assemblyName);
+			SceneLoaderNotifyICallExport.Register(host, assemblyName);
+			SceneWatchRecordICallExport.Register(host, assemblyName);
+			ScrollLayoutForTextICallExport.Register(host, assemblyName);
+			SkyControllerICallExport.Register(host, assemblyName);
+			SoundBanksInfoICallExport.Register(host, assemblyName);
+			TERRAINDATAICallExport.Register(host, assemblyName);
+			CharacterControllerICallExport.Register(host, assemblyName);
+			Collider2DICallExport.Register(host, assemblyName);
+			ColliderICallExport.Register(host, assemblyName);
+			Collision2DICallExport.Register(host, assemblyName);
+			CollisionICallExport.Register(host, assemblyName);
+			ComponentICallExport.Register(host, assemblyName);
+			Int16ListICallExport.Register(host, assemblyName);
+			Int64ListICallExport.Register(host, assemblyName);
 		}
 	}
 }

@@ -14,29 +14,16 @@ namespace RENRELOR.DaltaBex.XMonoRuntime
 namespace MonoGameAutoGen
 {
 	/// <summary>
+	/// The callback type the Int16/Int64 list exports name in their MonoPInvokeCallback attributes.
+	/// </summary>
+	public delegate void MonoPInvokeCallbackDelegate();
+
+	/// <summary>
 	/// The other forms in which export classes register their internal calls, each joined to
 	/// IDotnetHost.AddInternalCall(assembly, typeWithNamespace, method, fptr).
 	/// </summary>
 	public static class HostRegistrationForms
 	{
-		/// <summary>
-		/// "Namespace.Type::Method" with its handler; the name carries no assembly.
-		/// </summary>
-		public static void AddInternalCall(this IDotnetHost host, string icallName, Delegate handler)
-		{
-			SplitICallName(icallName, out string typeNameWithNamespace, out string methodName);
-			host.AddInternalCall(null, typeNameWithNamespace, methodName, handler);
-		}
-
-		/// <summary>
-		/// "Namespace.Type::Method" or "Namespace.Type:Method(params)" with its handler.
-		/// </summary>
-		public static void RegisterICall(this IDotnetHost host, string assemblyName, string icallName, Delegate handler)
-		{
-			SplitICallName(icallName, out string typeNameWithNamespace, out string methodName);
-			host.AddInternalCall(assemblyName, typeNameWithNamespace, methodName, handler);
-		}
-
 		/// <summary>
 		/// "ReturnType Namespace.Type::Member(params)" bound to the script-side method named by
 		/// "Namespace.Type: method", which the host resolves in the script assembly.

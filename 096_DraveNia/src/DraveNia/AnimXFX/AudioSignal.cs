@@ -13,4 +13,7 @@ public class AudioSignal : Signal
 	public bool isEndWithState;
 
 	public string stopEventName;
+
+	// The sfx is the Wwise event the signal posts.
+	public string sfx => eventName;
 }

@@ -20,6 +20,15 @@ public abstract class Clip : TEvent
 		}
 	}
 
+	public double start => beginTime;
+
+	public double end => endTime;
+
+	// Setting the duration keeps the start; setting the start keeps the duration.
+	public double duration { get => durationTime; set => endTime = beginTime + value; }
+
+	public double clipStart { get => beginTime; set => Init(value, durationTime); }
+
 	public override int GetHashCode()
 	{
 		int num = 0;

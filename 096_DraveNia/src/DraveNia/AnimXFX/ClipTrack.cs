@@ -8,8 +8,10 @@ namespace DraveNia.AnimXFX
     public class ClipTrack : TrackAsset
     {
         [SerializeField]
-        protected List<Clip> m_Clips;
+        protected List<Clip> m_Clips = new List<Clip>();
         public List<Clip> clips => m_Clips;
+        public List<Clip> GetClips() { return m_Clips ?? new List<Clip>(); }
+        public override System.Collections.ICollection GetItems() { return GetClips(); }
 
         /// <inheritdoc />
         protected internal override int CalculateItemsHash()

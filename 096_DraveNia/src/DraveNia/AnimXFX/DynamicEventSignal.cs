@@ -56,6 +56,12 @@ public class DynamicEventSignal : Signal
 
 	public Quaternion stop_slotRotationOffset;
 
+	[NonSerialized]
+	public bool isError;
+
+	// The event id names the method a logic/trigger event calls.
+	public string methodName => id;
+
 	private void _EndWithStateChanged()
 	{
 	}

@@ -8,8 +8,10 @@ namespace DraveNia.AnimXFX
     public class SignalTrack : TrackAsset
     {
         [SerializeField]
-        protected List<Signal> m_Signals;
+        protected List<Signal> m_Signals = new List<Signal>();
         public List<Signal> signals => m_Signals;
+        public List<Signal> GetSignals() { return m_Signals ?? new List<Signal>(); }
+        public override System.Collections.ICollection GetItems() { return GetSignals(); }
 
         /// <inheritdoc />
         protected internal override int CalculateItemsHash()

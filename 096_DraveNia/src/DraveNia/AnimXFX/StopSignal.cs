@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 namespace DraveNia.AnimXFX;
 
 [Serializable]
@@ -8,4 +9,12 @@ public class StopSignal : Signal
 	/// The signal this one refers to by reference.
 	/// </summary>
 	public Signal signal;
+
+	public string gameObjectToDestroyPath;
+
+	public string gameObjectToDestroyString;
+
+	public float destroyDelay;
+
+	public Vector3 position;
 }

@@ -76,6 +76,10 @@ public abstract class TEvent : ScriptableObject, IComparable<TEvent>, IEquatable
 	/// </summary>
 	public double durationTime => endTime - beginTime;
 
+	public bool enabled = true;
+
+	public string displayName { get => name; set => name = value; }
+
 	public override int GetHashCode()
 	{
 		int num = 0;

@@ -25,6 +25,10 @@ namespace DraveNia.AnimXFX
         public double start { get => default; }
         public double end { get => default; }
         public double duration { get => default; }
+        public bool Disable;
+        public bool IsSignalTrack => this is SignalTrack;
+        public bool IsClipTrack => this is ClipTrack;
+        public virtual System.Collections.ICollection GetItems() { return System.Array.Empty<TEvent>(); }
         
         protected internal virtual int CalculateItemsHash() { return default; }
         protected virtual void GetEvaluationTime(out double trackStart, out double trackDuration) { trackStart = default; trackDuration = default; }

@@ -2,7 +2,8 @@ using UnityEngine;
 
 namespace DraveNia.AnimXFX
 {
-    public struct VfxEventConfig
+    [System.Serializable]
+    public class VfxEventConfig
     {
         public TEventType eType; // 0x0
         public GameObject root; // 0x8
@@ -11,8 +12,14 @@ namespace DraveNia.AnimXFX
         public Quaternion rot; // 0x24
         public Vector3 scale; // 0x34
         /// <summary>
-        /// HashSet is a reference type, so copies of this struct share one set.
+        /// Players that share this config share one set.
         /// </summary>
         public System.Collections.Generic.HashSet<VfxEventPlayer> instancePlayersCache; // 0x40
+        public GameObject gameObjectInstance;
+        public string m_AttachedLocation;
+        public float m_TriggerTime;
+        public float m_ReleaseTime;
+        public float m_DestroyDelay;
+        public PoolType m_PoolType;
     }
 }
