@@ -22,6 +22,22 @@ namespace UnityEngine
         public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out var v) ? v : 0f;
         public static void SetKey(KeyCode key, bool pressed) { if (pressed) s_Keys.Add(key); else s_Keys.Remove(key); }
         public static bool GetKey(KeyCode key) => s_Keys.Contains(key);
+        private static readonly System.Collections.Generic.HashSet<KeyCode> s_KeysSeen = new System.Collections.Generic.HashSet<KeyCode>();
+        private static readonly System.Collections.Generic.HashSet<KeyCode> s_KeysPrevious = new System.Collections.Generic.HashSet<KeyCode>();
+        private static int s_KeysSyncedFrame = -1;
+
+        public static bool GetKeyDown(KeyCode key)
+        {
+            if (s_KeysSyncedFrame != Time.frameCount)
+            {
+                s_KeysSyncedFrame = Time.frameCount;
+                s_KeysPrevious.Clear();
+                s_KeysPrevious.UnionWith(s_KeysSeen);
+                s_KeysSeen.Clear();
+                s_KeysSeen.UnionWith(s_Keys);
+            }
+            return s_KeysSeen.Contains(key) && !s_KeysPrevious.Contains(key);
+        }
         public static Touch GetTouch(int index) => index >= 0 && index < s_Touches.Length ? s_Touches[index] : throw new ArgumentOutOfRangeException(nameof(index));
         public static void SetTouches(params Touch[] touches) => s_Touches = touches ?? Array.Empty<Touch>();
 

@@ -8,5 +8,7 @@ namespace UnityEngine
         public TrailRenderer() { }
 
         public TrailRenderer(IntPtr pointer) : base(pointer) { }
+
+        public float time { get; set; } = 5f;
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DraveNia;
 using System.Runtime.CompilerServices;
-using Skeleton;
 using DraveNia.XDExpansion;
 
 namespace MonoGame.ScriptFramework

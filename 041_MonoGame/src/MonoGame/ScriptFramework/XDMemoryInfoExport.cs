@@ -1,4 +1,3 @@
-using Framework;
 using System.Runtime.CompilerServices;
 
 namespace MonoGame.ScriptFramework
