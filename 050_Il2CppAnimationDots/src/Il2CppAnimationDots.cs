@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using MotionBlob = AnimationDots.MotionBlob;
 namespace Il2CppAnimationDots
 {
     /// <summary>

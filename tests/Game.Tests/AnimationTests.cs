@@ -13,6 +13,22 @@ namespace Game.Tests
     [Collection("EngineLoop")]
     public class AnimationTests
     {
+        // An animator root with a three-bone chain, one unit between the joints along y.
+        private static (GameObject root, Animator animator, Transform a, Transform b, Transform c) Chain(string root, string a, string b, string c)
+        {
+            var rootGo = new GameObject(root);
+            Animator animator = rootGo.AddComponent<Animator>();
+            Transform ta = new GameObject(a).transform;
+            ta.SetParent(rootGo.transform, false);
+            Transform tb = new GameObject(b).transform;
+            tb.SetParent(ta, false);
+            tb.localPosition = new Vector3(0f, 1f, 0f);
+            Transform tc = new GameObject(c).transform;
+            tc.SetParent(tb, false);
+            tc.localPosition = new Vector3(0f, 1f, 0f);
+            return (rootGo, animator, ta, tb, tc);
+        }
+
         // J24: XDLookAt builds its two-bone IK job on the animator; one evaluation bends the
         // shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
         [Fact]
@@ -20,16 +36,7 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
 
-            var rootGo = new GameObject("root");
-            Animator animator = rootGo.AddComponent<Animator>();
-            Transform shoulder = new GameObject("shoulder").transform;
-            shoulder.SetParent(rootGo.transform, false);
-            Transform elbow = new GameObject("elbow").transform;
-            elbow.SetParent(shoulder, false);
-            elbow.localPosition = new Vector3(0f, 1f, 0f);
-            Transform hand = new GameObject("hand").transform;
-            hand.SetParent(elbow, false);
-            hand.localPosition = new Vector3(0f, 1f, 0f);
+            var (rootGo, animator, shoulder, elbow, hand) = Chain("root", "shoulder", "elbow", "hand");
             Transform aimParent = new GameObject("aimParent").transform;
             Transform aim = new GameObject("aim").transform;
             aim.SetParent(aimParent, false);
@@ -65,16 +72,7 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
 
-            var rootGo = new GameObject("arm");
-            Animator animator = rootGo.AddComponent<Animator>();
-            Transform upper = new GameObject("upper").transform;
-            upper.SetParent(rootGo.transform, false);
-            Transform lower = new GameObject("lower").transform;
-            lower.SetParent(upper, false);
-            lower.localPosition = new Vector3(0f, 1f, 0f);
-            Transform wrist = new GameObject("wrist").transform;
-            wrist.SetParent(lower, false);
-            wrist.localPosition = new Vector3(0f, 1f, 0f);
+            var (rootGo, animator, upper, lower, wrist) = Chain("arm", "upper", "lower", "wrist");
             Transform target = new GameObject("target").transform;
             target.position = new Vector3(1.2f, 0.8f, 0f);
 
