@@ -20,12 +20,22 @@ public class ModuleMonitor : MonoBehaviour
 
     private async void Start()
     {
+        _startUp = FindObjectOfType<RENRAZO.AppBase.StartUp>();
+        if (_startUp != null && AutoTestTool.GetTestSuit() != 0)
+            await StartLoadNodes();
     }
     /// <summary>
     ///  GameStart之前调用，用于开始游戏之前的节点时间计算，必须开启自动化调用之后才可以调用
     /// </summary>
     public async Task StartLoadNodes()
     {
+        for (int i = 0; i < startUpKeys.Count; i++)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            GameObject prefab = NodeInstantiate(startUpKeys[i]);
+            watch.Stop();
+            Debug.Log($"[ModuleMonitor] {GetNodeName(startUpKeys[i])}: {watch.Elapsed.TotalMilliseconds:F2} ms{(prefab == null ? " (not found)" : "")}");
+        }
     }
     private string GetNodeName(string nodeKey)
     {

@@ -101,13 +101,13 @@ namespace AnimationDots
             {
                 case TransitionSourceType.State:
                     return new UnsafeList<AnimationToProcessComponent>(
-                        animations.Ptr + layerComponents[layerIndex].dstStateMotionStartIndex,
+                        (AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].dstStateMotionStartIndex,
                         layerComponents[layerIndex].dstStateMotionEndIndex -
                         layerComponents[layerIndex].dstStateMotionStartIndex);
 
                 case TransitionSourceType.BlendTree1D:
                     return new UnsafeList<AnimationToProcessComponent>(
-                        animations.Ptr + layerComponents[layerIndex].dstStateMotionStartIndex,
+                        (AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].dstStateMotionStartIndex,
                         layerComponents[layerIndex].dstStateMotionEndIndex -
                         layerComponents[layerIndex].dstStateMotionStartIndex);
 
@@ -132,7 +132,7 @@ namespace AnimationDots
                         // destination range by firstMotionIndex. The copy's weight is then scaled
                         // by that tree's 2D weight, so a clip weight of 1 with a 2D weight of 0.25
                         // becomes 0.25.
-                        dstBlendTreeClips[i] =  *(animations.Ptr + layerComponents[layerIndex].dstStateMotionStartIndex + dstBlendTree1D.firstMotionIndex);
+                        dstBlendTreeClips[i] =  *((AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].dstStateMotionStartIndex + dstBlendTree1D.firstMotionIndex);
                         dstBlendTreeClips.Ptr[i].weight *= dstBlendTree1DWeights[i];
                     }
 
@@ -158,7 +158,7 @@ namespace AnimationDots
                 case TransitionSourceType.State:
                     if (animatorStateInfos[layerIndex].dstStateId != -1)
                     {
-                        state = controller.layers[layerIndex].stateMachine.states[animatorStateInfos[layerIndex].dstStateId];
+                        state = controller.layers[layerIndex].states[animatorStateInfos[layerIndex].dstStateId];
                         exist = true;
                         normalizedTime = animatorStateInfos[layerIndex].dstStateTime;
                         length = animatorStateInfos[layerIndex].dstStateLength;
@@ -222,12 +222,12 @@ namespace AnimationDots
             switch (layerComponents[layerIndex].transitionSourceType)
             {
                 case TransitionSourceType.State:
-                    return new UnsafeList<AnimationToProcessComponent>(animations.Ptr + layerComponents[layerIndex].srcStateMotionStartIndex,
+                    return new UnsafeList<AnimationToProcessComponent>((AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].srcStateMotionStartIndex,
                         layerComponents[layerIndex].srcStateMotionEndIndex - layerComponents[layerIndex].srcStateMotionStartIndex);
 
                 case TransitionSourceType.BlendTree1D:
 
-                    return new UnsafeList<AnimationToProcessComponent>(animations.Ptr + layerComponents[layerIndex].srcStateMotionStartIndex,
+                    return new UnsafeList<AnimationToProcessComponent>((AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].srcStateMotionStartIndex,
                         layerComponents[layerIndex].srcStateMotionEndIndex - layerComponents[layerIndex].srcStateMotionStartIndex);
 
                 case TransitionSourceType.BlendTree2DSimpleDirectional:
@@ -248,7 +248,7 @@ namespace AnimationDots
                     for (var i = 0; i < srcBlendTree2D.indicesCount; ++i)
                     {
                         var srcBlendTree1D = BlendTree1D.AllBlendTrees[srcBlendTree1DIndices[i]];
-                        srcBlendTreeClips[i] =  *(animations.Ptr + layerComponents[layerIndex].srcStateMotionStartIndex + srcBlendTree1D.firstMotionIndex);
+                        srcBlendTreeClips[i] =  *((AnimationToProcessComponent*)animations.Ptr() + layerComponents[layerIndex].srcStateMotionStartIndex + srcBlendTree1D.firstMotionIndex);
                         srcBlendTreeClips.Ptr[i].weight *= srcBlendTree1DWeights[i];
                     }
 
@@ -276,7 +276,7 @@ namespace AnimationDots
                 case TransitionSourceType.State:
                     if (animatorStateInfos[layerIndex].srcStateId != -1)
                     {
-                        state = controller.layers[layerIndex].stateMachine.states[animatorStateInfos[layerIndex].srcStateId];
+                        state = controller.layers[layerIndex].states[animatorStateInfos[layerIndex].srcStateId];
                         exist = true;
                         // Adds elapsed transition time as a fraction of the source length. Time
                         // 0.2, elapsed 0.5 and length 2 give 0.45. srcStateLength must be nonzero,
@@ -345,7 +345,7 @@ namespace AnimationDots
         /// </summary>
         public void Dispose()
         {
-            if (this.animations.Ptr != null)
+            if (this.animations.Ptr() != null)
             {
                 for (var i = 0; i < controller.layerCount; ++i)
                 {
@@ -353,14 +353,14 @@ namespace AnimationDots
                     {
                         case TransitionSourceType.BlendTree1D:
                             var blendTree1D = BlendTree1D.AllBlendTrees[layerComponents[i].dstBlendTreeIndex];
-                            ConvertBlendTreeToAnimatorControllerMotion(hlodClips.Ptr, this.animations.Ptr + layerComponents[i].dstStateMotionStartIndex,
+                            ConvertBlendTreeToAnimatorControllerMotion(hlodClips.Ptr, (AnimationToProcessComponent*)this.animations.Ptr() + layerComponents[i].dstStateMotionStartIndex,
                                 (blendTree1D.motionEndIndex - blendTree1D.motionStartIndex) * 2);
                             break;
                         case TransitionSourceType.BlendTree2DSimpleDirectional:
                         case TransitionSourceType.BlendTree2DFreeformDirectional:
                         case TransitionSourceType.BlendTree2DFreeformCartesian:
                             var blendTree2D = BlendTree2D.AllBlendTrees[layerComponents[i].dstBlendTreeIndex];
-                            ConvertBlendTreeToAnimatorControllerMotion(hlodClips.Ptr, this.animations.Ptr + layerComponents[i].dstStateMotionStartIndex,
+                            ConvertBlendTreeToAnimatorControllerMotion(hlodClips.Ptr, (AnimationToProcessComponent*)this.animations.Ptr() + layerComponents[i].dstStateMotionStartIndex,
                                 blendTree2D.motionCount);
                             break;
                         default:
@@ -368,10 +368,10 @@ namespace AnimationDots
                     }
                 }
 
-                NativePtr<AnimationToProcessComponent> toFreeAnimationToProcessComponent = new NativePtr<AnimationToProcessComponent>(this.animations.Ptr, AllocatorManager.Persistent);
+                NativePtr<AnimationToProcessComponent> toFreeAnimationToProcessComponent = new NativePtr<AnimationToProcessComponent>((AnimationToProcessComponent*)this.animations.Ptr(), AllocatorManager.Persistent);
                 if (toFreeAnimationToProcessComponent.Ptr != null)
                     AllocatorManager.Free(Allocator.Persistent, toFreeAnimationToProcessComponent.Ptr);
-                this.animations.Ptr = null;
+                this.animations.SetUnsafePtr(null);
             }
 
             if (this.flags.Ptr != null)
@@ -447,6 +447,14 @@ namespace AnimationDots
 
         public void ComputeAnimatorState()
         {
+            if (stateTime.Ptr != null)
+            {
+                stateTime.Ptr->defaultDeltaTime = GetDefaultDeltaTime();
+                stateTime.Ptr->timeFromStart += deltaTime;
+            }
+
+            for (var layerIndex = 0; layerIndex < controller.layerCount; ++layerIndex)
+                ComputeLayerState(layerIndex);
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace AnimationDots
         public int blendParameterYHashIndex;
         public bool normalizeBlendValues;
 
-        public UnsafeList<ChildMotion> motions;
+        public ChildMotionList motions;
 
         public void Read(BinaryReader reader)
         {
@@ -115,7 +115,7 @@ namespace AnimationDots
                     var length = reader.ReadByte();
                     // The list wraps the memory returned by ReadIntPtr instead of allocating its
                     // own.
-                    motions = new UnsafeList<ChildMotion>((ChildMotion*)ptr.ToPointer(), length);
+                    motions = new ChildMotionList((ChildMotion*)ptr.ToPointer(), length);
                     motions.m_length = length;
                     for (var i = 0; i < length; i++)
                     {
@@ -181,7 +181,7 @@ namespace AnimationDots
         }
     }
 
-    public struct Transition : IDisposable
+    public partial struct Transition : IDisposable
     {
         public int nameHash;
 
@@ -222,6 +222,7 @@ namespace AnimationDots
                     for (var i = 0; i < length; i++)
                     {
                         var byteCount = *(int*)ptr;
+                        ptr = (IntPtr)((byte*)ptr + sizeOf);
                         var position = reader.BaseStream.Position;
                         conditions.Ptr[i].Read(reader);
                         // Each record is skipped by its stored byte count. A record may be longer
@@ -312,7 +313,7 @@ namespace AnimationDots
         }
     }
 
-    public struct Parameter : IEquatable<int>
+    public partial struct Parameter : IEquatable<int>
     {
         /// <summary>
         /// The explicit layout makes each pair exactly 8 bytes, which is the stride of the loop in
@@ -441,7 +442,7 @@ namespace AnimationDots
         }
     }
 
-    public struct Controller : IDisposable
+    public partial struct Controller : IDisposable
     {
         #region Holdclip
 
@@ -476,14 +477,43 @@ namespace AnimationDots
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public float GetClipLength(NativePtr<HoldClipList> hlodClipList, int animationIndex)
         {
-            return 0f;
+            unsafe
+            {
+                // animationIndex is the controller's own clip index; clipHeaderList maps it to the
+                // shared clip header, or the index is used as it is when the list is empty.
+                if (hlodClipList.Ptr == null || animationIndex < 0)
+                    return 0f;
+                var header = clipHeaderList.IsCreated && animationIndex < clipHeaderList.Length ? clipHeaderList[animationIndex] : animationIndex;
+                var clips = hlodClipList.Ptr->gClipHeaders;
+                return header < clips.Length ? clips[header].length : 0f;
+            }
         }
 
         #endregion
 
         #region Read/Write/DeSerialize
+        /// <summary>
+        /// Layout: hashCode, name, layer count and layers, parameter count and parameters, clip
+        /// header count and the header indices.
+        /// </summary>
         public void Read(BinaryReader reader)
         {
+            hashCode = reader.ReadInt32();
+            name = reader.ReadString();
+            var layerCount = reader.ReadInt32();
+            layers = new UnsafeList<Layer>(Math.Max(1, layerCount), Allocator.Persistent);
+            layers.Length = layerCount;
+            for (var i = 0; i < layerCount; i++)
+                layers.ElementAt(i).Read(reader);
+            var parameterCount = reader.ReadInt32();
+            parameters = new UnsafeList<Parameter>(Math.Max(1, parameterCount), Allocator.Persistent);
+            parameters.Length = parameterCount;
+            for (var i = 0; i < parameterCount; i++)
+                parameters.ElementAt(i).Read(reader);
+            var clipCount = reader.ReadInt32();
+            clipHeaderList = new UnsafeList<int>(Math.Max(1, clipCount), Allocator.Persistent);
+            for (var i = 0; i < clipCount; i++)
+                clipHeaderList.Add(reader.ReadInt32());
         }
 
         public static void CheckDelayRemove()

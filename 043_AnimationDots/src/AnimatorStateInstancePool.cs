@@ -10,7 +10,7 @@ namespace AnimationDots
 {
     // This call should exist because AnimatorState is separate from the AnimatorController
     // CalculateAnimatorStateJob calculates AnimatorStateInfo cache, AnimatorStateTime update, and other chore that should not be execute by the user
-    public unsafe class AnimatorStateInstancePool
+    public unsafe partial class AnimatorStateInstancePool
     {
         /// <summary>
         /// Maps each public instance index to a slot in pool, with -1 marking a free entry. All
@@ -172,8 +172,8 @@ namespace AnimationDots
                     bool sameStateMachineStructure = true;
                     for (int j = 0; j < calculateAnimatorStateJob.controller.layerCount; j++)
                     {
-                        if (calculateAnimatorStateJob.controller.layers[j].stateMachine !=
-                            bakedController.layers[j].stateMachine)
+                        if (calculateAnimatorStateJob.controller.layers[j].states.Ptr !=
+                            bakedController.layers[j].states.Ptr)
                         {
                             sameStateMachineStructure = false;
                             break;
@@ -412,7 +412,7 @@ namespace AnimationDots
 
             for (int i = 0; i < animatorController.controller.layerCount; i++)
             {
-                if (animatorController.controller.layers[i].nameAndTagHash == nameHash)
+                if (animatorController.controller.layers[i].nameHash == nameHash)
                 {
                     layerIndex = i;
                     return true;
@@ -433,7 +433,7 @@ namespace AnimationDots
 
             ref readonly var animatorController = ref pool.ElementAt(instanceIndexPool[index]);
 
-            nameHash = animatorController.controller.layers[layerIndex].nameAndTagHash;
+            nameHash = animatorController.controller.layers[layerIndex].nameHash;
             return true;
         }
 

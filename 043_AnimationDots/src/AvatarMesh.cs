@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace AnimationDots
 {
-    public struct AvatarMesh
+    public partial struct AvatarMesh
     {
         //绘制级数据
         //LOD mesh Material的映射，会与Instance有关系

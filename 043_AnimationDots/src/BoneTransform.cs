@@ -59,6 +59,10 @@ namespace AnimationDots
         public quaternion calibrationRotation;
         public quaternion parentRotation;
 
+        // The bone's native transform (null when the bone has none) and its path in the rig.
+        public unsafe void* transform;
+        public Unity.Collections.FixedString512Bytes path;
+
         public int parentIndex => parentBoneIndex;
 
         public struct HumanRotationData

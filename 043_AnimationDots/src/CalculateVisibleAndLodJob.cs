@@ -225,12 +225,9 @@ namespace AnimationDots
             
             //Set skip job index
             mainThreadData.p->skipIndex = indexArray[0];
-            indexArray[0]++;
             
             //Save last cull data
             var aniInstances = mainThreadData.p->aniInstances;
-           	// The slot read here is the one after the increment, so the visibility being compared
-           	// is that of the next entry.
            	var currVisible = visibleArray[this.indexArray[0]];	//save visible
             var localToWorldMat = this.worldMatrix.p[0];
                         
@@ -268,6 +265,7 @@ namespace AnimationDots
 				localBound.extents = boundsList.extents;
 				worldBound.center = worldBoundsList.center;
 				worldBound.extents = worldBoundsList.extents;
+				UpdateLodLevel(mainThreadData.p->cameraPos);
 			}
 		
 			boundsArray[indexArray[0]] = localBound;
@@ -278,7 +276,6 @@ namespace AnimationDots
 		
 			vertexAreaScaleArray[indexArray[0]] = vertexAreaScaleNeedChecking;	
 
-			// Each visible run moves the index forward twice: once at the start and once here.
 			indexArray[0]++;
 		}
 		
@@ -288,13 +285,13 @@ namespace AnimationDots
         public void SetLodSkinMeshIndex(int avatarIdx, int lodLevel, int subIndex, MeshMat meshMat)
         {
             // Every LOD level holds 16 sub-mesh slots. Example: level 2, sub 3 maps to 35.
-            meshAndSockets[avatarIdx].SkinMeshMatIndex[(lodLevel * 16) + subIndex] = meshMat;
+            meshAndSockets.p[avatarIdx].SkinMeshMatIndex[(lodLevel * 16) + subIndex] = meshMat;
         }
         
         // Get Level Of Detail level
         public int GetLodLevel(int avatarIdx)
         {
-            return meshAndSockets[avatarIdx].currLodLevel;
+            return meshAndSockets[avatarIdx].lodLevel;
         }
         
         public AvatarMesh GetAvatarMesh(int avatarIdx)
@@ -466,7 +463,7 @@ namespace AnimationDots
 
                 for (var i = start; i < start + 16; ++i)
                 {
-                    var matId = meshMatOffset.p->Ptr[i];
+                    var matId = meshMatOffset.p[i];
 
                     if (matId >= 0)
                     {
@@ -493,7 +490,7 @@ namespace AnimationDots
 
                 for (int i = start;i < start + 16; ++i)
                 {
-                    var matId = meshMatOffset.p->Ptr[i];
+                    var matId = meshMatOffset.p[i];
                     
                     // A negative material id clears that sub-mesh at LOD 0 so it is not drawn.
                     if (matId < 0)
@@ -587,8 +584,19 @@ namespace AnimationDots
 	        this.mainThreadData.p->mainHasData = !flag;
         }
         
+        /// <summary>
+        /// The LOD level is the number of distance thresholds the camera distance has passed,
+        /// the distance taken over the instance's scale so a bigger instance keeps detail longer.
+        /// </summary>
         internal void UpdateLodLevel(float3 cameraPos)
         {
+            if (!meshAndSockets.IsCreated || instanceId >= meshAndSockets.Length)
+                return;
+            var distance = math.length((float3)worldBound.center - cameraPos) / math.max(maxScaleValue, 0.0001f);
+            var lodLevel = 0;
+            while (lodLevel < lodDistanceThresolds.Length && distance > lodDistanceThresolds[lodLevel])
+                lodLevel++;
+            meshAndSockets.p[instanceId].lodLevel = lodLevel;
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace AnimationDots
 		    }
 		    else
 		    {
-			    ref var job = ref pool.Ptr[instanceIndexPool[index]];
+			    ref var job = ref ((CalculateVisibleAndLodJob*)pool.Ptr())[instanceIndexPool[index]];
 
 			    job.UpdateWorldMatrixAndLodThresolds(localToWorldMat);
 		    }

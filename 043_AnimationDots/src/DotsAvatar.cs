@@ -3,7 +3,7 @@ namespace AnimationDots
     /// <summary>
     /// One animated avatar kind: its meshes, materials, states and the instances drawn from it.
     /// </summary>
-    public class DotsAvatar
+    public partial class DotsAvatar
     {
     }
 }

@@ -6,7 +6,7 @@ using Unity.Collections.LowLevel.Unsafe;
 namespace AnimationDots
 {
     [BurstCompile]
-    public unsafe struct FastFreeQueue<T> where T : struct
+    public unsafe partial struct FastFreeQueue<T> where T : struct
     {
         /// <summary>
         /// Raw pointers in job structs need this attribute, or the job system rejects them.

@@ -10,7 +10,7 @@ using AnimationDots;
 namespace AnimationDots
 {
     
-    public struct LookAtIK
+    public partial struct LookAtIK
     {
         public struct WeightedTransform
         {
@@ -65,6 +65,7 @@ namespace AnimationDots
                 
                 localBoneTransforms[currentBone.index] = new BoneTransform
                 {
+                    scale = localBoneTransforms[currentBone.index].scale,
                     Translation = currentBone.translation,
                     Rotation = math.mul(currentBone.calibrationRotation, math.mul(currentBone.preRotation, math.mul(currentBone.rotation, currentBone.postRotation))),
                 };
@@ -72,6 +73,7 @@ namespace AnimationDots
                 
                 worldBoneTransforms[currentBone.index] = new BoneTransform
                 {
+                    scale = worldBoneTransforms[currentBone.index].scale,
                     Rotation = math.mul(worldBoneTransforms[currentBone.parentIndex].Rotation, localBoneTransforms[currentBone.index].Rotation),
                     Translation = math.mul(worldBoneTransforms[currentBone.parentIndex].AsFloat4x4(), new float4(currentBone.translation, 1)).xyz,
                 };
@@ -82,12 +84,14 @@ namespace AnimationDots
                     ref var childBone = ref rigBones.ElementAt(childBoneIndex);
                     localBoneTransforms[childBone.index] = new BoneTransform
                     {
+                        scale = localBoneTransforms[childBone.index].scale,
                         Translation = childBone.translation,
                         Rotation = math.mul(childBone.calibrationRotation, math.mul(childBone.preRotation, math.mul(childBone.rotation, childBone.postRotation))),
                     };
                     
                     worldBoneTransforms[childBone.index] = new BoneTransform
                     {
+                        scale = worldBoneTransforms[childBone.index].scale,
                         Rotation = math.mul(worldBoneTransforms[childBone.parentIndex].Rotation, localBoneTransforms[childBone.index].Rotation),
                         Translation = math.mul(worldBoneTransforms[childBone.parentIndex].AsFloat4x4(), new float4(childBone.translation, 1)).xyz,
                     };
@@ -123,12 +127,14 @@ namespace AnimationDots
                 
                 localBoneTransforms[rigBones[affectedBones[i].boneId].index] = new BoneTransform
                 {
+                    scale = localBoneTransforms[rigBones[affectedBones[i].boneId].index].scale,
                     Translation = localPosition,
                     Rotation = x,
                 };
 
                 worldBoneTransforms[rigBones[affectedBones[i].boneId].index] = new BoneTransform
                 {
+                    scale = worldBoneTransforms[rigBones[affectedBones[i].boneId].index].scale,
                     Rotation = math.mul(worldBoneTransforms[rigBones[affectedBones[i].boneId].parentIndex].Rotation, localBoneTransforms[rigBones[affectedBones[i].boneId].index].Rotation),
                     Translation = worldPosition.xyz,
                 };

@@ -11,7 +11,7 @@ namespace AnimationDots
     /// references.
     /// </summary>
     [BurstCompile]
-    public struct MainThreadData
+    public unsafe partial struct MainThreadData
     {
         public int textureStreamingOffset;
 
@@ -85,6 +85,13 @@ namespace AnimationDots
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public void SetFrustumPlanes(float3 _cameraPos, Plane[] planes)
         {
+            cameraPos = _cameraPos;
+            normal0 = planes[0].normal; distance0 = planes[0].distance; absNormal0 = math.abs(normal0);
+            normal1 = planes[1].normal; distance1 = planes[1].distance; absNormal1 = math.abs(normal1);
+            normal2 = planes[2].normal; distance2 = planes[2].distance; absNormal2 = math.abs(normal2);
+            normal3 = planes[3].normal; distance3 = planes[3].distance; absNormal3 = math.abs(normal3);
+            normal4 = planes[4].normal; distance4 = planes[4].distance; absNormal4 = math.abs(normal4);
+            normal5 = planes[5].normal; distance5 = planes[5].distance; absNormal5 = math.abs(normal5);
         }
 
         /// <summary>
@@ -93,7 +100,11 @@ namespace AnimationDots
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static Bounds TransformAABBUniformScale(Bounds localBounds, float4x4 worldMatrix, float scale)
         {
-            return default;
+            float3 center = localBounds.center;
+            float3 extents = localBounds.extents;
+            var worldCenter = math.mul(worldMatrix, new float4(center, 1f)).xyz;
+            var worldExtents = math.abs(worldMatrix.c0.xyz) * extents.x + math.abs(worldMatrix.c1.xyz) * extents.y + math.abs(worldMatrix.c2.xyz) * extents.z;
+            return new Bounds(worldCenter, worldExtents * (2f * scale));
         }
     }
 }

@@ -46,7 +46,7 @@ namespace AnimationDots
                     // Transforms the origin point (0,0,0,1) by the socket matrix, which gives the
                     // matrix's translation column.
                     transformJobs->lookAtIK->socketPosition = mul(bindInfo.matrix, float4(float3(0), 1)).xyz;
-                    transformJobs->lookAtIK->Solve(transformJobs, remapBoneIndices.Ptr(), *localBoneTransforms);
+                    transformJobs->lookAtIK->Solve(ref rigBones, ref this.localBoneTransforms, ref worldBoneTransforms);
                 }
 
             if (transformJobs->fabrIK != null)
@@ -54,9 +54,9 @@ namespace AnimationDots
                 // The priority flag chooses between the position solve and the rotation-only
                 // solve.
                 if (transformJobs->fabrIK->isPositionIKPriority)
-                    transformJobs->fabrIK->Solve(remapBoneIndices.Ptr(), *localBoneTransforms);
+                    transformJobs->fabrIK->Solve(ref rigBones, ref this.localBoneTransforms, ref worldBoneTransforms);
                 else
-                    transformJobs->fabrIK->SolveForRotationIK(remapBoneIndices.Ptr(), *localBoneTransforms);
+                    transformJobs->fabrIK->SolveForRotationIK(ref rigBones, ref this.localBoneTransforms, ref worldBoneTransforms);
             }
         }
 
@@ -367,7 +367,7 @@ namespace AnimationDots
             hashToBool.Dispose();
             ref var socketBoneScale = ref socketObjects.Ptr[socketIndex];
             var quaternion = mul(worldBoneTransforms.GetPtr()[socketObject.boneIndex].rotation, socketBoneScale.localRotation.value);
-            var float4x = float4x4(quaternion, socketObject.socketObject.localPosition);
+            var float4x = new float4x4(quaternion, socketObject.socketObject.localPosition);
             // Without the WRITE flag the socket matrix stays in bone space and is returned as is.
             socketObject.matrix = mul(float4x, float4x4.identity);
             if (((READ_WRITE_TRANSFORM_FLAG)boneTransformFlags & READ_WRITE_TRANSFORM_FLAG.WRITE) != READ_WRITE_TRANSFORM_FLAG.WRITE)

@@ -6,7 +6,7 @@ using Unity.Jobs;
 namespace AnimationDots
 {
     [BurstCompile]
-    public struct MakeAbsoluateTransformJobPool : IJobParallelFor
+    public partial struct MakeAbsoluateTransformJobPool : IJobParallelFor
     {
         public UnsafeList<int> indexPool;
 
@@ -20,10 +20,17 @@ namespace AnimationDots
 
         public void Execute(int index)
         {
+            // A free slot (-1) is skipped; the others run with the shared IK jobs.
+            if (indexPool[index] == -1)
+                return;
+            ref var job = ref pool.ElementAt(indexPool[index]);
+            if (!job.transformJobs.IsValid())
+                job.transformJobs = transformJobs;
+            job.Execute();
         }
     }
 
-    public struct IKTransformJobs
+    public unsafe partial struct IKTransformJobs
     {
         public UnsafeList<LookAtIK> lookAtPool;
         public UnsafeList<int> lookatIKIdxPool;

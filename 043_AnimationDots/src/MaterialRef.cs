@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace AnimationDots
 {
-    public struct MaterialRef
+    public partial struct MaterialRef
     {
         public int refCount;
         public Material mat;

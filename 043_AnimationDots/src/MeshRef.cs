@@ -8,7 +8,7 @@ namespace AnimationDots
     /// <summary>
     /// Reference-counted mesh with per-material counts kept in two parallel lists.
     /// </summary>
-    public struct MeshRef
+    public partial struct MeshRef
     {
         public Mesh mesh;
         public bool skinMesh;

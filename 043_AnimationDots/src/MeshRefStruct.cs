@@ -12,7 +12,7 @@ namespace AnimationDots
 {
     //比较顶级的结构
     //需要通过Dispose回收资源 - 释放Unsafe那么大的数据
-    public struct MeshSockets
+    public partial struct MeshSockets
     {
         public int lodLevel;
         public int lodForMeshSocket;  

@@ -113,14 +113,14 @@ namespace AnimationDots
     /// Filled by OnCreate: boneIndex holds the parent's transform index and slotHashValue holds the
     /// bone's path hash.
     /// </summary>
-    public struct BindInfo
+    public partial struct BindInfo
     {
         public int boneIndex;
         public int slotHashValue;
         public BoneTransform localTransform;
     }
 
-    public struct SlotInfo
+    public partial struct SlotInfo
     {
         public int boneIndex;
         public int slotHashValue;
@@ -128,7 +128,7 @@ namespace AnimationDots
         public float4x4 worldTransform; // 世界坐标,时间差只有一帧，必须在一帧内被消费掉
     }
     
-    public struct AnimatorControllerLayerComponent
+    public partial struct AnimatorControllerLayerComponent
     {
         public int layerIndex;
         public float weight;
@@ -148,13 +148,13 @@ namespace AnimationDots
         public BoneTransform animationState;
     }
     
-    public struct BoneScaleInfo
+    public partial struct BoneScaleInfo
     {
         public int boneIndex;
         public float scaleValue;
     }
 
-    public struct OptimizeAvatar
+    public partial struct OptimizeAvatar
     {
         public ushort offset0;
         public ushort offset1;

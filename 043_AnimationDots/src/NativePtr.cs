@@ -8,7 +8,7 @@ namespace AnimationDots
     /// <summary>
     /// Owns one unmanaged T in persistent native memory, so jobs can share it through a pointer.
     /// </summary>
-    public struct NativePtr<T> where T : unmanaged
+    public partial struct NativePtr<T> where T : unmanaged
     {
         [NativeDisableUnsafePtrRestriction]
         public unsafe void* m_Buffer;

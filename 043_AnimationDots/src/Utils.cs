@@ -1,10 +1,20 @@
 using System;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 
 namespace AnimationDots
 {
     public static class Utils
     {
+        /// <summary>
+        /// Persistent memory the caller frees (UnsafeUtility.Free with Allocator.Persistent).
+        /// </summary>
+        public static unsafe void* Malloc(long size)
+        {
+            return UnsafeUtility.Malloc(Math.Max(size, 1), 16, Allocator.Persistent);
+        }
+
         /// <summary>
         /// Limits the turn from boneOrientation to localOrientation to angleLimit.y degrees.
         /// localRotation is the limited orientation; the result is the rotation that takes

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Profiling;
-using RENRELOR.Perf;
-using Utility;
 
 #if UNITY_EDITOR
 using UnityEditor;

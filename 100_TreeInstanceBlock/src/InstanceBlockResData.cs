@@ -16,4 +16,8 @@ public class InstanceBlockResData : ScriptableObject
 	public int priorityCount;
 
 	public int resDataCount;
+
+	public Dictionary<int, TreeResourceBake.ResourceData> m_Data;
+
+	public CellLoadDataInfo m_CellRootInfo;
 }

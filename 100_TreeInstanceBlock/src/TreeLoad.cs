@@ -97,4 +97,12 @@ public class TreeLoad : MonoBehaviour
 	private List<int> allBatchIDsList;
 
 	private List<Vector4> shlist;
+
+	/// <summary>
+	/// Asked by TreeResourceRuntime to load the camera's cell; this version's blocks come from
+	/// instanceBatches, already held, and nothing assigns the runtime's loader, so there is nothing to start.
+	/// </summary>
+	public void TreeResourceLoading()
+	{
+	}
 }

@@ -213,13 +213,13 @@ public class TreeResourceRuntime : MonoBehaviour
             });
             return;
         }
-        if ((int)this.m_SceneBound.m_CellCountInXAxis <= 0 || (int)this.m_SceneBound.m_CellCountInYAxis <= 0 || (int)this.m_SceneBound.m_CellCountInZAxis <= 0)
+        if ((int)this.m_SceneBound.m_XCellCount <= 0 || (int)this.m_SceneBound.m_YCellCount <= 0 || (int)this.m_SceneBound.m_ZCellCount <= 0)
         {
             Debug.LogErrorFormat("[TRBake.Awake] failed because m_CellSize = ({0}, {1}, {2})! [{3}]", new object[]
             {
-                (int)this.m_SceneBound.m_CellCountInXAxis,
-                (int)this.m_SceneBound.m_CellCountInYAxis,
-                (int)this.m_SceneBound.m_CellCountInZAxis,
+                (int)this.m_SceneBound.m_XCellCount,
+                (int)this.m_SceneBound.m_YCellCount,
+                (int)this.m_SceneBound.m_ZCellCount,
                 base.name
             });
             return;
@@ -244,7 +244,7 @@ public class TreeResourceRuntime : MonoBehaviour
         this.m_loadingResCount = 0;
         // Bounds are in the same ×1000 scale as the camera position; e.g. center 0 with size 2
         // puts the start at -1000 on that axis.
-        this.m_SceneBoundStartPosition = this.m_SceneBound.m_WorldBoundCenter - this.m_SceneBound.m_WorldBoundSize * 0.5f * 1000f;
+        this.m_SceneBoundStartPosition = this.m_SceneBound.m_SceneBound.center - this.m_SceneBound.m_SceneBound.size * 0.5f * 1000f;
 
         this.m_PendingList = new List<Vector3Int>();
         this.m_LoadingList = new List<Vector3Int>();
@@ -256,7 +256,7 @@ public class TreeResourceRuntime : MonoBehaviour
 
     private void TreeResourceReady()
     {
-        this.m_UpdateState = TreeResourceState.Update;
+        this.m_UpdateState = TreeResourceState.m_StateQuery;
     }
 
     
@@ -635,6 +635,28 @@ public class TreeResourceRuntime : MonoBehaviour
 
     private void Update()
     {
+        // OnEnable stopped early (no bake data or a bad bound): nothing to stream.
+        if (this.m_ResDataLoad == null)
+        {
+            return;
+        }
+        if (this.m_UpdateState != TreeResourceState.m_StateQuery)
+        {
+            this.TreeResourceReady();
+        }
+        this.TreeResourceQuery();
+        this.TreeResourceLoading();
+        // A loading cell whose data is registered is loaded, so the next camera cell does not drop it.
+        for (int i = this.m_LoadingList.Count - 1; i >= 0; i--)
+        {
+            if (this.m_LoadedCellLoadData.ContainsKey(this.m_LoadingList[i]))
+            {
+                this.m_LoadedList.Add(this.m_LoadingList[i]);
+                this.m_LoadingList.RemoveAt(i);
+            }
+        }
+        this.TreeResourceUpload();
+        this.UnLoadCellData();
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ public class BakeSceneBound : ScriptableObject {
 	public int m_ZCellCount;
 	public float m_UnLoadDis;
 	public List<float> m_BoundsLodPriority;
+	public Vector3 m_CellSize;
 }
 
 [Serializable]
@@ -62,11 +63,40 @@ public class CellLoadDataInfo : ScriptableObject {
 	/// </summary>
 	public MultiValueDictionary<int, ResInfo> matIndexDic;
 	public MultiValueDictionary<int, ResInfo> meshIndexDic;
+	public Vector3 m_CenterPos;
+	public Vector3Int m_UnityCellID => new Vector3Int(m_x, m_y, m_z);
+	public List<int> m_MatResIndexList => matIndexDic != null ? new List<int>(matIndexDic.Keys) : new List<int>();
+	public List<int> m_MeshResIndexList => meshIndexDic != null ? new List<int>(meshIndexDic.Keys) : new List<int>();
 	public void Init(int x, int y, int z, int priCnt) {
+		m_x = x;
+		m_y = y;
+		m_z = z;
+		m_CellRes = new List<ResList>();
+		for (int i = 0; i < priCnt; i++) {
+			m_CellRes.Add(new ResList { m_ResDataList = new List<TreeResourceBake.ResourceData>(), dataDict = new Dictionary<int, TreeResourceBake.ResourceData>() });
+		}
+		matIndexDic = new MultiValueDictionary<int, ResInfo>();
+		meshIndexDic = new MultiValueDictionary<int, ResInfo>();
 	}
 	private void OnEnable() {
+		// The index dictionaries are not serialized: rebuild them from the per-priority lists.
+		matIndexDic = new MultiValueDictionary<int, ResInfo>();
+		meshIndexDic = new MultiValueDictionary<int, ResInfo>();
+		if (m_CellRes == null) {
+			return;
+		}
+		for (int priority = 0; priority < m_CellRes.Count; priority++) {
+			foreach (TreeResourceBake.ResourceData data in m_CellRes[priority].m_ResDataList) {
+				matIndexDic.Add(data.matResIndex, new ResInfo { priority = priority, resType = data.resTypeIndex });
+				meshIndexDic.Add(data.meshResIndex, new ResInfo { priority = priority, resType = data.resTypeIndex });
+			}
+		}
 	}
 	public void AddResIndexWithPriority(TreeResourceBake.ResourceData data, int priority = 0) {
+		ResList resList = m_CellRes[priority];
+		resList.m_ResDataList.Add(data);
+		matIndexDic.Add(data.matResIndex, new ResInfo { priority = priority, resType = data.resTypeIndex });
+		meshIndexDic.Add(data.meshResIndex, new ResInfo { priority = priority, resType = data.resTypeIndex });
 	}
 }
 

@@ -216,7 +216,7 @@ public class RENDER_OBJECTS : MonoBehaviour
 
     /// <summary>
     /// Replaces each Animator's controller with a new override controller. The base clip or its
-    /// "_Add"/"_Mul" variant is mapped to the config's NewClip.
+    /// "_Add"/"_Mul" variant is mapped to the override asset's target clip.
     /// </summary>
     public void PlayAnimation(AvatarConfig config)
     {
@@ -237,19 +237,18 @@ public class RENDER_OBJECTS : MonoBehaviour
 
             int clipindex = 0;
 
-            foreach (var item in config.Overrides)
+            foreach (var asset in config.Overrides)
+            foreach (var item in asset.clips)
             {
                 for (int index = 0; index < overrides.Count; ++index)
                 {
-                    if (overrides[index].Key.name == item.OriginalClip.name
-                        || overrides[index].Key.name == item.OriginalClip.name + "_Add"
-                        || overrides[index].Key.name == item.OriginalClip.name + "_Mul")
+                    if (overrides[index].Key.name == item.sourceName
+                        || overrides[index].Key.name == item.sourceName + "_Add"
+                        || overrides[index].Key.name == item.sourceName + "_Mul")
                     {
-                        overrides[index] = new KeyValuePair<AnimationClip, AnimationClip>(overrides[index].Key, item.NewClip);
+                        overrides[index] = new KeyValuePair<AnimationClip, AnimationClip>(overrides[index].Key, item.target);
 
-                        // Assigns by clipindex order, not by the matched key. Too many matches run
-                        // past animationClips and throw.
-                        animatorOver[animatorOver.animationClips[clipindex].name] = item.NewClip;
+                        animatorOver[overrides[index].Key.name] = item.target;
                         clipindex++;
                         animator.Update(1);
                     }

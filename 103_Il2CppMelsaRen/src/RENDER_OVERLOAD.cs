@@ -1,4 +1,3 @@
-using Cinemachine;
 using System;
 using System.IO;
 using System.Collections;
@@ -6,7 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using DraveNia.XDAnimation;
 using System.Threading;
-using Engine.Tool.LocalModeTool;
+using Metaverse;
 using UnityEngine.Profiling;
 using Unity.Profiling;
 using Debug = UnityEngine.Debug;
@@ -53,14 +52,6 @@ public class RENDER_OVERLOAD : MonoBehaviour
         CSVFile = Application.persistentDataPath + "/" + "performance" + "_"
           + ((System.Int64)((DateTime.Now.ToUniversalTime().Subtract(startTime)).TotalSeconds)).ToString() + ".csv";
 
-        // These threads call Start on recorders that are only created below. Whether those calls
-        // take effect depends on timing.
-        var exceptionThread = new Thread(StartRenderingRecord);
-        exceptionThread.Start();
-        var exceptionThread1 = new Thread(StartAnimationRecord);
-        exceptionThread1.Start();
-        
-
         // Sets the data array size. The coroutine stops after SampleCount-2 ticks, about 5 h at 5
         // s each.
         SampleCount = 3700;
@@ -74,6 +65,11 @@ public class RENDER_OVERLOAD : MonoBehaviour
         P_DrawTransparent_MT = ProfilerRecorder.StartNew(ProfilerCategory.Render, "Gfx.TransparencyPrepass.GPU.MT");
         P_Animtor_MT = ProfilerRecorder.StartNew(ProfilerCategory.Animation, "Animator.UpdateWithDeltaTime");
         data = new RecorderData[SampleCount];
+
+        var exceptionThread = new Thread(StartRenderingRecord);
+        exceptionThread.Start();
+        var exceptionThread1 = new Thread(StartAnimationRecord);
+        exceptionThread1.Start();
 
         Preload();
     }

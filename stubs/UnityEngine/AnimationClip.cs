@@ -10,5 +10,7 @@ namespace UnityEngine
         public AnimationClip(IntPtr pointer) : base(pointer) { }
 
         public float length { get; set; }
+
+        public bool isLooping { get; set; }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Animator : Behaviour
+    public partial class Animator : Behaviour
     {
         private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
 

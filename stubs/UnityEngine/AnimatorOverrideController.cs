@@ -24,5 +24,14 @@ namespace UnityEngine
             get => m_Overrides.TryGetValue(name, out AnimationClip clip) ? clip : null;
             set => m_Overrides[name] = value;
         }
+
+        /// <summary>Each clip of the controller overridden, with its override (null when none).</summary>
+        public void GetOverrides(List<KeyValuePair<AnimationClip, AnimationClip>> overrides)
+        {
+            overrides.Clear();
+            if (runtimeAnimatorController == null) return;
+            foreach (AnimationClip clip in runtimeAnimatorController.animationClips)
+                overrides.Add(new KeyValuePair<AnimationClip, AnimationClip>(clip, clip != null ? this[clip.name] : null));
+        }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for UnityEngine.AnimatorStateInfo, with the engine's field layout (wrappers read it from native memory).
 namespace UnityEngine
 {
-    public struct AnimatorStateInfo
+    public partial struct AnimatorStateInfo
     {
         public int m_Name;
         public int m_Path;

@@ -7,6 +7,10 @@ namespace UnityEngine
         public Canvas() { }
         public Canvas(IntPtr pointer) : base(pointer) { }
 
+        public string sortingLayerName { get; set; } = "Default";
+        public int sortingOrder { get; set; }
+        public Vector2 renderingDisplaySize => new Vector2(Screen.width, Screen.height);
+
         public static void ForceUpdateCanvases() => UnityEngine.UI.CanvasUpdateRegistry.PerformUpdate();
     }
 }

@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public Font(IntPtr pointer) : base(pointer) { }
 
+        public Texture texture { get; set; }
+
         // A font named after the OS font asked for (nothing is drawn).
         public static Font CreateDynamicFontFromOSFont(string fontname, int size) => new Font { name = fontname };
     }

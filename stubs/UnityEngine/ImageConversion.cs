@@ -34,6 +34,9 @@ namespace UnityEngine
             return png;
         }
 
+        // No pixels are encoded: the bytes are the EXR magic number and version only.
+        public static byte[] EncodeToEXR(this Texture2D tex) => new byte[] { 0x76, 0x2F, 0x31, 0x01, 2, 0, 0, 0 };
+
         private static bool TryJpegSize(byte[] data, out int width, out int height)
         {
             width = height = 0;

@@ -28,6 +28,12 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key)
         {
+            SyncKeys();
+            return s_KeysSeen.Contains(key) && !s_KeysPrevious.Contains(key);
+        }
+
+        private static void SyncKeys()
+        {
             if (s_KeysSyncedFrame != Time.frameCount)
             {
                 s_KeysSyncedFrame = Time.frameCount;
@@ -36,8 +42,47 @@ namespace UnityEngine
                 s_KeysSeen.Clear();
                 s_KeysSeen.UnionWith(s_Keys);
             }
-            return s_KeysSeen.Contains(key) && !s_KeysPrevious.Contains(key);
         }
+
+        public static bool GetKeyUp(KeyCode key)
+        {
+            SyncKeys();
+            return !s_KeysSeen.Contains(key) && s_KeysPrevious.Contains(key);
+        }
+
+        // Named keys are KeyCode names (case ignored); an unknown name throws, as the engine does.
+        private static KeyCode KeyFromName(string name) => Enum.TryParse(name, true, out KeyCode key) ? key : throw new ArgumentException("Input Key named: " + name + " is unknown");
+        public static bool GetKey(string name) => GetKey(KeyFromName(name));
+        public static bool GetKeyDown(string name) => GetKeyDown(KeyFromName(name));
+        public static bool GetKeyUp(string name) => GetKeyUp(KeyFromName(name));
+
+        // Virtual buttons are the axes a run feeds: a button is held while its axis is not zero. No IME,
+        // gyro, accelerometer or joystick is attached.
+        private static readonly System.Collections.Generic.HashSet<string> s_ButtonsSeen = new System.Collections.Generic.HashSet<string>();
+        private static readonly System.Collections.Generic.HashSet<string> s_ButtonsPrevious = new System.Collections.Generic.HashSet<string>();
+        private static int s_ButtonsSyncedFrame = -1;
+
+        private static void SyncButtons()
+        {
+            if (s_ButtonsSyncedFrame == Time.frameCount) return;
+            s_ButtonsSyncedFrame = Time.frameCount;
+            s_ButtonsPrevious.Clear();
+            s_ButtonsPrevious.UnionWith(s_ButtonsSeen);
+            s_ButtonsSeen.Clear();
+            foreach (var axis in s_Axes) if (axis.Value != 0f) s_ButtonsSeen.Add(axis.Key);
+        }
+
+        public static bool GetButton(string buttonName) { SyncButtons(); return s_ButtonsSeen.Contains(buttonName); }
+        public static bool GetButtonDown(string buttonName) { SyncButtons(); return s_ButtonsSeen.Contains(buttonName) && !s_ButtonsPrevious.Contains(buttonName); }
+        public static bool GetButtonUp(string buttonName) { SyncButtons(); return !s_ButtonsSeen.Contains(buttonName) && s_ButtonsPrevious.Contains(buttonName); }
+        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
+        public static void ResetInputAxes() { s_Axes.Clear(); s_Keys.Clear(); Array.Clear(s_Current, 0, s_Current.Length); }
+        public static bool imeIsSelected { get; set; }
+        public static bool isGyroAvailable => false;
+        public static Vector3 acceleration => Vector3.zero;
+        public static bool multiTouchEnabled { get; set; } = true;
+        public static string inputString { get; set; } = "";
+        public static string[] GetJoystickNames() => Array.Empty<string>();
         public static Touch GetTouch(int index) => index >= 0 && index < s_Touches.Length ? s_Touches[index] : throw new ArgumentOutOfRangeException(nameof(index));
         public static void SetTouches(params Touch[] touches) => s_Touches = touches ?? Array.Empty<Touch>();
 

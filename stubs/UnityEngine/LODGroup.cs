@@ -14,6 +14,10 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public int lodCount => m_Lods.Length;
         public float size { get; set; } = 1f;
+        public Vector3 localReferencePoint { get; set; }
+        public LODFadeMode fadeMode { get; set; }
+        public bool animateCrossFading { get; set; }
+        public static float crossFadeAnimationDuration { get; set; } = 0.5f;
 
         public LOD[] GetLODs() => (LOD[])m_Lods.Clone();
 

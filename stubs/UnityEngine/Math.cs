@@ -932,6 +932,9 @@ namespace UnityEngine
             }
         }
 
+        public Quaternion rotation => Quaternion.LookRotation((Vector3)GetColumn(2), (Vector3)GetColumn(1));
+        public Vector3 lossyScale => new Vector3(((Vector3)GetColumn(0)).magnitude, ((Vector3)GetColumn(1)).magnitude, ((Vector3)GetColumn(2)).magnitude);
+
         /// <summary>General inverse by cofactors; a singular matrix gives zero.</summary>
         public Matrix4x4 inverse
         {

@@ -5,6 +5,8 @@ namespace UnityEngine
     {
         public static ColorSpace activeColorSpace { get; set; } = ColorSpace.Linear;
 
+        public static float lodBias { get; set; } = 1f;
+
         private static int s_QualityLevel;
 
         public static int GetQualityLevel() => s_QualityLevel;

@@ -26,6 +26,7 @@ namespace UnityEngine
         public Bounds bounds { get; set; }
         public Bounds localBounds { get; set; }
         public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
+        public MotionVectorGenerationMode motionVectorGenerationMode { get; set; } = MotionVectorGenerationMode.Object;
         public Rendering.LightProbeUsage lightProbeUsage { get; set; } = Rendering.LightProbeUsage.BlendProbes;
         public bool receiveShadows { get; set; } = true;
 

@@ -13,6 +13,9 @@ namespace UnityEngine
 
         public static Object Load(string path, Type systemTypeInstance) => null;
 
+        // Only objects the engine tracks (scene objects) are found; assets are not tracked here.
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
+
         public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation();
     }
 }

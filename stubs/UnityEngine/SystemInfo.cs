@@ -20,5 +20,8 @@ namespace UnityEngine
         public static string graphicsDeviceName => "Null Device";
         public static string graphicsDeviceVersion => "NULL 1.0 [1.0]";
         public static int graphicsShaderLevel => 50;
+
+        // A desktop GPU: every format but ASTC.
+        public static bool SupportsTextureFormat(TextureFormat format) => !format.ToString().StartsWith("ASTC");
     }
 }

@@ -10,6 +10,7 @@ namespace UnityEngine
         public Texture(IntPtr pointer) : base(pointer) { }
 
         public TextureWrapMode wrapMode { get; set; }
+        public int anisoLevel { get; set; } = 1;
 
         // Size and pixel bytes (RGBA, 4 bytes a pixel) of the stand-in textures that hold pixels.
         public int width => this is Texture2D t ? t.width : this is RenderTexture r ? r.width : 0;

@@ -125,5 +125,9 @@ namespace UnityEngine
         ASTC_4x4 = 48,
         ASTC_6x6 = 50,
         ASTC_8x8 = 51,
+        ASTC_RGBA_8x8 = 51,
+        ASTC_HDR_8x8 = 69,
+        ARGB4444 = 2,
+        RGBA4444 = 13,
     }
 }

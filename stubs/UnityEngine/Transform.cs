@@ -142,6 +142,7 @@ namespace UnityEngine
             else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
         }
 
+        public void RotateAround(Vector3 axis, float angle) => Rotate(axis, angle, Space.World);
         public void RotateAround(Vector3 point, Vector3 axis, float angle)
         {
             Quaternion q = Quaternion.AngleAxis(angle, axis);

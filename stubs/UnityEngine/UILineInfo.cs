@@ -7,5 +7,7 @@ namespace UnityEngine
         public int height;
         public float topY;
         public float leading;
+        // The game's modified engine also keeps the line's character count.
+        public int characterCount;
     }
 }

@@ -132,5 +132,228 @@ namespace Game.Tests
             Assert.Equal(0f, headForward.y, 3);
             Assert.Equal(0.7071f, headForward.z, 3);
         }
+
+        // Controller bytes as the readers take them: a transition (fields, a condition block of one
+        // sizeof(Condition) slot per condition whose first int is the record size, the count, the
+        // records), a state record (byte count, fields, transitions, motion: a clip, none, or a 1D
+        // blend tree whose block slots hold the children's offsets), a parameter.
+        static unsafe void WriteTransition(System.IO.BinaryWriter w, int target, float duration, float exitTime, uint flags, params (int param, float threshold, AnimationDots.AnimatorConditionMode mode)[] conditions)
+        {
+            w.Write(target * 7); w.Write(duration); w.Write(exitTime); w.Write(0f); w.Write(flags); w.Write(target);
+            w.Write(conditions.Length * sizeof(AnimationDots.Condition));
+            foreach (var c in conditions) { w.Write(16); w.Write(new byte[sizeof(AnimationDots.Condition) - 4]); }
+            w.Write((byte)conditions.Length);
+            foreach (var c in conditions) { w.Write(c.param * 3); w.Write(c.param); w.Write(c.threshold); w.Write((int)c.mode); }
+        }
+
+        static unsafe void WriteState(System.IO.BinaryWriter w, int nameHash, int clip, (int clip, float threshold)[] blend, Action<System.IO.BinaryWriter> transition)
+        {
+            var start = w.BaseStream.Position;
+            w.Write(0); w.Write(nameHash); w.Write(nameHash); w.Write(nameHash); w.Write(1f); w.Write(-1); w.Write(-1); w.Write(0f); w.Write(-1);
+            w.Write(transition == null ? 0 : 1); transition?.Invoke(w);
+            if (blend == null)
+            {
+                w.Write(nameHash); w.Write(clip < 0 ? 0 : 1); w.Write(clip); w.Write(0);
+            }
+            else
+            {
+                w.Write(nameHash); w.Write((int)AnimationDots.MotionBlob.Type.BlendTree1D); w.Write(-1); w.Write((int)w.BaseStream.Position + 4);
+                w.Write(nameHash); w.Write(0); w.Write(-1); w.Write(1);
+                var slot = sizeof(AnimationDots.ChildMotion);
+                var childStart = (int)w.BaseStream.Position + 4 + (blend.Length + 1) * slot + 1;
+                w.Write((blend.Length + 1) * slot);
+                for (var i = 0; i <= blend.Length; i++) { w.Write(i == 0 ? 0 : childStart + 48 * (i - 1)); w.Write(new byte[slot - 4]); }
+                w.Write((byte)blend.Length);
+                foreach (var c in blend) { w.Write(c.clip); w.Write(1); w.Write(c.clip); w.Write(c.threshold); w.Write(1f); w.Write(-1); w.Write(c.threshold); w.Write(0f); w.Write(new byte[16]); }
+            }
+            var end = w.BaseStream.Position;
+            w.BaseStream.Position = start; w.Write((int)(end - start)); w.BaseStream.Position = end;
+        }
+
+        static void WriteParameter(System.IO.BinaryWriter w, int hash, AnimationDots.ControllerParameterType type)
+        {
+            w.Write(hash); w.Write(8); w.Write(0L); w.Write(0); w.Write((int)type);
+        }
+
+        // J22: an animator controller read from bytes made for it (Idle -> Move on Speed > 0.5, Move a
+        // 1D blend tree on Speed, Any State -> Jump on a trigger, Jump -> Move at its exit time),
+        // evaluated for three instances over frames through the state instance pool.
+        [Fact]
+        public unsafe void ControllerFromBytesAdvancesStatesTransitionsAndBlendWeights()
+        {
+            EngineLoop.Reset();
+            EngineLoop.Step();                                       // deltaTime 1/30
+            const int Idle = 10, Move = 20, Jump = 30, SpeedHash = 100, JumpHash = 200;
+            var bytes = new System.IO.MemoryStream();
+            var w = new System.IO.BinaryWriter(bytes);
+            w.Write(77); w.Write("Crowd");
+            w.Write(1);
+            w.Write(5); w.Write(0); w.Write(1f); w.Write(0); w.Write(-1);
+            w.Write(3);
+            WriteState(w, Idle, 0, null, t => WriteTransition(t, Move, 0.2f, 0f, 2u, (0, 0.5f, AnimationDots.AnimatorConditionMode.Greater)));
+            WriteState(w, Move, -1, new[] { (1, 0f), (2, 2f) }, null);
+            WriteState(w, Jump, 3, null, t => WriteTransition(t, Move, 0.1f, 1f, 1u));
+            WriteState(w, 0, -1, null, t => WriteTransition(t, Jump, 0.1f, 0f, 2u, (1, 0f, AnimationDots.AnimatorConditionMode.If)));
+            w.Write(2);
+            WriteParameter(w, SpeedHash, AnimationDots.ControllerParameterType.Float);
+            WriteParameter(w, JumpHash, AnimationDots.ControllerParameterType.Trigger);
+            w.Write(0);
+            bytes.Position = 0;
+            var controller = new AnimationDots.Controller();
+            controller.Read(new System.IO.BinaryReader(bytes));
+            Assert.Equal(3, controller.layers[0].states.Length);
+            Assert.Equal(2f, controller.layers[0].states[1].motion.blendTree.motions[1].threshold);
+
+            var holdClips = AnimationDots.NativePtr<AnimationDots.HoldClipList>.Create();
+            var clips = new UnsafeList<AnimationDots.AnimationClip>(4, Allocator.Persistent);
+            foreach (var length in new[] { 1f, 1f, 0.5f, 0.8f })
+                clips.Add(new AnimationDots.AnimationClip { length = length, flags = 1 });
+            holdClips.Ptr->gClipHeaders = clips;
+
+            var walker = AnimationDots.AnimatorStateInstancePool.Add(controller, holdClips);
+            var idler = AnimationDots.AnimatorStateInstancePool.Add(controller, holdClips);
+            var jumper = AnimationDots.AnimatorStateInstancePool.Add(controller, holdClips);
+            AnimationDots.AnimatorStateInstancePool.SetFloat(walker, SpeedHash, 1f);
+            AnimationDots.AnimatorStateInstancePool.SetTrigger(jumper, JumpHash, true);
+
+            AnimationDots.AnimatorStateInfo Info(int i) => AnimationDots.AnimatorStateInstancePool.GetInstance(i).animatorStateInfos[0];
+            float Weight(int i, int entry) => ((AnimationDots.AnimationToProcessComponent*)AnimationDots.AnimatorStateInstancePool.GetInstance(i).animations.Ptr())[entry].weight;
+            void Frame() => AnimationDots.AnimatorStateInstancePool.ParallelSchedule(d => d).Complete();
+
+            Frame();                                                 // the transitions start
+            Frame();                                                 // entries: 0 Idle, 1-2 Move (walk, run), 3 Jump
+            Assert.Equal(1, Info(walker).dstStateId);                // Idle -> Move under way: 1/30 s of 0.2 s
+            Assert.Equal(5f / 6f, Weight(walker, 0), 3);
+            Assert.Equal(1f / 12f, Weight(walker, 1), 3);
+            Assert.Equal(2f / 3f, Weight(jumper, 0), 3);             // Any State -> Jump: 1/30 s of 0.1 s
+            Assert.Equal(1f / 3f, Weight(jumper, 3), 3);
+            Assert.Equal(2, Info(jumper).dstStateId);                // Any State -> Jump
+            AnimationDots.AnimatorStateInstancePool.GetTrigger(jumper, JumpHash, out var trigger);
+            Assert.False(trigger);                                   // the used trigger was reset
+            for (int f = 0; f < 8; f++)
+                Frame();
+            Assert.Equal(0, Info(idler).srcStateId);
+            Assert.Equal(-1, Info(idler).dstStateId);
+            Assert.Equal(1f, Weight(idler, 0));
+            Assert.Equal(1, Info(walker).srcStateId);                // in Move: Speed 1 halfway between 0 and 2
+            Assert.Equal(-1, Info(walker).dstStateId);
+            Assert.Equal(0.5f, Weight(walker, 1), 3);
+            Assert.Equal(0.5f, Weight(walker, 2), 3);
+            Assert.Equal(2, Info(jumper).srcStateId);
+            for (int f = 0; f < 20; f++)
+                Frame();
+            Assert.Equal(1, Info(jumper).srcStateId);                // Jump ran to its exit time, then Move (Speed 0: walk only)
+            Assert.Equal(1f, Weight(jumper, 1), 3);
+            Assert.Equal(0f, Weight(jumper, 3));
+        }
+
+        // J22: bone transforms made absolute through the absolute-transform instance pool, with the
+        // look-at IK of the shared IK jobs applied first: the chain's world positions follow from the
+        // local ones and the head turns to the target.
+        [Fact]
+        public unsafe void AbsoluteTransformPoolMakesWorldBonesWithLookAtIK()
+        {
+            EngineLoop.Reset();
+            const int n = 5;
+            var rig = new UnsafeList<AnimationDots.RigBoneInfo>(n, Allocator.Persistent);
+            var local = new UnsafeList<AnimationDots.BoneTransform>(n, Allocator.Persistent);
+            var world = new UnsafeList<AnimationDots.BoneTransform>(n, Allocator.Persistent);
+            var flags = new UnsafeList<ulong>(n, Allocator.Persistent);
+            var scales = new UnsafeList<AnimationDots.BoneScaleInfo>(n, Allocator.Persistent);
+            var remap = new AnimationDots.UnsafeListPtr<int>();
+            for (int i = 0; i < n; i++)
+            {
+                var up = i == 0 ? new float3(2f, 0f, 0f) : new float3(0f, 1f, 0f);
+                rig.Add(new AnimationDots.RigBoneInfo { index = i, parentBoneIndex = i - 1, translation = up, rotation = quaternion.identity, preRotation = quaternion.identity, postRotation = quaternion.identity, calibrationRotation = quaternion.identity });
+                local.Add(new AnimationDots.BoneTransform { position = up, rotation = quaternion.identity, scale = 1f });
+                world.Add(new AnimationDots.BoneTransform { position = new float3(2f, i, 0f), rotation = quaternion.identity, scale = 1f });
+                flags.Add(0);
+                scales.Add(new AnimationDots.BoneScaleInfo { boneIndex = i, computeWorldScale = true });
+                remap.Add(i);
+            }
+            var ikJobs = AnimationDots.IKTransformJobs.Create();
+            var ik = new AnimationDots.LookAtIK { index = 0, weight = 1f, angleLimit = new float2(-90f, 90f), forwardVector = new float3(0f, 0f, 1f), target = new float3(5f, 1f, 3f), affectedBones = new NativeArray<AnimationDots.LookAtIK.WeightedTransform>(4, Allocator.Persistent) };
+            for (int i = 0; i < 4; i++)
+                ik.affectedBones[i] = new AnimationDots.LookAtIK.WeightedTransform { boneId = i + 1, weight = i == 3 ? 1f : 0.1f };
+            ikJobs.p->lookAtPool.Add(ik);
+            ikJobs.p->lookatIKIdxPool.Add(0);
+            var sockets = new UnsafeList<AnimationDots.BindInfo>(1, Allocator.Persistent);
+            sockets.Add(new AnimationDots.BindInfo { boneIndex = 4, socketType = AnimationDots.SocketType.Bone, matrix = float4x4.identity, parentSocketIndex = -1, parentSlotIndex = -1 });
+            var slots = new UnsafeList<AnimationDots.SlotInfo>(1, Allocator.Persistent);
+            slots.Add(default);
+            var socketTransforms = new UnsafeList<IntPtr>(1, Allocator.Persistent);
+            socketTransforms.Add(IntPtr.Zero);
+            var references = new UnsafeList<int>(1, Allocator.Persistent);
+            references.Add(0);
+            var job = new AnimationDots.MakeAbsoluateTransformJob
+            {
+                flags = AnimationDots.NativePtr<uint>.Create(),
+                relevantAnimatorIndex = -1,
+                rigBones = rig,
+                remapBoneIndices = remap,
+                boneTransformFlagsArr = AnimationDots.NativeArrayPtr<ulong>.Create(flags),
+                localBoneTransforms = AnimationDots.NativeArrayPtr<AnimationDots.BoneTransform>.Create(local),
+                worldBoneTransforms = AnimationDots.NativeArrayPtr<AnimationDots.BoneTransform>.Create(world),
+                transformJobs = ikJobs,
+                socketObjects = sockets,
+                slotObjects = slots,
+                socketTransforms = socketTransforms,
+                socketReferences = references,
+                boneScaleInfos = scales,
+            };
+            AnimationDots.AbsolateTransformInstancePool.GetFreeIndex();
+            AnimationDots.AbsolateTransformInstancePool.GetInstanceIndex(ref job);
+
+            AnimationDots.AbsolateTransformInstancePool.Schedule(default).Complete();
+
+            Assert.Equal(2f, world[1].position.x, 3);                    // root at x 2, the bones up from it
+            Assert.Equal(1f, world[1].position.y, 3);
+            Assert.Equal(1f, math.length(world[4].position - world[3].position), 3);
+            Assert.InRange(world[4].position.y, 3.9f, 4f);               // the IK leans the chain a little
+            float3 head = math.mul(world[4].rotation, new float3(0f, 0f, 1f));
+            float3 body = math.mul(world[1].rotation, new float3(0f, 0f, 1f));
+            Assert.Equal(0.7071f, head.x, 3);                            // from (2, 1, 0) to the target (5, 1, 3)
+            Assert.Equal(0.7071f, head.z, 3);
+            Assert.InRange(body.x, 0.1f, 0.6f);                          // the body turns part way
+        }
+
+        // J22: visibility and LOD chosen from a camera through the culling-and-LOD instance pool:
+        // four instances in front of, far in front of and behind a camera looking down +z.
+        [Fact]
+        public unsafe void CullingPoolPicksVisibilityAndLodFromTheCamera()
+        {
+            EngineLoop.Reset();
+            var camera = new GameObject("camera").AddComponent<Camera>();
+            var main = AnimationDots.NativePtr<AnimationDots.MainThreadData>.Create();
+            main.Ptr->SetFrustumPlanes(camera.transform.position, GeometryUtility.CalculateFrustumPlanes(camera));
+            var bounds = new Bounds(new Vector3(0f, 1f, 0f), new Vector3(1f, 2f, 1f));
+            main.Ptr->aniInstances = new UnsafeList<AnimationDots.AniInstance>(1, Allocator.Persistent);
+            main.Ptr->aniInstances.Add(new AnimationDots.AniInstance { mainThreadData = main.Ptr, localBound = bounds });
+            var meshAndSockets = AnimationDots.NativeArrayPtr<AnimationDots.MeshSockets>.Create(new UnsafeList<AnimationDots.MeshSockets>(4, Allocator.Persistent, NativeArrayOptions.ClearMemory) { Length = 4 });
+            var thresholds = new UnsafeList<float>(2, Allocator.Persistent);
+            thresholds.Add(10f);
+            thresholds.Add(30f);
+            var z = new[] { 5f, 20f, -5f, 50f };
+            var slot = new int[4];
+            for (int i = 0; i < 4; i++)
+            {
+                var job = new AnimationDots.CalculateVisibleAndLodJob { instanceId = i, maxScaleValue = 1f, localBound = bounds, worldMatrix = AnimationDots.NativePtr<float4x4>.Create(), meshAndSockets = meshAndSockets, lodDistanceThresolds = AnimationDots.NativeArrayPtr<float>.Create(thresholds) };
+                slot[i] = AnimationDots.CullingAndLodInstancePool.Add(job, main);
+                AnimationDots.CullingAndLodInstancePool.Update(slot[i], Matrix4x4.TRS(new Vector3(0f, 0f, z[i]), Quaternion.identity, Vector3.one));
+            }
+
+            AnimationDots.CullingAndLodInstancePool.BeginFrame();
+            AnimationDots.CullingAndLodInstancePool.Schedule().Complete();
+
+            bool Visible(int i) => AnimationDots.CullingAndLodInstancePool.IndexToVisibility(slot[i]).IsVisible;
+            int Lod(int i) => AnimationDots.CullingAndLodInstancePool.GetInstance(slot[i]).GetLodLevel(i);
+            Assert.True(Visible(0));
+            Assert.Equal(0, Lod(0));
+            Assert.True(Visible(1));
+            Assert.Equal(1, Lod(1));
+            Assert.False(Visible(2));                                    // behind the camera
+            Assert.True(Visible(3));
+            Assert.Equal(2, Lod(3));
+        }
     }
 }

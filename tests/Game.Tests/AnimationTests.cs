@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DraveNia.AnimXFX;
 using DraveNia.XDAnimation;
 using Il2CppInterop.Runtime;
+using RENRAZO.EngineSystem.AnimationSystem;
 using UnityEngine;
 using UnityEngine.Animations;
 using UnityEngine.Playables;
@@ -100,71 +101,217 @@ namespace Game.Tests
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) > 1f);
         }
 
-        // J23: a state asset lists an SFX and a VFX signal and their stops on one signal track. Entering
-        // the state begins its sorted signals (the state runner itself, AnimXFXController/AnimXFXState,
-        // is kept out, so the test hands each signal to its model/player): the VfxEventPlayer spawns its
-        // effect, the AudioSignalModel posts the Wwise event; the stop signals end the sound and destroy
-        // the effect by tag, which closes the player.
+        private static AnimationClip Clip(string name, float length, bool loop)
+        {
+            var clip = new AnimationClip { length = length, isLooping = loop };
+            clip.name = name;
+            return clip;
+        }
+
+        // J24: XDMaskAimMixer's job blends each mask joint toward its bind-pose rotation by the
+        // weight it opens with (opening speed times the evaluated time); disabled, it leaves the pose.
         [Fact]
-        public void StateSignalsPlayAndStopVfxAndSfx()
+        public void MaskAimMixerBlendsMaskJointsByOpeningWeight()
+        {
+            EngineLoop.Reset();
+            var (rootGo, animator, upper, lower, wrist) = Chain("body", "upper", "lower", "wrist");
+            Quaternion bindPose = Quaternion.Euler(0f, 0f, 90f);
+            var aimGo = new GameObject("aim");
+            aimGo.SetActive(false);
+            XDMaskAimMixer mixer = aimGo.AddComponent<XDMaskAimMixer>();
+            mixer.MaskJoints = new[] { new MaskJointConfig { Joint = lower, BindPoseRotation = bindPose } };
+            mixer.Joint = lower;
+            mixer.LockJoint = wrist;
+            mixer.Config = new MaskAimConfig { openingSpeed = 1f };
+            aimGo.SetActive(true);
+
+            PlayableGraph graph = PlayableGraph.Create();
+            var playable = (AnimationScriptPlayable)mixer.GetPlayable(animator, ref graph);
+            playable.Process(0.5f);
+            Assert.True(Quaternion.Angle(lower.localRotation, Quaternion.identity) < 0.01f, "disabled mixer moved the joint");
+
+            mixer.IsEnable = true;
+            playable.Process(0.5f);
+            Assert.Equal(45f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
+            Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
+        }
+
+        // J24: XDFace pushes a changed mouth/brow frame into its renderers' materials and the eye
+        // frame and eyeball offset into the eye renderers' property blocks, once per change.
+        [Fact]
+        public void FaceAppliesFramesToItsRenderers()
+        {
+            EngineLoop.Reset();
+            MeshRenderer Renderer(string name)
+            {
+                var r = new GameObject(name).AddComponent<MeshRenderer>();
+                r.sharedMaterial = new Material(Shader.Find("Standard"));
+                return r;
+            }
+            MeshRenderer mouth = Renderer("mouth"), brow = Renderer("brow"), eye = Renderer("eye");
+            XDFace face = new GameObject("face").AddComponent<XDFace>();
+            face.Mouth_Renderer = new Renderer[] { mouth };
+            face.Brow_Renderer = new Renderer[] { brow };
+            face.Eye_Renderer = new Renderer[] { eye };
+            face.SetInstantMouth(new List<RendererInfo> { new RendererInfo { renderer = mouth } });
+            face.SetInstantBrow(new List<RendererInfo> { new RendererInfo { renderer = brow } });
+            face.SetInstantEye(new List<RendererInfo> { new RendererInfo { renderer = eye } });
+
+            face.MouthFrame = 3;
+            face.BrowsFrame = 2;
+            face.EyesFrame = 5;
+            face.EyesBallOffsetX = 0.25f;
+            EngineLoop.Step();
+
+            Assert.Equal(3, mouth.sharedMaterial.GetInt("_BlendLayer"));
+            Assert.Equal(2, brow.sharedMaterial.GetInt("_BlendLayer"));
+            var block = new MaterialPropertyBlock();
+            eye.GetPropertyBlock(block);
+            Assert.Equal(5, block.GetInt("_EyeBlendOpenLayer"));
+            Assert.Equal(1, block.GetInt("_EyeBlendLayer"));
+            Assert.Equal(0.25f, block.GetFloat("_EyeballAnimOffsetX"));
+
+            mouth.sharedMaterial.SetInt("_BlendLayer", 0);
+            EngineLoop.Step();
+            Assert.Equal(0, mouth.sharedMaterial.GetInt("_BlendLayer"));
+        }
+
+        // J25: PlayerAnimationController builds its XDAnimation over the Animator; it plays a clip by
+        // name (an unknown one is refused), cross-fades into another and reports both states while
+        // the fade runs, then the new state alone; AnimFeq 2 evaluates every second frame.
+        [Fact]
+        public void PlayerAnimationControllerPlaysCrossFadesAndReportsStates()
+        {
+            EngineLoop.Reset();
+            var hero = new GameObject("hero");
+            hero.AddComponent<Animator>();
+            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Run", 0.5f, true) } };
+            PlayerAnimationController anim = hero.AddComponent<PlayerAnimationController>();
+            anim.Init(controller, null, null, null, null);
+
+            Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Idle"));
+            Assert.False(anim.PlayClip("Swim"));
+            Assert.True(anim.PlayClip("Idle"));
+            for (int i = 0; i < 6; i++) EngineLoop.Step();
+            Assert.Equal(0.2f, anim.GetCurrentAnimatorStateInfo(0).normalizedTime, 3);
+
+            anim.CrossFadeClip("Run", 0.3f);
+            Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Idle"));
+            Assert.True(anim.GetNextAnimatorStateInfo(0).IsName("Run"));
+            Assert.Equal(new[] { "Run" }, Array.ConvertAll(anim.GetNextAnimatorClipInfo(0), c => c.clip.name));
+            for (int i = 0; i < 10; i++) EngineLoop.Step();
+            Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Run"));
+            Assert.Empty(anim.GetNextAnimatorClipInfo(0));
+            Assert.Equal(1, anim.GetLayerCount());
+        }
+
+        // J23: an AnimationController runs its AnimXFX asset: when the animator enters the state the
+        // asset lists, the state's signals play at their times in the clip: the sound event is
+        // posted, the VfxEventPlayer spawns its effect, then the stop signals end the sound and
+        // destroy the effect. Another state plays no signals; a looping clip plays them on each pass.
+        [Fact]
+        public void AnimationStateChangePlaysAndStopsItsVfxAndSfx()
         {
             EngineLoop.Reset();
             AkSoundEngine.Reset();
-            var owner = new GameObject("owner");
+            var hero = new GameObject("hero");
+            hero.AddComponent<Animator>();
             var fxPrefab = new GameObject("fx") { tag = "Fx" };
             fxPrefab.SetActive(false);
             var playerGo = new GameObject("vfxPlayer");
-            playerGo.transform.SetParent(owner.transform, false);
-            var player = playerGo.AddComponent<VfxEventPlayer>();
-            player.config = new VfxEventConfig { gameObjectInstance = fxPrefab, m_ReleaseTime = 1f };
+            playerGo.transform.SetParent(hero.transform, false);
+            playerGo.AddComponent<VfxEventPlayer>().config = new VfxEventConfig { gameObjectInstance = fxPrefab, m_ReleaseTime = 1f };
 
-            var vfx = ScriptableObject.CreateInstance<VfxSignal>();
-            vfx.time = 0.2;
-            vfx.vfxGameObjects.Add(new VfxSignal.VfxGameObject { gameObject = playerGo });
             var sfx = ScriptableObject.CreateInstance<AudioSignal>();
             sfx.time = 0.1;
             sfx.eventName = "Play_Swing";
+            var vfx = ScriptableObject.CreateInstance<VfxSignal>();
+            vfx.time = 0.2;
+            vfx.vfxGameObjects.Add(new VfxSignal.VfxGameObject { gameObject = playerGo });
             var stopSfx = ScriptableObject.CreateInstance<StopAudioSignal>();
-            stopSfx.time = 0.8;
+            stopSfx.time = 0.6;
             stopSfx.stopEventName = "Play_Swing";
             var stopVfx = ScriptableObject.CreateInstance<StopSignal>();
-            stopVfx.time = 0.9;
+            stopVfx.time = 0.7;
             stopVfx.gameObjectToDestroyPath = "fx";
             stopVfx.gameObjectToDestroyString = "Fx";
             var track = ScriptableObject.CreateInstance<SignalTrack>();
-            track.signals.AddRange(new Signal[] { stopVfx, vfx, stopSfx, sfx });
+            track.signals.AddRange(new Signal[] { sfx, vfx, stopSfx, stopVfx });
             var state = ScriptableObject.CreateInstance<AnimXFXStateAsset>();
+            state.stateName = "Attack";
+            state.duration = 1.0;
             state.tracks.Add(track);
+            var xfx = ScriptableObject.CreateInstance<AnimXFXPrefabAsset>();
+            typeof(AnimXFXPrefabAsset).GetField("m_AnimXfxAssets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(xfx, new List<AnimXFXStateAsset> { state });
 
-            var begun = new List<Signal>();
-            foreach (Signal signal in state.cacheSortedSignals)
-            {
-                begun.Add(signal);
-                if (signal is VfxSignal vfxSignal)
-                    vfxSignal.vfxGameObjects.ForEach(x => x.vfxEventPlayer.OnBegin());
-                SignalModel model = signal switch
-                {
-                    AudioSignal a => new AudioSignalModel(a, owner, x => AkSoundEngine.PostEvent(x.sfx, owner)),
-                    StopAudioSignal s => new StopAudioSignalModel(s, owner, x => AkSoundEngine.ExecuteActionOnEvent(AkSoundEngine.GetIDFromString(x.stopEventName), AkActionOnEventType.AkActionOnEventType_Stop, owner)),
-                    StopSignal s => new StopSignalModel(s, owner, null),
-                    _ => null
-                };
-                model?.OnBegin();
-                if (signal == vfx)
-                {
-                    Assert.Equal(1, playerGo.transform.childCount);
-                    Assert.StartsWith("fx", playerGo.transform.GetChild(0).name);
-                    Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Swing") }, AkSoundEngine.PostedEvents);
-                    Assert.Single(AkSoundEngine.PlayingEvents);
-                }
-            }
+            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Attack", 1f, true) } };
+            AnimationController anim = hero.AddComponent<AnimationController>();
+            anim.Init(controller, null, null, xfx, null);
+            anim.SetAnimUpdateFrequence(1);
+            for (int i = 0; i < 9; i++) EngineLoop.Step();
+            Assert.Empty(AkSoundEngine.PostedEvents);
 
-            Assert.Equal(new Signal[] { sfx, vfx, stopSfx, stopVfx }, begun);
+            anim.PlayClip("Attack");
+            for (int i = 0; i < 4; i++) EngineLoop.Step();
+            Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Swing") }, AkSoundEngine.PostedEvents);
+            Assert.Single(AkSoundEngine.PlayingEvents);
+            Assert.Equal(0, playerGo.transform.childCount);
+            for (int i = 0; i < 3; i++) EngineLoop.Step();
+            Assert.Equal(1, playerGo.transform.childCount);
+            Assert.StartsWith("fx", playerGo.transform.GetChild(0).name);
+
+            for (int i = 0; i < 16; i++) EngineLoop.Step();
             Assert.Empty(AkSoundEngine.PlayingEvents);
             Assert.Empty(GameObject.FindGameObjectsWithTag("Fx"));
-            EngineLoop.Step();
-            Assert.True(playerGo == null);
-            Assert.True(owner != null);
+            Assert.Single(AkSoundEngine.PostedEvents);
+
+            // The clip loops: its next pass plays the sound again.
+            for (int i = 0; i < 12; i++) EngineLoop.Step();
+            Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
+        }
+
+        // J25: XDDotsAvatar hands a DOTS avatar of its rig to the DOTS side on Init and gives it back
+        // on UnInit; without a rig and avatar it creates none.
+        [Fact]
+        public void DotsAvatarCreatesAndReleasesItsDotsInstance()
+        {
+            EngineLoop.Reset();
+            XDDotsAvatar empty = new GameObject("empty").AddComponent<XDDotsAvatar>();
+            empty.Init();
+            Assert.False(empty.IsValid);
+
+            XDDotsAvatar avatar = new GameObject("npc").AddComponent<XDDotsAvatar>();
+            avatar.dots_rig = "rig/npc";
+            avatar.dots_avatar = "avatar/npc";
+            avatar.Init();
+            Assert.True(avatar.IsValid);
+            Assert.NotNull(avatar.DotsAvatarInstance);
+            Assert.Equal(avatar.GetInstanceID(), avatar.InstanceId);
+
+            avatar.UnInit();
+            Assert.True(avatar.IsDestroyed);
+            Assert.False(avatar.IsValid);
+            Assert.Null(avatar.DotsAvatarInstance);
+        }
+
+        // 081: the animation wrappers resolve their classes and fields through the IL2CPP host
+        // stand-in; fields keep what is written and a void call reaches the host.
+        [Fact]
+        public void AnimationWrappersKeepFieldsAndCallTheHost()
+        {
+            EngineLoop.Reset();
+            var ptr = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRENRAZO.EngineSystem.AnimationSystem.AnimationController>.NativeClassPtr);
+            var wrapper = new Il2CppRENRAZO.EngineSystem.AnimationSystem.AnimationController(ptr);
+            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppRENRAZO.EngineSystem.AnimationSystem.AnimationController>.NativeClassPtr);
+            wrapper.AnimFeq = 3;
+            wrapper.ControllerNodeCount = 12;
+            wrapper.init = true;
+            Assert.Equal(3, wrapper.AnimFeq);
+            Assert.Equal(12, wrapper.ControllerNodeCount);
+            Assert.True(wrapper.init);
+            Assert.Null(wrapper.animator);
+            wrapper.UnInit();
         }
     }
 }

@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Xunit;
+using Brg = ScriptsRefactory.BaseService.RenderSystem.Brg;
 
 namespace Game.Tests
 {
@@ -258,6 +259,112 @@ namespace Game.Tests
             source.EnterEvent();
             source.ExitEvent();
             Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Door") }, AkSoundEngine.PostedEvents);
+        }
+
+        private static UnityEngine.Rendering.BatchRendererGroup BrgRenderer()
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object manager = typeof(Brg.BrgManager).GetField("_manager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            object renderSystem = manager.GetType().GetField("_brgRenderSystem", flags).GetValue(manager);
+            object render = renderSystem.GetType().GetField("_brgRender", flags).GetValue(renderSystem);
+            var handle = (Brg.BrgManager._BrgManager._BatchRenderGroupHandle)render.GetType().GetMethod("GetBatchRenderGroup").Invoke(render, null);
+            return handle.GetRender();
+        }
+
+        private static int[] BrgInstanceCounts()
+        {
+            var counts = new List<int>();
+            foreach (var batch in BrgRenderer().GetBatches())
+                counts.Add(batch.instanceCount);
+            return counts.ToArray();
+        }
+
+        // J12: items added to the BRG manager share one batch; hidden and deactivated ones are culled from it, removed ones leave it.
+        [Fact]
+        public void BrgManagerAddsCullsAndRemovesInstances()
+        {
+            EngineLoop.Reset();
+            var meshData = new Brg.MeshData(new[] { new Material(Shader.Find("Standard")) }, new[] { new Mesh() }, new[] { 100f },
+                true, true, new GameObject("tree").transform);
+            var config = ScriptableObject.CreateInstance<Client.BaseService.OneLayerMeshDataConfig>();
+            config.SetOneEntityLayerMeshData(new Client.BaseService.OneEntityLayerMeshData
+            {
+                LayerMeshDatas = new List<Client.BaseService.LayerMeshData> { new Client.BaseService.LayerMeshData { meshDatas = new List<Brg.MeshData> { meshData } } },
+            });
+
+            Brg.BrgManager.Init();
+            try
+            {
+                int first = Brg.BrgManager.AddBrg(config, 0, Matrix4x4.identity, default, default, null, Brg.CalAAbbEnum.ByPrefab, fieldId: 7);
+                int second = Brg.BrgManager.AddBrg(config, 0, Matrix4x4.Translate(new Vector3(5f, 0f, 0f)), default, default, null, Brg.CalAAbbEnum.ByPrefab, fieldId: 7);
+                Assert.NotEqual(0, first);
+                Assert.NotEqual(first, second);
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 2 }, BrgInstanceCounts());
+
+                Brg.BrgManager.AddHideInGroup(first, true);
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 1 }, BrgInstanceCounts());
+
+                Brg.BrgManager.Active(7, false);
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 0 }, BrgInstanceCounts());
+                Brg.BrgManager.Active(7, true);
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 2 }, BrgInstanceCounts());
+
+                Brg.BrgManager.RemoveBrg(second);
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 1 }, BrgInstanceCounts());
+                Brg.BrgManager.RemoveBrgByField(7);
+                Brg.BrgManager.Tick();
+                Assert.Empty(BrgInstanceCounts());
+                Assert.Equal(0, Brg.BrgManager.AddBrg(null, 0, Matrix4x4.identity, default, default, null, Brg.CalAAbbEnum.ByPrefab));
+            }
+            finally
+            {
+                Brg.BrgManager.Destroy();
+            }
+        }
+
+        // J13 (sky): the sky controller registers itself, advances its time from a timestamp and hides the sky object.
+        [Fact]
+        public void SkyControllerTakesTimeAndHidesTheSky()
+        {
+            EngineLoop.Reset();
+            var go = new GameObject("sky");
+            var sky = go.AddComponent<SkyController>();
+            Assert.Same(sky, SkyController.instance);
+
+            var time = typeof(SkyController).GetField("time", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            sky.SetTime(DateTimeOffset.Now.AddMinutes(-5.5).ToUnixTimeMilliseconds());
+            Assert.Equal(300000f - 86400f, (float)time.GetValue(sky));
+
+            SkyController.SetSkyVisible(false);
+            Assert.False(go.activeSelf);
+            SkyController.SetSkyVisible(true);
+            Assert.True(go.activeSelf);
+        }
+
+        // J11: a 3D particle effect under the UI root is moved and scaled from UI units to the screen when first enabled.
+        [Fact]
+        public void UIParticle3DFitsItsUIRootOnce()
+        {
+            EngineLoop.Reset();
+            var root = UiObject("XDUI", new Vector2(960f, 540f));
+            var effect = new GameObject("effect");
+            effect.SetActive(false);
+            effect.transform.SetParent(root);
+            effect.transform.position = new Vector3(480f, 270f, 2f);
+            effect.AddComponent<UIParticle3D>();
+
+            effect.SetActive(true);
+            Assert.Equal(new Vector3(0.5f, 0.5f, 2f), effect.transform.position);
+            Assert.Equal(new Vector3(0.5f, 0.5f, 1f), effect.transform.localScale);
+
+            effect.SetActive(false);
+            effect.SetActive(true);
+            Assert.Equal(new Vector3(0.5f, 0.5f, 1f), effect.transform.localScale);
         }
     }
 }

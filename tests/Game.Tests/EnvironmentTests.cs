@@ -160,5 +160,86 @@ namespace Game.Tests
             Assert.True(tree.isEnabled);
             Assert.Equal(1, tree.LoDActiveCount);
         }
+
+        private static T Field<T>(TreeResourceRuntime runtime, string name) =>
+            (T)typeof(TreeResourceRuntime).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(runtime);
+
+        [Fact]
+        public void TreeRuntimeLoadsTheCameraCellAndReleasesItWhenTheCameraMovesAway()
+        {
+            var camera = new GameObject("camera") { tag = "MainCamera" };
+            camera.AddComponent<Camera>();
+            camera.transform.position = new Vector3(0.02f, 0.02f, 0.02f);
+
+            // A 1x1x1 scene (x1000 in cell space) of 10 cells of 100 a side: the camera sits in cell (5,5,5).
+            var bound = ScriptableObject.CreateInstance<BakeSceneBound>();
+            bound.m_SceneBound = new Bounds(Vector3.zero, Vector3.one);
+            bound.m_CellSize = new Vector3(100f, 100f, 100f);
+            bound.m_XCellCount = bound.m_YCellCount = bound.m_ZCellCount = 10;
+            bound.m_UnLoadDis = 300f;
+            var res = new TreeResourceBake.ResourceData { m_Material = new Material(Shader.Find("Tree")), m_Mesh = new Mesh(), matResIndex = 0, meshResIndex = 0 };
+            var root = ScriptableObject.CreateInstance<CellLoadDataInfo>();
+            root.Init(5, 5, 5, 1);
+            root.AddResIndexWithPriority(res);
+            root.m_CenterPos = new Vector3(50f, 50f, 50f);
+            var resData = ScriptableObject.CreateInstance<InstanceBlockResData>();
+            resData.m_Data = new Dictionary<int, TreeResourceBake.ResourceData> { { 0, res } };
+            resData.m_CellRootInfo = root;
+
+            var go = new GameObject("treeRuntime");
+            go.SetActive(false);
+            var runtime = go.AddComponent<TreeResourceRuntime>();
+            typeof(TreeResourceRuntime).GetField("m_SceneBound", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, bound);
+            typeof(TreeResourceRuntime).GetField("m_resData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, resData);
+            go.SetActive(true);
+
+            EngineLoop.Run(2);
+            Assert.Equal(new List<Vector3Int> { new Vector3Int(5, 5, 5) }, runtime.m_LoadedList);
+            Assert.Equal("upload", Field<Array>(runtime, "m_ResDataLoad").GetValue(0).ToString());
+            Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
+            Assert.Equal(1, Field<int[]>(runtime, "m_meshCnt")[0]);
+
+            // Far from the cell's centre: the cell is released; the root data stays counted once for the new cell.
+            camera.transform.position = new Vector3(0.41f, 0.41f, 0.41f);
+            EngineLoop.Run(2);
+            Assert.Empty(runtime.m_LoadedList);
+            Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
+            Assert.False(Field<Dictionary<Vector3Int, CellLoadDataInfo>>(runtime, "m_LoadedCellLoadData").ContainsKey(new Vector3Int(5, 5, 5)));
+        }
+
+        [Fact]
+        public void LensFlareFollowsTheSunAndHidesWhenItIsBehind()
+        {
+            var camera = new GameObject("camera") { tag = "MainCamera" };
+            Camera cam = camera.AddComponent<Camera>();
+            var todGo = new GameObject("tod");
+            todGo.SetActive(false);
+            todGo.AddComponent<Light>();
+            var tod = todGo.AddComponent<TimeOfDay>();
+            tod.m_SunTransform = new GameObject("sun").transform;
+            tod.shaderUniformsConfig = ScriptableObject.CreateInstance<ShaderUniformsConfig>();
+            todGo.SetActive(true);
+            var flare = new GameObject("flare").AddComponent<RENRELOR.Weather.LensFlare>();
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+            // Sun up and to the right of where the camera looks: the flares lie on the line from the
+            // sun towards its mirror through the screen centre, within 22% of it.
+            tod.sunWorldDir = new Vector3(0.2f, 0.1f, 1f);
+            EngineLoop.Run(1);
+            Assert.True((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
+            Vector3 sun = cam.WorldToViewportPoint(tod.sunWorldDir.normalized * flare.totalDistance);
+            var points = (Vector4[])typeof(RENRELOR.Weather.LensFlare).GetField("centralFlarePointList", flags).GetValue(flare);
+            foreach (Vector4 p in points)
+            {
+                var fromSun = new Vector2(p.x - sun.x, p.y - sun.y);
+                var toMirror = new Vector2(1f - 2f * sun.x, 1f - 2f * sun.y);
+                Assert.Equal(0f, fromSun.x * toMirror.y - fromSun.y * toMirror.x, 4);
+                Assert.True(fromSun.magnitude <= 0.221f * toMirror.magnitude);
+            }
+
+            tod.sunWorldDir = new Vector3(0f, 0.5f, -1f);
+            EngineLoop.Run(1);
+            Assert.False((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
+        }
     }
 }

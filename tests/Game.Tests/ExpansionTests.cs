@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.IO;
 using DraveNia.Expansion;
 using MonsterLove.Collections;
+using RENRELOR.UI;
 using UnityEngine;
 using Xunit;
 
@@ -92,6 +94,112 @@ namespace Game.Tests
             materials.RemoveMaterial(2, Color.red);
             materials.RemoveMaterial(2, Color.red);
             Assert.NotSame(red2, materials.GetMaterial(2, Color.red));
+        }
+
+        // The game's agents come from its scripts; this one records what the priority group applies.
+        private class LodAgent : IPriorityAgent
+        {
+            private readonly Transform _transform;
+            public float appliedScore = -1f;
+            public int lodId = -1;
+
+            public LodAgent(string name, Vector3 position)
+            {
+                _transform = new GameObject(name).transform;
+                _transform.position = position;
+            }
+
+            public Transform GetTransform() => _transform;
+            public void OnPriorityChanged(float score, float oldScore) { }
+            public int Hash => _transform.GetInstanceID();
+            public int ScoreLineIndex { get; set; }
+            public string modelname => _transform.name;
+            public Transform WorldTransform => _transform;
+            public List<int> InitLodOp() => new List<int> { 0, 0 };
+            public float GetScore(Transform target) => 0f;
+            public bool IsWaitForDestroy() => false;
+            public void ApplyScore(float score) => appliedScore = score;
+            public IEnumerable<IPriorityAgent> GetAgents() { yield return this; }
+            public void ApplyCharacterLod(int lodId) => this.lodId = lodId;
+        }
+
+        // J27: the priority manager scores each registered agent by its squared distance to the
+        // target against the score lines, applies the score, hands out LOD ids, and scores again
+        // as agents move.
+        [Fact]
+        public void PriorityManagerScoresAgentsByDistance()
+        {
+            EngineLoop.Reset();
+
+            var camera = new GameObject("camera");
+            PriorityManager manager = new GameObject("priority").AddComponent<PriorityManager>();
+            manager.scoreLines = new List<int> { 100, 400 };
+            manager.SetTargetTransform(camera.transform);
+            var near = new LodAgent("near", new Vector3(5f, 0f, 0f));
+            var middle = new LodAgent("middle", new Vector3(0f, 0f, 15f));
+            var far = new LodAgent("far", new Vector3(30f, 0f, 0f));
+            foreach (var agent in new[] { near, middle, far })
+                manager.RegisterPriorityGroup(agent, 1);
+
+            EngineLoop.Run(5);
+            Assert.Equal(0, near.ScoreLineIndex);
+            Assert.Equal(25f, near.appliedScore, 3);
+            Assert.Equal(1, middle.ScoreLineIndex);
+            Assert.Equal(225f, middle.appliedScore, 3);
+            Assert.Equal(Constants.NullScoreLineIndex, far.ScoreLineIndex);
+            Assert.Equal(900f, far.appliedScore, 3);
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { near.lodId, middle.lodId, far.lodId });
+
+            far.GetTransform().position = new Vector3(0f, 8f, 0f);
+            EngineLoop.Run(5);
+            Assert.Equal(0, far.ScoreLineIndex);
+            Assert.Equal(64f, far.appliedScore, 3);
+
+            manager.UnRegisterPriorityGroup(near, 1);
+            Assert.Equal(Constants.NullScoreLineIndex, near.ScoreLineIndex);
+        }
+
+        // J28: the atlas manager copies a sprite into a cell of its dynamic atlas once and hands
+        // the atlas sprite out again; a dynamic image given the source sprite draws the atlas copy.
+        [Fact]
+        public void DynamicAtlasPacksSpritesForImages()
+        {
+            EngineLoop.Reset();
+
+            new GameObject("atlas").AddComponent<XDAtlasManager>();
+            var asset = ScriptableObject.CreateInstance<XDAtlasAsset>();
+            asset.id = "icons";
+            asset.cellWidth = asset.cellHeight = 32;
+            asset.atlasWidth = asset.atlasHeight = 512;
+            XDAtlasManager.CreateAtlas(asset);
+
+            var source = new Texture2D(64, 64, TextureFormat.RGBA32, false) { name = "bag" };
+            for (int y = 0; y < 64; y++)
+                for (int x = 0; x < 64; x++)
+                    source.SetPixel(x, y, x < 32 && y < 32 ? Color.red : Color.blue);
+            Sprite icon = Sprite.Create(source, new Rect(0f, 0f, 32f, 32f), Vector2.zero);
+
+            Sprite packed = XDAtlasManager.GetOrAdd("icons", icon);
+            Assert.NotNull(packed);
+            Assert.NotSame(source, packed.texture);
+            Assert.True(XDAtlasManager.IsAtlas(packed));
+            // The first cell is the top-left one: pixels (0..31, 480..511) of the atlas.
+            Assert.Equal(new Vector4(0f, 480f, 32f, 32f), new Vector4(packed.rect.x, packed.rect.y, packed.rect.width, packed.rect.height));
+            Assert.Equal(Color.red, packed.texture.GetPixel(10, 490));
+            Assert.Equal(new Color(0f, 0f, 0f, 0f), packed.texture.GetPixel(40, 490));
+            Assert.Same(packed, XDAtlasManager.GetOrAdd("icons", icon));
+            // A sprite of the atlas itself is not packed again.
+            Assert.Null(XDAtlasManager.GetOrAdd("icons", packed));
+
+            var imageGo = new GameObject("image", typeof(RectTransform));
+            var image = imageGo.AddComponent<XDDynamicImage>();
+            typeof(XDDynamicImage).GetField("atlasAsset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(image, asset);
+            image.sprite = icon;
+            Assert.Same(icon, image.sprite);
+            Assert.Same(packed, image.overrideSprite);
+
+            XDAtlasManager.ClearAll();
+            Assert.False(XDAtlasManager.IsAtlas(packed));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -12,6 +13,7 @@ using MonoGame;
 using MonoGame.Core;
 using MonoGame.ScriptFramework;
 using MonoGameAutoGen.Bridge;
+using MonoShared;
 using RENRELOR.DaltaBex.XMonoRuntime;
 using UnityEngine;
 using Xunit;
@@ -78,6 +80,53 @@ namespace Game.Tests
             Cursor.visible = true;
             Cursor.lockState = CursorLockMode.None;
             XObject.Release(handle);
+        }
+
+        [DllImport("mono")]
+        private static extern IntPtr standin_icall_lookup(string name);
+
+        // J17: on the Mono host, RegisterAll (as the script engine calls it) binds the Transform and Input exports; the
+        // runtime calls each handler by the pointer registered under its name, and the handler works on the
+        // engine's objects; a bad handle is reported to the script side instead of unwinding.
+        [Fact]
+        public unsafe void RegisterAllOnTheMonoHostBindsEngineHandlersThatWorkOnEngineObjects()
+        {
+            EngineLoop.Reset();
+            string root = Path.Combine(Application.persistentDataPath, "ScriptBridgeTest");
+            Directory.CreateDirectory(root);
+            var host = new MonoHost();
+            host.Init(root);
+            host.RegisterInternalCalls(new GameObject("ScriptEngine").AddComponent<TypeRegister>().GetType());
+
+            Transform parent = new GameObject("parent").transform, child = new GameObject("child").transform;
+            ulong parentHandle = new XObject(parent, true), childHandle = new XObject(child, true);
+            ((delegate*<ulong, ulong, void>)standin_icall_lookup("UnityEngine.Transform::set_parentInternal"))(childHandle, parentHandle);
+            var position = new Vector3(1f, 2f, 3f);
+            ((delegate*<ulong, ref Vector3, void>)standin_icall_lookup("UnityEngine.Transform::INTERNAL_set_position"))(childHandle, ref position);
+            var getPosition = (delegate*<ulong, Vector3>)standin_icall_lookup("UnityEngine.Transform::INTERNAL_get_position");
+
+            Assert.Same(parent, child.parent);
+            Assert.Equal(position, child.position);
+            Assert.Equal(position, getPosition(childHandle));
+            Assert.True(((delegate*<ulong, ulong, bool>)standin_icall_lookup("UnityEngine.Transform::IsChildOf"))(childHandle, parentHandle));
+            ulong* children = stackalloc ulong[4];
+            var n = new ArrayRef { Pointer = (nint)children, Length = 4 };
+            ((delegate*<ulong, ref ArrayRef, ulong>)standin_icall_lookup("UnityEngine.Transform::GetEnumerator"))(parentHandle, ref n);
+            Assert.Equal(1, n.Length);
+            Assert.Equal(childHandle, children[0]);
+            Assert.Equal(default(Vector3), getPosition(0));
+            Input.SetAxis("Horizontal", 0.5f);
+            fixed (char* name = "Horizontal")
+            {
+                var axisName = new ArrayRef { Pointer = (nint)name, Length = 10, ElementSize = sizeof(char) };
+                Assert.Equal(0.5f, ((delegate*<ref ArrayRef, float>)standin_icall_lookup("UnityEngine.Input::GetAxis"))(ref axisName));
+            }
+            Input.SetAxis("Horizontal", 0f);
+
+            XObject.Release(parentHandle);
+            XObject.Release(childHandle);
+            host.DestroyWorld();
+            EngineLoop.Reset();
         }
 
         private static ulong ScriptMoonPhase() => 7;

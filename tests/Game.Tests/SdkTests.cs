@@ -4,12 +4,19 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Client.SDKManager.DorroVan;
 using FenroVio.Support.Internal;
 using FenroVio.TapDB.Standalone.Internal;
+using GameplaySystem;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using RENRELOR.SDK.Account;
 using SdkServer;
 using UnityEngine;
+using UnityEngine.UI;
+using RENRELOR.SDK.Common;
+using RENRELOR.SDK.Common.PC.Internal;
+using Newtonsoft.Json.Linq;
 using Vuplex.WebView;
 using Xunit;
 
@@ -35,6 +42,73 @@ namespace Game.Tests
         {
             public string id;
             public string title;
+        }
+
+        [Fact]
+        public void FacadeLogsInThroughTheSdkAndItsPaymentIsRefused()
+        {
+            var statuses = new List<XDGUserStatusCodeType>();
+            XDGSDK.Init(new XDGConfiguration { ClientId = "client", ClientToken = "token", ServerUrl = XDGEnvConfig.Release_XDSDKConfig.XDGServerUrl, AccountInitCallback = (type, msg) => statuses.Add(type) });
+            var facade = new DorroVan();
+            Assert.Equal(new[] { XDGUserStatusCodeType.Init }, statuses);
+
+            // No session yet: the silent login reports the account error with no text.
+            var errors = new List<string>();
+            facade.LoginByType(3, user => Assert.Fail("no session to resume"), errors.Add);
+            Assert.Equal(new string[] { null }, errors);
+
+            int historyCalcs = GameEntry.LogicSys.GetPlayerInfoOperationHelper().battleHistoryCalcCount;
+            bool loggedIn = false;
+            facade.LoginByType(1, user => loggedIn = true, errors.Add);
+            Assert.True(loggedIn);
+            Assert.False(GameEntry.LogicSys.GetSkinSys().isLocalSkin);
+            Assert.Equal(historyCalcs + 1, GameEntry.LogicSys.GetPlayerInfoOperationHelper().battleHistoryCalcCount);
+
+            XDGOrderWrapper order = null;
+            facade.Pay("order-1", "gem.60", "60 gems", 6.0, "role-1", "server-1", "", o => order = o);
+            Assert.Null(order.orderInfo);
+            Assert.Equal("unpaid", order.xdgError.error_msg);
+        }
+
+        [Fact]
+        public async Task WebBridgeViewOpensItsPageAndAnswersAWebFunction()
+        {
+            server.Map("GET", "/bridge", r => new SdkStandInServer.Response { Body = "<html>bridge</html>", ContentType = "text/html" });
+            PlayerPrefs.SetString(LocalStorageUtil.StorageKey, "{\"lang\":\"zh\"}");
+            var prefab = new GameObject("web").AddComponent<CanvasWebViewPrefab>();
+            var panel = new GameObject("panel");
+            panel.SetActive(false);
+            var view = panel.AddComponent<XDWebBridgeView>();
+            view.canvasWebViewPrefab = prefab;
+            view.backButton = new GameObject("back").AddComponent<Button>();
+            view.closeButton = new GameObject("close").AddComponent<Button>();
+            view.retryButton = new GameObject("retry").AddComponent<Button>();
+            view.errorPanelObject = new GameObject("error");
+            string url = server.Url + "/bridge?notification_name=opened&from=sdk";
+            view.View.Bean.url = url;
+            var notices = new List<string>();
+            view.View.onNotification = (name, info) => notices.Add(name + ":" + info["from"]);
+            panel.SetActive(true);
+            EngineLoop.Step();
+
+            await prefab.WaitUntilInitialized().WaitAsync(TimeSpan.FromSeconds(5));
+            var webView = (Vuplex.WebView.WebView)prefab.WebView;
+            for (int i = 0; i < 250 && webView.PageText == null; i++)
+                await Task.Delay(20);
+            Assert.Equal(url, webView.Url);
+            Assert.Equal("<html>bridge</html>", webView.PageText);
+            Assert.Equal(new[] { "opened:sdk" }, notices);
+
+            // The page calls the storage web function; the answer goes back to the page under its callback id.
+            view.Transparent(((int)WebActionEnum.MESSAGE).ToString(), "{\"name\":\"getStorage\",\"callback\":\"cb7\"}");
+            view.Transparent(((int)WebActionEnum.MESSAGE).ToString(), "{\"name\":\"noSuchFunction\",\"callback\":\"cb8\"}");
+            JObject answer = JObject.Parse(webView.MessagesToPage[0]);
+            Assert.Equal("cb7", (string)answer["callback"]);
+            Assert.Equal(0, (int)answer["code"]);
+            Assert.Equal("{\"lang\":\"zh\"}", (string)answer["data"]);
+            JObject refused = JObject.Parse(webView.MessagesToPage[1]);
+            Assert.Equal("cb8", (string)refused["callback"]);
+            Assert.Equal(-1, (int)refused["code"]);
         }
 
         [Fact]
@@ -77,6 +151,21 @@ namespace Game.Tests
             var failed = await Assert.ThrowsAsync<KnownException>(() => client.Post<Ticket>("/api/tickets", data: new Ticket { title = "x" }));
             Assert.Equal(HttpStatusCode.InternalServerError, failed.statusCode);
             Assert.Contains("store down", failed.Message);
+        }
+
+        [Fact]
+        public async Task PcSdkHttpClientSendsItsQueryAndHeadersToTheServer()
+        {
+            server.Map("GET", "/api/config", r => SdkStandInServer.Response.Json(200, "{\"region\":\"CN\"}"));
+
+            HttpResponseMessage response = await Il2CppXD.SDK.Common.PC.Internal.XDHttpClient.Request(server.Url + "/api/config",
+                new Dictionary<string, object> { ["client_id"] = "c1", ["lang"] = "en" }, HttpMethod.Get,
+                new Dictionary<string, object> { ["X-Client"] = "pc" }, null, default);
+
+            Assert.Equal("{\"region\":\"CN\"}", await response.Content.ReadAsStringAsync());
+            SdkStandInServer.Request sent = server.Requests.Last(r => r.Path == "/api/config");
+            Assert.Equal("?client_id=c1&lang=en", sent.Query);
+            Assert.Equal("pc", sent.Headers["X-Client"]);
         }
 
         [Fact]

@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Il2CppInterop.Runtime;
 using MelsaRen;
 using MelsaRen.BezierRoad;
 using Plugins.TA_Plugins.FireWork;
 using Plugins.TA_Plugins.Playable;
+using RENRELOR.UI;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
+using UnityEngine.U2D;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -140,6 +144,130 @@ namespace Game.Tests
             Assert.Contains("PLAY_EFFECT", review);
             Assert.Contains(",fx_root,Target", review);
             Assert.Contains("TAG_PARTICLE\n###############Path\nfx_root", review);
+        }
+        private static RectTransform UiNode(string name, Transform parent, Vector2 position, Vector2 size)
+        {
+            var rect = new GameObject(name).AddComponent<RectTransform>();
+            rect.SetParent(parent);
+            rect.localPosition = position;
+            rect.sizeDelta = size;
+            return rect;
+        }
+
+        [Fact]
+        public void EmojiTextDrawsItsImageTagThroughTheAtlasImage()
+        {
+            var root = UiNode("canvas", null, Vector2.zero, new Vector2(400, 200));
+            root.gameObject.AddComponent<Canvas>();
+            var emojiTexture = new Texture2D(64, 64);
+            var smile = Sprite.Create(emojiTexture, new Rect(0, 32, 32, 32), new Vector2(0.5f, 0.5f));
+            smile.name = "emoji_smile";
+            var atlas = new SpriteAtlas();
+            atlas.packedSprites.Add(smile);
+            var image = UiNode("inline", root, Vector2.zero, new Vector2(400, 200)).gameObject.AddComponent<XDEmojiAtlasImage>();
+            image.atlas = atlas;
+            var label = UiNode("label", root, Vector2.zero, new Vector2(400, 200)).gameObject.AddComponent<XDEmojiAtlasText>();
+            label.font = new Font { texture = new Texture2D(8, 8) };
+            label.inline = image;
+
+            label.text = "hi <quad name=emoji/smile size=20 />!";
+            EngineLoop.Step();
+            Canvas.ForceUpdateCanvases();
+            label.SetVerticesDirty();
+            Canvas.ForceUpdateCanvases();
+
+            var mesh = image.canvasRenderer.GetMesh();
+            Assert.Equal(4, mesh.vertices.Length);
+            Assert.Equal(6, mesh.triangles.Length);
+            Assert.Equal(smile.uv[0], mesh.uv[0]);
+            Assert.Same(emojiTexture, image.mainTexture);
+        }
+
+        [Fact]
+        public void BatchToolSplitsACanvasByTextureAndStacksOverlaps()
+        {
+            var root = UiNode("canvas", null, Vector2.zero, new Vector2(400, 200));
+            var canvas = root.gameObject.AddComponent<Canvas>();
+            var tool = root.gameObject.AddComponent<UIBatchTool>();
+            Sprite Icon(int size) => Sprite.Create(new Texture2D(size, size), new Rect(0, 0, size, size), Vector2.zero);
+            var shared = Icon(16);
+            UiNode("a", root, Vector2.zero, new Vector2(100, 100)).gameObject.AddComponent<Image>().sprite = shared;
+            UiNode("b", root, new Vector2(50, 0), new Vector2(100, 100)).gameObject.AddComponent<Image>().sprite = shared;
+            UiNode("c", root, new Vector2(25, 0), new Vector2(100, 100)).gameObject.AddComponent<Image>().sprite = Icon(8);
+
+            tool.BuildBatch();
+
+            var data = tool.canvasBatchDic[canvas];
+            Assert.Equal(3, data.graphicDatas.Count);
+            Assert.Equal(2, data.batchDatas.Count);
+            Assert.Equal(new[] { "c" }, data.batchDatas[0].graphicDatas.ConvertAll(g => g.graphic.name));
+            Assert.Equal(new[] { "b", "a" }, data.batchDatas[1].graphicDatas.ConvertAll(g => g.graphic.name));
+            Assert.Equal(1, data.batchDatas[1].depth);
+        }
+        [Fact]
+        public void RenderOverloadWritesItsProfilerRowsEveryFiveSeconds()
+        {
+            foreach (var old in Directory.GetFiles(Application.persistentDataPath, "performance_*.csv"))
+                File.Delete(old);
+            var overload = new GameObject("overload").AddComponent<RENDER_OVERLOAD>();
+
+            string[] files = new string[0];
+            for (int i = 0; i < 1000 && files.Length == 0; i++)
+            {
+                EngineLoop.Step();
+                files = Directory.GetFiles(Application.persistentDataPath, "performance_*.csv");
+            }
+
+            Assert.Equal(3700, overload.SampleCount);
+            var lines = File.ReadAllLines(Assert.Single(files));
+            Assert.Equal("name,all,rt,transparentall,transparentrt,present,skingpu,animator,total", lines[0]);
+            Assert.Equal("0,0,0,0,0,0,0,0,0", lines[1]);
+            Assert.Equal(2 + 3700, lines.Length);
+            UnityEngine.Object.Destroy(overload.gameObject);
+        }
+        [Fact]
+        public void EmojiWrappersKeepTheirFieldsOnTheHost()
+        {
+            var image = new Il2CppXD.UI.XDEmojiAtlasImage();
+            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppXD.UI.XDEmojiAtlasImage>.NativeClassPtr);
+            image.size = 40f;
+            image.position = new Vector2(3, 4);
+            Assert.Equal(40f, image.size);
+            Assert.Equal(new Vector2(3, 4), image.position);
+            image.Clear();
+
+            var text = new Il2CppXD.UI.XDEmojiAtlasText();
+            text.textId = 7;
+            Assert.Equal(7, text.textId);
+        }
+        [Fact]
+        public void RenderObjectsSkinsPartsOntoAvatarsAndOverridesTheirClips()
+        {
+            var walk = new AnimationClip { name = "walk" };
+            var run = new AnimationClip { name = "run" };
+            var skeleton = new GameObject("skeleton");
+            new GameObject("top").transform.SetParent(skeleton.transform);
+            skeleton.transform.Find("top").gameObject.AddComponent<SkinnedMeshRenderer>();
+            skeleton.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController { animationClips = new[] { walk } };
+            var part = new GameObject("top");
+            var mesh = new Mesh();
+            part.AddComponent<MeshFilter>().sharedMesh = mesh;
+            part.AddComponent<MeshRenderer>();
+            var clips = ScriptableObject.CreateInstance<DraveNia.XDAnimation.XDOverrideAnimationClipAsset>();
+            clips.clips.Add(new DraveNia.XDAnimation.ClipWrap { sourceName = "walk", target = run });
+            var config = new AvatarConfig { skeleton = skeleton, parts = new List<GameObject> { part }, Overrides = new[] { clips } };
+            var tool = new GameObject("objects").AddComponent<RENDER_OBJECTS>();
+            tool.playerprefab = config;
+
+            EngineLoop.Step();
+            Assert.Same(tool, RENDER_OBJECTS.Instance);
+            Assert.Equal("avatar_player", Assert.Single(tool.avatar_map).Key);
+
+            tool.InstantiateObject(config, 1);
+            var avatar = GameObject.Find("light_0");
+            Assert.Same(mesh, avatar.GetComponentInChildren<SkinnedMeshRenderer>().sharedMesh);
+            var controller = Assert.IsType<AnimatorOverrideController>(avatar.GetComponent<Animator>().runtimeAnimatorController);
+            Assert.Same(run, controller["walk"]);
         }
     }
 }

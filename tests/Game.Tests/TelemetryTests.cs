@@ -60,6 +60,40 @@ namespace Game.Tests
             return map != null && map.Contains(node);
         }
 
+        // J41: with automation on, ModuleMonitor finds StartUp and times each load node StartUp's manifest holds.
+        [Fact]
+        public void ModuleMonitorTimesTheLoadNodesStartUpReports()
+        {
+            EngineLoop.Reset();
+            var manifest = ScriptableObject.CreateInstance<RENRAZO.AppBase.StartUpManifest>();
+            manifest.keys.Add("ui");
+            manifest.assets.Add(new GameObject("UIRoot"));
+            var startUp = new GameObject("StartUp").AddComponent<RENRAZO.AppBase.StartUp>();
+            startUp.mainManifest = manifest;
+            startUp.nodeMapping = new System.Collections.Generic.Dictionary<string, string> { ["ui"] = "UI manager" };
+            var lines = new System.Collections.Generic.List<string>();
+            Application.LogCallback log = (text, stack, type) => lines.Add(text);
+            Application.logMessageReceived += log;
+            PlayerPrefs.SetInt("TestSuit", 1);
+            try
+            {
+                var monitor = new GameObject("ModuleMonitor").AddComponent<ModuleMonitor>();
+                monitor.startUpKeys = new System.Collections.Generic.List<string> { "ui", "battle" };
+                EngineLoop.Run(1);
+            }
+            finally
+            {
+                Application.logMessageReceived -= log;
+                PlayerPrefs.DeleteKey("TestSuit");
+            }
+
+            Assert.Contains(lines, l => l.StartsWith("[ModuleMonitor] UI manager: ") && l.EndsWith(" ms"));
+            Assert.Contains("[ModuleMonitor] battle: ", lines.Single(l => l.Contains("battle")));
+            Assert.EndsWith("(not found)", lines.Single(l => l.Contains("battle")));
+            Assert.NotNull(GameObject.Find("UIRoot(Clone)"));
+            EngineLoop.Reset();
+        }
+
         [Fact]
         public void SelbeZaInitialisesBeginsAndEndsASceneAndReports()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Roller_Coaster_Tycoon_3;
@@ -69,6 +70,68 @@ namespace Game.Tests
             Assert.Equal(12.5f, camera.moveSensitivity);
             Assert.Equal(new Vector3(1, 2, 3), camera._position);
             Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppRoller_Coaster_Tycoon_3.Curve3d>.NativeClassPtr);
+        }
+
+        [Fact]
+        public void NurbsGeneratorBuildsTheSectionOfAPieceFromItsCurve()
+        {
+            EngineLoop.Reset();
+            var nurbs = new NURBS3d(new List<Controlpoint> { new Controlpoint(Vector3.zero, 0), new Controlpoint(new Vector3(0, 0, 1), 0), new Controlpoint(new Vector3(1, 0, 2), 0) });
+            var points = new DVector3[19];
+            for (int i = 0; i < points.Length; i++)
+                points[i] = new DVector3(0, 0, i * 0.1);
+            CTest6.trackPointWorld = points;
+
+            var go = new GameObject("generator");
+            go.SetActive(false);
+            var generator = go.AddComponent<NURBS3dGenerator>();
+            // Heading east; offsets are given x, z, y: two tiles across, one step up, three tiles on.
+            generator.description = new TrackDescription("t_test", TrackDirection.East, TrackDirection.East, 2, 1, 3, nurbs, TrackPitch.None, 0, TrackPitch.None, 0);
+            go.SetActive(true);
+            EngineLoop.Run(1);
+
+            var section = GameObject.Find("TrackSection").GetComponent<TrackSection>();
+            // The curve ends at (1, 0, 2); turned a quarter east it is (2, 0, -1).
+            Assert.Equal(2.0, section.OutPose.x, 3);
+            Assert.Equal(-1.0, section.OutPose.z, 3);
+            Assert.False(section.IsLeft);
+            Assert.Equal(10, section.Legs.Length);
+            Assert.Equal(0.9, section.Legs[0].position.z, 6);
+            Assert.Equal(3, section.RenderInfo.pieces.Length);
+            Assert.Equal(new Vector3(2f, 0.25f, 3f), section.transform.position);
+            EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void EachCurveEvaluatesPointsAndLengths()
+        {
+            // The parabola through (0,0,0) and (2,0,0) pulled by (1,1,0): length 2.2956, apex (1, 0.5, 0).
+            var bezier = new Bezier3dCurve(new List<ControlPoint> { new ControlPoint(Vector3.zero, Vector3.right), new ControlPoint(new Vector3(1, 1, 0), Vector3.right), new ControlPoint(new Vector3(2, 0, 0), Vector3.right) });
+            Assert.Equal(2.2956, bezier.totalLength, 3);
+            Assert.Equal(0.5f, bezier.GetPoint(bezier.totalLength / 2).position.y, 2);
+            var nurbsCurve = new NURBS3dCurve(new List<Controlpoint> { new Controlpoint(Vector3.zero, 0), new Controlpoint(new Vector3(1, 1, 0), 0), new Controlpoint(new Vector3(2, 0, 0), 0) });
+            Assert.Equal(2.2956, nurbsCurve.totalLength, 3);
+            Assert.Equal(1f, nurbsCurve.GetPoint(nurbsCurve.totalLength / 2).position.x, 2);
+            var nurbs = new NURBS3d(new List<Controlpoint> { new Controlpoint(Vector3.zero, 0), new Controlpoint(new Vector3(1, 1, 0), 0), new Controlpoint(new Vector3(2, 0, 0), 0) });
+            Coord end = nurbs.GetCoord(nurbs.Distance, out _, out Vector3 forward, out _);
+            Assert.Equal(2.0, end.X, 3);
+            Assert.True(forward.y < 0f);
+
+            // Catmull-Rom passes through its points and leaves along the given tangent.
+            var catmull = new CatmullRom(new List<ControlPoint> { new ControlPoint(Vector3.zero, Vector3.forward), new ControlPoint(new Vector3(0, 0, 1), Vector3.forward), new ControlPoint(new Vector3(0, 0, 2), Vector3.forward) });
+            Assert.Equal(2.0, catmull.Distance, 3);
+            Coord mid = catmull.GetCoord(1.0, out _, out Vector3 along, out _);
+            Assert.Equal(1.0, mid.Z, 3);
+            Assert.Equal(1f, along.z, 3);
+
+            // Cubic y(x) with end heights and slopes: 0 to 1 flat at both ends is 3x^2 - 2x^3, also shifted to start at x = 1.
+            var cubic = new Cubic2dCurve((0, 0, 0), (1, 1, 0));
+            Assert.True(cubic.isValid);
+            Assert.Equal(0.5, cubic.Evaluate(0.5), 6);
+            Assert.Equal(1.0, cubic.GetPoint(cubic.s).y, 6);
+            var shifted = new Cubic2dCurve((1, 0, 0), (2, 1, 0));
+            Assert.Equal(0.5, shifted.Evaluate(1.5), 6);
+            Assert.Equal(1.5, shifted.EvaluateDerivative(1.5), 6);
         }
     }
 }

@@ -121,8 +121,8 @@ namespace Roller_Coaster_Tycoon_3
             // 顺便修改父节点的transform
             _trackSection.transform.position = new Vector3(
                 description.XOffset * TileSpan.XYOffsetLength,
-                description.ZOffset * TileSpan.XYOffsetLength,
-                description.YOffset * TileSpan.ZOffsetLength);
+                description.ZOffset * TileSpan.ZOffsetLength,
+                description.YOffset * TileSpan.XYOffsetLength);
         }
         
         private void OnDrawGizmos()

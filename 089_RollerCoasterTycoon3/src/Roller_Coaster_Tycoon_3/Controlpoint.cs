@@ -13,12 +13,25 @@ public struct ControlPoint
     /// </summary>
     public ControlPoint(Vector3 position, Vector3 forward, double roll = 0)
     {
-        this = default;
+        this.position = position;
+        this.forward = forward;
+        this.roll = roll;
     }
 
+    /// <summary>
+    /// The up vector square to forward, turned by roll degrees about forward.
+    /// </summary>
     public Vector3 normal
     {
-        get => default;
+        get
+        {
+            Vector3 f = forward.normalized;
+            Vector3 right = Vector3.Cross(Vector3.up, f);
+            if (right.sqrMagnitude < 1e-8f)
+                right = Vector3.Cross(Vector3.forward, f);
+            Vector3 up = Vector3.Cross(f, right.normalized).normalized;
+            return Quaternion.AngleAxis((float)roll, f) * up;
+        }
     }
 }
 
@@ -33,12 +46,17 @@ public struct Controlpoint
     /// </summary>
     public Controlpoint(Vector3 position, int roll, double weight = 1)
     {
-        this = default;
+        this.position = position;
+        this.roll = roll;
+        this.weight = weight;
     }
 
+    /// <summary>
+    /// Looks along the tangent with the world up, then rolls by roll degrees.
+    /// </summary>
     public Quaternion GetRotation(Vector3 tangent)
     {
-        return default;
+        return Quaternion.LookRotation(tangent, Vector3.up) * Quaternion.AngleAxis(roll, Vector3.forward);
     }
 }
 } // namespace Roller_Coaster_Tycoon_3

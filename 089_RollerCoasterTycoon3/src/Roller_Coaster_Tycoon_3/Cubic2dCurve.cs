@@ -19,6 +19,36 @@ public class Cubic2dCurve : Curve2d
 
     public Cubic2dCurve((double x, double y, double k) p1, (double x, double y, double k) p2)
     {
+        this.p1 = p1;
+        this.p2 = p2;
+        // y = a x^3 + b x^2 + c x + d through both end points with slope k at each.
+        if (p1.x == 0d)
+            isValid = CalculateCoefficientsX1Zero(out a, out b, out c, out d);
+        else if (p2.x == 0d)
+            isValid = CalculateCoefficientsX2Zero(out a, out b, out c, out d);
+        else
+            isValid = CalculateCoefficientsGeneral(out a, out b, out c, out d);
+
+        var list = new System.Collections.Generic.List<Curve2d.Point>();
+        if (isValid)
+        {
+            double dir = p2.x >= p1.x ? 1d : -1d;
+            double span = System.Math.Abs(p2.x - p1.x);
+            int steps = System.Math.Max(1, (int)System.Math.Ceiling(span / step));
+            double len = 0d, px = p1.x, py = Evaluate(p1.x);
+            for (int i = 0; i <= steps; i++)
+            {
+                double x = p1.x + dir * span * i / steps;
+                double y = Evaluate(x);
+                if (i > 0)
+                    len += System.Math.Sqrt((x - px) * (x - px) + (y - py) * (y - py));
+                list.Add(new Curve2d.Point(x, y, len, EvaluateDerivative(x)));
+                px = x;
+                py = y;
+            }
+            s = len;
+        }
+        points = list.ToArray();
     }
 
     /// <summary>
@@ -27,24 +57,39 @@ public class Cubic2dCurve : Curve2d
     /// </summary>
     public new Curve2d.Point GetPoint(double len)
     {
-        return default;
+        if (points.Length == 0)
+            return default;
+        if (len <= 0d)
+            return points[0];
+        if (len >= s)
+            return points[points.Length - 1];
+        return _GetPoint(len);
     }
 
+    /// <summary>
+    /// Blends the two samples around len by their arc length.
+    /// </summary>
     private Curve2d.Point _GetPoint(double len)
     {
-        return default;
+        int lo = 0, hi = points.Length - 1;
+        while (hi - lo > 1)
+        {
+            int mid = (lo + hi) / 2;
+            if (points[mid].s <= len) lo = mid; else hi = mid;
+        }
+        double span = points[hi].s - points[lo].s;
+        double t = span > 0d ? (len - points[lo].s) / span : 0d;
+        double x = points[lo].x + (points[hi].x - points[lo].x) * t;
+        return new Curve2d.Point(x, Evaluate(x), len, EvaluateDerivative(x));
     }
 
-    /// <summary>
-    /// Evaluate and EvaluateDerivative currently return 0 for every x.
-    /// </summary>
-    public double Evaluate(double x) => 0d;
-    public double EvaluateDerivative(double x) => 0d;
+    public double Evaluate(double x) => ((a * x + b) * x + c) * x + d;
+    public double EvaluateDerivative(double x) => (3d * a * x + 2d * b) * x + c;
 
 
     /// <summary>
-    /// Each coefficient solver returns false and sets a, b, c and d to 0, so callers must check the
-    /// result before using the outputs.
+    /// Each coefficient solver returns false and leaves a, b, c and d at 0 when the end points share
+    /// an x, so callers must check the result before using the outputs.
     /// </summary>
     private bool CalculateCoefficientsX1Zero(out double a, out double b, out double c, out double d)
     {
@@ -52,7 +97,15 @@ public class Cubic2dCurve : Curve2d
         b = 0;
         c = 0;
         d = 0;
-        return false;
+        double h = p2.x;
+        if (h == 0d)
+            return false;
+        d = p1.y;
+        c = p1.k;
+        double r = p2.y - p1.y - p1.k * h;
+        a = ((p2.k - p1.k) * h - 2d * r) / (h * h * h);
+        b = (r - a * h * h * h) / (h * h);
+        return true;
     }
 
     private bool CalculateCoefficientsX2Zero(out double a, out double b, out double c, out double d)
@@ -61,16 +114,38 @@ public class Cubic2dCurve : Curve2d
         b = 0;
         c = 0;
         d = 0;
-        return false;
+        double h = p1.x;
+        if (h == 0d)
+            return false;
+        d = p2.y;
+        c = p2.k;
+        double r = p1.y - p2.y - p2.k * h;
+        a = ((p1.k - p2.k) * h - 2d * r) / (h * h * h);
+        b = (r - a * h * h * h) / (h * h);
+        return true;
     }
 
+    /// <summary>
+    /// Solves in u = x - p1.x (as with p1.x zero), then expands back to powers of x.
+    /// </summary>
     private bool CalculateCoefficientsGeneral(out double a, out double b, out double c, out double d)
     {
         a = 0;
         b = 0;
         c = 0;
         d = 0;
-        return false;
+        double x1 = p1.x;
+        double h = p2.x - x1;
+        if (h == 0d)
+            return false;
+        double r = p2.y - p1.y - p1.k * h;
+        double ua = ((p2.k - p1.k) * h - 2d * r) / (h * h * h);
+        double ub = (r - ua * h * h * h) / (h * h);
+        a = ua;
+        b = ub - 3d * ua * x1;
+        c = 3d * ua * x1 * x1 - 2d * ub * x1 + p1.k;
+        d = -ua * x1 * x1 * x1 + ub * x1 * x1 - p1.k * x1 + p1.y;
+        return true;
     }
 
 }

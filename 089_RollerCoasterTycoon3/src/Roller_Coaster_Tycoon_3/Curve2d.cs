@@ -10,7 +10,10 @@ public abstract class Curve2d
 
         public Point(double x, double y, double s, double k)
         {
-            this = default;
+            this.x = x;
+            this.y = y;
+            this.s = s;
+            this.k = k;
         }
     }
 

@@ -25,17 +25,24 @@ public abstract class Curve3d
 
         public Point(Vector3 position, Vector3 tangent, Vector3 normal, float twist, double s)
         {
-            this = default;
+            this.position = position;
+            this.tangent = tangent;
+            this.normal = normal;
+            this.twist = twist;
+            this.s = s;
         }
 
         public Quaternion finallyRotation
         {
-            get => default;
+            get => Quaternion.LookRotation(tangent, GetNormal());
         }
 
+        /// <summary>
+        /// The normal turned by twist degrees about the tangent.
+        /// </summary>
         public Vector3 GetNormal()
         {
-            return default;
+            return Quaternion.AngleAxis(twist, tangent) * normal;
         }
 
         /// <summary>
@@ -43,7 +50,11 @@ public abstract class Curve3d
         /// </summary>
         public Curve3d.Point Lerp(Curve3d.Point target, float t)
         {
-            return default;
+            return new Curve3d.Point(Vector3.Lerp(position, target.position, t),
+                Vector3.Lerp(tangent, target.tangent, t).normalized,
+                Vector3.Lerp(normal, target.normal, t).normalized,
+                Mathf.Lerp(twist, target.twist, t),
+                s + (target.s - s) * t);
         }
     }
 }

@@ -170,20 +170,29 @@ namespace Roller_Coaster_Tycoon_3
     public class CatmullRom : ITrackEquation
     {
         /// <summary>
-        /// curve is never assigned in the constructors shown, so reading Distance dereferences null
+        /// The reader constructor assigns no curve, so reading Distance there dereferences null
         /// and throws.
         /// </summary>
         public double Distance => curve.length;
         public CatmullRom(List<ControlPoint> points)
         {
-            
+            curve = new CatmullRom3dCurve(points);
+        }
+
+        /// <summary>
+        /// From a begin point to an end point, leaving and arriving along the given tangents.
+        /// </summary>
+        public CatmullRom(DVector3 bPos, DVector3 bTangent, DVector3 ePos, DVector3 eTangent)
+            : this(new List<ControlPoint> { new ControlPoint((Vector3)bPos, (Vector3)bTangent), new ControlPoint((Vector3)ePos, (Vector3)eTangent) })
+        {
         }
         public Coord GetCoord(double len, out Vector3 normal, out Vector3 forward, out Vector3 right)
         {
-            normal = Vector3.zero;
-            forward = Vector3.zero;
-            right = Vector3.zero;
-            return new Coord();
+            Curve3d.Point point = curve.GetPoint(len);
+            normal = point.GetNormal();
+            forward = point.tangent;
+            right = Vector3.Cross(normal, forward);
+            return new Coord(point.position.x, point.position.y, point.position.z);
         }
 
         public CatmullRom(BinaryReader reader)
@@ -215,7 +224,7 @@ namespace Roller_Coaster_Tycoon_3
     public class NURBS3d : ITrackEquation
     {
         /// <summary>
-        /// Throws on access because curve stays null.
+        /// Throws on access after the reader constructor, which leaves curve null.
         /// </summary>
         public double Distance => curve.totalLength;
 
@@ -224,14 +233,36 @@ namespace Roller_Coaster_Tycoon_3
         /// </summary>
         public NURBS3d(List<Controlpoint> controlPoints,int degree=2)
         {
+            curve = new NURBS3dCurve(controlPoints, degree);
         }
         public Coord GetCoord(double len, out Vector3 normal, out Vector3 forward, out Vector3 right)
         {
-            normal = Vector3.zero;
-            forward = Vector3.zero;
-            right = Vector3.zero;
-            return new Coord();
+            Curve3d.Point point = curve.GetPoint(len);
+            normal = point.GetNormal();
+            forward = point.tangent;
+            right = Vector3.Cross(normal, forward);
+            return new Coord(point.position.x, point.position.y, point.position.z);
         }
+        /// <summary>
+        /// Control points given flat as x, y, z triples, with no roll and weight 1.
+        /// </summary>
+        public NURBS3d(int degree, double[] xyz) : this(ToControlPoints(xyz), degree)
+        {
+        }
+
+        private static List<Controlpoint> ToControlPoints(double[] xyz)
+        {
+            var points = new List<Controlpoint>();
+            for (int i = 0; i + 2 < xyz.Length; i += 3)
+                points.Add(new Controlpoint(new Vector3((float)xyz[i], (float)xyz[i + 1], (float)xyz[i + 2]), 0));
+            return points;
+        }
+
+        /// <summary>
+        /// The last knot: the curve's parameter runs up to it.
+        /// </summary>
+        public float GetMaxParamOfNURBSCurve() => curve.knots[curve.knots.Length - 1];
+
         public NURBS3d(BinaryReader reader)
         {
         }

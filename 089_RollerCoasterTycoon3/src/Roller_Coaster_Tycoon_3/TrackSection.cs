@@ -10,7 +10,7 @@ namespace Roller_Coaster_Tycoon_3;
 [RequireComponent(typeof(MeshFilter))]
 [ExecuteAlways]
 [ExecuteInEditMode]
-public sealed class TrackSection : MonoBehaviour
+public sealed partial class TrackSection : MonoBehaviour
 {
 	/// <summary>
 	/// Which standard piece this is; None (ushort.MaxValue) is outside the standard range.

@@ -19,6 +19,13 @@ namespace Roller_Coaster_Tycoon_3
         [Header("Editor settings")] [Range(0.5f, 3)]
         public float pointGizmoRadius;
 
+        [Header("Piece")] public TrackDescription description;
+
+        /// <summary>
+        /// Where the piece ends: the end of its equation turned to the entry heading.
+        /// </summary>
+        protected static DVector3 getOutPose(DQuaternion inDir, ITrackEquation equation) => inDir * equation.GetPos(1.0f);
+
         protected abstract TrackSection GetTrackSection();
 
         protected virtual void OnLoadSection(in TrackDescription description)

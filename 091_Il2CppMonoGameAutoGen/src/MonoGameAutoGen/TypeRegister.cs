@@ -53,6 +53,22 @@ namespace MonoGame
 			ComponentICallExport.Register(host, assemblyName);
 			Int16ListICallExport.Register(host, assemblyName);
 			Int64ListICallExport.Register(host, assemblyName);
+			TimeICallExport.Register(host, assemblyName);
+			TextureICallExport.Register(host, assemblyName);
+			Texture2DICallExport.Register(host, assemblyName);
+			Texture3DICallExport.Register(host, assemblyName);
+			TouchScreenKeyboardICallExport.Register(host, assemblyName);
+			TransformICallExport.Register(host, assemblyName);
+			UnityObjectExtensionICallExport.Register(host, assemblyName);
+			WaitForEndOfFrameICallExport.Register(host, assemblyName);
+			WaitForFixedUpdateICallExport.Register(host, assemblyName);
+			WaitForSecondsICallExport.Register(host, assemblyName);
+			WaitForSecondsRealtimeICallExport.Register(host, assemblyName);
+			DisplayICallExport.Register(host, assemblyName);
+			GUIUtilityICallExport.Register(host, assemblyName);
+			InputICallExport.Register(host, assemblyName);
+			ImageConversionICallExport.Register(host, assemblyName);
+			LODGroupICallExport.Register(host, assemblyName);
 		}
 	}
 }

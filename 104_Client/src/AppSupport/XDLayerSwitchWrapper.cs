@@ -10,4 +10,8 @@ public class XDLayerSwitchWrapper
     public bool reportLogOn = true;
 
     public bool IsReportLogOn() => reportLogOn;
+
+    public bool newSwitch;
+
+    public bool NewSwitch() => newSwitch;
 }

@@ -36,6 +36,12 @@ namespace UnityEngine.Rendering
 
         public int GetNumBatches() => m_Batches.Count;
 
+        public BatchCullingViewType[] EnabledViewTypes { get; private set; }
+
+        public void SetEnabledViewTypes(BatchCullingViewType[] viewTypes) => EnabledViewTypes = viewTypes;
+
+        public IEnumerable<Batch> GetBatches() => m_Batches.Values;
+
         public int AddBatch(Mesh mesh, int subMeshIndex, Material material, int layer, ShadowCastingMode castShadows, bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps, GameObject associatedSceneObject)
         {
             int id = m_NextBatch++;

@@ -3,6 +3,12 @@ namespace UnityEngine.Sprites
 {
     public sealed class DataUtility
     {
+        /// <summary>Space between the sprite's rect and its drawn area: none for a rect sprite.</summary>
+        public static Vector4 GetPadding(Sprite sprite) => Vector4.zero;
+
+        /// <summary>UVs inside the sprite's border: the outer UVs, as a rect sprite has no border.</summary>
+        public static Vector4 GetInnerUV(Sprite sprite) => GetOuterUV(sprite);
+
         /// <summary>(xMin, yMin, xMax, yMax) of the sprite's rect in 0..1 texture space; (0,0,1,1) without a texture.</summary>
         public static Vector4 GetOuterUV(Sprite sprite)
         {

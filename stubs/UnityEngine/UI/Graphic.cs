@@ -4,7 +4,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public abstract class Graphic : UIBehaviour, ICanvasElement
+    public abstract partial class Graphic : UIBehaviour, ICanvasElement
     {
         protected static Material s_DefaultUI;
         [NonSerialized] private static Mesh s_Mesh;

@@ -11,7 +11,9 @@ namespace UnityEngine.UI
 
         public Image(IntPtr pointer) : base(pointer) { }
 
-        public Sprite sprite { get; set; }
+        protected Sprite m_Sprite;
+
+        public Sprite sprite { get => m_Sprite; set => m_Sprite = value; }
         public float fillAmount { get; set; } = 1f;
 
         public Sprite overrideSprite

@@ -3,13 +3,13 @@ using System;
 
 namespace UnityEngine.UI
 {
-    public class Text : MaskableGraphic
+    public partial class Text : MaskableGraphic
     {
         public Text() { }
 
         public Text(IntPtr pointer) : base(pointer) { }
 
-        public virtual string text { get; set; } = string.Empty;
+        public virtual string text { get => mText; set { if (mText == value) return; mText = value ?? string.Empty; SetVerticesDirty(); SetLayoutDirty(); } }
         public int fontSize { get; set; } = 14;
     }
 }

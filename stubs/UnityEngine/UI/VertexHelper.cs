@@ -81,6 +81,22 @@ namespace UnityEngine.UI
             m_Indices.Add(idx2);
         }
 
+        /// <summary>Four vertices a quad, two triangles each.</summary>
+        public void AddUIVertexQuads(List<UIVertex> verts)
+        {
+            int start = currentVertCount;
+            for (int i = 0; i < verts.Count; i++)
+            {
+                AddVert(verts[i]);
+                if (i % 4 == 3)
+                {
+                    int q = start + i - 3;
+                    AddTriangle(q, q + 1, q + 2);
+                    AddTriangle(q + 2, q + 3, q);
+                }
+            }
+        }
+
         public void AddUIVertexTriangleStream(List<UIVertex> verts)
         {
             if (verts == null) return;

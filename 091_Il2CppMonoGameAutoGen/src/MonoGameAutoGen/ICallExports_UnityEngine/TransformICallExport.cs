@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using XDExpansion;
 using Object = UnityEngine.Object;
 
 namespace MonoGameAutoGen.ICallExports_UnityEngine

@@ -2,7 +2,6 @@ using AOT;
 using AtomExportRuntime.GlobalMonoUtilityService;
 using System;
 using UnityEngine;
-using XDExpansion;
 using Object = UnityEngine.Object;
 
 namespace MonoGameAutoGen.ICallExports_UnityEngine

@@ -21,4 +21,9 @@ public class AnimXFXPrefabAsset : ScriptableObject
 			return m_AnimXfxAssets;
 		}
 	}
+
+	/// <summary>
+	/// The states AnimXFXController runs: one per state asset, over the clips it lists.
+	/// </summary>
+	public List<AnimXFXStateAsset> States => animXfxAssets ?? new List<AnimXFXStateAsset>();
 }

@@ -78,6 +78,19 @@ public class AnimXFXStateAsset : ScriptableObject
 
 	public int cacheSortedClipHash => m_ClipItemsHash;
 
+	[SerializeField]
+	private List<AnimXFXClipAsset> m_ClipAssets;
+
+	/// <summary>
+	/// The animator clips this state's signals follow; with none listed, the clip named after the state.
+	/// </summary>
+	public List<AnimXFXClipAsset> ClipAssets => (m_ClipAssets != null && m_ClipAssets.Count > 0) ? m_ClipAssets : new List<AnimXFXClipAsset> { new AnimXFXClipAsset { name = stateName } };
+
+	/// <summary>
+	/// The sorted signals, each at its time over the state's duration (0 when the duration is not set).
+	/// </summary>
+	public List<AnimXFXSignalAsset> AnimXFXSignalAssets => cacheSortedSignals.Select((Signal signal) => new AnimXFXSignalAsset { Signal = signal, NormalizedTime = (duration > 0.0) ? (float)(signal.time / duration) : 0f }).ToList();
+
 	public string stateName
 	{
 		get

@@ -49,6 +49,18 @@ public abstract class Signal : TEvent
 		base.CopyFrom(eEvent);
 	}
 
+	public SignalType SignalType => this switch
+	{
+		VfxSignal => SignalType.Vfx,
+		AudioSignal => SignalType.Audio,
+		StopAudioSignal => SignalType.StopAudio,
+		StopSignal => SignalType.Stop,
+		ExpressionSignal => SignalType.Expression,
+		DynamicEventSignal => SignalType.DynamicEvent,
+		EventSignal => SignalType.Event,
+		_ => SignalType.Logic
+	};
+
 	public virtual void Init(double time)
 	{
 		// Signals are instantaneous here: Init sets only the begin time and leaves endTime

@@ -8,5 +8,6 @@ namespace DraveNia.Expansion
         Distance = 0, // 0x0
         Angle = 1, // 0x1
         OrderByDistance = 2, // 0x2
+        UIModel = 3,
     }
 }

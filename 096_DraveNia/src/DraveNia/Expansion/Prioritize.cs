@@ -26,7 +26,7 @@ namespace DraveNia.Expansion
 
         private HashSet<int> _priorHashes;
         /// <summary>
-        /// Keyed by score, so two objects with equal scores cannot both be stored.
+        /// Keyed by score through ScoreComparer, so objects with equal scores are all kept.
         /// </summary>
         SortedList<float, PriorityObject> _sortedPriorities;
         float _tickInterval;
@@ -166,17 +166,10 @@ namespace DraveNia.Expansion
             {
                 return;
             }
-            // The ticker is reset before the next two checks, so they always see zero: the early
-            // return happens whenever _currentIndex is 1 and the wrap-around reset never runs.
             _ticker = 0f;
-            if (_currentIndex == 1 && _ticker < _tickInterval)
+            // After the last slice the next update starts over from the first one.
+            if (_currentIndex * Constants.MaxPriorityBuffSize >= _length)
             {
-                return;
-            }
-
-            if (_ticker >= _tickInterval)
-            {
-                _ticker = 0f;
                 _currentIndex = 0;
             }
 
@@ -193,15 +186,14 @@ namespace DraveNia.Expansion
                 var instance = priorities[i].priorAgent;
                 if (_groupType == PrioriotyGroupType.UIModel)
                 {
-                    // The old entry is removed by the value in lastLod[0], not by the score it was
-                    // stored under.
-                    float score = (float)priorities[i].lastLod[0];
-                    if (_sortedPriorities.ContainsKey(score))
+                    // The old entry is found by the object it holds (ScoreComparer never finds a key).
+                    int oldIndex = _sortedPriorities.IndexOfValue(priorities[i]);
+                    if (oldIndex >= 0)
                     {
-                        _sortedPriorities.Remove(score);
+                        _sortedPriorities.RemoveAt(oldIndex);
                     }
 
-                    score = instance.GetScore(targetTrans);
+                    float score = instance.GetScore(targetTrans);
                     _sortedPriorities.Add(score, priorities[i]);
                 }
 

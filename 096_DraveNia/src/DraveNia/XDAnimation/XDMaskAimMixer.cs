@@ -180,6 +180,7 @@ namespace DraveNia.XDAnimation
 					jobData.openingSpeed = this.Config.openingSpeed;
 					jobData.closingSpeed = this.Config.closingSpeed;
 					jobData.aimweight = this.Config.aimWeight;
+					jobData.weightFactor = 1f;
 					jobData.maskjoints = this.joints;
 					jobData.masktargetRotations = this.targetRotations;
 					this.playable.SetJobData<MaskAimMixerJob>(jobData);

@@ -58,7 +58,7 @@ namespace RENRELOR.UI
                     float y = 1 - (i + 1) * (cellHeight * 1.0f / height);
                     float w = cellWidth * 1.0f / width;
                     float h = cellHeight * 1.0f / height;
-                    XDAtlasRect xDAltasRect = new XDAtlasRect(cursorIndex++,x, y, w, h);
+                    XDAtlasRect xDAltasRect = new XDAtlasRect(rectList.Count,x, y, w, h);
                     rectList.Add(xDAltasRect);
                 }
             }
@@ -119,8 +119,8 @@ namespace RENRELOR.UI
                     return null;
                 }
 
-                // Only sprites whose texture is named like this atlas get past this check.
-                if (sprite.texture.name != texture.name )
+                // A sprite already cut from this atlas is not copied into it again.
+                if (sprite.texture.name == texture.name )
                 {
                     // Sources of 5 pixels on a side are skipped from the log so their frequent
                     // calls stay quiet.
@@ -150,7 +150,8 @@ namespace RENRELOR.UI
                 atlasRect.newHashCode = hashCode;
                 atlasRect.hashCode = hashCode;
 
-                atlasRect.sprite = Sprite.Create(texture, atlasRect.GetRect(), Vector2.zero);
+                // The sprite takes the cell in pixels (the cell holds fractions of the atlas).
+                atlasRect.sprite = Sprite.Create(texture, new Rect(atlasRect.x * width, atlasRect.y * height, cellWidth, cellHeight), Vector2.zero);
                 atlasRect.sprite.name = sprite.name;
 
                 // Fractions are scaled back to pixels: x 0.25 on 1024 wide is pixel 256.
@@ -169,7 +170,7 @@ namespace RENRELOR.UI
                 atlasRect.free = false;
                 if (atlasRect.sprite == null)
                 {
-                    atlasRect.sprite = Sprite.Create(texture, atlasRect.GetRect(), Vector2.zero);
+                    atlasRect.sprite = Sprite.Create(texture, new Rect(atlasRect.x * width, atlasRect.y * height, cellWidth, cellHeight), Vector2.zero);
                     atlasRect.sprite.name = name;
                 }
             }

@@ -51,7 +51,7 @@ namespace Il2CppXD.UI
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29635, XrefRangeEnd = 29700, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnPopulateMesh(UnityEngine.UI.VertexHelper vh)
+        protected override void OnPopulateMesh(UnityEngine.UI.VertexHelper vh)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
@@ -232,7 +232,7 @@ namespace Il2CppXD.UI
 
         [Il2CppInterop.Common.Attributes.CallerCount(2016)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19356, RefRangeEnd = 21372, XrefRangeStart = 19356, XrefRangeEnd = 21372, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void Awake()
+        protected override void Awake()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
@@ -246,7 +246,7 @@ namespace Il2CppXD.UI
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29785, XrefRangeEnd = 29793, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnEnable()
+        protected override void OnEnable()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
@@ -258,7 +258,7 @@ namespace Il2CppXD.UI
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29793, XrefRangeEnd = 29854, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnPopulateMesh(UnityEngine.UI.VertexHelper vh)
+        protected override void OnPopulateMesh(UnityEngine.UI.VertexHelper vh)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

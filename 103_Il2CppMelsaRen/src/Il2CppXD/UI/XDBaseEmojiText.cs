@@ -449,7 +449,7 @@ public class XDBaseEmojiText<T> : Text where T : XDBaseInlineImage
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29112, XrefRangeEnd = 29114, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnEnable()
+	protected override unsafe void OnEnable()
 	{
 		IntPtr a = default(IntPtr);
 		void** param = null;
@@ -499,7 +499,7 @@ public class XDBaseEmojiText<T> : Text where T : XDBaseInlineImage
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29140, XrefRangeEnd = 29152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		IntPtr a = default(IntPtr);
 		void** param = null;
@@ -519,7 +519,7 @@ public class XDBaseEmojiText<T> : Text where T : XDBaseInlineImage
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29158, XrefRangeEnd = 29204, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnPopulateMesh(VertexHelper toFill)
+	protected override unsafe void OnPopulateMesh(VertexHelper toFill)
 	{
 		IntPtr a = default(IntPtr);
 		void** obj = stackalloc void*[1];
@@ -531,7 +531,7 @@ public class XDBaseEmojiText<T> : Text where T : XDBaseInlineImage
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29204, XrefRangeEnd = 29214, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void UpdateGeometry()
+	protected override unsafe void UpdateGeometry()
 	{
 		IntPtr a = default(IntPtr);
 		void** param = null;
@@ -598,7 +598,7 @@ public class XDBaseEmojiText<T> : Text where T : XDBaseInlineImage
 		}
 	}
 
-	public override unsafe Il2CppSystem.Collections.Generic.List<UILineInfo> lines
+	public new unsafe Il2CppSystem.Collections.Generic.List<UILineInfo> lines
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29303, XrefRangeEnd = 29314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -475,6 +475,47 @@ namespace RENRELOR.UI
             return false;
         }
 
+        /// <summary>
+        /// Each image tag becomes one placeholder character; an EmojiItem for it (its index in the
+        /// result, size, sprite name and where the placeholder is laid out) goes to images.
+        /// </summary>
+        protected string GetRichTextStr(string str)
+        {
+            if (string.IsNullOrEmpty(str)) return str;
+            buffer.Length = 0;
+            var items = new List<EmojiItem>();
+            int last = 0;
+            foreach (Match m in m_ImgRichTextRegExp.Matches(str))
+            {
+                buffer.Append(str, last, m.Index - last);
+                var tag = m_FormartByTagRichTextRegExp.Match(m.Value);
+                float size;
+                if (!float.TryParse(tag.Groups["size"].Value, out size)) size = fontSize;
+                items.Add(new EmojiItem { index = buffer.Length, newIndex = items.Count, size = size, name = tag.Groups["name"].Value, atlasId = 0 });
+                buffer.Append('^');
+                last = m.Index + m.Length;
+            }
+            buffer.Append(str, last, str.Length - last);
+            var result = buffer.ToString();
+            cachedTextGeneratorForLayout.Populate(result, GetGenerationSettings(rectTransform.rect.size));
+            foreach (var item in items)
+            {
+                var pos = cachedTextGeneratorForLayout.characters[item.index].cursorPos;
+                item.position = new List<Vector3> { new Vector3(pos.x, pos.y, 0) };
+            }
+            if (images != null) images.AddRange(items);
+            return result;
+        }
+
+        /// <summary>
+        /// The text with every rich-text tag taken out; empty for null.
+        /// </summary>
+        protected string GetNoRichTextStr(string str)
+        {
+            if (string.IsNullOrEmpty(str)) return string.Empty;
+            return Regex.Replace(str, "<[^>]*>", "");
+        }
+
         void f()
         {
         }

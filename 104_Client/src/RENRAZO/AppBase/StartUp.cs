@@ -48,6 +48,9 @@ namespace RENRAZO.AppBase
 
         [HideInInspector]
         public List<GameObject> startUpPrefabs;
+        // The start-up load nodes by key: nodeMapping gives a node's display name, mainManifest its prefab.
+        public Dictionary<string, string> nodeMapping;
+        public StartUpManifest mainManifest;
         public static bool EnterByGameLauncher = false;
         public static bool Inited = false;
 

@@ -40,6 +40,7 @@ namespace Unity.Mathematics
         public static float4 normalize(float4 v) => v * (1f / (float)System.Math.Sqrt(dot(v, v)));
         public static quaternion normalize(quaternion q) => new quaternion(normalize(q.value));
         public static bool any(bool4 b) => b.x || b.y || b.z || b.w;
+        public static bool any(uint4 v) => v.x != 0 || v.y != 0 || v.z != 0 || v.w != 0;
         public static float4 lerp(float4 a, float4 b, float t) => a + (b - a) * t;
         public static quaternion inverse(quaternion q) { float4 v = q.value; return new quaternion(new float4(-v.x, -v.y, -v.z, v.w) * (1f / dot(v, v))); }
         public static quaternion nlerp(quaternion a, quaternion b, float t)
@@ -62,6 +63,10 @@ namespace Unity.Mathematics
         public static float4 mul(float4x4 m, float4 v) => m.c0 * v.x + m.c1 * v.y + m.c2 * v.z + m.c3 * v.w;
         public static float4x4 mul(float4x4 a, float4x4 b) => new float4x4(mul(a, b.c0), mul(a, b.c1), mul(a, b.c2), mul(a, b.c3));
         public static float3x3 float3x3(quaternion q) => new float3x3(q);
+        public static float3 float3(float v) => new float3(v);
+        public static float4 float4(float x, float y, float z, float w) => new float4(x, y, z, w);
+        public static float4 float4(float3 xyz, float w) => new float4(xyz, w);
+        public static float3 rotate(quaternion q, float3 v) => mul(q, v);
         public static unsafe uint hash(void* pBuffer, int numBytes, uint seed = 0)
         {
             uint h = 0x811C9DC5u ^ seed;

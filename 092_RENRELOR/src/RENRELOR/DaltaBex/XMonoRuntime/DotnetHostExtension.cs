@@ -29,4 +29,14 @@ public static class DotnetHostExtension
         lock (_internalCalls) _internalCalls.Add(@delegate);
         host.AddInternalCall(assemblyName, typeNameWithNamespace, methodName, @delegate.Method.MethodHandle.GetFunctionPointer());
     }
+
+    /// <summary>
+    /// Registers the delegate as the native body of "Namespace.Type::method"; internal calls are
+    /// bound by that name whichever assembly declares them.
+    /// </summary>
+    public static void AddInternalCall(this IDotnetHost host, string methodFullName, Delegate @delegate)
+    {
+        int separator = methodFullName.IndexOf("::", StringComparison.Ordinal);
+        host.AddInternalCall(null, methodFullName.Substring(0, separator), methodFullName.Substring(separator + 2), @delegate);
+    }
 }

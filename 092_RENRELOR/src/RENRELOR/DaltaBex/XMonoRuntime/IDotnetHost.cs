@@ -10,6 +10,11 @@ namespace RENRELOR.DaltaBex.XMonoRuntime;
 public interface IDotnetHost
 {
 	/// <summary>
+	/// The callback type export handlers name in their MonoPInvokeCallback attributes.
+	/// </summary>
+	delegate void InternalCall();
+
+	/// <summary>
 	/// Returns a native-callable pointer for a managed method named by assembly, namespace, type
 	/// and parameter description.
 	/// </summary>

@@ -1,8 +1,6 @@
-using DotsAnimation.Runtime;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using XD.Behaviour;
 using DraveNia.AnimXFX;
 using Object = UnityEngine.Object;
 
@@ -122,8 +120,12 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 playCurrentNormalizedTime += 1;
             }
 
-            // The indexer throws if the current clip was not registered in Init.
-            var animXfxState = animXFXStatesDic[xdAnimation.m_CurrentClipHash];
+            // A clip with no state registered in Init plays no signals.
+            if (xdAnimation.CurrentState == null || !animXFXStatesDic.TryGetValue(xdAnimation.m_CurrentClipHash, out var animXfxState))
+            {
+                xdAnimation.m_PreviousNormTime = xdAnimation.m_CurrentNormTime;
+                return;
+            }
             if (xdAnimation.CurrentState.IsLoopState)
             {
                 if (animXfxState.HasSignals)
@@ -145,7 +147,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 {
                     animXfxState.playFinishActive = false;
                     xdAnimation.ChangeState();
-                    animXfxState =  animXFXStatesDic[xdAnimation.m_CurrentClipHash];
+                    animXFXStatesDic.TryGetValue(xdAnimation.m_CurrentClipHash, out animXfxState);
                 }
                 else if (animXfxState.HasSignals)
                 {

@@ -10,7 +10,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 				// A null proxy counts as not DOTS; otherwise the proxy's own IsValid decides.
 				if (dotsavatarproxy != null)
 				{
-					return dotsavatarproxy.IsValid();
+					return dotsavatarproxy.IsValid;
 				}
 				return false;
 			}
@@ -141,18 +141,34 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		private void Awake()
 		{
+			awake = true;
+			if (animator == null)
+			{
+				animator = GetComponent<Animator>();
+			}
 		}
 
 		protected void OnDestroy()
 		{
+			_UnInitInternal(true);
 		}
 
 		public void UnInit()
 		{
+			_UnInitInternal(false);
 		}
 
 		private void _UnInitInternal(bool bDestroy)
 		{
+			if (!init)
+			{
+				return;
+			}
+			OnPreUninit();
+			UnInitAnimXFX();
+			xdAnimation?.UnInit(bDestroy);
+			xdAnimation = null;
+			init = false;
 		}
 
 		public void Init(RuntimeAnimatorController controller, XDOverrideAnimationClipAsset[] clips, LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> listener, Action<RuntimeAnimatorController> releaseaction = null)
@@ -160,6 +176,23 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			// Init keeps the passed controller as the template, so TEMPLATERuntimeController
 			// returns it afterwards.
 			template_RuntimeController = controller;
+			runtimeController = controller;
+			runtimeLookAtConfig = lookAtConfig;
+			release_RuntimeController = releaseaction;
+			if (animator == null)
+			{
+				animator = GetComponent<Animator>();
+			}
+			CreateXDAnimation();
+			if (xdAnimation == null)
+			{
+				xdAnimation = new XDAnimation(animator, xdLookAt);
+			}
+			OnPreInit();
+			xdAnimation.Init(runtimeController);
+			xdAnimation.SetAnimUpdateFrequence(AnimFeq);
+			InitAnimXFX(animXFX ?? defaultAnimXfx, listener);
+			init = true;
 		}
 
 		public void PlayOverrideController(RuntimeAnimatorController controller, AnimXFXPrefabAsset animXFX, float controllerblendtime, int nextStateHash = 0, float nextCrossfadetime = 0.0f, int nextLayer = -1, float nextNormalizedTime = 0.0f)
@@ -205,31 +238,44 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public void Evaluate(float deltaTime)
 		{
+			xdAnimation?.Evaluate(deltaTime);
 		}
 
 		public void PlayState(int stateHash, int layer = -1, float stateTime = 0f)
 		{
+			xdAnimation?.PlayState(stateHash, layer, stateTime);
 		}
 
 		public bool PlayClip(string clipName)
 		{
+			int stateHash = Animator.StringToHash(clipName);
+			if (xdAnimation != null && animator != null && animator.HasState(0, stateHash))
+			{
+				PlayState(stateHash);
+				return true;
+			}
 			return false;
 		}
 
 		public void CrossFadeClip(string clipName, float fadeLength = 0f)
 		{
+			CrossFadeState(Animator.StringToHash(clipName), fadeLength);
 		}
 
 		public void CrossFadeState(int stateHash, float transitionDuration = 0f, int layer = -1)
 		{
+			xdAnimation?.CrossFade(stateHash, transitionDuration, layer, float.NegativeInfinity);
 		}
 
 		public void SetAnimUpdateFrequence(int feq)
 		{
+			AnimFeq = feq;
+			xdAnimation?.SetAnimUpdateFrequence(feq);
 		}
 
 		public void SwitchAnimationUpdate(bool enable)
 		{
+			xdAnimation?.SwitchAnimationUpdate(enable);
 		}
 
 		public void SetAnimatiorCullMode(AnimatorCullingMode mode)
@@ -247,19 +293,33 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		private void InitAnimXFX(AnimXFXPrefabAsset animXFX, Action<Signal> listener)
 		{
+			runtimeAnimXFX = animXFX;
+			runtimeListener = listener;
+			if (animXFX == null || xdAnimation == null)
+			{
+				return;
+			}
+			animXFXController = new AnimXFXController(xdAnimation);
+			animXFXController.InitListerner(listener);
+			animXFXController.Init(animXFX, listener);
 		}
 
 		public void UnInitAnimXFX()
 		{
+			animXFXController?.UnInit();
+			animXFXController = null;
+			runtimeAnimXFX = null;
 		}
 
 		public bool HasExpressionSignal()
 		{
-			return false;
+			return animXFXController != null && animXFXController.HasExpressionSignal();
 		}
 
 		public void UpdateAnimXFX(AnimXFXPrefabAsset animXFX)
 		{
+			UnInitAnimXFX();
+			InitAnimXFX(animXFX, runtimeListener);
 		}
 
 		private void LateUpdate()
@@ -268,6 +328,12 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		private void Update()
 		{
+			if (!init)
+			{
+				return;
+			}
+			xdAnimation.Update();
+			animXFXController?.Update();
 		}
 
 		private AnimationClip _GetClips(AnimationClip key)
@@ -373,32 +439,32 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layer)
 		{
-			return default(AnimatorStateInfo);
+			return xdAnimation != null ? xdAnimation.GetCurrentAnimatorStateInfo(layer) : default(AnimatorStateInfo);
 		}
 
 		public AnimatorStateInfo GetNextAnimatorStateInfo(int layer)
 		{
-			return default(AnimatorStateInfo);
+			return xdAnimation != null ? xdAnimation.GetNextAnimatorStateInfo(layer) : default(AnimatorStateInfo);
 		}
 
 		public AnimatorClipInfo[] GetNextAnimatorClipInfo(int layer)
 		{
-			return null;
+			return xdAnimation?.GetNextAnimatorClipInfo(layer);
 		}
 
 		public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layer)
 		{
-			return null;
+			return xdAnimation?.GetCurrentAnimatorClipInfo(layer);
 		}
 
 		public XDAnimationStateInfo GetCurrentXDAnimationStateInfo(int layer)
 		{
-			return default(XDAnimationStateInfo);
+			return xdAnimation != null ? xdAnimation.GetCurrentXDAnimationStateInfo(layer) : default(XDAnimationStateInfo);
 		}
 
 		public XDAnimationStateInfo GetNextXDAnimationStateInfo(int layer)
 		{
-			return default(XDAnimationStateInfo);
+			return xdAnimation != null ? xdAnimation.GetNextXDAnimationStateInfo(layer) : default(XDAnimationStateInfo);
 		}
 
 		public XDAnimationClipInfo[] GetCurrentXDAnimationClipInfo(int layer)
@@ -410,7 +476,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public XDAnimationClipInfo[] GetNextXDAnimationClipInfo(int layer)
 		{
-			return null;
+			return xdAnimation?.GetNextXDAnimationClipInfo(layer);
 		}
 
 		private string[] GetCurrentXDAnimationClipNames(int layer)
@@ -458,26 +524,27 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public void SetLayerWeight(int layerid, float weight)
 		{
+			xdAnimation?.SetLayerWeight(layerid, weight);
 		}
 
 		public int GetLayerIndex(string layerName)
 		{
-			return 0;
+			return xdAnimation != null ? xdAnimation.GetLayerIndex(layerName) : 0;
 		}
 
 		public int GetLayerCount()
 		{
-			return 0;
+			return xdAnimation != null ? xdAnimation.GetLayerCount() : 0;
 		}
 
 		public string GetLayerName(int layerid)
 		{
-			return null;
+			return xdAnimation?.GetLayerName(layerid);
 		}
 
 		public float GetLayerWeight(int layerid)
 		{
-			return 0f;
+			return xdAnimation != null ? xdAnimation.GetLayerWeight(layerid) : 0f;
 		}
 
 		public int GetLayerNameHash(int layerid)

@@ -70,5 +70,14 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         int GetLayerNameHash(int layer);
         bool IsBlendingController();
         bool IsNextControllerVaild();
+        /// <summary>
+        /// The state playing on the base layer and its clip's normalized times, which AnimXFXController reads each frame.
+        /// </summary>
+        XDAnimationState CurrentState { get; }
+        int m_CurrentClipHash { get; }
+        float m_CurrentNormTime { get; }
+        float m_PreviousNormTime { get; set; }
+        bool HasGraphics();
+        void ChangeState();
     }
 }

@@ -40,14 +40,14 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         private bool _isDestroyed = false;
         private Dictionary<int, int> runtimeClips;
 
-        public int InstanceId => default;
+        public int InstanceId => dots_instanceid;
 
-        public AnimationDots.DotsAvatar DotsAvatarInstance => default;
+        public AnimationDots.DotsAvatar DotsAvatarInstance => dotsavatar;
 
-        public bool IsValid => false;
+        public bool IsValid => dotsavatar != null && !_isDestroyed;
 
-        private bool IsDataValid => false;
-        public bool IsDestroyed => false;
+        private bool IsDataValid => !string.IsNullOrEmpty(dots_rig) && !string.IsNullOrEmpty(dots_avatar);
+        public bool IsDestroyed => _isDestroyed;
 
         private float[] _rawlodlocalsize;
 
@@ -55,10 +55,23 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 
         void Update() { }
-        public void Init() { }
-        public void UnInit() { }
+        public void Init()
+        {
+            _isDestroyed = false;
+            DotsCreate();
+        }
+        public void UnInit()
+        {
+            // The DOTS side lets the avatar go at the manager's next frame, not inside this call.
+            if (dotsavatar != null)
+            {
+                XDDotsAvatarManager.Instance.CommitDestroyDots(dotsavatar, dots_instanceid);
+                dotsavatar = null;
+            }
+            _isDestroyed = true;
+        }
 
-        void OnDestroy() { }
+        void OnDestroy() { UnInit(); }
 
         private void UpdateWorldMatrix() { }
         private void UpdateSocket() { }
@@ -69,7 +82,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
         private Matrix4x4 CalculateDotsWorldMatrix() => default;
 
-        public void DotsCreate() { }
+        public void DotsCreate()
+        {
+            if (dotsavatar != null || !IsDataValid)
+            {
+                return;
+            }
+            dotsavatar = new AnimationDots.DotsAvatar();
+            dots_instanceid = GetInstanceID();
+        }
 
         private void BuildSocketIndex() { }
 
@@ -211,35 +232,54 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         private Queue<DotsDestroyRequest> _pendingDestroyRequests = new();
         private float _oldFov = -1;
 
-        public static XDDotsAvatarManager Instance => default;
+        public static XDDotsAvatarManager Instance => _instance ??= new XDDotsAvatarManager();
 
-        public static bool HasInstance => default;
+        public static bool HasInstance => _instance != null;
 
-        public bool IsInitialized => default;
+        public bool IsInitialized => _isInitialized;
 
-        public bool IsDotsUpdate => default;
+        public bool IsDotsUpdate => _isInFrameUpdate;
 
-        public bool IsValid => default;
+        public bool IsValid => _isInitialized;
 
-        public void Update() { }
-        public void LateUpdate() { }
+        public void Update() { BeginFrameUpdate(); }
+        public void LateUpdate()
+        {
+            EndFrameUpdate();
+            ProcessDestroyRequests();
+        }
 
         public void UnInit() { }
 
 
-        public void Initialize() { }
+        public void Initialize() { _isInitialized = true; }
 
         public void InitializeShaderKeyword() { }
         void Cleanup() { }
 
-        void BeginFrameUpdate() { }
-        void EndFrameUpdate() { }
+        void BeginFrameUpdate() { _isInFrameUpdate = true; }
+        void EndFrameUpdate() { _isInFrameUpdate = false; }
 
 
-        public void CommitDestroyDots(AnimationDots.DotsAvatar dotsAvatar, int instanceId) { }
+        public void CommitDestroyDots(AnimationDots.DotsAvatar dotsAvatar, int instanceId)
+        {
+            _pendingDestroyRequests.Enqueue(new DotsDestroyRequest { dotsAvatar = dotsAvatar, instanceId = instanceId });
+        }
 
-
-        void ProcessDestroyRequests() { }
+        /// <summary>
+        /// Requests wait while the DOTS frame runs and are handled once it ended.
+        /// </summary>
+        void ProcessDestroyRequests()
+        {
+            if (_isInFrameUpdate)
+            {
+                return;
+            }
+            while (_pendingDestroyRequests.Count > 0)
+            {
+                ProcessSingleDestroyRequest(_pendingDestroyRequests.Dequeue());
+            }
+        }
 
 
         void ProcessSingleDestroyRequest(DotsDestroyRequest destroyRequest) { }

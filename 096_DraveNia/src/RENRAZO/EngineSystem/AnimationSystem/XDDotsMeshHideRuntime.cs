@@ -1,18 +1,7 @@
 using System.Runtime.CompilerServices;
-using DotsAnimation.Unity.MeshDeformation.Bakers;
-using DotsAnimation.Unity.MeshDeformation.Common;
-using DotsAnimation.Unity.RaytracingShadow;
-using DotsAnimation.Unity.Resources;
-using DotsAnimation.Unity.Rigging;
 using Unity.Collections;
-using Unity.Entities;
-using Unity.Entities.Graphics;
-using Unity.Rendering;
-using Unity.Transforms;
 using UnityEngine;
-using RENRAZO.Enum;
 using RENRAZO.EngineSystem.AnimationSystem;
-using RENRAZO.EngineSystem.DOTS;
 
 namespace RENRAZO.EngineSystem.AnimationSystem;
 

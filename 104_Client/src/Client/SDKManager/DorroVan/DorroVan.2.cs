@@ -1,32 +1,21 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Plugins.AntiAddictionUIKit;
-using Plugins.ApptimizeSDK;
-using Plugins.Storage;
-using RedDotSystem;
 using FenroVio.AntiAddiction;
 using FenroVio.Bootstrap;
 using FenroVio.Friends;
-using FenroVio.Friends.Runtime;
-using FenroVio.Account;
 using FenroVio.Common;
 using FenroVio.Moment;
 using UnityEngine;
 using RENRELOR.SDK.Account;
-using RENRELOR.SDK.Announcement;
 using RENRELOR.SDK.Common;
 using User = RENRELOR.SDK.Account.User;
-using Payment;
-using Realtime.Messages.Protobuf;
 using System;
 using Cysharp.Threading.Tasks;
 using GameplaySystem;
-using GameplaySystem.Battle;
 using GameplaySystem.Common;
 using GameplaySystem.Common.Manager;
-using GameplaySystem.Huntitem.Common;
 using Plugins;
-using Script.Thunder;
 using UnityEngine.Networking;
 
 namespace Client.SDKManager.DorroVan
@@ -73,6 +62,11 @@ namespace Client.SDKManager.DorroVan
         }
         public XDConfig XdConfig;
         private static IXDBridge _xdBridge = null;
+        // A plain object, not a component: nothing else runs Start, so the facade sets up its bridge when it is made.
+        public DorroVan()
+        {
+            Start();
+        }
         void Start()
         {
             Debug.LogError("DorroVan Start");

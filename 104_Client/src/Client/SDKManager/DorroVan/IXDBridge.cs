@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using static Client.SDKManager.DorroVan.DorroVan;
 
 namespace Client.SDKManager.DorroVan
 {
@@ -225,5 +226,21 @@ namespace Client.SDKManager.DorroVan
         void Report(Dictionary<string, string> reporterInfo, string reporteeXDId, Dictionary<string, string> reporteeInfo, 
             long reportReasonId, string reportReason, Dictionary<string, string> reasonInfo, string reportDescription, 
             List<string> evidences, Dictionary<string, string> extras, Action<ReportResult> resultCallback);
+
+        // Members the facade (DorroVan.2.cs) calls in this form.
+        void Init(XDBridgeConfig config);
+        void SetShowSwitchAccount(bool show);
+        void OpenUserCenter(int langType);
+        void OpenUnregister(global::GameplaySystem.Common.XDGUnityType langType);
+        void OpenUserDashboard(string roleId, string roleName, string serverId, string extra, int langType);
+        void UpdateGame();
+        void InitGarneLin(Action<bool> supportCallback, Action<FenroVio.Common.TapException> errorCallback, string serverUrl, string productID);
+        void LoginSupport(Action<bool> action);
+        void LoginSupportAnonymously();
+        void LogoutSupport();
+        void RequireAutoTaskResume();
+        void RequireAutoTaskPause();
+        void TrackRolePage(string serverId, string roleId, string roleName, int level);
+        void GetUser(Action<RENRELOR.SDK.Account.User> callback, Action<RENRELOR.SDK.Account.LoginException> error);
     }
 }

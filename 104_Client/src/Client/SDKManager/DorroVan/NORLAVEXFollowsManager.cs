@@ -5,11 +5,8 @@ using System.Collections.ObjectModel;
 
 using FenroVio.Bootstrap;
 
-using FenroVio.Bootstrap.Common;
 
-using FenroVio.Bootstrap.Connect;
 
-using FenroVio.Common.Internal.Protocol;
 
 using FenroVio.Friends;
 

@@ -4,10 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Client;
 using Client.BaseService;
-using Client.BaseService.RenderSystem.History;
 using Client.GameplaySystem.HomeLand;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using GameFramework;
 using Unity.Burst;
 using Unity.Collections;
@@ -17,7 +15,6 @@ using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityGameFramework.Runtime;
 using RENRAZO.Utility;
 using Random = UnityEngine.Random;
 
@@ -44,18 +41,25 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
         /// </summary>
         public static void Init(int limit = 10)
         {
+            FrameRenderLimit = limit;
+            if (_manager == null)
+                _manager = new _BrgManager();
         }
 
         public static void Tick()
         {
+            _manager?.UpdateRender();
         }
 
         public static void Dispose()
         {
+            _manager?.Dispose();
         }
 
         public static void Destroy()
         {
+            _manager?.Destroy();
+            _manager = null;
         }
 
         /// <summary>
@@ -68,7 +72,10 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
             int layer = -1, Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
             int shadowMask = -1, Material[] materials = null)
         {
-            return 0;
+            if (_manager == null)
+                return 0;
+            return _manager.AddBRG(data, resIndex, matrix4X4, proSpan, prop2, new BrgKey(fieldId, strategy), aabb, calAAbbEnum,
+                colorindex2, layer, meshLocations, texture2Ds, shadowMask, materials);
         }
 
         public static void SetMainTex2(int token)
@@ -94,7 +101,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
         public static bool CheckIsLoaded()
         {
-            return false;
+            return _manager != null && _manager.IsAllLoaded();
         }
 
         public static void UpdateTransformActive(int token, int transformIndex)
@@ -103,14 +110,17 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
         public static void RemoveBrg(int token)
         {
+            _manager?.RemoveBRG(token);
         }
 
         public static void RemoveBrgByField(int fieldId)
         {
+            _manager?.RemoveByField(fieldId);
         }
 
         public static void Active(int areaID, bool active)
         {
+            _manager?.Active(areaID, active);
         }
 
         public static void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds)
@@ -123,6 +133,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
         public static void UpdateLodBias(int token, float bias)
         {
+            _manager?.UpdateLodBias(token, bias);
         }
 
         public static void BindHierarchyByTransformId(int token, List<BrgHierarchy> transforms, bool onlyByTransformMatrix)
@@ -143,10 +154,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
         public static void Flush()
         {
+            _manager?.Flush();
         }
 
         public static void AddHideInGroup(int token, bool hide)
         {
+            _manager?.AddHideInGroup(token, hide);
         }
 
         public static void UpdateProp(int token, Span<BrgProp> span)
@@ -182,23 +195,33 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public _BrgManager()
             {
+                _data = new _BrgData();
+                _brgRenderSystem = new _BrgRenderSystem(_data);
+                _groupProcess = new _BrgGroupManagementSystem(_data, _brgRenderSystem);
             }
 
             public void Dispose()
             {
+                _groupProcess.Dispose();
+                _brgRenderSystem.Dispose();
+                _data.Dispose();
             }
 
             public void Destroy()
             {
+                Dispose();
+                _brgRenderSystem.Destroy();
             }
 
             public bool IsAllLoaded()
             {
-                return false;
+                return _data.AllLoaded();
             }
 
             public void UpdateRender()
             {
+                _groupProcess.Tick();
+                _brgRenderSystem.Tick();
             }
 
             public int AddBRG(OneLayerMeshDataConfig data, byte resIndex, in Matrix4x4 matrix4X4,
@@ -207,7 +230,8 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
                 int shadowMask = -1, Material[] materials = null)
             {
-                return 0;
+                return _groupProcess.Add(data, resIndex, matrix4X4, proSpan, prop2, brgKey, aabb, calAAbbEnum, colorindex2, layer,
+                    meshLocations, texture2Ds, shadowMask, materials);
             }
 
             public void UpdateTransformActive(int token, int transformIndex)
@@ -216,6 +240,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void AddHideInGroup(int token, bool hide)
             {
+                _groupProcess.AddHideInGroup(token, hide);
             }
 
             public void UpdateProp(int token, Span<BrgProp> span)
@@ -228,6 +253,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void UpdateLodBias(int token, float bias)
             {
+                _groupProcess.UpdateLodBias(token, bias);
             }
 
             public void SetMainTex2(int token)
@@ -257,14 +283,17 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void RemoveBRG(int token)
             {
+                _groupProcess.Remove(token);
             }
 
             public void RemoveByField(int fieldId)
             {
+                _groupProcess.RemoveByField(fieldId);
             }
 
             public void Active(int areaID, bool active)
             {
+                _groupProcess.Active(areaID, active);
             }
 
             public void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds = false)
@@ -293,6 +322,8 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void Flush()
             {
+                _groupProcess.Tick();
+                _brgRenderSystem.Flush();
             }
 
             public bool socEnabled
@@ -352,7 +383,10 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps,
                     GameObject associatedSceneObject, bool isSoftFit, ulong sceneCullingMask = 9223372036854775808UL)
                 {
-                    return -1;
+                    if (mesh == null || mesh.Length == 0)
+                        return -1;
+                    return _batchRendererGroup.AddBatch(mesh[0], 0, material != null && material.Length > 0 ? material[0] : null, layer,
+                        castShadows, receiveShadows, invertCulling, bounds, instanceCount, customProps, associatedSceneObject);
                 }
 
                 public NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
@@ -372,6 +406,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void Dispose()
                 {
+                    _batchRendererGroup?.Dispose();
                 }
             }
 
@@ -445,6 +480,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public bool GetDirtyEntityGroup(out _BrgEntityGroup gGroup)
                 {
+                    foreach (var group in @set)
+                    {
+                        gGroup = group;
+                        @set.Remove(group);
+                        return true;
+                    }
                     gGroup = null;
                     return false;
                 }
@@ -520,6 +561,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void AddEntity(LinkedListNode<_BrgItemEntityClass> node)
                 {
+                    _entities.AddLast(node);
                 }
 
                 public void RecyclePool(Queue<LinkedListNode<_BrgItemEntityClass>> queue,
@@ -542,10 +584,17 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public override void Deconstruct()
                 {
+                    _entities?.Clear();
+                    fieldId = default;
+                    BrgProps = null;
                 }
 
                 public override void Construct()
                 {
+                    if (_entities == null)
+                        _entities = new LinkedList<_BrgItemEntityClass>();
+                    else
+                        _entities.Clear();
                 }
 
                 public static _BrgItemData Create()
@@ -602,6 +651,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void AddBlock(LinkedListNode<BrgManager._BrgManager._BrgBlockCls> node)
                 {
+                    if (_blocks == null)
+                        _blocks = new LinkedList<BrgManager._BrgManager._BrgBlockCls>();
+                    _blocks.AddLast(node);
                 }
 
                 public void SetMeshInfo(MeshInfo info)
@@ -692,10 +744,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void AddBlock(_BrgBlockCls block)
                 {
+                    blocks.Add(block);
                 }
 
                 public void RemoveBlock(_BrgBlockCls block)
                 {
+                    blocks.Remove(block);
                 }
 
                 public bool Equals(_BrgEntityGroup x, _BrgEntityGroup y)
@@ -715,10 +769,15 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public override void Deconstruct()
                 {
+                    blocks?.Clear();
+                    meshInfo = null;
+                    groupId = default;
                 }
 
                 public override void Construct()
                 {
+                    if (blocks == null)
+                        blocks = new List<_BrgBlockCls>();
                 }
             }
 
@@ -812,6 +871,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public override void Deconstruct()
                 {
+                    hide = false;
+                    lodbias = default;
+                    meshInfo = null;
+                    meshLocation = null;
+                    aabb = default;
+                    worldMatrix4X4 = default;
                 }
 
                 public override void Construct()
@@ -835,7 +900,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public Matrix4x4 GetWorldMatrix()
                 {
-                    return default;
+                    return worldMatrix4X4;
                 }
 
                 public void GetWorldMatrix(ref NativeArray<Matrix4x4> nativeArray, int index)
@@ -848,6 +913,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void SetWorldMatrix(in Matrix4x4 matrix4X4)
                 {
+                    worldMatrix4X4 = matrix4X4;
                 }
 
                 public void UpdateProp(in NativeArray<BrgProp>? props)
@@ -917,21 +983,40 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public _BrgGroupManagementSystem(_BrgManager._BrgData data, _BrgManager._BrgRenderSystem renderSystem)
                 {
+                    _brgData = data;
+                    _renderSystem = renderSystem;
+                    _removebrgIds = new List<int>();
+                    _disposeQue = new List<_BrgManager._BrgItemData>();
+                    _prefabMeshDatas = new Dictionary<string, _BrgManager._BrgItemData>();
+                    _tokenDic = new Dictionary<int, int>();
+                    _brgRenderGroups = new Dictionary<int, _BrgManager._BrgEntityGroup>();
+                    _strategyEntities = new Dictionary<int, Dictionary<_BrgStrategyKey, List<int>>>();
+                    _fieldsGroupId = new Dictionary<int, HashSet<int>>();
+                    _groupStrategies[(int)BrgGroupingStrategy.Simple] = new _GroupStrategyBySimple();
+                    _groupStrategies[(int)BrgGroupingStrategy.Field] = new _GroupStrategyByField();
+                    _groupStrategies[(int)BrgGroupingStrategy.Position] = new _GroupStrategyByPosition();
+                    _groupStrategies[(int)BrgGroupingStrategy.Dither] = new _GroupStrategyByDither();
+                    _groupStrategies[(int)BrgGroupingStrategy.Move] = new _GroupStrategyByMove();
                 }
 
                 public void Tick()
                 {
+                    TickDispose();
                 }
 
 
                 private System.Collections.Generic.LinkedListNode<_BrgManager._BrgBlockCls> _GetBlockClsNode()
                 {
-                    return null;
+                    var node = brgBlockClsPool.Count > 0 ? brgBlockClsPool.Dequeue() : new LinkedListNode<_BrgManager._BrgBlockCls>(null);
+                    node.Value = _BrgManager._BrgBlockCls.Create();
+                    return node;
                 }
 
                 private LinkedListNode<_BrgManager._BrgItemEntityClass> _GetItemClsNode()
                 {
-                    return null;
+                    var node = brgItemClsPool.Count > 0 ? brgItemClsPool.Dequeue() : new LinkedListNode<_BrgManager._BrgItemEntityClass>(null);
+                    node.Value = _BrgManager._BrgItemEntityClass.Create();
+                    return node;
                 }
 
                 private int _tokenId;
@@ -954,7 +1039,14 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 private _BrgStrategyKey GetStrategyKey(ref _BrgItemEntity entity, BrgKey key,
                     int branch)
                 {
-                    return default;
+                    return new _BrgStrategyKey
+                    {
+                        index = _groupStrategies[(int)key.BrgGroupStrategyEnum].CheckIndex(key),
+                        meshId = entity.itemkey.meshId,
+                        materialId = entity.itemkey.materialId,
+                        strategyIndex = (byte)key.BrgGroupStrategyEnum,
+                        branch = branch,
+                    };
                 }
 
                 /// <summary>
@@ -976,7 +1068,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 {
                     public int CheckIndex(BrgKey key)
                     {
-                        return 0;
+                        return key.fieldId;
                     }
                 }
 
@@ -1032,7 +1124,15 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     Span<RenderLocation> meshLocations = default, Texture2D texture2Ds = null,
                     int shadowMask = -1, Material[] materials = null)
                 {
-                    return 0;
+                    var itemData = _CreateItemData(data, resIndex, matrix4X4, brgProps1, brgProps2, aabb, colorindex2, meshLocations,
+                        calAAbbEnum, layer, shadowMask);
+                    if (itemData == null)
+                        return 0;
+                    itemData.fieldId = key.fieldId;
+                    var token = ++_tokenId;
+                    _brgItemDatas.Add(token, itemData);
+                    _AddGroups(itemData, key, texture2Ds, materials);
+                    return token;
                 }
 
                 public void Update(int token, BoundsCls aabb, CalAAbbEnum calAAbbEnum)
@@ -1078,26 +1178,63 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void UpdateLodBias(int token, float bias)
                 {
+                    if (!_GetItemData(token, out var itemData))
+                        return;
+                    foreach (var entityCls in itemData.Entities)
+                    {
+                        entityCls._entity.lodBias = bias;
+                        if (entityCls._entity.Blocks == null || !_brgRenderGroups.TryGetValue(entityCls._entity.groupId, out var group))
+                            continue;
+                        foreach (var block in entityCls._entity.Blocks)
+                            block.lodbias = bias;
+                        _brgData.AddLODChangeSet(group);
+                    }
                 }
 
                 public void Remove(int token)
                 {
+                    if (_brgItemDatas.ContainsKey(token) && !_removebrgIds.Contains(token))
+                        _removebrgIds.Add(token);
                 }
 
                 private void TickDispose()
                 {
+                    foreach (var token in _removebrgIds)
+                    {
+                        if (_GetItemData(token, out var itemData))
+                        {
+                            _brgItemDatas.Remove(token);
+                            _Remove(itemData);
+                        }
+                    }
+                    _removebrgIds.Clear();
                 }
 
                 public void RemoveByField(int filedId)
                 {
+                    foreach (var pair in _brgItemDatas)
+                    {
+                        if (pair.Value.fieldId == filedId)
+                            Remove(pair.Key);
+                    }
                 }
 
                 public void Active(int areaID, bool active)
                 {
+                    foreach (var pair in _brgItemDatas)
+                    {
+                        if (pair.Value.fieldId == areaID)
+                            AddHideInGroup(pair.Key, !active);
+                    }
                 }
 
                 public void Dispose()
                 {
+                    _brgItemDatas.Clear();
+                    _brgRenderGroups.Clear();
+                    _strategyEntities.Clear();
+                    _fieldsGroupId.Clear();
+                    _removebrgIds.Clear();
                 }
 
                 public void SetPrefabCyclePlayState(int token, bool ignoreRotInCycle, bool updateBounds)
@@ -1110,15 +1247,29 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void AddHideInGroup(int token, bool hide)
                 {
+                    if (!_GetItemData(token, out var itemData))
+                        return;
+                    foreach (var entityCls in itemData.Entities)
+                    {
+                        if (entityCls._entity.Blocks == null || !_brgRenderGroups.TryGetValue(entityCls._entity.groupId, out var group))
+                            continue;
+                        foreach (var block in entityCls._entity.Blocks)
+                            block.hide = hide;
+                        if (hide)
+                            _brgData.HideInstanceGroup.Add(group);
+                        else
+                            _brgData.ShowInstanceGroup.Add(group);
+                    }
                 }
 
                 private int _CreateGroupId()
                 {
-                    return 0;
+                    return ++_groupId;
                 }
 
                 private void _ReleaseGroupId(int groupId)
                 {
+                    _brgRenderGroups.Remove(groupId);
                 }
 
                 public void SetMainTex2(int token)
@@ -1134,19 +1285,51 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 private void _AddGroups(_BrgManager._BrgItemData brgItemData, BrgKey brgKey,
                     Texture2D texture2Ds = null, Material[] materials = null)
                 {
+                    foreach (var entityCls in brgItemData.Entities)
+                        _AddGroup_internal(ref entityCls._entity, ref brgKey, out _, texture2Ds, materials);
                 }
                 //按合批的index字段(如果没有办法判定,就全部合批在同一批,仅有一批)->assetKey合批(跟着一个材质)->
                 //模型仅通过地区的空间划分,不考虑同地区场景物品模型的空间距离,遍历场景里的物品进行相似性判定,如果相似,则共享条件相似的_BrgEntityGroup
                 private List<int> CheckGetStrategyEntites(ref _BrgStrategyKey key)
                 {
-                    return null;
+                    if (!_strategyEntities.TryGetValue(key.strategyIndex, out var entities))
+                        _strategyEntities[key.strategyIndex] = entities = new Dictionary<_BrgStrategyKey, List<int>>();
+                    if (!entities.TryGetValue(key, out var list))
+                        entities[key] = list = new List<int>();
+                    return list;
                 }
 
                 private int _AddGroup_internal(ref _BrgItemEntity entity,
                     ref BrgKey brgkey, out _BrgStrategyKey key, Texture2D texture2Ds = null, Material[] materials = null)
                 {
-                    key = default;
-                    return 0;
+                    key = GetStrategyKey(ref entity, brgkey, entity.meshInfo != null ? entity.meshInfo.materialBranch : 0);
+                    var groupIds = CheckGetStrategyEntites(ref key);
+                    _BrgManager._BrgEntityGroup group;
+                    if (groupIds.Count > 0)
+                    {
+                        group = _brgRenderGroups[groupIds[0]];
+                    }
+                    else
+                    {
+                        group = _BrgManager._BrgEntityGroup.Create();
+                        group.groupId = _CreateGroupId();
+                        group.meshInfo = entity.meshInfo;
+                        group.layer = entity.layer;
+                        _brgRenderGroups.Add(group.groupId, group);
+                        groupIds.Add(group.groupId);
+                        if (!_fieldsGroupId.TryGetValue(brgkey.fieldId, out var fieldGroups))
+                            _fieldsGroupId[brgkey.fieldId] = fieldGroups = new HashSet<int>();
+                        fieldGroups.Add(group.groupId);
+                    }
+                    entity.groupId = group.groupId;
+                    entity.key = key;
+                    if (entity.Blocks != null)
+                    {
+                        foreach (var block in entity.Blocks)
+                            group.AddBlock(block);
+                    }
+                    _brgData.AddDirtyEntityGroup(group);
+                    return group.groupId;
                 }
 
                 public void ReplaceBlockLocation(int token, in Matrix4x4 matrix4X4)
@@ -1162,7 +1345,26 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     in Matrix4x4 matrix4X4, in Span<BrgProp> brgProps1, in Span<BrgProp> brgProps2, BoundsCls aabb,
                     byte colorindex2, Span<RenderLocation> meshLocations, CalAAbbEnum calAAbbEnum, int layer, int shadowMask = -1)
                 {
-                    return null;
+                    var config = data != null ? data.GetConfig() : null;
+                    if (config == null || config.LayerMeshDatas == null || resIndex >= config.LayerMeshDatas.Count)
+                        return null;
+                    var itemData = _BrgManager._BrgItemData.Create();
+                    var ab = aabb != null ? aabb.bounds : default;
+                    foreach (var meshData in config.LayerMeshDatas[resIndex].meshDatas)
+                    {
+                        var node = _GetItemClsNode();
+                        node.Value._entity.SetMeshInfo(meshData.meshInfo);
+                        node.Value._entity.layer = layer;
+                        node.Value._entity.itemkey = new _itemKey { meshId = meshData.meshInfo.hashCode, materialId = meshData.meshInfo.materialBranch };
+                        for (var i = 0; i < meshData.transforms.Length; i++)
+                        {
+                            var world = matrix4X4 * meshData.transforms[i].matrix.matrix;
+                            CreateBlock(ref node.Value._entity, meshData, meshData.transforms[i], colorindex2, null, world, null, i,
+                                calAAbbEnum, aabb, ab);
+                        }
+                        itemData.AddEntity(node);
+                    }
+                    return itemData;
                 }
 
                 private void CreateBlock(ref _BrgManager._BrgItemEntity entity, MeshData v,
@@ -1170,6 +1372,15 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     in Matrix4x4 localMatrix, in MatrixCls animTransforms, int i, CalAAbbEnum calAAbbEnum,
                     in BoundsCls originab, in Bounds ab)
                 {
+                    var node = _GetBlockClsNode();
+                    var block = node.Value;
+                    block.meshInfo = v.meshInfo;
+                    block.meshLocation = meshTransform;
+                    block.colorIndex2 = colorindex2;
+                    block.orignAAbb = originab;
+                    block.SetWorldMatrix(localMatrix);
+                    block.SetAAbb(ab);
+                    entity.AddBlock(node);
                 }
 
                 private void CreateBlock(ref _BrgManager._BrgItemEntity entity, MeshData v,
@@ -1217,13 +1428,29 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 private void _Remove(_BrgManager._BrgItemData brgItemData, bool release = true)
                 {
+                    foreach (var entityCls in brgItemData.Entities)
+                    {
+                        if (!_brgRenderGroups.TryGetValue(entityCls._entity.groupId, out var group))
+                            continue;
+                        if (entityCls._entity.Blocks != null)
+                        {
+                            foreach (var block in entityCls._entity.Blocks)
+                                group.RemoveBlock(block);
+                        }
+                        if (group.blocks.Count == 0)
+                        {
+                            CheckGetStrategyEntites(ref entityCls._entity.key).Remove(group.groupId);
+                            _ReleaseGroupId(group.groupId);
+                        }
+                        _brgData.AddDirtyEntityGroup(group);
+                    }
+                    if (release)
+                        brgItemData.Dispose();
                 }
 
                 private bool _GetItemData(int token, out _BrgManager._BrgItemData itemData)
                 {
-                    itemData = null;
-                    return false;
-
+                    return _brgItemDatas.TryGetValue(token, out itemData);
                 }
             }
 
@@ -1242,10 +1469,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public _BrgRender()
                 {
+                    _batchRenderGroupHandle = new _BatchRenderGroupHandle(null);
                 }
 
                 public void Dispose()
                 {
+                    _batchRenderGroupHandle?.Dispose();
                 }
 
                 public void RefreshSH()
@@ -1254,6 +1483,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void RemoveBatch(int batch)
                 {
+                    _batchRenderGroupHandle.GetRender().RemoveBatch(batch);
                 }
 
                 /// <summary>
@@ -1266,7 +1496,8 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     MaterialPropertyBlock customProps, GameObject associatedSceneObject, bool isMergeInstance,
                     ulong sceneCullingMask = 9223372036854775808UL)
                 {
-                    return 0;
+                    return _batchRenderGroupHandle.AddLodBatch(mesh, material, lods, layer, castShadows, receiveShadows, invertCulling,
+                        bounds, instanceCount, customProps, associatedSceneObject, isMergeInstance, sceneCullingMask);
                 }
 
                 public NativeArray<Matrix4x4> GetMatrix(int batchIndex)
@@ -1465,22 +1696,35 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public _BrgRenderSystem(_BrgData data)
                 {
+                    _brgData = data;
+                    _brgRender = new _BrgRender();
+                    _renderingGroups = new Dictionary<int, _RenderingGroup>();
                 }
 
                 public void Destroy()
                 {
+                    _brgRender.Dispose();
                 }
 
                 public void Dispose()
                 {
+                    Clear();
                 }
 
                 public void Clear()
                 {
+                    foreach (var renderingGroup in _renderingGroups.Values)
+                        _Remove(renderingGroup.batchPtr);
+                    _renderingGroups.Clear();
+                    _hideBrgList.Clear();
                 }
 
                 public void Tick()
                 {
+                    while (_brgData.GetDirtyEntityGroup(out var group))
+                        _TickUpdateRender(group);
+                    TickHideInstancing();
+                    _TickChangeLodBias();
                 }
 
                 private void _TickUpdateSH()
@@ -1499,6 +1743,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void Flush()
                 {
+                    Tick();
                 }
 
                 /// <summary>
@@ -1510,30 +1755,59 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 //这里是最终展示用的结构体
                 private _RenderingGroup _GetRenderingGroup(_BrgEntityGroup entityGroup)
                 {
-                    return null;
+                    return _renderingGroups.TryGetValue(entityGroup.groupId, out var renderingGroup) ? renderingGroup : null;
                 }
 
                 //更新group
                 private void _TickUpdateRender(_BrgEntityGroup group)
                 {
+                    _Remove(group);
+                    if (group.blocks.Count > 0)
+                        _Add(group);
                 }
 
                 private void _Remove(_BrgEntityGroup group)
                 {
+                    var renderingGroup = _GetRenderingGroup(group);
+                    if (renderingGroup == null)
+                        return;
+                    _Remove(renderingGroup.batchPtr);
+                    _renderingGroups.Remove(group.groupId);
+                    _hideBrgList.Remove(renderingGroup);
+                    renderingGroup.Reset();
+                    renderingGroup.Dispose();
                 }
 
                 private void _Remove(nint ptr)
                 {
+                    _brgRender.RemoveBatch(GetBatchIndex(ptr));
                 }
 
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 private int GetBatchIndex(IntPtr intPtr)
                 {
-                    return 0;
+                    return (int)intPtr;
                 }
 
                 private void _Add(_BrgEntityGroup entity)
                 {
+                    var renderingGroup = _RenderingGroup.Create();
+                    renderingGroup.groupId = entity.groupId;
+                    renderingGroup.SetData(entity);
+                    var visible = 0;
+                    foreach (var block in renderingGroup.blocks)
+                    {
+                        if (!block.hide)
+                            visible++;
+                    }
+                    var meshInfo = entity.meshInfo;
+                    var batch = _brgRender.AddLodBatch(meshInfo.lodMesh, meshInfo.lodMaterials, meshInfo.lodDist, entity.layer,
+                        meshInfo.shadowCasting ? ShadowCastingMode.On : ShadowCastingMode.Off, meshInfo.receiveShadow, false,
+                        renderingGroup.aabb, visible, null, null, entity.isMerge);
+                    renderingGroup.batchPtr = (IntPtr)batch;
+                    _renderingGroups[entity.groupId] = renderingGroup;
+                    if (visible == 0)
+                        _hideBrgList.Add(renderingGroup);
                 }
 
                 public void UpdateProp(_BrgEntityGroup entity, int propertyName, _BrgBlockCls block, float value)
@@ -1562,6 +1836,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 private void TickHideInstancing()
                 {
+                    foreach (var group in _brgData.HideInstanceGroup)
+                        _TickUpdateRender(group);
+                    foreach (var group in _brgData.ShowInstanceGroup)
+                        _TickUpdateRender(group);
+                    _brgData.HideInstanceGroup.Clear();
+                    _brgData.ShowInstanceGroup.Clear();
                 }
 
                 NativeArray<Bounds> bounds;
@@ -1619,6 +1899,13 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 private void _TickChangeLodBias()
                 {
+                    foreach (var group in _brgData._Lod)
+                    {
+                        var renderingGroup = _GetRenderingGroup(group);
+                        if (renderingGroup != null)
+                            _SetLodThresoldsPerInstance(renderingGroup, false);
+                    }
+                    _brgData._Lod.Clear();
                 }
 
                

@@ -144,9 +144,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			if (Vector4sProp == null) return null;
 			int len = Vector4sProp.Count;
 			for (int i = 0; i < len; i++) { 
-				if (Vector4sProp[i].key.GetHashCode() == id)
+				if (Vector4sProp[i].Item1.GetHashCode() == id)
 				{
-					return Vector4sProp[i].value;
+					return Vector4sProp[i].Item2;
 				}
 			}
 			return null;
@@ -159,9 +159,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			// whichever entry comes first in the list.
 			int idid = id.GetHashCode();
 			for (int i = 0; i < len; i++) { 
-				if (Vector4sProp[i].key.GetHashCode() == idid)
+				if (Vector4sProp[i].Item1.GetHashCode() == idid)
 				{
-					return Vector4sProp[i].value;
+					return Vector4sProp[i].Item2;
 				}
 			}
 			return null;
@@ -171,9 +171,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			if (floatProp == null) return null;
 			int len = floatProp.Count;
 			for (int i = 0; i < len; i++) {
-				if (floatProp[i].key.GetHashCode() == id)
+				if (floatProp[i].Item1.GetHashCode() == id)
 				{
-					return floatProp[i].value;
+					return floatProp[i].Item2;
 				}
 			}
 
@@ -184,9 +184,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			int len = floatProp.Count;
 			int idid = id.GetHashCode();
 			for (int i = 0; i < len; i++) {
-				if (floatProp[i].key.GetHashCode() == idid)
+				if (floatProp[i].Item1.GetHashCode() == idid)
 				{
-					return floatProp[i].value;
+					return floatProp[i].Item2;
 				}
 			}
 

@@ -50,9 +50,9 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			if (trans is RectTransform) {
 				var rectTransform = (RectTransform)trans;
 				var matrix = Matrix4x4.TRS((Vector3)rectTransform.localPosition, rectTransform.localRotation, rectTransform.localScale);
-				this.matrix = new MatrixCls(matrix);
+				this.matrix = new MatrixCls { matrix = matrix };
 			} else {
-				this.matrix = new MatrixCls(trans.localToWorldMatrix);
+				this.matrix = new MatrixCls { matrix = trans.localToWorldMatrix };
 			}
 			this.transform = trans;
 		}
@@ -65,23 +65,23 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			newMeshLocation.colorIndex = colorIndex;
 			newMeshLocation.animNodeIndex = animNodeIndex;
 			newMeshLocation.parentAnimNodeIndex = parentAnimNodeIndex;
-			newMeshLocation.matrix = (MatrixCls)(matrix.Clone());
+			newMeshLocation.matrix = new MatrixCls { matrix = matrix.matrix };
 			return newMeshLocation;
 		}
 
-		public Vector3 localPosition => ((Vector3)matrix.GetColumn(3));
+		public Vector3 localPosition => ((Vector3)matrix.matrix.GetColumn(3));
 		/// <summary>
 		/// Rotation is rebuilt from the z and y columns, which assumes the matrix has no shear.
 		/// </summary>
-		public Quaternion localRotation => Quaternion.LookRotation((Vector3)matrix.GetColumn(2), (Vector3)matrix.GetColumn(1));
+		public Quaternion localRotation => Quaternion.LookRotation((Vector3)matrix.matrix.GetColumn(2), (Vector3)matrix.matrix.GetColumn(1));
 		/// <summary>
 		/// Scale is the length of each axis column, so it is always positive and a mirrored axis
 		/// loses its sign.
 		/// </summary>
 		public Vector3 localScale => new Vector3(
-			((Vector3)matrix.GetColumn(0)).magnitude, 
-			((Vector3)matrix.GetColumn(1)).magnitude,
-			((Vector3)matrix.GetColumn(2)).magnitude);
+			((Vector3)matrix.matrix.GetColumn(0)).magnitude, 
+			((Vector3)matrix.matrix.GetColumn(1)).magnitude,
+			((Vector3)matrix.matrix.GetColumn(2)).magnitude);
 
 		public ushort animSlotIndex => parentAnimNodeIndex;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Client.BaseService.RenderSystem.BrgAnimation;
 using Client.BaseService.Utility;
 
 namespace ScriptsRefactory.BaseService.RenderSystem.BrgAnimation
@@ -29,7 +28,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.BrgAnimation
       
             for (var index = 0; index < m_animMatrixNode.Count; index++)
             {
-                if (m_animMatrixNode[index].Key == slot)
+                if (m_animMatrixNode[index].Item1 == slot)
                 {
                     findInd = index;
                     break;
@@ -38,7 +37,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.BrgAnimation
 
             if (findInd >= 0)
             {
-                m_animMatrixNode[findInd].Value.Clear();
+                m_animMatrixNode[findInd].Item2.Clear();
             }
             else
             {
@@ -50,7 +49,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.BrgAnimation
             // hierarchy order.
             foreach (var transform in transforms)
             {
-                m_animMatrixNode[findInd].Value.Add(transform.TransToParentLocalToWorldMatrix());
+                m_animMatrixNode[findInd].Item2.Add(transform.TransToParentLocalToWorldMatrix());
             }
         }
     }

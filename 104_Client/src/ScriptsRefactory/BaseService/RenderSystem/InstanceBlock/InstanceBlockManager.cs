@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnityEngine.Rendering;
 
 using Client.BaseService.RenderSystem.Culling;
-using Client.BaseService.RenderSystem.InstanceBlock;
-using ScriptsRefactory.BaseService.RenderSystem.Culling;
 using UnityEngine;
 namespace ScriptsRefactory.BaseService.RenderSystem.InstanceBlock
 {

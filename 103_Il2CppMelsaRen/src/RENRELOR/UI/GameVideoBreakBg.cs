@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace RENRELOR.UI
+{
+    /// <summary>
+    /// Marks the background shown while a video is paused.
+    /// </summary>
+    public class GameVideoBreakBg : MonoBehaviour
+    {
+    }
+}

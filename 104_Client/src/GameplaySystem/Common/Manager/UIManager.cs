@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace GameplaySystem.Common.Manager
+{
+    public class UIManager
+    {
+        public static readonly UIManager Instance = new UIManager();
+
+        public readonly List<string> openedWebPages = new List<string>();
+
+        /// <summary>
+        /// Opens a page over the whole screen; on this platform the page goes to the system browser.
+        /// </summary>
+        public void OpenFullScreenWebPageView(string url)
+        {
+            openedWebPages.Add(url);
+            Application.OpenURL(url);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GameplaySystem.Common
+{
+    public class PlayerInfo
+    {
+        public string userId;
+
+        public string avatarBoxId;
+    }
+}
