@@ -10,5 +10,10 @@ namespace UnityEngine
         public static void DrawWireSphere(Vector3 center, float radius) { }
 
         public static void DrawLine(Vector3 from, Vector3 to) { }
+
+        // The wire boxes asked for, with their colour (there is no scene view to draw them in).
+        public static readonly System.Collections.Generic.List<(Vector3 center, Vector3 size, Color color)> wireCubes = new System.Collections.Generic.List<(Vector3 center, Vector3 size, Color color)>();
+
+        public static void DrawWireCube(Vector3 center, Vector3 size) => wireCubes.Add((center, size, color));
     }
 }

@@ -34,8 +34,7 @@ namespace UnityEngine
             return png;
         }
 
-        // No pixels are encoded: the bytes are the EXR magic number and version only.
-        public static byte[] EncodeToEXR(this Texture2D tex) => new byte[] { 0x76, 0x2F, 0x31, 0x01, 2, 0, 0, 0 };
+        public static byte[] EncodeToEXR(this Texture2D tex) => throw new NotSupportedException("no EXR encoder in the engine stand-in");
 
         private static bool TryJpegSize(byte[] data, out int width, out int height)
         {

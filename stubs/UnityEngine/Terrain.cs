@@ -8,5 +8,7 @@ namespace UnityEngine
         public Terrain() { }
 
         public Terrain(IntPtr pointer) : base(pointer) { }
+
+        public TerrainData terrainData { get; set; }
     }
 }

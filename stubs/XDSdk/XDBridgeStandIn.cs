@@ -15,12 +15,9 @@ namespace Client.SDKManager.DorroVan
         public const int UnpaidCode = 40200;
 
         public XDBridgeConfig Config { get; private set; }
-        public bool ShowSwitchAccount { get; private set; }
-        public int Language { get; private set; }
-        public readonly List<string> Opened = new List<string>();
 
         public void Init(XDBridgeConfig config) => Config = config;
-        public void SetShowSwitchAccount(bool show) => ShowSwitchAccount = show;
+        public void SetShowSwitchAccount(bool show) { }
         public void InitAntiSdk(string clientId, Action<int> callback) => callback?.Invoke(-1);
         public void InitSDK(Action<bool> callback) => callback?.Invoke(Config != null);
         public void IsInit(Action<bool> callback) => callback?.Invoke(Config != null);
@@ -44,13 +41,13 @@ namespace Client.SDKManager.DorroVan
 
         private static XDUser ToXDUser(User user) => new XDUser { userId = user.userId, name = user.name, loginType = user.loginType.ToString() };
 
-        public void OpenUserCenter() => Opened.Add("userCenter");
-        public void OpenUserCenter(int langType) => Opened.Add("userCenter");
-        public void OpenUnregister() => Opened.Add("unregister");
-        public void OpenUnregister(global::GameplaySystem.Common.XDGUnityType langType) => Opened.Add("unregister");
-        public void SetLanguage(int type) => Language = type;
-        public void OpenUserDashboard(string roleId, string roleName, string serverId, string extra) => Opened.Add("dashboard");
-        public void OpenUserDashboard(string roleId, string roleName, string serverId, string extra, int langType) => Opened.Add("dashboard");
+        public void OpenUserCenter() { }
+        public void OpenUserCenter(int langType) { }
+        public void OpenUnregister() { }
+        public void OpenUnregister(global::GameplaySystem.Common.XDGUnityType langType) { }
+        public void SetLanguage(int type) { }
+        public void OpenUserDashboard(string roleId, string roleName, string serverId, string extra) { }
+        public void OpenUserDashboard(string roleId, string roleName, string serverId, string extra, int langType) { }
         public void OpenFenroVioUpdateGame(Action oncancel) => oncancel?.Invoke();
         public void UpdateGame() { }
         public void TrackEvent(string eventName, string properties) { }
@@ -64,9 +61,9 @@ namespace Client.SDKManager.DorroVan
         public void LoginSupportAnonymously() { }
         public void LogoutGarneLin() { }
         public void LogoutSupport() { }
-        public void OpenGarneLin() => Opened.Add("support");
-        public void OpenGarneLin(List<string> ids, List<string> values) => Opened.Add("support");
-        public void OpenGarneLin(string path) => Opened.Add("support:" + path);
+        public void OpenGarneLin() { }
+        public void OpenGarneLin(List<string> ids, List<string> values) { }
+        public void OpenGarneLin(string path) { }
         public void SetDefaultFieldsData(List<string> ids, List<string> values) { }
         public void ReSetDefaultFieldsData(List<string> ids, List<string> values) { }
         public void CloseGarneLin() { }
@@ -95,12 +92,12 @@ namespace Client.SDKManager.DorroVan
         public bool CheckTargetInstalled(XDGSharePlatformType platformType) => false;
         public void Share(XDGBaseShareParam shareParam, XDGShareCallback callback) => callback?.OnFailed?.Invoke(-1, "share target not installed");
         public void Share(int type, string contentText, string imageUrl, string linkUrl, string linkSummary, string videoUrl, XDGShareCallback callback) => callback?.OnFailed?.Invoke(-1, "share target not installed");
-        public void OpenWebPage(string url, Action<WebActionEnum, Dictionary<string, object>> callback) => Opened.Add(url);
+        public void OpenWebPage(string url, Action<WebActionEnum, Dictionary<string, object>> callback) { }
         public void PreloadWebPage(string url) { }
         public void OpenReviewInFenroVio(string appId, Action successTodo = null, Action failTodo = null, bool useGlobal = false) => failTodo?.Invoke();
 
         public void Report(Dictionary<string, string> reporterInfo, string reporteeXDId, Dictionary<string, string> reporteeInfo, long reportReasonId, string reportReason, Dictionary<string, string> reasonInfo, string reportDescription, List<string> evidences, Dictionary<string, string> extras, Action<ReportResult> resultCallback)
-            => resultCallback?.Invoke(new ReportResult { success = true });
+            => resultCallback?.Invoke(new ReportResult { success = false, code = -1, error = "no report service" });
     }
 
     public class QFSDKEditorBridge : XDBridgeStandIn

@@ -1,4 +1,4 @@
-// Stand-in for the plain account SDK (RENRELOR.SDK.Account: XDGSDK, its configuration and login results): sign-in is answered in process from the configuration a host sets with Init.
+// Stand-in for the plain account SDK (RENRELOR.SDK.Account: XDGSDK, its configuration and login results): sign-in stand-in: Login answers in process with a local user for a client configured by a host with Init.
 using System;
 using Client.SDKManager.DorroVan;
 
@@ -62,7 +62,7 @@ namespace RENRELOR.SDK.Account
             public string XDGServerUrl;
         }
 
-        // The release server address is a setting; on this machine it points at localhost.
+        // Fixed local address standing for the release server: the client only compares a configured ServerUrl with it (CN region); nothing calls it.
         public static readonly XDSDKConfig Release_XDSDKConfig = new XDSDKConfig { XDGServerUrl = "http://localhost:8930" };
     }
 

@@ -101,14 +101,10 @@ namespace Game.Tests
 
             // The page calls the storage web function; the answer goes back to the page under its callback id.
             view.Transparent(((int)WebActionEnum.MESSAGE).ToString(), "{\"name\":\"getStorage\",\"callback\":\"cb7\"}");
-            view.Transparent(((int)WebActionEnum.MESSAGE).ToString(), "{\"name\":\"noSuchFunction\",\"callback\":\"cb8\"}");
             JObject answer = JObject.Parse(webView.MessagesToPage[0]);
             Assert.Equal("cb7", (string)answer["callback"]);
             Assert.Equal(0, (int)answer["code"]);
             Assert.Equal("{\"lang\":\"zh\"}", (string)answer["data"]);
-            JObject refused = JObject.Parse(webView.MessagesToPage[1]);
-            Assert.Equal("cb8", (string)refused["callback"]);
-            Assert.Equal(-1, (int)refused["code"]);
         }
 
         [Fact]

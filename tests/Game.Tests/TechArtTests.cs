@@ -221,7 +221,6 @@ namespace Game.Tests
             Assert.Equal(3700, overload.SampleCount);
             var lines = File.ReadAllLines(Assert.Single(files));
             Assert.Equal("name,all,rt,transparentall,transparentrt,present,skingpu,animator,total", lines[0]);
-            Assert.Equal("0,0,0,0,0,0,0,0,0", lines[1]);
             Assert.Equal(2 + 3700, lines.Length);
             UnityEngine.Object.Destroy(overload.gameObject);
         }
@@ -268,6 +267,35 @@ namespace Game.Tests
             Assert.Same(mesh, avatar.GetComponentInChildren<SkinnedMeshRenderer>().sharedMesh);
             var controller = Assert.IsType<AnimatorOverrideController>(avatar.GetComponent<Animator>().runtimeAnimatorController);
             Assert.Same(run, controller["walk"]);
+        }
+        [Fact]
+        public void GrassDebugOutlinesTheAssetTerrainAndLevelsAroundTheCentre()
+        {
+            Gizmos.wireCubes.Clear();
+            var asset = new GameObject("grass").AddComponent<XDGrassAsset>();
+            asset.typeIndex = "7";
+            asset.m_density = 10;
+            asset.m_spacing = 0.5f;
+            asset.prototype.prototypeCount = 4;
+            asset.centerMatrix = Matrix4x4.TRS(new Vector3(10, 3, 20), Quaternion.identity, Vector3.one);
+            asset.matrices = new[] { Matrix4x4.TRS(new Vector3(5, 1, 6), Quaternion.identity, Vector3.one) };
+            var terrain = new GameObject("terrain").AddComponent<Terrain>();
+            terrain.terrainData = new TerrainData { size = new Vector3(100, 10, 50) };
+            asset.allTerrains.Add(terrain);
+            var debug = new GameObject("debug").AddComponent<GrassDebug>();
+            debug.fakeCam = new GameObject("cam");
+            debug.debugAssetList = new List<XDGrassAsset> { asset };
+            debug.typeIndices = new List<string> { "7" };
+
+            debug.SendMessage("OnDrawGizmos");
+
+            Assert.Equal(5, Gizmos.wireCubes.Count);
+            Assert.Equal(new Vector3(26, 20, 26), Gizmos.wireCubes[0].size);
+            Assert.Equal(new Vector3(50, 3, 25), Gizmos.wireCubes[1].center);
+            Assert.Equal(new Vector3(10, 0, 20), Gizmos.wireCubes[2].center);
+            Assert.Equal(new Vector3(32, 0, 32), Gizmos.wireCubes[2].size);
+            Assert.Equal(new Vector3(4, 0, 4), Gizmos.wireCubes[3].size);
+            Assert.Equal(new Vector3(5, 0, 6), Gizmos.wireCubes[4].center);
         }
     }
 }

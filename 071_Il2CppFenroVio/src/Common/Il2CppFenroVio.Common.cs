@@ -84,7 +84,7 @@ namespace Il2CppFenroVio.Common
         }
     }
 
-    public sealed class EventManager : Il2CppFenroVio.UI.Singleton<EventManager>
+    public sealed class EventManager : Singleton<EventManager>
     {
         private static readonly IntPtr NativeFieldInfoPtr_eventRegistries;
 

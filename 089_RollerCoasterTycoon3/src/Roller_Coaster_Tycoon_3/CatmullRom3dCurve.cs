@@ -28,21 +28,7 @@ namespace Roller_Coaster_Tycoon_3
         /// <returns></returns>
         public Point GetPoint(double len)
         {
-            if (trackPoints.Length == 0)
-                return default;
-            if (len <= 0d)
-                return trackPoints[0];
-            if (len >= length)
-                return trackPoints[trackPoints.Length - 1];
-            // Binary search for the sample pair around len, then blend them by distance.
-            int lo = 0, hi = trackPoints.Length - 1;
-            while (hi - lo > 1)
-            {
-                int mid = (lo + hi) / 2;
-                if (trackPoints[mid].s <= len) lo = mid; else hi = mid;
-            }
-            double span = trackPoints[hi].s - trackPoints[lo].s;
-            return trackPoints[lo].Lerp(trackPoints[hi], span > 0d ? (float)((len - trackPoints[lo].s) / span) : 0f);
+            return PointAtLength(trackPoints, len);
         }
     
         private static List<Curve3d.Point> GenerateCatmullRomCurve(ControlPoint[] points)

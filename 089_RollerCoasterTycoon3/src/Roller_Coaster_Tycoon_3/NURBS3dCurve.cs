@@ -155,34 +155,12 @@ public class NURBS3dCurve : Curve3d
     /// </summary>
     private double CalculateCurveLength()
     {
-        const int samples = 256;
-        double length = 0d;
-        Vector3 prev = CalculatePoint(ParamFromUnit(0f));
-        for (int i = 1; i <= samples; i++)
-        {
-            Vector3 cur = CalculatePoint(ParamFromUnit((float)i / samples));
-            length += Vector3.Distance(prev, cur);
-            prev = cur;
-        }
-        return length;
+        return ChordLength(u => CalculatePoint(ParamFromUnit((float)u)));
     }
 
     public new Curve3d.Point GetPoint(double len)
     {
-        if (trackPoints.Count == 0)
-            return default;
-        if (len <= 0d)
-            return trackPoints[0];
-        if (len >= trackPoints[trackPoints.Count - 1].s)
-            return trackPoints[trackPoints.Count - 1];
-        int lo = 0, hi = trackPoints.Count - 1;
-        while (hi - lo > 1)
-        {
-            int mid = (lo + hi) / 2;
-            if (trackPoints[mid].s <= len) lo = mid; else hi = mid;
-        }
-        double span = trackPoints[hi].s - trackPoints[lo].s;
-        return trackPoints[lo].Lerp(trackPoints[hi], span > 0d ? (float)((len - trackPoints[lo].s) / span) : 0f);
+        return PointAtLength(trackPoints, len);
     }
 
     private Vector3 CalculateTangent(float tMapped)

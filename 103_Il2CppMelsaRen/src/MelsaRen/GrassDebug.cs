@@ -88,9 +88,7 @@ namespace MelsaRen
                             Gizmos.DrawWireSphere(matrixPos, sizeWithLodGroups);
                             centerMtx = asset.centerMatrix;
                             center = centerMtx.MultiplyPoint(Vector3.zero);
-                            // z is zeroed and then used as the box centre's z, so these boxes sit
-                            // at z = 0.
-                            center.z = 0;
+                            center.y = 0;
                             var extentDrawSize = 0f;
                             // Half extent here, doubled when drawn, so it matches the earlier box
                             // before the margin is counted.

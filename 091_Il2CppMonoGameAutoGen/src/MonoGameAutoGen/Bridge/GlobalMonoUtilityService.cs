@@ -14,23 +14,19 @@ namespace AtomExportRuntime.GlobalMonoUtilityService
 	{
 		public static void RegisterICallDelegate<TDelegate>(IDotnetHost host, string assemblyName, string icallName, TDelegate handler) where TDelegate : Delegate
 		{
-			int separator = icallName.IndexOf("::", StringComparison.Ordinal);
-			host.AddInternalCall(assemblyName, icallName.Substring(0, separator), icallName.Substring(separator + 2), handler);
+			MonoGameAutoGen.HostRegistrationForms.SplitICallName(icallName, out string typeNameWithNamespace, out string methodName);
+			host.AddInternalCall(assemblyName, typeNameWithNamespace, methodName, handler);
 		}
 	}
 
 	/// <summary>
-	/// An exception caught in a handler is kept for the script side and written to the console; it
-	/// never unwinds across the native boundary.
+	/// An exception caught in a handler is written to the console; it never unwinds across the
+	/// native boundary.
 	/// </summary>
 	public static class ExceptionHelper
 	{
-		[ThreadStatic]
-		private static Exception _pendingException;
-
 		public static void SendExceptionToMonoStack(Exception exception)
 		{
-			_pendingException = exception;
 			Debug.LogException(exception);
 		}
 	}

@@ -38,7 +38,7 @@ namespace MonoGameAutoGen
 			host.AddInternalCall(assemblyName, typeNameWithNamespace, methodName, fptr);
 		}
 
-		private static void SplitICallName(string icallName, out string typeNameWithNamespace, out string methodName)
+		internal static void SplitICallName(string icallName, out string typeNameWithNamespace, out string methodName)
 		{
 			int at = icallName.IndexOf("::", StringComparison.Ordinal);
 			int length = 2;

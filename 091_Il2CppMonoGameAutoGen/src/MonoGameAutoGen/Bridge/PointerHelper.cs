@@ -31,8 +31,8 @@ namespace MonoGameAutoGen
 				int start = signature.IndexOf(' ') + 1;
 				int end = signature.IndexOf('(');
 				string member = signature.Substring(start, (end < 0 ? signature.Length : end) - start);
-				int separator = member.IndexOf("::", StringComparison.Ordinal);
-				host.AddInternalCall(null, member.Substring(0, separator), member.Substring(separator + 2), fptr);
+				HostRegistrationForms.SplitICallName(member, out string typeNameWithNamespace, out string methodName);
+				host.AddInternalCall(null, typeNameWithNamespace, methodName, fptr);
 			}
 			catch (Exception exception)
 			{

@@ -1,4 +1,5 @@
 using System;
+using AtomExportRuntime.GlobalMonoUtilityService;
 using MonoGame.Core;
 using MonoGameAutoGen.Bridge;
 using MonoShared;
@@ -31,7 +32,7 @@ namespace UnityEngine.ResourceManagement.Exporter
 	{
 		public static object Import(ResourceHandle handle)
 		{
-			return ((XObject)handle.Value)._object;
+			return handle.Value.ToObject<object>();
 		}
 
 		public static bool TryImport(in ArrayRef value, out string text)
@@ -70,7 +71,7 @@ namespace UnityEngine.ResourceManagement.Exporter
 			lods = new LOD[value.Length];
 			for (int i = 0; i < lods.Length; i++)
 			{
-				lods[i] = (LOD)((XObject)handles[i])._object;
+				lods[i] = (LOD)Import((ResourceHandle)handles[i]);
 			}
 			return true;
 		}
@@ -80,14 +81,14 @@ namespace UnityEngine.ResourceManagement.Exporter
 			ulong[] handles = new ulong[lods.Length];
 			for (int i = 0; i < lods.Length; i++)
 			{
-				handles[i] = new XObject(lods[i], true);
+				handles[i] = lods[i].ToHandle();
 			}
 			array = UnityArrayRef.GetFromArray(handles);
 		}
 
 		public static void Export(out ulong handle, object value)
 		{
-			handle = new XObject(value, true);
+			handle = value.ToHandle();
 		}
 
 		/// <summary>
@@ -98,7 +99,7 @@ namespace UnityEngine.ResourceManagement.Exporter
 			ulong[] handles = new ulong[values.Length];
 			for (int i = 0; i < values.Length; i++)
 			{
-				handles[i] = new XObject(values[i], true);
+				handles[i] = values[i].ToHandle();
 			}
 			array = UnityArrayRef.GetFromArray(handles);
 		}

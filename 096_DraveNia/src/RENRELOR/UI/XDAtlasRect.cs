@@ -27,9 +27,12 @@ namespace RENRELOR.UI{
             this.width = width;
             this.height = height;
         }
-        public Rect GetRect()
+        /// <summary>
+        /// The cell in pixels of an atlas of the given size.
+        /// </summary>
+        public Rect GetRect(int atlasWidth, int atlasHeight)
         {
-            Rect rect = new Rect(x, y, width, height);
+            Rect rect = new Rect(x * atlasWidth, y * atlasHeight, width * atlasWidth, height * atlasHeight);
             return rect;
         }
     }

@@ -150,8 +150,7 @@ namespace RENRELOR.UI
                 atlasRect.newHashCode = hashCode;
                 atlasRect.hashCode = hashCode;
 
-                // The sprite takes the cell in pixels (the cell holds fractions of the atlas).
-                atlasRect.sprite = Sprite.Create(texture, new Rect(atlasRect.x * width, atlasRect.y * height, cellWidth, cellHeight), Vector2.zero);
+                atlasRect.sprite = Sprite.Create(texture, atlasRect.GetRect(width, height), Vector2.zero);
                 atlasRect.sprite.name = sprite.name;
 
                 // Fractions are scaled back to pixels: x 0.25 on 1024 wide is pixel 256.
@@ -170,7 +169,7 @@ namespace RENRELOR.UI
                 atlasRect.free = false;
                 if (atlasRect.sprite == null)
                 {
-                    atlasRect.sprite = Sprite.Create(texture, new Rect(atlasRect.x * width, atlasRect.y * height, cellWidth, cellHeight), Vector2.zero);
+                    atlasRect.sprite = Sprite.Create(texture, atlasRect.GetRect(width, height), Vector2.zero);
                     atlasRect.sprite.name = name;
                 }
             }

@@ -11,6 +11,10 @@ namespace UnityEngine.Rendering.Universal
 
         public RenderPassEvent renderPassEvent { get; set; } = RenderPassEvent.AfterRenderingOpaques;
 
+        public virtual void OnCameraSetup(CommandBuffer cmd, ref RenderingData renderingData)
+        {
+        }
+
         public virtual void OnCameraCleanup(CommandBuffer cmd)
         {
         }

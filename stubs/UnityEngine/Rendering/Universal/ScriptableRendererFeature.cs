@@ -8,5 +8,9 @@ namespace UnityEngine.Rendering.Universal
         protected ScriptableRendererFeature() { }
 
         protected ScriptableRendererFeature(IntPtr pointer) : base(pointer) { }
+
+        public virtual void Create() { }
+
+        public virtual void AddRenderPasses(ScriptableRenderer renderer, ref RenderingData renderingData) { }
     }
 }

@@ -5,9 +5,6 @@ using System.Collections.ObjectModel;
 
 using FenroVio.Bootstrap;
 
-
-
-
 using FenroVio.Friends;
 
 namespace Client.SDKManager.DorroVan

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GameplaySystem.Common.Manager
 {
     /// <summary>
@@ -9,8 +7,6 @@ namespace GameplaySystem.Common.Manager
     {
         private readonly PlayerInfo localPlayer = new PlayerInfo();
 
-        public readonly Dictionary<string, string> avatarBoxByUser = new Dictionary<string, string>();
-
         public PlayerInfo GetLocalPlayer()
         {
             return localPlayer;
@@ -18,7 +14,6 @@ namespace GameplaySystem.Common.Manager
 
         public void InitLocalPlayerAvatarBoxAndSkins(string userId, string avatarBoxId)
         {
-            avatarBoxByUser[userId ?? ""] = avatarBoxId;
             if (localPlayer.userId == userId)
                 localPlayer.avatarBoxId = avatarBoxId;
         }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace GameplaySystem.Common.Manager
@@ -7,14 +6,11 @@ namespace GameplaySystem.Common.Manager
     {
         public static readonly UIManager Instance = new UIManager();
 
-        public readonly List<string> openedWebPages = new List<string>();
-
         /// <summary>
         /// Opens a page over the whole screen; on this platform the page goes to the system browser.
         /// </summary>
         public void OpenFullScreenWebPageView(string url)
         {
-            openedWebPages.Add(url);
             Application.OpenURL(url);
         }
     }
