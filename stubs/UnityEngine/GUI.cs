@@ -23,5 +23,10 @@ namespace UnityEngine
         public static void Label(Rect position, string text) => Draw(text);
         public static void Label(Rect position, string text, GUIStyle style) => Draw(text);
         public static bool Button(Rect position, string text) => Draw(text);
+        public static Color color { get; set; } = Color.white;
+        public delegate void WindowFunction(int id);
+        /// <summary>Draws the window's controls at once (no layout); returns the rect unchanged.</summary>
+        public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { drawn.Add(text); func(id); return clientRect; }
+        public static void DragWindow(Rect position) { }
     }
 }

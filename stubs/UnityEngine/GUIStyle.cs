@@ -8,6 +8,7 @@ namespace UnityEngine
 
         public TextAnchor alignment { get; set; }
         public int fontSize { get; set; }
+        public float fixedHeight { get; set; }
         public GUIStyleState normal { get; } = new GUIStyleState();
         public GUIStyleState hover { get; } = new GUIStyleState();
     }

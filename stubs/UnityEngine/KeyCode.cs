@@ -5,6 +5,7 @@ namespace UnityEngine
     {
         None = 0,
         Escape = 27,
+        F6 = 287,
         Space = 32,
         A = 97,
         D = 100,

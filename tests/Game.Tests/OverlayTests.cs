@@ -1,9 +1,13 @@
+using Config;
+using Engine.Tool.LocalModeTool;
+using HotfixCore;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J42: 044's developer tools (LodTool).</summary>
+    /// <summary>J42: 044's developer tools (LodTool, the LocalModeTool overlay).</summary>
     [Collection("EngineLoop")]
     public class OverlayTests : System.IDisposable
     {
@@ -27,6 +31,30 @@ namespace Game.Tests
             tool.OnValueChanged(2.5f);
             Assert.Equal(2.5f, QualitySettings.lodBias);
             QualitySettings.lodBias = 1f;
+        }
+
+        [Fact]
+        public void LocalModeToolWindowClicksSwitchSimpleShaderSetQualityAndJumpToHomePoint()
+        {
+            SceneManager.LoadScene(ConstValue.VirtualSceneName, LoadSceneMode.Additive);
+            new GameObject("TerrainSize");
+            var camera = new GameObject("camera").AddComponent<Camera>();
+            WorldRenderManager.IniteWorldCamera = camera;
+            var tool = camera.gameObject.AddComponent<LocalModeTool>();
+            GameApp.getIns.transform.position = new Vector3(5f, 5f, 5f);
+            Assert.Equal(600, Shader.globalMaximumLOD);
+
+            GUI.Press("shaderSimpleShader");
+            GUI.Press("High");
+            GUI.Press("HomeTest");
+            tool.SendMessage("OnGUI");
+
+            Assert.Contains("LocalMode", GUI.drawn);
+            Assert.Equal(300, Shader.globalMaximumLOD);
+            Assert.Equal(2, QualitySettings.GetQualityLevel());
+            Assert.Equal(new Vector3(0f, -0.23f, 0f), GameApp.getIns.transform.position);
+            Assert.True(Quaternion.Angle(Quaternion.Euler(10f, 5f, 0f), camera.transform.localRotation) < 0.1f);
+            QualitySettings.SetQualityLevel(0);
         }
     }
 }

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using Config;
-using Config.Scene;
-using CreateAvatar;
-using Dir;
 using ECS.ECSClient;
 using Engine;
 using Engine.Sampling;
@@ -13,7 +10,6 @@ using HotfixCore;
 using Microsoft.Collections.Extensions;
 using Save;
 using SceneLoader;
-using StoryTimeLine;
 using System.Reflection;
 using HotfixCore.UI;
 using Tool;
@@ -420,6 +416,16 @@ namespace Engine.Tool.LocalModeTool
 
         private void SetGUIStyles()
         {
+            if (styleInited)
+                return;
+            buttonStyle = new GUIStyle { fontSize = fontSize, fixedHeight = fontSize * 2.5f };
+            buttonToggledStyle = new GUIStyle(buttonStyle);
+            SwitcherOnStyle = new GUIStyle(buttonStyle);
+            toolBarStyle = new GUIStyle(buttonStyle);
+            scrollBarStyle = new GUIStyle();
+            labelStyle = new GUIStyle { fontSize = fontSize };
+            textFieldStyle = new GUIStyle { fontSize = fontSize };
+            styleInited = true;
         }
 
         private void RenderSettings()
