@@ -104,16 +104,7 @@ namespace UnityEngine.UI
 
         protected virtual void UpdateGeometry()
         {
-            if (rectTransform != null && rectTransform.rect.width >= 0 && rectTransform.rect.height >= 0)
-                OnPopulateMesh(s_VertexHelper);
-            else
-                s_VertexHelper.Clear();
-
-            foreach (BaseMeshEffect modifier in GetComponents<BaseMeshEffect>())
-                modifier.ModifyMesh(s_VertexHelper);
-
-            s_VertexHelper.FillMesh(workerMesh);
-            canvasRenderer.SetMesh(workerMesh);
+            DoMeshGeneration();
         }
 
         /// <summary>A quad over the rect in the graphic's colour, UVs 0..1.</summary>
