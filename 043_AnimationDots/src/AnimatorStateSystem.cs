@@ -170,29 +170,27 @@ namespace AnimationDots
         }
 
         public static bool TryGetBool(this UnsafeList<Parameter> parameters, int id, out bool value)
-        {
-            var i = Find(parameters, id, ControllerParameterType.Bool);
-            value = i >= 0 && parameters[i].defaultValue.boolValue;
-            return i >= 0;
-        }
+            => TryGetFlag(parameters, id, ControllerParameterType.Bool, out value);
 
         public static void SetBool(this UnsafeList<Parameter> parameters, int id, bool value)
-        {
-            var i = Find(parameters, id, ControllerParameterType.Bool);
-            if (i >= 0)
-                parameters.ElementAt(i).defaultValue = new ParameterValue { boolValue = value };
-        }
+            => SetFlag(parameters, id, ControllerParameterType.Bool, value);
 
         public static bool TryGetTrigger(this UnsafeList<Parameter> parameters, int id, out bool value)
+            => TryGetFlag(parameters, id, ControllerParameterType.Trigger, out value);
+
+        public static void SetTrigger(this UnsafeList<Parameter> parameters, int id, bool value)
+            => SetFlag(parameters, id, ControllerParameterType.Trigger, value);
+
+        private static bool TryGetFlag(UnsafeList<Parameter> parameters, int id, ControllerParameterType type, out bool value)
         {
-            var i = Find(parameters, id, ControllerParameterType.Trigger);
+            var i = Find(parameters, id, type);
             value = i >= 0 && parameters[i].defaultValue.boolValue;
             return i >= 0;
         }
 
-        public static void SetTrigger(this UnsafeList<Parameter> parameters, int id, bool value)
+        private static void SetFlag(UnsafeList<Parameter> parameters, int id, ControllerParameterType type, bool value)
         {
-            var i = Find(parameters, id, ControllerParameterType.Trigger);
+            var i = Find(parameters, id, type);
             if (i >= 0)
                 parameters.ElementAt(i).defaultValue = new ParameterValue { boolValue = value };
         }

@@ -92,35 +92,26 @@ public class Cubic2dCurve : Curve2d
     /// an x, so callers must check the result before using the outputs.
     /// </summary>
     private bool CalculateCoefficientsX1Zero(out double a, out double b, out double c, out double d)
-    {
-        a = 0;
-        b = 0;
-        c = 0;
-        d = 0;
-        double h = p2.x;
-        if (h == 0d)
-            return false;
-        d = p1.y;
-        c = p1.k;
-        double r = p2.y - p1.y - p1.k * h;
-        a = ((p2.k - p1.k) * h - 2d * r) / (h * h * h);
-        b = (r - a * h * h * h) / (h * h);
-        return true;
-    }
+        => CalculateCoefficientsFromOrigin(p1, p2, out a, out b, out c, out d);
 
     private bool CalculateCoefficientsX2Zero(out double a, out double b, out double c, out double d)
+        => CalculateCoefficientsFromOrigin(p2, p1, out a, out b, out c, out d);
+
+    /// <summary>Hermite fit when <paramref name="origin"/> lies at x = 0.</summary>
+    private static bool CalculateCoefficientsFromOrigin((double x, double y, double k) origin, (double x, double y, double k) other,
+        out double a, out double b, out double c, out double d)
     {
         a = 0;
         b = 0;
         c = 0;
         d = 0;
-        double h = p1.x;
+        double h = other.x;
         if (h == 0d)
             return false;
-        d = p2.y;
-        c = p2.k;
-        double r = p1.y - p2.y - p2.k * h;
-        a = ((p1.k - p2.k) * h - 2d * r) / (h * h * h);
+        d = origin.y;
+        c = origin.k;
+        double r = other.y - origin.y - origin.k * h;
+        a = ((other.k - origin.k) * h - 2d * r) / (h * h * h);
         b = (r - a * h * h * h) / (h * h);
         return true;
     }
