@@ -105,8 +105,8 @@ public class AvatarBuilder : MonoBehaviour
     }
 
     /// <summary>
-    /// Picks Count / 5 random indices and builds a list without them; lists shorter than five
-    /// entries are left as they are.
+    /// Picks Count / 5 distinct random indices and removes them from the list; lists shorter than
+    /// five entries are left as they are.
     /// </summary>
     void ClearPrefab(List<GameObject> prefabs)
     {
@@ -126,26 +126,21 @@ public class AvatarBuilder : MonoBehaviour
                 // Random.Range with int bounds excludes the maximum, so the index is always within
                 // 0..Count-1.
                 index = Random.Range(0, prefabs.Count);
-            } while (rndArray[i] == index);
+            } while (System.Array.IndexOf(rndArray, index, 0, i) >= 0);
             rndArray[i] = index;
         }
 
         var list = new List<GameObject>();
         for (var i = 0; i < prefabs.Count; i++)
         {
-            // An element is added once per picked index it differs from, so with n picked indices
-            // a kept element can appear up to n times.
-            foreach (var t in rndArray)
+            if (System.Array.IndexOf(rndArray, i) < 0)
             {
-                if (i != t)
-                {
-                    list.Add(prefabs[i]);
-                }
+                list.Add(prefabs[i]);
             }
 
         }
-        // Only the local parameter is reassigned here; the caller's list reference is unchanged.
-        prefabs = list;
+        prefabs.Clear();
+        prefabs.AddRange(list);
     }
 
     private void OnGUI()

@@ -6,6 +6,7 @@ using Random = UnityEngine.Random;
 using System.IO;
 using System;
 using System.Net;
+using Metaverse;
 
 /// <summary>
 /// Records per-scene rendering figures against a "boot" baseline, appends them to a CSV file and,
@@ -41,8 +42,7 @@ public class PerformanceRecorder : MonoBehaviour
     }
 
     /// <summary>
-    /// Static and only ever read in the code shown, so every file operation depends on it being
-    /// assigned before use.
+    /// Set in Start, under the persistent data folder.
     /// </summary>
     static string CSVFile;
 
@@ -69,8 +69,8 @@ public class PerformanceRecorder : MonoBehaviour
     private int T_PatDC;
 
     /// <summary>
-    /// Start resets this to false, so the "Hit"/"Analysis" buttons and the PerformanceCheck
-    /// sequence stay off unless Start is changed.
+    /// Start sets this from the component being enabled, which turns on the "Hit"/"Analysis"
+    /// buttons and the PerformanceCheck sequence.
     /// </summary>
     bool bPerformanceFlag = false;
 
@@ -81,8 +81,8 @@ public class PerformanceRecorder : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Overrides any value set before Start, including one serialized in the Inspector.
-        bPerformanceFlag = false;
+        bPerformanceFlag = enabled;
+        CSVFile = Application.persistentDataPath + "/" + "V2_Performance_" + Application.platform.ToString() + ".csv";
 
         renderDatas = new Dictionary<string, PerformanceRecorder.PerformaceRenderData>();
 
@@ -243,8 +243,8 @@ public class PerformanceRecorder : MonoBehaviour
     }
 
     /// <summary>
-    /// utime is both the dictionary key and the lookup tag for AnalysisItem. The timetag argument
-    /// is not used as a key.
+    /// utime is both the dictionary key and the lookup tag for AnalysisItem and SaveToCSV. The
+    /// timetag argument is not used.
     /// </summary>
     void CalcRenderingData(string module, string utime, string timetag)
     {
@@ -277,9 +277,8 @@ public class PerformanceRecorder : MonoBehaviour
         renderDatas.Add(utime, Data);
 
         // The first argument is a formatted CSV row, which SaveToCSV treats as "csvfile" only for
-        // its null/empty check. The timetag lands in SaveToCSV's lookup parameter, which only
-        // matches when a key equals it.
-        SaveToCSV(AnalysisItem(utime, (Int32)UnityStats.setPassCalls, (Int32)(UnityStats.setPassCalls - basedata.setPassCall)), timetag);
+        // its null/empty check. The utime key lands in SaveToCSV's lookup parameter.
+        SaveToCSV(AnalysisItem(utime, (Int32)UnityStats.setPassCalls, (Int32)(UnityStats.setPassCalls - basedata.setPassCall)), utime);
     }
 
     /// <summary>
@@ -402,7 +401,7 @@ public class PerformanceRecorder : MonoBehaviour
             }
         }
 
-        // With timetag as the key, nothing is written unless the dictionary has a matching key.
+        // Nothing is written unless the dictionary has a matching key.
         string line = AnalysisItem(timetag, 0, 0);
 
         if (String.IsNullOrEmpty(line))

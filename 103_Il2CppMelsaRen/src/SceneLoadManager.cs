@@ -1,15 +1,9 @@
 #define SIMUL_MODE
 #define GEN_THUMB
 
-using BestHTTP;
-using Cinemachine;
-using Cinemachine.Utility;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
-using Engine.Facade;
-using Engine.Input;
 using Engine.Tool.LocalModeTool;
-using Logger;
+using Metaverse;
 using System.IO.Compression;
 using System.Numerics;
 using UnityEngine;

@@ -105,8 +105,14 @@ namespace Il2CppSystem
         {
         }
 
-        /// <summary>The managed delegate a converted delegate carries.</summary>
-        public System.Delegate Managed;
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Delegate> Carried = new System.Collections.Generic.Dictionary<IntPtr, System.Delegate>();
+
+        /// <summary>The managed delegate a converted delegate carries; kept with the native object, so a new wrapper of it finds it.</summary>
+        public System.Delegate Managed
+        {
+            get { lock (Carried) return Carried.TryGetValue(Pointer, out var d) ? d : null; }
+            set { lock (Carried) Carried[Pointer] = value; }
+        }
 
         public static Delegate Combine(Delegate a, Delegate b)
         {

@@ -10,6 +10,7 @@ namespace UnityEngine
 
         public static GUISkin skin { get; set; } = new GUISkin();
         public static Color backgroundColor { get; set; } = Color.white;
+        public static Color contentColor { get; set; } = Color.white;
 
         /// <summary>Makes the next button or toggle drawn with this text report a click.</summary>
         public static void Press(string text) => s_Pressed.Add(text);

@@ -18,6 +18,9 @@ namespace UnityEngine
         public float m_spacing;
         public System.Collections.Generic.List<Terrain> allTerrains = new System.Collections.Generic.List<Terrain>();
         public XDGrassPrototype prototype = new XDGrassPrototype();
+        // The grass prefabs the asset draws (one batch each) and its ground-plane prefab.
+        public GameObject[] prefabs = new GameObject[0];
+        public GameObject planePrefab;
 
         public static bool settingsInitialized { get; private set; }
 

@@ -25,6 +25,66 @@ namespace Game.Tests
         public void Dispose() => EngineLoop.Reset();
 
         [Fact]
+        public void SceneLoadManagerLoadsTheHallForTheSignedInPlayer()
+        {
+            var tools = new GameObject("tools");
+            UnityEngine.Object.DontDestroyOnLoad(tools);
+            tools.AddComponent<PerformanceRecorder>().enabled = false;
+            var bar = tools.AddComponent<SceneLoadManager>();
+            bar.LocalModeTool = new GameObject("camera").AddComponent<Camera>().gameObject.AddComponent<global::Engine.Tool.LocalModeTool.LocalModeTool>();
+            bar.LocalModeTool.loginResponseDTO = new LoginResponseDTO { Retcode = 0, Uid = 42 };
+            Metaverse.SceneManager.Instance = new Metaverse.SceneManager();
+            try
+            {
+                EngineLoop.Step();
+                GUI.drawn.Clear();
+                GUI.Press("scene1");
+                bar.SendMessage("OnGUI");
+
+                Assert.Contains("Jump 2", GUI.drawn);
+                Assert.Equal("Metaverse_Hall_0", Metaverse.SceneManager.Instance.Current.NextScene);
+                Assert.Equal("42", Metaverse.SceneManager.Instance.Current.Uid);
+                Assert.Equal("Metaverse_Hall_0", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            }
+            finally
+            {
+                Metaverse.SceneManager.Instance = null;
+            }
+        }
+
+        [Fact]
+        public void PerformanceRecorderWritesTheFirstModuleRowAgainstItsBootBaseline()
+        {
+            var csv = Path.Combine(Application.persistentDataPath, "V2_Performance_" + Application.platform + ".csv");
+            File.Delete(csv);
+            Metaverse.SceneManager.Instance = new Metaverse.SceneManager();
+            Metaverse.SceneManager.Instance.Current.NextScene = "Metaverse_Boot";
+            new GameObject("floor").AddComponent<MeshRenderer>();
+            var tools = new GameObject("tools");
+            tools.AddComponent<SceneLoadManager>();
+            tools.AddComponent<PerformanceRecorder>();
+            try
+            {
+                for (int i = 0; i < 60; i++) EngineLoop.Step();
+                var wall = new GameObject("wall");
+                wall.AddComponent<MeshFilter>().sharedMesh = new Mesh { vertices = new Vector3[3], triangles = new[] { 0, 1, 2 } };
+                wall.AddComponent<MeshRenderer>();
+                for (int i = 0; i < 1200 && !File.Exists(csv); i++) EngineLoop.Step();
+
+                var lines = File.ReadAllLines(csv);
+                Assert.Equal(3, lines.Length);
+                Assert.StartsWith("WindowsPlayer,module,utc,time,", lines[0]);
+                Assert.StartsWith("Avatarfirst,", lines[1]);
+                Assert.EndsWith(",0,1,1,3,2", lines[1]);
+                Assert.Equal("Avatarfirst,,,,,,,,,,,,,,", lines[2]);
+            }
+            finally
+            {
+                Metaverse.SceneManager.Instance = null;
+            }
+        }
+
+        [Fact]
         public void MaterialTrackAndStartSizeClipSetTheirBindings()
         {
             var go = new GameObject("director");
@@ -102,6 +162,45 @@ namespace Game.Tests
             Assert.True(XDGrassAsset.settingsInitialized);
             grass.RemoveBlockObjects();
             Assert.True(Grass.dirty);
+        }
+
+        [Fact]
+        public void GrassLoaderDecodesItsTransformsAndTheRendererBatchesThem()
+        {
+            string dir = "grass_" + Guid.NewGuid().ToString("N") + "/";
+            string root = Path.Combine(Application.streamingAssetsPath, dir);
+            Directory.CreateDirectory(root);
+            var matrices = new[] { Matrix4x4.TRS(new Vector3(1, 0, 2), Quaternion.identity, Vector3.one), Matrix4x4.TRS(new Vector3(4, 0, 6), Quaternion.identity, Vector3.one) };
+            byte[] raw = System.Runtime.InteropServices.MemoryMarshal.AsBytes(matrices.AsSpan()).ToArray();
+            File.WriteAllBytes(Path.Combine(root, "patch0.lz4m"), K4os.Compression.LZ4.LZ4Pickler.Pickle(raw));
+            new GameObject("system").AddComponent<XDGrassRenderSystem>().enableLRULoad = true;
+            var blade = new GameObject("blade");
+            blade.AddComponent<MeshFilter>().sharedMesh = new Mesh();
+            blade.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var asset = new GameObject("asset").AddComponent<XDGrassAsset>();
+            asset.prefabs = new[] { blade };
+            var go = new GameObject("grass");
+            go.transform.position = new Vector3(0, 2, 0);
+            var renderer = go.AddComponent<XDGrassRenderer>();
+            renderer.m_assetFileDir = renderer.m_lightingTextureFileDir = dir;
+            renderer.areaData.resPathList.Add("light0.png");
+            renderer.m_ResPathIndexMap[0] = 0;
+            renderer.camera = new GameObject("cam").AddComponent<Camera>();
+            renderer.camera.transform.position = new Vector3(5, 10, 7);
+            renderer.performData.Add(new XDGrassRenderData { grassAsset = asset, grassSSBOName = "patch0", wannaLoadGrassSSBO = true });
+            var loader = go.AddComponent<XDGrassABLoader>();
+            loader.xdRenderer = renderer;
+            renderer.onPerformAssetLoad = loader.OnPerformAssetLoad;
+
+            EngineLoop.Step();
+
+            var batch = Assert.Single(renderer.batchRendererGroup.GetBatches());
+            Assert.Equal(2, batch.instanceCount);
+            Assert.Equal(matrices[1], renderer.batchRendererGroup.GetBatchMatrices(0)[1]);
+            Assert.Equal(XDGrassRenderer.XDGrassRendererLoadState.Loaded, renderer.loadState);
+            Assert.NotNull(go.GetComponent<LightmapDataHolder>());
+            Assert.Equal(new Vector3(5, 2, 7), XDGrassRenderSystem.Instance.transform.position);
+            Directory.Delete(root, true);
         }
 
         [Fact]
@@ -240,6 +339,26 @@ namespace Game.Tests
             Assert.Equal(7, text.textId);
         }
         [Fact]
+        public void CanvasBatchWrappersKeepTheirBatchesAndPoolActionsOnTheHost()
+        {
+            var canvas = new GameObject("canvas").AddComponent<Canvas>();
+            var data = new Il2CppXD.UI.CanvasBatchData(canvas);
+            Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppXD.UI.CanvasBatchData>.NativeClassPtr);
+            var batch = new Il2CppXD.UI.BatchData { id = 3 };
+            var batches = new Il2CppSystem.Collections.Generic.List<Il2CppXD.UI.BatchData>();
+            batches.Add(batch);
+            data.canvas = canvas;
+            data.batchDatas = batches;
+            Assert.Same(canvas, data.canvas);
+            Assert.Equal(3, data.batchDatas[0].id);
+
+            var pool = new Il2CppXD.UI.ObjectPool<Il2CppXD.UI.BatchData>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppXD.UI.ObjectPool<Il2CppXD.UI.BatchData>>.NativeClassPtr));
+            int got = 0;
+            pool.m_ActionOnGet = b => got = b.id;
+            pool.m_ActionOnGet(batch);
+            Assert.Equal(3, got);
+        }
+        [Fact]
         public void RenderObjectsSkinsPartsOntoAvatarsAndOverridesTheirClips()
         {
             var walk = new AnimationClip { name = "walk" };
@@ -296,6 +415,79 @@ namespace Game.Tests
             Assert.Equal(new Vector3(32, 0, 32), Gizmos.wireCubes[2].size);
             Assert.Equal(new Vector3(4, 0, 4), Gizmos.wireCubes[3].size);
             Assert.Equal(new Vector3(5, 0, 6), Gizmos.wireCubes[4].center);
+        }
+        [Fact]
+        public void AvatarBuilderSkinsPartsOntoSkeletonClonesAndPlaysAndSwapsTheirTops()
+        {
+            var skeleton = new GameObject("skeleton");
+            var parent = skeleton.transform;
+            foreach (var bone in DraveNia.XDAnimation.XDBonesMapping.selectedBones)
+            {
+                var t = new GameObject(bone).transform;
+                t.SetParent(parent);
+                parent = t;
+            }
+            new GameObject("neck_Particle").transform.SetParent(skeleton.transform.Find("Root_joint/root/Hips_joint/Spine_joint/Spine1_joint/Spine2_joint/Neck_joint"));
+            var demo = skeleton.AddComponent<DraveNia.XDAnimation.SelbenoControllerDemo>();
+            demo.top = new GameObject("top");
+            demo.top.transform.SetParent(skeleton.transform);
+            demo.top.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            var body = new GameObject("body");
+            var hips = new GameObject("Hips_joint").transform;
+            hips.SetParent(body.transform);
+            var skin = new GameObject("mesh").AddComponent<SkinnedMeshRenderer>();
+            skin.transform.SetParent(body.transform);
+            skin.bones = new[] { hips };
+            var tops = new List<GameObject>();
+            for (int i = 0; i < 6; i++) tops.Add(new GameObject("shirt" + i));
+            var controller = new RuntimeAnimatorController();
+            var builder = new GameObject("builder").AddComponent<AvatarBuilder>();
+            builder.TotalCount = 3;
+            builder.skeleton = skeleton;
+            builder.controller = controller;
+            builder.body = new List<GameObject> { body };
+            builder.hair = new List<GameObject>();
+            builder.top = tops;
+            builder.shoes = new List<GameObject>();
+
+            EngineLoop.Step();
+            GUI.Press("Play");
+            GUI.Press("Top+");
+            builder.SendMessage("OnGUI");
+
+            Assert.Equal(3, builder.avatars.Count);
+            foreach (var avatar in builder.avatars)
+            {
+                Assert.NotSame(skeleton, avatar);
+                Assert.Equal(0f, avatar.transform.position.y);
+                var bones = avatar.GetComponentInChildren<SkinnedMeshRenderer>().bones;
+                Assert.Same(avatar.transform.Find("Root_joint/root/Hips_joint"), Assert.Single(bones));
+                var animator = avatar.GetComponent<DraveNia.XDAnimation.XDAnimator>().animator;
+                Assert.Same(controller, animator.runtimeAnimatorController);
+                var avatarDemo = avatar.GetComponent<DraveNia.XDAnimation.SelbenoControllerDemo>();
+                Assert.Same(animator, avatarDemo.animator);
+                Assert.Equal(1, avatarDemo.playanimations[0]);
+                Assert.True(avatarDemo.GetTop().GetComponent<MeshRenderer>().material.IsKeywordEnabled("_ALPHATEST_ON"));
+            }
+            var blurs = builder.GetComponents<DraveNia.FX.BlurTransition>();
+            Assert.Equal(3, blurs.Length);
+            Assert.Same(blurs[2].items[0].to, blurs[0].items[0].from);
+        }
+
+        [Fact]
+        public void AvatarBuilderUpDownDropsAFifthOfTheCallersParts()
+        {
+            var builder = new GameObject("builder").AddComponent<AvatarBuilder>();
+            var parts = new List<GameObject>();
+            for (int i = 0; i < 10; i++) parts.Add(new GameObject("part" + i));
+            builder.body = new List<GameObject>(parts);
+
+            GUI.Press("UpDown");
+            builder.SendMessage("OnGUI");
+
+            Assert.Equal(8, builder.body.Count);
+            Assert.Equal(8, System.Linq.Enumerable.Count(System.Linq.Enumerable.Distinct(builder.body)));
+            Assert.All(builder.body, p => Assert.Contains(p, parts));
         }
     }
 }

@@ -69,7 +69,7 @@ public class SceneLoadManager : MonoBehaviour
     {
     }
 
-    public unsafe Il2CppEngine.Tool.LocalModeTool.LocalModeTool LocalModeTool
+    public unsafe MonoBehaviour LocalModeTool
     {
         get
         {
@@ -81,7 +81,7 @@ public class SceneLoadManager : MonoBehaviour
             {
                 return null;
             }
-            return Il2CppObjectPool.Get<Il2CppEngine.Tool.LocalModeTool.LocalModeTool>(value);
+            return Il2CppObjectPool.Get<MonoBehaviour>(value);
         }
         set
         {

@@ -201,8 +201,8 @@ namespace MelsaRen
                         NativeArray<Matrix4x4> transMatrix = xDGrassRenderData.grassSSBO.transMatrix;
                         xDGrassRenderData.grassSSBO = new XDGrassSSBO();
                         Matrix4x4[] array2 = new Matrix4x4[array.Length / 64];
-                        // Old matrices are copied only when the count matches exactly; any size
-                        // change leaves the new array at identity-free zero matrices.
+                        // Old matrices are kept when the count matches exactly; otherwise the
+                        // decoded matrices are used.
                         if (array.Length / 64 == transMatrix.Length)
                         {
                             for (int i = 0; i < array2.Length; i++)
@@ -210,10 +210,16 @@ namespace MelsaRen
                                 array2[i] = transMatrix[i];
                             }
                         }
+                        else
+                        {
+                            array2 = System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Matrix4x4>(array).ToArray();
+                        }
+                        xDGrassRenderData.grassSSBO.transMatrix = new NativeArray<Matrix4x4>(array2, Allocator.Persistent);
                     }
                     else
                     {
                         xDGrassRenderData.grassSSBO = new XDGrassSSBO();
+                        xDGrassRenderData.grassSSBO.transMatrix = new NativeArray<Matrix4x4>(System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Matrix4x4>(array).ToArray(), Allocator.Persistent);
                     }
                     xDGrassRenderData.wannaLoadGrassSSBO = false;
                     xDGrassRenderData.grassSSBOLoaded = true;

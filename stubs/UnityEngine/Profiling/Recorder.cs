@@ -6,5 +6,22 @@ namespace UnityEngine.Profiling
     public sealed class Recorder : Il2CppSystem.Object
     {
         public Recorder(IntPtr pointer) : base(pointer) { }
+
+        private Recorder() { }
+
+        private static readonly System.Collections.Generic.Dictionary<string, Recorder> s_Recorders = new System.Collections.Generic.Dictionary<string, Recorder>();
+
+        /// <summary>The one recorder of the named sampler.</summary>
+        public static Recorder Get(string samplerName)
+        {
+            lock (s_Recorders)
+            {
+                if (!s_Recorders.TryGetValue(samplerName, out Recorder r)) s_Recorders[samplerName] = r = new Recorder();
+                return r;
+            }
+        }
+
+        /// <summary>Time the sampler took in the last frame: none, as no profiler runs.</summary>
+        public long elapsedNanoseconds => 0;
     }
 }

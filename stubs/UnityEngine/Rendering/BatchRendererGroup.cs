@@ -49,6 +49,16 @@ namespace UnityEngine.Rendering
             return id;
         }
 
+        private readonly Dictionary<int, Unity.Collections.NativeArray<Matrix4x4>> m_Matrices = new Dictionary<int, Unity.Collections.NativeArray<Matrix4x4>>();
+
+        // One matrix per instance of the batch, kept (and written by the caller) while the group lives.
+        public Unity.Collections.NativeArray<Matrix4x4> GetBatchMatrices(int batchIndex)
+        {
+            if (!m_Matrices.TryGetValue(batchIndex, out var matrices))
+                m_Matrices[batchIndex] = matrices = new Unity.Collections.NativeArray<Matrix4x4>(m_Batches[batchIndex].instanceCount, Unity.Collections.Allocator.Persistent);
+            return matrices;
+        }
+
         public void RemoveBatch(int index) => m_Batches.Remove(index);
 
         public void SetInstancingData(int batchIndex, int instanceCount, MaterialPropertyBlock customProps)

@@ -130,13 +130,13 @@ namespace Il2CppXD.UI
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActionOnGet));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityAction<T>>(intPtr2);
+                return (intPtr2 == (IntPtr)0) ? null : (UnityEngine.Events.UnityAction<T>)Il2CppObjectPool.Get<Il2CppSystem.Delegate>(intPtr2).Managed;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActionOnGet));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 		public unsafe UnityEngine.Events.UnityAction<T> m_ActionOnRelease
@@ -145,13 +145,13 @@ namespace Il2CppXD.UI
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActionOnRelease));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityAction<T>>(intPtr2);
+				return (intPtr2 == (IntPtr)0) ? null : (UnityEngine.Events.UnityAction<T>)Il2CppObjectPool.Get<Il2CppSystem.Delegate>(intPtr2).Managed;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActionOnRelease));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value)));
 			}
 		}
 		public unsafe bool m_CollectionCheck

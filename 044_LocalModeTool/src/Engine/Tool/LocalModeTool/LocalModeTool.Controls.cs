@@ -13,6 +13,9 @@ namespace Engine.Tool.LocalModeTool
     /// </summary>
     public partial class LocalModeTool
     {
+        /// <summary>The answer of the last sign-in (null before one); SceneLoadManager and PerformanceRecorder read it.</summary>
+        public LoginResponseDTO loginResponseDTO;
+
         /// <summary>A button that runs its action once per click.</summary>
         private void Button(string title, Action action)
         {

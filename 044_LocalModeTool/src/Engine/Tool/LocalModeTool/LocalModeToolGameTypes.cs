@@ -331,3 +331,10 @@ public class LevelAssetDependencies : MonoBehaviour
 
 public class LayerDistanceCulling : MonoBehaviour { }
 public class UdpSocket : MonoBehaviour { }
+
+/// <summary>The answer to a sign-in: Retcode 0 when it succeeded, and the player's id.</summary>
+public class LoginResponseDTO
+{
+    public int Retcode;
+    public long Uid;
+}
