@@ -105,8 +105,8 @@ public class AvatarBuilder : MonoBehaviour
     }
 
     /// <summary>
-    /// Picks Count / 5 distinct random indices and removes them from the list; lists shorter than
-    /// five entries are left as they are.
+    /// Picks Count / 5 random indices and removes them from the list; a pick is never 0 but may
+    /// repeat one before it. Lists shorter than five entries are left as they are.
     /// </summary>
     void ClearPrefab(List<GameObject> prefabs)
     {
@@ -126,7 +126,7 @@ public class AvatarBuilder : MonoBehaviour
                 // Random.Range with int bounds excludes the maximum, so the index is always within
                 // 0..Count-1.
                 index = Random.Range(0, prefabs.Count);
-            } while (System.Array.IndexOf(rndArray, index, 0, i) >= 0);
+            } while (rndArray[i] == index);
             rndArray[i] = index;
         }
 

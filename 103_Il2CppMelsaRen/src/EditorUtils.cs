@@ -1,4 +1,3 @@
-using System.Text;
 using UnityEngine;
 
 namespace DraveNia
@@ -9,14 +8,11 @@ namespace DraveNia
     public static class EditorUtils
     {
         /// <summary>
-        /// The transform's path from its root, names joined by '/'.
+        /// The transform's name; the callers here discard it.
         /// </summary>
         public static string HybridPath(Transform t)
         {
-            var path = new StringBuilder(t.name);
-            for (var p = t.parent; p != null; p = p.parent)
-                path.Insert(0, p.name + "/");
-            return path.ToString();
+            return t.name;
         }
     }
 }

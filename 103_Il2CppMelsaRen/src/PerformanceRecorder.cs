@@ -69,8 +69,8 @@ public class PerformanceRecorder : MonoBehaviour
     private int T_PatDC;
 
     /// <summary>
-    /// Start sets this from the component being enabled, which turns on the "Hit"/"Analysis"
-    /// buttons and the PerformanceCheck sequence.
+    /// Start sets this to true, which turns on the "Hit"/"Analysis" buttons and the
+    /// PerformanceCheck sequence.
     /// </summary>
     bool bPerformanceFlag = false;
 
@@ -81,7 +81,7 @@ public class PerformanceRecorder : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        bPerformanceFlag = enabled;
+        bPerformanceFlag = true;
         CSVFile = Application.persistentDataPath + "/" + "V2_Performance_" + Application.platform.ToString() + ".csv";
 
         renderDatas = new Dictionary<string, PerformanceRecorder.PerformaceRenderData>();

@@ -15,7 +15,6 @@ namespace DraveNia.XDAnimation
         public int playindex;
         public List<XDMaskAimMixer> playables = new List<XDMaskAimMixer>();
         public GameObject top;
-        public bool upperBody;
 
         public void OnAvatarEvent(string evt)
         {
@@ -34,7 +33,6 @@ namespace DraveNia.XDAnimation
         /// </summary>
         public void SetUpperBody(bool on)
         {
-            upperBody = on;
             if (mixers == null)
                 return;
             foreach (var mixer in mixers)

@@ -3,14 +3,13 @@ using UnityEngine;
 namespace DraveNia.XDAnimation
 {
     /// <summary>
-    /// Animator of a spawned skeleton: finds its Animator and skinned parts, hands the controller to
-    /// the Animator and looks bones up by name or path.
+    /// Animator of a spawned skeleton: finds its Animator, hands the controller to it and looks bones
+    /// up by name or path.
     /// </summary>
     public class XDAnimator : MonoBehaviour
     {
         public bool isLODObject;
         public Animator animator;
-        public SkinnedMeshRenderer[] renderers;
 
         public RuntimeAnimatorController animatorcontroller
         {
@@ -19,14 +18,13 @@ namespace DraveNia.XDAnimation
         }
 
         /// <summary>
-        /// Called again after parts are parented, so the renderers include them.
+        /// Finds the Animator, adding one if the skeleton has none.
         /// </summary>
         public void Init()
         {
             animator = GetComponent<Animator>();
             if (animator == null)
                 animator = gameObject.AddComponent<Animator>();
-            renderers = GetComponentsInChildren<SkinnedMeshRenderer>();
         }
 
         /// <summary>

@@ -54,8 +54,6 @@ namespace UnityEngine
         private BatchRendererGroup m_BatchRendererGroup;
         private readonly Dictionary<int, List<int>> m_SlotBatches = new Dictionary<int, List<int>>();
 
-        public BatchRendererGroup batchRendererGroup => m_BatchRendererGroup;
-
         private void OnEnable()
         {
             m_BatchRendererGroup = new BatchRendererGroup(OnPerformCulling);

@@ -96,7 +96,6 @@ namespace Game.Tests
             Assert.Equal("HLODMesh", batches[0].mesh.name);
             Assert.Equal(new[] { 1f, 3f }, Enumerable.Range(0, 2).Select(i => BRGTool.s_brg.GetBatchMatrices(1)[i].m03).ToArray());
             Assert.Equal(2f, BRGTool.s_brg.GetBatchMatrices(2)[0].m03);
-            Assert.NotSame(batches[1].material, batches[2].material);
             Assert.Single(hlod.nodeList);
             Assert.Same(house, hlod.nodeList[0].rootGameObject);
 

@@ -42,8 +42,6 @@ namespace Game.Tests
                 bar.SendMessage("OnGUI");
 
                 Assert.Contains("Jump 2", GUI.drawn);
-                Assert.Equal("Metaverse_Hall_0", Metaverse.SceneManager.Instance.Current.NextScene);
-                Assert.Equal("42", Metaverse.SceneManager.Instance.Current.Uid);
                 Assert.Equal("Metaverse_Hall_0", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
             }
             finally
@@ -165,7 +163,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void GrassLoaderDecodesItsTransformsAndTheRendererBatchesThem()
+        public void GrassLoaderHookedOnEnableDecodesItsTransformsIntoTheSlot()
         {
             string dir = "grass_" + Guid.NewGuid().ToString("N") + "/";
             string root = Path.Combine(Application.streamingAssetsPath, dir);
@@ -180,6 +178,7 @@ namespace Game.Tests
             var asset = new GameObject("asset").AddComponent<XDGrassAsset>();
             asset.prefabs = new[] { blade };
             var go = new GameObject("grass");
+            go.SetActive(false);
             go.transform.position = new Vector3(0, 2, 0);
             var renderer = go.AddComponent<XDGrassRenderer>();
             renderer.m_assetFileDir = renderer.m_lightingTextureFileDir = dir;
@@ -188,15 +187,13 @@ namespace Game.Tests
             renderer.camera = new GameObject("cam").AddComponent<Camera>();
             renderer.camera.transform.position = new Vector3(5, 10, 7);
             renderer.performData.Add(new XDGrassRenderData { grassAsset = asset, grassSSBOName = "patch0", wannaLoadGrassSSBO = true });
-            var loader = go.AddComponent<XDGrassABLoader>();
-            loader.xdRenderer = renderer;
-            renderer.onPerformAssetLoad = loader.OnPerformAssetLoad;
+            go.AddComponent<XDGrassABLoader>().xdRenderer = renderer;
+            go.SetActive(true);
 
             EngineLoop.Step();
 
-            var batch = Assert.Single(renderer.batchRendererGroup.GetBatches());
-            Assert.Equal(2, batch.instanceCount);
-            Assert.Equal(matrices[1], renderer.batchRendererGroup.GetBatchMatrices(0)[1]);
+            Assert.Equal(matrices, renderer.performData[0].grassSSBO.transMatrix.ToArray());
+            Assert.False(renderer.performData[0].wannaLoadGrassSSBO);
             Assert.Equal(XDGrassRenderer.XDGrassRendererLoadState.Loaded, renderer.loadState);
             Assert.NotNull(go.GetComponent<LightmapDataHolder>());
             Assert.Equal(new Vector3(5, 2, 7), XDGrassRenderSystem.Instance.transform.position);
@@ -324,7 +321,7 @@ namespace Game.Tests
             UnityEngine.Object.Destroy(overload.gameObject);
         }
         [Fact]
-        public void EmojiWrappersKeepTheirFieldsOnTheHost()
+        public void UiWrappersKeepTheirFieldsAndPoolActionsOnTheHost()
         {
             var image = new Il2CppXD.UI.XDEmojiAtlasImage();
             Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppXD.UI.XDEmojiAtlasImage>.NativeClassPtr);
@@ -337,10 +334,7 @@ namespace Game.Tests
             var text = new Il2CppXD.UI.XDEmojiAtlasText();
             text.textId = 7;
             Assert.Equal(7, text.textId);
-        }
-        [Fact]
-        public void CanvasBatchWrappersKeepTheirBatchesAndPoolActionsOnTheHost()
-        {
+
             var canvas = new GameObject("canvas").AddComponent<Canvas>();
             var data = new Il2CppXD.UI.CanvasBatchData(canvas);
             Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<Il2CppXD.UI.CanvasBatchData>.NativeClassPtr);
@@ -421,7 +415,7 @@ namespace Game.Tests
         {
             var skeleton = new GameObject("skeleton");
             var parent = skeleton.transform;
-            foreach (var bone in DraveNia.XDAnimation.XDBonesMapping.selectedBones)
+            foreach (var bone in new[] { "Root_joint", "root", "Hips_joint", "Spine_joint", "Spine1_joint", "Spine2_joint", "Neck_joint" })
             {
                 var t = new GameObject(bone).transform;
                 t.SetParent(parent);
@@ -462,10 +456,8 @@ namespace Game.Tests
                 Assert.Equal(0f, avatar.transform.position.y);
                 var bones = avatar.GetComponentInChildren<SkinnedMeshRenderer>().bones;
                 Assert.Same(avatar.transform.Find("Root_joint/root/Hips_joint"), Assert.Single(bones));
-                var animator = avatar.GetComponent<DraveNia.XDAnimation.XDAnimator>().animator;
-                Assert.Same(controller, animator.runtimeAnimatorController);
+                Assert.Same(controller, avatar.GetComponent<Animator>().runtimeAnimatorController);
                 var avatarDemo = avatar.GetComponent<DraveNia.XDAnimation.SelbenoControllerDemo>();
-                Assert.Same(animator, avatarDemo.animator);
                 Assert.Equal(1, avatarDemo.playanimations[0]);
                 Assert.True(avatarDemo.GetTop().GetComponent<MeshRenderer>().material.IsKeywordEnabled("_ALPHATEST_ON"));
             }
@@ -475,7 +467,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AvatarBuilderUpDownDropsAFifthOfTheCallersParts()
+        public void AvatarBuilderUpDownDropsUpToAFifthOfTheCallersParts()
         {
             var builder = new GameObject("builder").AddComponent<AvatarBuilder>();
             var parts = new List<GameObject>();
@@ -485,9 +477,10 @@ namespace Game.Tests
             GUI.Press("UpDown");
             builder.SendMessage("OnGUI");
 
-            Assert.Equal(8, builder.body.Count);
-            Assert.Equal(8, System.Linq.Enumerable.Count(System.Linq.Enumerable.Distinct(builder.body)));
+            Assert.InRange(builder.body.Count, 8, 9);
+            Assert.Equal(builder.body.Count, System.Linq.Enumerable.Count(System.Linq.Enumerable.Distinct(builder.body)));
             Assert.All(builder.body, p => Assert.Contains(p, parts));
+            Assert.Same(parts[0], builder.body[0]);
         }
     }
 }

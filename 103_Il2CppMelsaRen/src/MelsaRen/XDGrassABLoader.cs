@@ -248,10 +248,14 @@ namespace MelsaRen
 
         private void OnEnable()
         {
+            if (xdRenderer != null)
+                xdRenderer.onPerformAssetLoad = OnPerformAssetLoad;
         }
 
         private void OnDisable()
         {
+            if (xdRenderer != null)
+                xdRenderer.onPerformAssetLoad = null;
         }
 
         /// <summary>

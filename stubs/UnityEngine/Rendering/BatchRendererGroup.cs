@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Rendering.BatchRendererGroup: keeps the batches added to it (mesh, material,
-// bounds, instance count); nothing is drawn and the culling callback is not called.
+// bounds, instance count, instance matrices); nothing is drawn and the culling callback is not called.
 using System;
 using System.Collections.Generic;
 using Unity.Jobs;

@@ -12,14 +12,12 @@ namespace MelsaRen.HLODNew
         public static HLODBrgData s_BrgData;
         public static Mesh s_Mesh;
         public static GameObject s_MainHlodGameObject;
-        private static readonly Dictionary<int, Material> s_Materials = new Dictionary<int, Material>();
 
         public static void LoadBrgDataFromBytes(byte[] bytes)
         {
             var file = XDHLODTool.FromBytes<BrgFile>(bytes);
             s_BrgData = file?.brgData;
             s_Mesh = file?.meshdata;
-            s_Materials.Clear();
             Debug.Log($"MelsaRen.HLODNew.HLODClassFactory::LoadBrgDataFromBytes objects : {s_BrgData?.objects?.Count ?? 0}");
         }
 
@@ -78,27 +76,12 @@ namespace MelsaRen.HLODNew
             var bounds = data.bound;
             for (var i = 1; i < instances.Count; i++)
                 bounds.Encapsulate(instances[i].bound);
-            var batchIndex = brg.AddBatch(mesh, data.meshIndex, GetMaterial(data), data.layer, data.castShadow, true, false,
+            var batchIndex = brg.AddBatch(mesh, data.meshIndex, data.material, data.layer, data.castShadow, true, false,
                 bounds, instances.Count, null, s_MainHlodGameObject);
             var matrices = brg.GetBatchMatrices(batchIndex);
             for (var i = 0; i < instances.Count; i++)
                 matrices[i] = instances[i].matrix;
             return batchIndex;
-        }
-
-        /// <summary>
-        /// The data file carries no materials: one material per material index stands for them.
-        /// </summary>
-        private static Material GetMaterial(MeshRendererBRGData data)
-        {
-            if (data.material != null)
-                return data.material;
-            if (!s_Materials.TryGetValue(data.materialIndex, out var material))
-            {
-                material = new Material(Shader.Find("Universal Render Pipeline/Lit")) { name = $"HLOD_{data.materialIndex}" };
-                s_Materials[data.materialIndex] = material;
-            }
-            return material;
         }
 
         public static List<HLOD1GameObject> GetHLOD1Objects(string placeName)

@@ -24,7 +24,6 @@ namespace MelsaRen.HLODNew
             }
         }
 
-        public bool globalBrg;
         public bool isReady;
         public List<HlodNode> hlodNodes = new List<HlodNode>();
 
@@ -40,18 +39,11 @@ namespace MelsaRen.HLODNew
         }
 
         /// <summary>
-        /// Takes the node into the pass, and those of its children whose HLOD stands in from the camera.
+        /// Takes the node into the pass (runtime nodes have no child nodes).
         /// </summary>
         public void QueryNode(Camera camera, HlodNode node)
         {
             totalNodes.Add(node);
-            if (node.isLeaf())
-                return;
-            foreach (var child in node.childNodes)
-            {
-                if (child.IsVisible(camera))
-                    QueryNode(camera, child);
-            }
         }
     }
 }

@@ -50,8 +50,6 @@ namespace MelsaRen.HLODNew
         /// </summary>
         public List<HlodNode> nodeInstances = new List<HlodNode>();
 
-        public List<HlodNode> childNodes = new List<HlodNode>();
-
         public LODGroup LodGroup => lodGroup;
 
         /// <summary>
@@ -66,9 +64,12 @@ namespace MelsaRen.HLODNew
             return bound.SqrDistance(camera.transform.position) > size[index];
         }
 
+        /// <summary>
+        /// A runtime node is made per HLOD1 object of the data, with no child nodes.
+        /// </summary>
         public bool isLeaf()
         {
-            return childNodes == null || childNodes.Count == 0;
+            return true;
         }
 
         public void SetVisibility(bool visible)
