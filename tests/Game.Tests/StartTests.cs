@@ -107,49 +107,136 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A first start against a CDN folder (file://) holding a newer mono version: the video
-        /// error starts the game, the launcher downloads both patched DLLs and hands on; a second
-        /// start finds nothing to download.
+        /// Starts against the CDN stand-in: a first update brings the patched DLL and the resource
+        /// patch, a second start finds nothing, a later update (a changed Client.dll) is fetched
+        /// again; each records the version the CDN serves and the end text counts the files.
         /// </summary>
         [Fact]
         public void GameAppStartsAndTheLauncherPatchesFromTheCdn()
         {
-            var cdn = Path.Combine(Path.GetTempPath(), "h3cdn_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(cdn, "Dlls", "Standalone"));
-            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "Client.dll"), "patched");
-            var md5 = Convert.ToHexString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes("patched"))).ToLowerInvariant();
-            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "DllBaseConfig.txt"), $"Client.dll|{md5}\n");
-            var cdnUrl = "file://" + cdn.Replace('\\', '/');
-            File.WriteAllText(Path.Combine(cdn, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = cdnUrl + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = 2, MonoDownloadUrl = cdnUrl + "/Dlls" }));
-
-            EngineLoop.Reset();
-            foreach (var dir in new[] { "HotFix", "Dlls" })
-                if (Directory.Exists(Path.Combine(Application.persistentDataPath, dir))) Directory.Delete(Path.Combine(Application.persistentDataPath, dir), true);
-            var assemblies = Path.Combine(Application.streamingAssetsPath, "Assemblies");
-            Directory.CreateDirectory(assemblies);
-            Directory.CreateDirectory(Path.Combine(Application.streamingAssetsPath, "Standalone"));
-            File.WriteAllText(Path.Combine(assemblies, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = cdnUrl + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = 1, MonoDownloadUrl = cdnUrl + "/Dlls" }));
-            File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Standalone", "DllBaseConfig.txt"), "Client.dll|00000000000000000000000000000000\n");
+            var cdn = NewCdn(out var url);
+            using var server = GameCdn.CdnServer.Start(cdn, new Uri(url).Port);
+            ServeDll(cdn, url, "patched", 2, resVersion: 2);
+            Directory.CreateDirectory(Path.Combine(cdn, "Res", "Standalone"));
+            File.WriteAllText(Path.Combine(cdn, "Res", "Standalone", "ui.bundle"), "res 2");
+            File.WriteAllText(Path.Combine(cdn, "Res", "Standalone", "ResHotFixConfig.json"), ResList(Md5("res 2")));
+            ShipBase(url, ResList("00000000000000000000000000000000"));
 
             var app = BuildScene();
-            EngineLoop.Run(30);
+            EngineLoop.Run(60);
             var local = Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "Client.dll");
             Assert.Equal("patched", File.ReadAllText(local));
+            Assert.Equal("res 2", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Res", "Standalone", "ui.bundle")));
+            Assert.Equal("1.2.2", RecordedVersion());
+            Assert.Equal($"{GameLauncherTip.content19}1 {GameLauncherTip.content20}1", LoadingView().info_txt.text);
+            Assert.Equal(1f, LoadingView().load_slider.value);
             Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
             var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
             Assert.True(machine.GetCurStateId() >= (int)GameState.HotfixState);
 
-            File.WriteAllText(local, "patched");
             var written = File.GetLastWriteTimeUtc(local);
             EngineLoop.Reset();
             RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
             BuildScene();
             EngineLoop.Run(30);
             Assert.Equal(written, File.GetLastWriteTimeUtc(local));
+            Assert.Equal(GameLauncherTip.content11, LoadingView().info_txt.text);
+            Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+
+            ServeDll(cdn, url, "patched again", 3, resVersion: 2);
+            EngineLoop.Reset();
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            BuildScene();
+            EngineLoop.Run(60);
+            Assert.Equal("patched again", File.ReadAllText(local));
+            Assert.Equal("1.3.2", RecordedVersion());
+            Assert.Equal($"{GameLauncherTip.content19}1 {GameLauncherTip.content20}0", LoadingView().info_txt.text);
             Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
             RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
             Directory.Delete(cdn, true);
         }
+
+        /// <summary>
+        /// The DLL list is missing at first: the alert's retry, once the CDN serves it, downloads
+        /// the patch and records the remote version.
+        /// </summary>
+        [Fact]
+        public void LauncherRetriesAFailedDllListAndRecordsTheNewVersion()
+        {
+            var cdn = NewCdn(out var url);
+            using var server = GameCdn.CdnServer.Start(cdn, new Uri(url).Port);
+            ServeDll(cdn, url, "patched", 2, resVersion: 1);
+            var list = Path.Combine(cdn, "Dlls", "Standalone", "DllBaseConfig.txt");
+            var listText = File.ReadAllText(list);
+            File.Delete(list);
+            ShipBase(url, null);
+
+            BuildScene();
+            EngineLoop.Run(30);
+            var alert = UnityEngine.Object.FindObjectOfType<GameLauncherUIAlertView>(true);
+            Assert.True(alert.gameObject.activeSelf);
+            Assert.Equal(0, RENRELOR.Common.EditorApplication.isHotfixEnd);
+
+            File.WriteAllText(list, listText);
+            alert.confirmBtn.Press();
+            EngineLoop.Run(30);
+            Assert.Equal("patched", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "Client.dll")));
+            Assert.Equal("1.2.1", RecordedVersion());
+            Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            Directory.Delete(cdn, true);
+        }
+
+        private static string Md5(string text) => Convert.ToHexString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(text))).ToLowerInvariant();
+
+        private static string ResList(string md5) => $"{{\"Assets\":[{{\"file\":\"ui.bundle\",\"md5\":\"{md5}\",\"BundleName\":\"ui\",\"ProvideToMethodClassName\":\"HotFixRes\"}}]}}";
+
+        /// <summary>
+        /// An empty CDN folder and a free port on this machine for it; a first start (no
+        /// persistent launcher data).
+        /// </summary>
+        private static string NewCdn(out string url)
+        {
+            var cdn = Path.Combine(Path.GetTempPath(), "h3cdn_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(cdn, "Dlls", "Standalone"));
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            url = $"http://127.0.0.1:{((System.Net.IPEndPoint)probe.LocalEndpoint).Port}";
+            probe.Stop();
+            EngineLoop.Reset();
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            foreach (var dir in new[] { "HotFix", "Dlls", "Res" })
+                if (Directory.Exists(Path.Combine(Application.persistentDataPath, dir))) Directory.Delete(Path.Combine(Application.persistentDataPath, dir), true);
+            return cdn;
+        }
+
+        /// <summary>
+        /// The CDN serves Client.dll with the given text, its list line and a version naming it.
+        /// </summary>
+        private static void ServeDll(string cdn, string url, string dll, int monoVersion, int resVersion)
+        {
+            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "Client.dll"), dll);
+            File.WriteAllText(Path.Combine(cdn, "Dlls", "Standalone", "DllBaseConfig.txt"), $"Client.dll|{Md5(dll)}\n");
+            File.WriteAllText(Path.Combine(cdn, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = url + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = monoVersion, ResVersion = resVersion, MonoDownloadUrl = url + "/Dlls", ResDownloadUrl = resVersion > 1 ? url : null }));
+        }
+
+        /// <summary>
+        /// What the app ships: version 1.1.1, a DLL list and, when given, a resource list.
+        /// </summary>
+        private static void ShipBase(string url, string resList)
+        {
+            var assemblies = Path.Combine(Application.streamingAssetsPath, "Assemblies");
+            Directory.CreateDirectory(assemblies);
+            Directory.CreateDirectory(Path.Combine(Application.streamingAssetsPath, "Standalone"));
+            File.WriteAllText(Path.Combine(assemblies, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = url + "/GameVersion.bytes", MajorVersion = 1, MonoVersion = 1, ResVersion = 1, MonoDownloadUrl = url + "/Dlls" }));
+            File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "Standalone", "DllBaseConfig.txt"), "Client.dll|00000000000000000000000000000000\n");
+            var res = Path.Combine(assemblies, "LocalResHotFixConfig.bin");
+            if (resList != null) File.WriteAllText(res, resList); else File.Delete(res);
+        }
+
+        private static string RecordedVersion() => new GameVersion().LoadJson(File.ReadAllText(Path.Combine(Application.persistentDataPath, "HotFix", "GameVersion.bytes"))).remoteVersion;
+
+        private static GameLauncherUILoadingView LoadingView() => UnityEngine.Object.FindObjectOfType<GameLauncherUILoadingView>(true);
 
         [Fact]
         public void LauncherShowsTheRetryAlertWhenTheCdnIsDown()
@@ -163,13 +250,6 @@ namespace Game.Tests
             File.WriteAllText(Path.Combine(assemblies, "GameVersion.bytes"), JsonUtility.ToJson(new GameVersion { VersionUrl = "file:///nonexistent_h3cdn/GameVersion.bytes", MajorVersion = 1, MonoVersion = 1 }));
             BuildScene();
             var alert = UnityEngine.Object.FindObjectOfType<GameLauncherUIAlertView>(true);
-            alert.content_txt = new GameObject("content").AddComponent<Text>();
-            alert.title_txt = new GameObject("title").AddComponent<Text>();
-            alert.confirmBtn = new GameObject("ok").AddComponent<Button>();
-            alert.cancelBtn = new GameObject("cancel").AddComponent<Button>();
-            alert.singleConfirm_btn = new GameObject("single").AddComponent<Button>();
-            alert.confirmCancel_tran = new GameObject("cc").AddComponent<RectTransform>();
-            alert.confirm_tran = new GameObject("c").AddComponent<RectTransform>();
             EngineLoop.Run(20);
             Assert.True(alert.gameObject.activeSelf);
             Assert.Contains("网络错误", alert.content_txt.text);
@@ -193,6 +273,13 @@ namespace Game.Tests
             view.version_txt = new GameObject("version").AddComponent<Text>();
             viewObject.SetActive(true);
             var alert = new GameObject("alertView").AddComponent<GameLauncherUIAlertView>();
+            alert.content_txt = new GameObject("content").AddComponent<Text>();
+            alert.title_txt = new GameObject("title").AddComponent<Text>();
+            alert.confirmBtn = new GameObject("ok").AddComponent<Button>();
+            alert.cancelBtn = new GameObject("cancel").AddComponent<Button>();
+            alert.singleConfirm_btn = new GameObject("single").AddComponent<Button>();
+            alert.confirmCancel_tran = new GameObject("cc").AddComponent<RectTransform>();
+            alert.confirm_tran = new GameObject("c").AddComponent<RectTransform>();
             var launcherObject = new GameObject("launcher");
             launcherObject.SetActive(false);
             var launcher = launcherObject.AddComponent<GameLauncherManagerForUpdate>();

@@ -12,8 +12,8 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 {
     /// <summary>
     /// The launcher's driver: UpdateState steps the check once a frame (local and base versions →
-    /// remote version → remote DLL list → integrity check → downloads), HotFixEnd hands the result
-    /// to the game.
+    /// remote version → remote DLL list → integrity check → downloads, then the same for the
+    /// resource list), HotFixEnd hands the result to the game.
     /// </summary>
     public partial class GameLauncherManagerForUpdate
     {
@@ -23,11 +23,15 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
         private bool silentlyDownload = true;
         private bool _hotFixEnded = false;
         private int _downloadedCount = 0;
+        private int _monoCount = 0;
 
         private string LocalVersionPath => $"{FileUtility.DataPath}HotFix/GameVersion.bytes";
         private string BaseVersionPath => $"{QualityConfig.StreamingAssetsPath}/Assemblies/GameVersion.bytes";
         private string BaseDllConfigPath => $"{Application.streamingAssetsPath}/{FileConstants.PlatName}/{FileConstants.DllBaseConfigName}";
         private string LocalDllConfigPath => FileConstants.PersistentDataPath + FileConstants.DllHotFixDirName + '/' + FileConstants.PlatName + '/' + FileConstants.DllBaseConfigName;
+        private string LocalResConfigPath => FileConstants.PersistentDataPath + FileConstants.ResHotFixDirName + '/' + FileConstants.PlatName + '/' + FileConstants.ResHostConfigName;
+        // 资源补丁的下载地址，本地对应 持久化目录/Res/平台
+        private string ResPlatformUrl => $"{_resDownLoadUrl}/{QualityConfig.AssetBundlePath}/{FileConstants.PlatName}";
 
         void IHotFix.UpdateState()
         {
@@ -62,6 +66,17 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                     Debug.Log(GameLauncherTip.content19 + (updateDll?.Count ?? 0));
                     StartDownload(_dllDownLoadUrl, updateDll);
                     break;
+                case UpdateStatus.CheckRes:
+                    // The resource list request (and its retry) ends here.
+                    if (!string.IsNullOrEmpty(_remoteResHotFixConfig))
+                        _currentUpdateStatus = UpdateStatus.CheckResNeedLoad;
+                    break;
+                case UpdateStatus.CheckResNeedLoad:
+                    _currentUpdateStatus = UpdateStatus.CheckResLoading;
+                    var updateRes = CheckUpdateRes(_localResHotFixConfig, _remoteResHotFixConfig);
+                    Debug.Log(GameLauncherTip.content20 + (updateRes?.Count ?? 0));
+                    StartDownload(ResPlatformUrl, updateRes);
+                    break;
             }
         }
 
@@ -81,6 +96,9 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
             _baseDllHotFixConfig = FileUtility.LoadFile(BaseDllConfigPath) ?? string.Empty;
             if (!File.Exists(LocalDllConfigPath))
                 DllHotFix.UpdateDataFile(LocalDllConfigPath, _baseDllHotFixConfig);
+            _baseResHotFixConfig = FileUtility.LoadFile(HotFixPath._defaultLocalResHotFixConfigPath);
+            if (!File.Exists(LocalResConfigPath) && !string.IsNullOrEmpty(_baseResHotFixConfig))
+                DllHotFix.UpdateDataFile(LocalResConfigPath, _baseResHotFixConfig);
             _localDllHotFixConfig = System.Threading.Tasks.Task.Run(GetLocalDllHotFixConfig).Result;
             _localResHotFixConfig = System.Threading.Tasks.Task.Run(GetLocalResHotFixConfig).Result;
 
@@ -136,11 +154,11 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
         {
             if (needDownload == null || needDownload.Count == 0)
             {
-                SaveLocalDllHotFixConfig();
+                SaveLocalHotFixConfig();
                 HotFixEnd();
                 return;
             }
-            StartCoroutine(DownloadFiles(_dllDownLoadUrl, needDownload));
+            StartCoroutine(DownloadFiles(_currentUpdateStatus < UpdateStatus.CheckRes ? _dllDownLoadUrl : ResPlatformUrl, needDownload));
         }
 
         public IEnumerator DownloadFiles(string downLoadUrl, List<PatchInfo> updateRes)
@@ -180,12 +198,23 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
             // The lists carry no sizes: the total is what arrived.
             _totalSize = Math.Max(_totalSize, _downloadSize);
-            SaveLocalDllHotFixConfig();
+            if (_currentUpdateStatus < UpdateStatus.CheckRes) _monoCount = _downloadedCount; else _resCount = _downloadedCount;
+            SaveLocalHotFixConfig();
             HotFixEnd();
         }
 
-        private void SaveLocalDllHotFixConfig()
+        /// <summary>
+        /// The remote list of the half that ran (DLLs or resources) becomes the local one.
+        /// </summary>
+        private void SaveLocalHotFixConfig()
         {
+            if (_currentUpdateStatus >= UpdateStatus.CheckRes)
+            {
+                if (string.IsNullOrEmpty(_remoteResHotFixConfig)) return;
+                DllHotFix.UpdateDataFile(LocalResConfigPath, _remoteResHotFixConfig);
+                _localResHotFixConfig = _remoteResHotFixConfig;
+                return;
+            }
             if (string.IsNullOrEmpty(_remoteDllHotFixConfig)) return;
             DllHotFix.UpdateDataFile(LocalDllConfigPath, _remoteDllHotFixConfig);
             _localDllHotFixConfig = _remoteDllHotFixConfig;
@@ -193,11 +222,18 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
         /// <summary>
         /// Ends the check once: the reached version becomes the local one, the progress bar goes,
-        /// and the game gets the version data; the state's own finish callback runs last.
+        /// and the game gets the version data; the state's own finish callback runs last. The end
+        /// of the DLL downloads goes on to the resource list when the version names a resource address.
         /// </summary>
         private void HotFixEnd()
         {
             if (_hotFixEnded) return;
+            if (_currentUpdateStatus == UpdateStatus.CheckMonoLoading && !string.IsNullOrEmpty(_resDownLoadUrl))
+            {
+                _currentUpdateStatus = UpdateStatus.CheckRes;
+                StartCoroutine(StartCheckMono());
+                return;
+            }
             _hotFixEnded = true;
             _currentUpdateStatus = UpdateStatus.CheckResEnd;
 
@@ -207,7 +243,9 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                 DllHotFix.UpdateDataFile(LocalVersionPath, JsonUtility.ToJson(_localGameVersion));
             }
             Debug.Log($"#### HotFixEnd version {_localGameVersion.remoteVersion}");
-            UpdateProgress(GameLauncherTip.content11, 1f);
+            UpdateProgress(_monoCount + _resCount == 0 ? GameLauncherTip.content11
+                : $"{GameLauncherTip.content19}{_monoCount} {GameLauncherTip.content20}{_resCount}", 1f);
+            GameLauncherUILoadingView.view.SetSliderValue(1f);
             StartGame();
 
             var finish = _hotFixFinishCallback ?? (() => { });

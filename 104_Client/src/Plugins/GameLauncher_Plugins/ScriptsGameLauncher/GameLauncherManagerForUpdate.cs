@@ -674,7 +674,7 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
         {
             var platfomeName = FileUtility.GetPlatformName();
 
-            var downLoadUrl = ApplicationProxy.GetInstance().DownloadPath;
+            var downLoadUrl = _resDownLoadUrl;
             downLoadUrl += $"/{QualityConfig.AssetBundlePath}/{platfomeName}";
             yield return LoadAsyncRemoteResHotFixConfig(downLoadUrl + $"/{FileConstants.ResHostConfigName}", true);
         }
@@ -714,13 +714,13 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
         void LoadRemoteDllHotFixConfigFailed(UnityWebRequest.Result result, string downLoadUrl)
         {
-            _remoteGameVersion.UseDefault();
             Debug.LogWarning($"<color=red>#### 请求DLL版本信息失败{result}</color>");
             ShowTip(result.ToString(), () =>
             {
                 StartCoroutine(LoadAsyncRemoteDllHotFixConfig(downLoadUrl, true));
             }, () =>
             {
+                _remoteGameVersion.UseDefault();
                 HotFixEnd();
             });
         }
@@ -772,13 +772,13 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
         void LoadRemoteResHotFixConfigFailed(UnityWebRequest.Result result, string downLoadUrl)
         {
-            _remoteGameVersion.UseDefault();
             Debug.LogWarning($"#### 请求RES映射信息失败{_roughRemoteGameVersion}");
             ShowTip(result.ToString(), () =>
             {
                 StartCoroutine(LoadAsyncRemoteResHotFixConfig(downLoadUrl, true));
             }, () =>
             {
+                _remoteGameVersion.UseDefault();
                 HotFixEnd();
 
             });
@@ -1044,10 +1044,14 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                             //对应Dll文件名需要相等
                             if (baseDllPar.First() != matchedPatchPar.First()) continue;
 
+                            // 已热更过的Dll以远端校验内容为准
+                            var remoteDllPar = remoteHotConfig.Split(lineSeparator).Select(x => x.Split(parseSeparator))
+                                .FirstOrDefault(x => x.Length == 2 && x.First() == matchedPatchPar.First()) ?? matchedPatchPar;
+
                             // 新增文件
                             var dllPatchInfo = new PatchInfo
                             {
-                                md5 = matchedPatchPar.Last(),
+                                md5 = remoteDllPar.Last(),
                                 fileName = matchedPatchPar.First(),
                                 Resolve = true,
                                 AssetOperationClassName = "HotFixDlls",

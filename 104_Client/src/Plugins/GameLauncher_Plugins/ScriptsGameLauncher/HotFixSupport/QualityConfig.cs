@@ -26,7 +26,7 @@ namespace HotFix
         /// Key of bundles stored encrypted; the launcher only passes it on.
         /// </summary>
         public static string AesKeyString = string.Empty;
-        public static string AssetBundlePath = "Bundles";
+        public static string AssetBundlePath = "Res";
 
         // 编辑器开发模式：从本地StreamingAssets读取热更配置
         public static bool EDITOR_DEV_REMOTE = false;
