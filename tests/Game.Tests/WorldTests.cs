@@ -84,6 +84,110 @@ namespace Game.Tests
             Assert.Equal(9, loader.Loaded.Count);
             Assert.Contains(new Vector2Int(11, -1), loader.Loaded);
             Assert.DoesNotContain(new Vector2Int(1, 0), loader.Loaded);
+
+            // An event bound to the cell of a player at negative coordinates fires when it loads.
+            Vector2Int grid = root.GetBoxCollisionGrid(new Vector3(-95f, 0f, -5f));
+            Assert.Equal(new Vector2Int(-10, -1), grid);
+            Vector2Int fired = default;
+            root.BindBoxCollisionLoadEvent(grid, (x, y) => fired = new Vector2Int(x, y));
+            camera.transform.position = new Vector3(-95f, 0f, -5f);
+            EngineLoop.Run(1);
+            Assert.Equal(grid, fired);
+        }
+
+        private static void Write(string bundle, string json) => File.WriteAllText(Path.Combine(Application.streamingAssetsPath, bundle), json);
+
+        private static string Info(long key, string path) => "{\"key\":" + key + ",\"path\":\"" + path + "\",\"bundle\":\"world\"}";
+
+        private static Transform Child(Transform parent, string name)
+        {
+            foreach (Transform t in parent)
+                if (t.name.StartsWith(name))
+                    return t;
+            return null;
+        }
+
+        [Fact]
+        public void StreamedLayersPlaceTheirPrefabsCollidersAndListObjects()
+        {
+            AssetBundle.ResetLoaded();
+            int cell00 = new AssetResourceLoader<GameObject>().GetPathResID(0, 0, 0);
+            Write("StreamingAssetsManifest", "{\"dependencies\":{\"startup_root\":[],\"world\":[]}}");
+            Write("startup_root", "{\"assets\":[" +
+                "{\"name\":\"Assets/Scenes/startup_root.prefab\",\"type\":\"GameObject\",\"components\":[{\"type\":\"Game.Tests.StartUpProbe\",\"fields\":{\"resIndex\":\"@Assets/Config/ResIndex.asset\"}}]}," +
+                "{\"name\":\"Assets/Config/ResIndex.asset\",\"type\":\"ScriptsRefactory.BaseService.ResSystem.ResIndex\",\"fields\":{\"resInfoList\":[" +
+                Info(ScriptsRefactory.BaseService.ResSystem.ResIndex.ResInfo.GetStringHashCode("town_hlod"), "Assets/World/town_hlod.prefab") + "," +
+                Info(ScriptsRefactory.BaseService.ResSystem.ResIndex.ResInfo.GetStringHashCode("town_terrain"), "Assets/World/town_terrain.prefab") + "," +
+                Info(ScriptsRefactory.BaseService.ResSystem.ResIndex.ResInfo.GetStringHashCode("town_list"), "Assets/World/town_list.asset") + "," +
+                Info(ScriptsRefactory.ResSystem.ResManager._GetResKey(3, 200, cell00), "Assets/World/house_0_0.prefab") + "," +
+                Info(ScriptsRefactory.ResSystem.ResManager._GetResKey(3, 300, cell00), "Assets/World/lamp_0_0.prefab") + "]}}]}");
+            Write("world", "{\"assets\":[" +
+                "{\"name\":\"Assets/World/town_hlod.prefab\",\"type\":\"GameObject\",\"components\":[\"SceneLoader.HlodRoot\"],\"children\":[{\"name\":\"hlod_0_0\"},{\"name\":\"hlod_1_0\"}]}," +
+                "{\"name\":\"Assets/World/town_terrain.prefab\",\"type\":\"GameObject\",\"children\":[{\"name\":\"tile_0_0\"},{\"name\":\"tile_1_0\"}]}," +
+                "{\"name\":\"Assets/World/town_list.asset\",\"type\":\"SceneListLoaderData\",\"fields\":{\"Items\":[{\"m_X\":0,\"m_Y\":0}]}}," +
+                "{\"name\":\"Assets/World/house_0_0.prefab\",\"type\":\"GameObject\"}," +
+                "{\"name\":\"Assets/World/lamp_0_0.prefab\",\"type\":\"GameObject\"}]}");
+            try
+            {
+                ScriptsRefactory.ResSystem.ResManager.Init(null, go =>
+                {
+                    var s = go.GetComponent<StartUpProbe>();
+                    return (s.resIndex, s.resPriority, s.resSpecificInfo, s.loadResCountLimit, 0, 0, 0);
+                });
+                // Registration the engine runs on load ([RuntimeInitializeOnLoadMethod]).
+                typeof(Client.BaseService.ResSystem.SceneResLoader).GetMethod("Register", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                typeof(SceneResourceLoaderUtil).GetMethod("RegisterLoader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                QualitySettings.SetQualityLevel(3);
+
+                // One cell's collider data: a box 3 units ahead of the cell's centre.
+                var box = new Il2Cpp.InstBoxColData { position = new Vector3(5f, 0f, 8f), rotation = Quaternion.identity, scale = Vector3.one, size = new Vector3(4f, 4f, 1f), matIndex = -1 };
+                var grid = new Il2Cpp.GridBoxColData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.GridBoxColData>.NativeClassPtr));
+                grid.gridColliders = new[] { box };
+                var colliders = new Il2Cpp.SceneColliderLoaderData { Items = new[] { new Vector2Int(0, 0) }, allGrids = new[] { grid } };
+                var list = ScriptsRefactory.ResSystem.ResManager.LoadAssetSync<SceneListLoaderData>("town_list");
+                var hlodData = ScriptableObject.CreateInstance<TerrainLaunchData>();
+                hlodData.name = "town_hlod";
+                var terrainData = ScriptableObject.CreateInstance<TerrainLaunchData>();
+                terrainData.name = "town_terrain";
+
+                var camera = new GameObject("camera").AddComponent<Camera>();
+                camera.transform.position = new Vector3(5f, 0f, 5f);
+                SceneLoaderRoot.MainCamera = camera;
+                var root = new GameObject("world").AddComponent<SceneLoaderRoot>();
+                SceneLoaderRoot.SceneLoaderConfig Layer(LoaderType type, int subType, UnityEngine.Object data) => new SceneLoaderRoot.SceneLoaderConfig
+                {
+                    parent = root.transform, type = type, data = data, cellSize = 10f, resourceType = Client.BaseService.ResSystem.ResourceType.Scene,
+                    resourceSubType = (Client.BaseService.ResSystem.SpecifiedResSubType)subType, hlodDistances = new[] { 0f }, hlodScales = new[] { 1 },
+                };
+                root.configs = new[]
+                {
+                    Layer(LoaderType.QualityHighColliderLoader, 506, colliders), Layer(LoaderType.ListLoader, 200, list),
+                    Layer(LoaderType.QualityHighLoader, 300, list), Layer(LoaderType.LoaderType_HLOD, 0, hlodData), Layer(LoaderType.LoaderType_Terrain, 0, terrainData),
+                };
+
+                EngineLoop.Run(4);
+                Assert.True(PhysicsManager.Raycast(new Vector3(5f, 0f, 0f), Vector3.forward, out XDRaycastHit hit, 20f));
+                Assert.Equal(7.5f, hit.distance, 3);
+                Transform house = Child(root.transform, "house_0_0");
+                Assert.NotNull(house);
+                Assert.NotNull(Child(root.transform, "lamp_0_0"));
+                Assert.True(Child(root.transform, "hlod_0_0").gameObject.activeSelf);
+                Assert.True(Child(root.transform, "tile_0_0").gameObject.activeSelf);
+
+                camera.transform.position = new Vector3(15f, 0f, 5f);
+                EngineLoop.Run(4);
+                Assert.False(PhysicsManager.Raycast(new Vector3(5f, 0f, 0f), Vector3.forward, 20f));
+                Assert.True(house == null);
+                Assert.False(Child(root.transform, "hlod_0_0").gameObject.activeSelf);
+                Assert.True(Child(root.transform, "hlod_1_0").gameObject.activeSelf);
+                Assert.True(Child(root.transform, "tile_1_0").gameObject.activeSelf);
+            }
+            finally
+            {
+                QualitySettings.SetQualityLevel(0);
+                ScriptsRefactory.ResSystem.ResManager.UnInit();
+                AssetBundle.ResetLoaded();
+            }
         }
 
         [Fact]

@@ -24,6 +24,8 @@ public class SceneColliderLoader : LayerLoaderBase
 	{
 		_subType = subType;
 		data = o as SceneColliderLoaderData;
+		// The cells' colliders live under a root of their own; the pool grows as cells need.
+		SetRoot(new GameObject("[SceneColliders]").transform, 0);
 	}
 
 	public virtual void SetRoot(Transform root, int size, bool initPool = true)
@@ -37,24 +39,29 @@ public class SceneColliderLoader : LayerLoaderBase
 
 	public override void Close()
 	{
+		_colliderPool?.DestroyColliders(int.MaxValue);
 		_colliderPool = null;
+		if (_root != null)
+			Object.Destroy(_root.gameObject);
 		_root = null;
 	}
 
 	/// <summary>
-	/// Answers with the cell's collider data (null for a cell the data does not list).
+	/// Places the cell's colliders from the pool and answers with them (null for a cell the data
+	/// does not list, or with no pool).
 	/// </summary>
 	public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
 	{
-		object grid = null;
-		if (data != null && data.Items != null && data.allGrids != null)
+		GridBoxColData grid = null;
+		if (_colliderPool != null && data != null && data.Items != null && data.allGrids != null)
 		{
 			Vector2Int cell = new Vector2Int(x, y);
 			for (int i = 0; i < data.Items.Length && i < data.allGrids.Length; i++)
 			{
 				if (data.Items[i] == cell)
 				{
-					grid = data.allGrids[i];
+					grid = new GridBoxColData { gridColliders = data.allGrids[i].gridColliders?.ToArray() };
+					_colliderPool.PropagateColliders(grid);
 					break;
 				}
 			}
@@ -64,5 +71,7 @@ public class SceneColliderLoader : LayerLoaderBase
 
 	public override void Unload(object o)
 	{
+		if (o is GridBoxColData grid)
+			_colliderPool?.RecycleColliders(grid);
 	}
 }

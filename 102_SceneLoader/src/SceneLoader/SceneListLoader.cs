@@ -17,18 +17,33 @@ namespace SceneLoader
 
 		public override void Init(int resType, int subType, object data)
 		{
+			this.data = data as SceneListLoaderData;
+			loader0 = new PrefabResourceLoader();
+			loader0.Init(resType, subType, null);
 		}
 
 		public override void Close()
 		{
+			loader0?.Close();
+			loader0 = null;
 		}
 
+		/// <summary>
+		/// A cell the data lists gets its prefab instantiated; any other cell answers null.
+		/// </summary>
 		public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
 		{
+			if (data == null || data.Items == null || System.Array.IndexOf(data.Items, new Vector2Int(x, y)) < 0)
+			{
+				cb?.Invoke(null);
+				return;
+			}
+			loader0.LoadAsync(x, y, level, cb);
 		}
 
 		public override void Unload(object o)
 		{
+			loader0?.Unload(o);
 		}
 	}
 }

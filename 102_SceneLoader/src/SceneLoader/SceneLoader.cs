@@ -4,6 +4,7 @@ using System.Collections.Concurrent;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using UnityEngine.Rendering;
+using Client.BaseService.ResSystem;
 // InstBoxColData stands in SceneColliderData.cs, which stays out of the build; the native data class is used.
 using InstBoxColData = Il2Cpp.InstBoxColData;
 
@@ -33,7 +34,12 @@ namespace SceneLoader
         /// This value sits apart from the numbered loader kinds 1 to 5, so code that walks the
         /// loader range by number will not reach it.
         /// </summary>
-        NotifyFakeLoader = 100
+        NotifyFakeLoader = 100,
+        /// <summary>
+        /// Layers SceneLoaderRoot builds itself from a prefab (no factory).
+        /// </summary>
+        LoaderType_HLOD = 101,
+        LoaderType_Terrain = 102
     }
 
     /// <summary>
@@ -60,26 +66,6 @@ namespace SceneLoader
         void Unload(object o);
 
         bool IsCallback();
-
-        /// <summary>
-        /// The grid-streaming form SceneLoaderRoot calls: runs LoadAsync and returns what its
-        /// callback handed back before LoadAsync returned. An answer that comes later has no
-        /// request left to take it, so it is unloaded at once.
-        /// </summary>
-        object LoadGrid(int x, int y, int level)
-        {
-            object result = null;
-            bool returned = false;
-            LoadAsync(x, y, level, o =>
-            {
-                if (returned)
-                    Unload(o);
-                else
-                    result = o;
-            });
-            returned = true;
-            return result;
-        }
 
         void UnloadGrid(object o)
         {
@@ -132,17 +118,32 @@ namespace SceneLoader
 
         private bool current;
 
+        /// <summary>
+        /// On when qualityEnable has the current quality level on.
+        /// </summary>
         internal bool IsEnabled()
         {
-            return false;
+            int q = QualitySettings.GetQualityLevel();
+            current = qualityEnable != null && q >= 0 && q < qualityEnable.Length && qualityEnable[q];
+            return current;
         }
 
         public override void Init(int resType, int subType, object o)
         {
+            base.Init(resType, subType, o);
         }
 
+        /// <summary>
+        /// A cell loads its list only at an enabled quality level; otherwise it answers null.
+        /// </summary>
         public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
         {
+            if (!IsEnabled())
+            {
+                cb?.Invoke(null);
+                return;
+            }
+            base.LoadAsync(x, y, level, cb);
         }
     }
 
@@ -153,8 +154,15 @@ namespace SceneLoader
         /// </summary>
         private static bool[] enabled;
 
+        /// <summary>
+        /// The high tier: the engine's quality levels High (3) and up.
+        /// </summary>
         public override void Init(int resType, int subType, object o)
         {
+            if (enabled == null)
+                enabled = new[] { false, false, false, true, true, true };
+            qualityEnable = enabled;
+            base.Init(resType, subType, o);
         }
     }
 
@@ -166,19 +174,32 @@ namespace SceneLoader
 
         internal bool IsEnabled()
         {
-            return false;
+            int q = QualitySettings.GetQualityLevel();
+            current = qualityEnable != null && q >= 0 && q < qualityEnable.Length && qualityEnable[q];
+            return current;
         }
 
         public override void Init(int resType, int subType, object o)
         {
+            base.Init(resType, subType, o);
         }
 
+        /// <summary>
+        /// The collider pool is made only at an enabled quality level.
+        /// </summary>
         public override void SetRoot(Transform root, int size, bool initPool = true)
         {
+            base.SetRoot(root, size, initPool && IsEnabled());
         }
 
         public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
         {
+            if (!IsEnabled())
+            {
+                cb?.Invoke(null);
+                return;
+            }
+            base.LoadAsync(x, y, level, cb);
         }
     }
 
@@ -192,6 +213,10 @@ namespace SceneLoader
 
         public override void Init(int resType, int subType, object o)
         {
+            if (enabled == null)
+                enabled = new[] { false, false, false, true, true, true };
+            qualityEnable = enabled;
+            base.Init(resType, subType, o);
         }
     }
 
@@ -223,23 +248,32 @@ namespace SceneLoader
 
         public override void Init(int resType, int subType, object a)
         {
+            this.resType = resType;
+            this.subType = subType;
         }
 
         public override void Close()
         {
         }
 
+        /// <summary>
+        /// The resource id of a cell's asset: level in the top 8 bits, then x and y in 12 bits
+        /// each (two's complement, so cells -2048..2047).
+        /// </summary>
         public int GetPathResID(int x, int y, int level)
         {
-            return default(int);
+            return SceneResourceLoaderBase.GetPathResID(x, y, level);
         }
 
         public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
         {
+            SceneResLoader.Loader.LoadAsync<T>(resType, subType, GetPathResID(x, y, level), asset => cb?.Invoke(asset));
         }
 
         public override void Unload(object o)
         {
+            if (o is T asset)
+                SceneResLoader.Loader.UnloadAsync(asset);
         }
     }
 
@@ -251,6 +285,8 @@ namespace SceneLoader
 
         public override void Init(int resType, int subType, object a)
         {
+            this.resType = resType;
+            this.subType = subType;
         }
 
         public override void Close()
@@ -259,10 +295,21 @@ namespace SceneLoader
 
         public override void Unload(object o)
         {
+            if (o is UnityEngine.Object instance)
+                SceneResLoader.Loader.ReleaseInstance(instance);
         }
 
+        /// <summary>
+        /// Instantiates the cell's prefab, found by resource type, sub type and the cell's id.
+        /// </summary>
         public override void LoadAsync(int x, int y, int level, SceneLoaderCallback cb)
         {
+            SceneResLoader.Loader.InstantiateAsync(resType, subType, GetPathResID(x, y, level), go => cb?.Invoke(go));
+        }
+
+        internal static int GetPathResID(int x, int y, int level)
+        {
+            return (level & 0xFF) << 24 | (x & 0xFFF) << 12 | (y & 0xFFF);
         }
 
         protected SceneResourceLoaderBase()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace SceneLoader
 {
@@ -43,6 +44,17 @@ namespace SceneLoader
 				dict[key] = value;
 			}
 			return value;
+		}
+	}
+
+	internal static class GameObjectExtensions
+	{
+		/// <summary>
+		/// The object's component of type T, or null (also for a missing object).
+		/// </summary>
+		public static T GetComponentSafe<T>(this GameObject go) where T : Component
+		{
+			return go == null ? null : go.GetComponent<T>();
 		}
 	}
 }

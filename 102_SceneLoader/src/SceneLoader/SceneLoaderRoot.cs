@@ -60,7 +60,8 @@ namespace SceneLoader
                 loaded = new Dictionary<Vector2Int, LoadRecord>();
                 requests = new List<LoadRequest>();
                 hlod = new HlodInfo(config.hlodDistances, config.hlodScales);
-                // Until a loader is assigned, DoUpdate returns false and no cells are loaded.
+                // The loader is created asynchronously, so until the asset callback assigns it,
+                // DoUpdate returns false and no cells are loaded.
                 CreateLoader();
             }
 
@@ -68,6 +69,73 @@ namespace SceneLoader
             {
                 switch (config.type)
                 {
+                    case LoaderType.LoaderType_HLOD:
+                    {
+                        ResourceManager.LoadAssetAsync(config.resourceType, config.data.name, LoadType.LoadFromCache, SubType, assetObj =>
+                        {
+                            var prefab = assetObj.MainAsset as GameObject;
+                            if (prefab == null)
+                                return;
+                        
+                            var node = Instantiate(prefab);
+                            if (!node)
+                            {
+                                Debug.LogError($"Instantiate prefab({config.data.name}) failed");
+                                return;
+                            }
+                        
+                            node.transform.parent = config.parent;
+                            node.transform.position = config.offset;
+                            var go = node.gameObject;
+
+                            var hlod = go.GetComponentSafe<HlodRoot>();
+                            if (hlod)
+                            {
+                                hlod.Init();
+
+                                // When pcLoadMag is non-zero the terrain is lowered by 6 units;
+                                // this assumes the prefab also carries a Terrain component.
+                                if (config.pcLoadMag != 0)
+                                {
+                                    var terrain = go.GetComponentSafe<Terrain>();
+                                    Transform tt = terrain.transform;
+                                    Vector3 pos = tt.position;
+                                    pos.y -= 6;
+                                    tt.position = pos;
+                                }
+                                // An HlodRoot in the prefab becomes the loader itself; only
+                                // prefabs without one fall back to LayerLoaderTerrain.
+                                loader = hlod;
+                                return;
+                            }
+
+                            loader = new LayerLoaderTerrain(go, config.hlodDistances);
+                        
+                        });
+                    }break;
+                    case LoaderType.LoaderType_Terrain:
+                    {
+                        ResourceManager.LoadAssetAsync(config.resourceType, config.data.name, LoadType.LoadFromCache, SubType, assetObj =>
+                        {
+                            var prefab = assetObj.MainAsset as GameObject;
+                            if (prefab == null)
+                                return;
+                        
+                            var node = Instantiate(prefab);
+                            if (!node)
+                            {
+                                Debug.LogError($"Instantiate prefab({config.data.name}) failed");
+                                return;
+                            }
+                        
+                            node.transform.parent = config.parent;
+                            node.transform.position = config.offset;
+                            var go = node.gameObject;
+                            loader = new LayerLoaderTerrain(go, config.hlodDistances);
+                        
+                        });
+
+                    }break;
                     default:
                     {
                         // Loaders come from the factories registered by type (Register), and are
@@ -232,12 +300,12 @@ namespace SceneLoader
                 for (int i = requests.Count - 1; i >= 0; --i)
                 {
                     var lr = requests[i];
-                    // Start runs the load synchronously, so a pending request normally reaches
-                    // Done, Error or Canceled within this same call.
+                    // A loader that answers at once takes the request to Done, Error or Canceled
+                    // within this call; one that answers later leaves it Loading (or Cancelling)
+                    // until its callback, and it stays listed, out of the pool, till then.
                     lr.Start();
                     switch (lr.status)
                     {
-                        case LoadRequest.Status.Cancelling:
                         case LoadRequest.Status.Done:
                         case LoadRequest.Status.Error:
                         case LoadRequest.Status.Canceled:
@@ -577,12 +645,10 @@ namespace SceneLoader
 
         public Vector2Int GetBoxCollisionGrid(Vector3 position)
         {
-            // This uses integer truncation rather than floor, so for negative coordinates it can
-            // differ by one from the cells LoadLayer uses.
             var cfgs = configs[0];
             return new Vector2Int(
-                (int)(position.x / cfgs.cellSize),
-                (int)(position.z / cfgs.cellSize));
+                Mathf.FloorToInt(position.x / cfgs.cellSize),
+                Mathf.FloorToInt(position.z / cfgs.cellSize));
         }
 
         public bool IsGridBoxCollisionLoaded(Vector3 position)
@@ -717,9 +783,14 @@ namespace SceneLoader
             if (status != Status.Pending)
                 return false;
             status = Status.Loading;
-            var o = loader.LoadGrid(x, y, level);
-            status = Status.Finishing;
-            FinishLoad(o);
+            // The loader answers through its callback, now or on a later frame; a request
+            // cancelled meanwhile stays Cancelling and FinishLoad unloads the answer.
+            loader.LoadAsync(x, y, level, o =>
+            {
+                if (status == Status.Loading)
+                    status = Status.Finishing;
+                FinishLoad(o);
+            });
             return true;
         }
 
