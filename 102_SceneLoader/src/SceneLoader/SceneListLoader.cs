@@ -24,8 +24,8 @@ namespace SceneLoader
 
 		public override void Close()
 		{
+			// loader0 stays, so an answer that comes after Close is still released.
 			loader0?.Close();
-			loader0 = null;
 		}
 
 		/// <summary>
