@@ -187,6 +187,8 @@ namespace Game.Tests
                 QualitySettings.SetQualityLevel(0);
                 ScriptsRefactory.ResSystem.ResManager.UnInit();
                 AssetBundle.ResetLoaded();
+                foreach (string bundle in new[] { "StreamingAssetsManifest", "startup_root", "world" })
+                    File.Delete(Path.Combine(Application.streamingAssetsPath, bundle));
             }
         }
 
