@@ -3,8 +3,11 @@ using System;
 using System.IO;
 using System.Reflection;
 using GameCdn;
+using MonoGame;
+using MonoGame.ScriptFramework;
 using Plugins.GameLauncher_Plugins.ScriptsGameLauncher;
 using Plugins.GameUI;
+using RENRAZO.AppBase;
 using RENRELOR.Unity.Game;
 using UnityEngine;
 using UnityEngine.UI;
@@ -39,7 +42,8 @@ namespace Player
 
     /// <summary>
     /// What the first scene holds: GameApp with its serialized fields, the launcher (GameApp's
-    /// hotfix) with its loading and alert views, and the opening video's player and image.
+    /// hotfix) with its loading and alert views, the opening video's player and image, and the
+    /// script engine (inactive until the game turns it on after the hot fix).
     /// </summary>
     public static class FirstScene
     {
@@ -81,27 +85,39 @@ namespace Player
 
             var appObject = Inactive("GameApp");
             var app = appObject.AddComponent<GameApp>();
-            Serialize(app, "scriptEngine", new GameObject("ScriptEngine"));
+            Serialize(app, "scriptEngine", ScriptEngineObject());
             Serialize(app, "xdConfig", new TextAsset("{}"));
             appObject.SetActive(true);
             return app;
         }
 
         /// <summary>
-        /// The state GameApp's machine is in.
+        /// The script engine object: the engine with its serialized fields (the exports' register,
+        /// the app root under persistent data and the script assembly), inactive in the scene.
+        /// </summary>
+        public static GameObject ScriptEngineObject()
+        {
+            var go = Inactive("ScriptEngine");
+            var engine = go.AddComponent<ScriptEngine>();
+            engine.clrType = ClrType.EmbeddingMono;
+            engine.typeRegister = go.AddComponent<TypeRegister>();
+            engine.monoAppRootPath = "Dlls/Standalone";
+            engine.monoAssemblyPath = "XDScriptsABRefactory.dll";
+            return go;
+        }
+
+        /// <summary>
+        /// The state GameApp's machine is in, whether StartUp.Init ran and the script engine is up.
         /// </summary>
         public static string WhereStopped(GameApp app)
         {
             var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
             if (machine == null) return "GameApp's state machine not built (CreateGame not reached)";
-            if (machine.GetCurStateId() == (int)GameState.HotfixState && machine.IsCurrentStateFinish()
-                && typeof(GameApp).Assembly.GetType("RENRELOR.GameState.MonoGameState") == null)
-                return "state HotfixState, finished; MonoGameState is not in this build (it needs 104's StartUp), so ResManager.Init/StartUp.Init are not reached";
             var id = machine.GetCurStateId();
             var name = Enum.IsDefined(typeof(GameState), id) ? ((GameState)id).ToString() : id.ToString();
-            return $"state {name}" + (id == (int)GameState.MonoGameState
-                ? " (MonoGameState has handed on to ResManager.Init and StartUp.Init)"
-                : string.Empty);
+            var host = ScriptEngineImpl.Instance.Host;
+            return $"state {name}; StartUp.Init {(StartUp.Running ? "ran" : "not reached")}; script engine "
+                + (host != null ? $"up ({host.GetType().Name})" : "not started");
         }
 
         private static void CopyStreamingAssets()

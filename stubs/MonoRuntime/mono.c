@@ -1,5 +1,5 @@
 /* Stand-in for the embedded Mono runtime library ("mono") that MonoDll's [DllImport]s reach: it records
-   domains, opened assemblies and internal calls so MonoHost's code runs; no script code is executed. */
+   domains, opened assemblies, the classes and methods looked up in them and internal calls so MonoHost's code runs; no script code is executed. */
 #include <stdlib.h>
 #include <string.h>
 #include <stdint.h>
@@ -27,13 +27,31 @@ void *mono_domain_assembly_open(void *d, const char *file) {
 void *mono_get_corlib(void) { static assembly_t corlib = {"mscorlib"}; return &corlib; }
 void *mono_assembly_get_image(void *a) { return a; }
 void mono_assembly_close(void *a) { (void)a; }
-void *mono_method_get_unmanaged_thunk(void *m) { (void)m; return NULL; }
-void *mono_class_from_name(void *i, const char *ns, const char *n) { (void)i; (void)ns; (void)n; return NULL; }
+/* Classes and methods are records made on first look-up in an opened assembly's image; a method's
+   unmanaged thunk is the address of its record: a real pointer, one per method, stable for the run. */
+typedef struct klass { void *image; char ns[256], name[256]; struct klass *next; } klass_t;
+typedef struct method { klass_t *klass; char name[512]; struct method *next; } method_t;
+static klass_t *klasses; static method_t *methods;
+void *mono_method_get_unmanaged_thunk(void *m) { return m; }
+void *mono_class_from_name(void *i, const char *ns, const char *n) {
+    if (!i || !n) return NULL;
+    if (!ns) ns = "";
+    for (klass_t *k = klasses; k; k = k->next) if (k->image == i && !strcmp(k->ns, ns) && !strcmp(k->name, n)) return k;
+    klass_t *k = calloc(1, sizeof(klass_t)); k->image = i; strncpy(k->ns, ns, 255); strncpy(k->name, n, 255);
+    k->next = klasses; klasses = k; return k;
+}
 void *mono_class_get_type(void *k) { (void)k; return NULL; }
 void *mono_type_get_name_full(void *t, int f) { (void)t; (void)f; return NULL; }
-void *mono_method_desc_new(const char *d, int ns) { (void)d; (void)ns; return NULL; }
-void mono_method_desc_free(void *d) { (void)d; }
-void *mono_method_desc_search_in_class(void *d, void *k) { (void)d; (void)k; return NULL; }
+/* A method description "Type:method(params)" is kept as its text; the search matches the part after ':'. */
+void *mono_method_desc_new(const char *d, int ns) { (void)ns; return d ? strdup(d) : NULL; }
+void mono_method_desc_free(void *d) { free(d); }
+void *mono_method_desc_search_in_class(void *d, void *k) {
+    if (!d || !k) return NULL;
+    const char *colon = strchr((const char *)d, ':'); const char *name = colon ? colon + 1 : (const char *)d;
+    for (method_t *m = methods; m; m = m->next) if (m->klass == k && !strcmp(m->name, name)) return m;
+    method_t *m = calloc(1, sizeof(method_t)); m->klass = k; strncpy(m->name, name, 511);
+    m->next = methods; methods = m; return m;
+}
 void *mono_runtime_invoke(void *m, void *o, void *p, void **exc) { (void)m; (void)o; (void)p; if (exc) *exc = NULL; return NULL; }
 void *mono_object_unbox(void *o) { return o; }
 void *mono_object_to_string(void *o, void **exc) { (void)o; if (exc) *exc = NULL; return NULL; }

@@ -53,9 +53,15 @@ namespace Game.Tests
             Assert.Equal("map 7", File.ReadAllText(scripts + "Data_Scripts_Map7.bytes"));
             Assert.Contains("读取本地dll成功", launcher.LogText.text);
 
+            // The launch hands the chosen build on where the start looks for its patch scripts;
+            // the launched GameApp starts in a scene without the start scene's extra light.
+            RENRELOR.Common.EditorApplication.scenarioCode = RENRELOR.Common.ScenarioCode.None;
             launcher.EnterGameLaunch();
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<GameApp>());
             Assert.EndsWith("ResManager.DotsGameLaunch已完成", launcher.LogText.text);
+            Assert.Equal("dll 7", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "XDScriptsABRefactory.dll")));
+            EngineLoop.Step();
+            Assert.Equal(RENRELOR.Common.ScenarioCode.Init, RENRELOR.Common.EditorApplication.scenarioCode);
             Directory.Delete(builds, true);
         }
 

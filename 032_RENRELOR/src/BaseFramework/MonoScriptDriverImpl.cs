@@ -71,28 +71,43 @@ namespace RENRELOR.BaseFramework
 
         #region Unit MonoBehaviour
 
+        /// <summary>
+        /// GameApp's lifecycle events, handed on to the script side's driver once it is set.
+        /// </summary>
         public void OnApplicationPause(bool pauseStatus)
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnApplicationPause(pauseStatus);
         }
 
         public void OnApplicationQuit()
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnApplicationQuit();
         }
 
         public void OnApplicationFocus(bool hasFocus)
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnApplicationFocus(hasFocus);
         }
 
         public void OnLowMemory()
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnLowMemory();
         }
 
         public void OnDrawGizmos()
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnDrawGizmos();
         }
 
         public void OnGUI()
         {
+            if (monoScriptDriver != null && monoScriptDriver != this)
+                monoScriptDriver.OnGUI();
         }
 
         #endregion

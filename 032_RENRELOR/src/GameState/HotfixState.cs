@@ -45,7 +45,8 @@ namespace RENRELOR.GameState {
 
         /// <summary>
         /// Looks for the patch script files: downloaded ones under persistent data first, then the
-        /// ones shipped under the source folder. The script host loads them.
+        /// ones shipped under the source folder. They go to the scene's script engine, whose host
+        /// loads the first as the script assembly, by name from its folder; a missing file fails.
         /// </summary>
         private async Task<TaskResult> LoadPatchScriptsFilesAsync() {
             await Task.CompletedTask;
@@ -53,9 +54,16 @@ namespace RENRELOR.GameState {
             foreach (var file in patchScripts.files) {
                 var local = Path.Combine(Application.persistentDataPath, "Dlls", HotFix.FileConstants.PlatName, file);
                 var shipped = Path.Combine(patchScripts.dir.Replace("file://", ""), file);
+                if (!File.Exists(local) && !File.Exists(shipped))
+                    return new TaskResult { success = false, msg = "patch script missing: " + local + " / " + shipped };
                 found.Add(File.Exists(local) ? local : shipped);
             }
             Debug.Log("12345==HotfixState patch scripts: " + string.Join(", ", found));
+            var engine = GameAppHelper.GetGameApp()?.GetScriptEngine();
+            if (engine != null && found.Count > 0) {
+                engine.monoAppRootPath = Path.GetDirectoryName(found[0]);
+                engine.monoAssemblyPath = Path.GetFileName(found[0]);
+            }
             return new TaskResult { success = true, msg = string.Join(";", found) };
         }
 

@@ -64,6 +64,10 @@ namespace RENRELOR.GameState {
             Debug.Log("12345==MonoGameState initStartUp: StartUp.Init " + (startup != null));
             startup?.Init();
 
+            // The scene's script engine comes up with the patch scripts HotfixState handed it.
+            var engine = GameAppHelper.GetGameApp()?.GetScriptEngine();
+            if (engine != null) engine.gameObject.SetActive(true);
+
             // The caller from g passes a null callback.
             callback?.Invoke(go);
         }

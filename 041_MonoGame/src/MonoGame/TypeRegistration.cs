@@ -9,21 +9,21 @@ namespace MonoGame
     {
         /// <summary>
         /// Extension on IDotnetHost; registerType is the type whose calls are registered with that
-        /// host.
+        /// host, for the script assembly named (the hot-fix exports bind to its stubs).
         /// </summary>
-        public static void RegisterInternalCalls(this IDotnetHost host, Type registerType)
+        public static void RegisterInternalCalls(this IDotnetHost host, Type registerType, string assemblyName = null)
         {
-            RegisterAutoGens(host, registerType);
+            RegisterAutoGens(host, registerType, assemblyName);
         }
 
         /// <summary>
         /// Calls the generated private static RegisterAll(IDotnetHost, string) of registerType with
-        /// the name of the assembly that holds it.
+        /// the script assembly's name, or without one the name of the assembly that holds it.
         /// </summary>
-        private static void RegisterAutoGens(IDotnetHost host, Type registerType)
+        private static void RegisterAutoGens(IDotnetHost host, Type registerType, string assemblyName)
         {
             MethodInfo registerAll = registerType?.GetMethod("RegisterAll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IDotnetHost), typeof(string) }, null);
-            registerAll?.Invoke(null, new object[] { host, registerType.Assembly.GetName().Name });
+            registerAll?.Invoke(null, new object[] { host, assemblyName ?? registerType.Assembly.GetName().Name });
         }
     }
 }

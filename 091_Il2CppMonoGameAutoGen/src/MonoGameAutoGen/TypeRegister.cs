@@ -69,6 +69,7 @@ namespace MonoGame
 			InputICallExport.Register(host, assemblyName);
 			ImageConversionICallExport.Register(host, assemblyName);
 			LODGroupICallExport.Register(host, assemblyName);
+			ScriptEngineHelperICallExport.Register(host, assemblyName);
 		}
 	}
 }

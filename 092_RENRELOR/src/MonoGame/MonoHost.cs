@@ -187,7 +187,13 @@ public class MonoHost : IDotnetHost
 	[Address(RVA = "0x234BC70", Offset = "0x234A270", Length = "0x528")]
 	public nint GetFunctionPointer(string assemblyName, string @namespace, string typeName, string methodName, string parameterDes)
 	{
-		return default(nint);
+		MonoClass klass = GetImage(assemblyName)?.GetClass(@namespace ?? string.Empty, typeName);
+		if (klass == null)
+		{
+			return default(nint);
+		}
+		using MonoMethodDesc desc = MonoMethodDesc.Create(typeName + ":" + methodName + (string.IsNullOrEmpty(parameterDes) ? string.Empty : "(" + parameterDes + ")"), false);
+		return klass.GetMethod(desc)?.GetFunctionPointer() ?? default(nint);
 	}
 
 	/// <summary>

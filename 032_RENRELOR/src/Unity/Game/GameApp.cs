@@ -313,7 +313,7 @@ namespace RENRELOR.Unity.Game
                     if (ret)
                     {
                         machine.RegisterState((int)GameState.HotfixState, new HotfixState());
-                        RegisterMonoGameState();
+                        machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
                         machine.ChangeState((int)GameState.HotfixState);
                     }
                 }
@@ -354,7 +354,7 @@ namespace RENRELOR.Unity.Game
 
                     // 下载资源
                     machine.RegisterState((int)GameState.HotfixState, new HotfixState());
-                    RegisterMonoGameState();
+                    machine.RegisterState((int)GameState.MonoGameState, new MonoGameState());
                     machine.ChangeState((int)GameState.HotfixState);
                 }
             }
@@ -370,26 +370,12 @@ namespace RENRELOR.Unity.Game
             }
         }
 
-        /// <summary>
-        /// MonoGameState hands on to ResManager and StartUp; it is looked up by name so a build
-        /// without them still starts and stops after the hotfix state, saying so.
-        /// </summary>
-        private void RegisterMonoGameState()
-        {
-            var type = typeof(StateMachine).Assembly.GetType("RENRELOR.GameState.MonoGameState");
-            if (type == null)
-            {
-                Debug.LogError("MonoGameState is not in this build (it needs ResManager and StartUp): start-up stops after the hotfix state");
-                return;
-            }
-            machine.RegisterState((int)GameState.MonoGameState, (IState)Activator.CreateInstance(type));
-        }
-
         protected override void OnCreate()
         {
-            // Find returns null if no object with this exact name exists, and SetActive then
-            // throws.
-            GameObject.Find("Directional Light (1)").SetActive(false);
+            // The scene's extra light is turned off; a scene without it (a launch from the local
+            // hot-fix launcher) has nothing to turn off.
+            GameObject sceneLight = GameObject.Find("Directional Light (1)");
+            if (sceneLight != null) sceneLight.SetActive(false);
             EditorApplication.scenarioCode = ScenarioCode.Init;
             // The scene's launcher is the hotfix GameApp drives.
             hotFix = FindObjectOfType<GameLauncherManagerForUpdate>();
@@ -483,7 +469,7 @@ namespace RENRELOR.Unity.Game
 
 
                 // ---------- User code -----------------
-                if (hotFix != null && machine != null)
+                if (machine != null)
                 {
                     machine.LateUpdate(dt);
                 }
@@ -499,7 +485,7 @@ namespace RENRELOR.Unity.Game
         protected void OnApplicationPause(bool pauseStatus)
         {
             // Lifecycle events reach the script driver only once the state machine exists.
-            if (hotFix != null && machine != null)
+            if (machine != null)
             {
                 S<IMonoScriptDriver>.Inst.OnApplicationPause(pauseStatus);
             }
@@ -507,12 +493,15 @@ namespace RENRELOR.Unity.Game
 
         protected void OnApplicationQuit()
         {
-
+            if (machine != null)
+            {
+                S<IMonoScriptDriver>.Inst.OnApplicationQuit();
+            }
         }
 
         protected void OnApplicationFocus(bool hasFocus)
         {
-            if (hotFix != null && machine != null)
+            if (machine != null)
             {
                 S<IMonoScriptDriver>.Inst.OnApplicationFocus(hasFocus);
             }
@@ -520,7 +509,7 @@ namespace RENRELOR.Unity.Game
 
         private void OnDrawGizmos()
         {
-            if (hotFix != null && machine != null)
+            if (machine != null)
             {
                 S<IMonoScriptDriver>.Inst.OnDrawGizmos();
             }
@@ -528,7 +517,7 @@ namespace RENRELOR.Unity.Game
 
         private void OnLowMemory()
         {
-            if (hotFix != null && machine != null)
+            if (machine != null)
             {
                 S<IMonoScriptDriver>.Inst.OnLowMemory();
             }
@@ -540,6 +529,15 @@ namespace RENRELOR.Unity.Game
         public IHotFix GetHotfix()
         {
             return this.hotFix;
+        }
+
+        /// <summary>
+        /// The scene's script engine: HotfixState hands it the patch scripts, MonoGameState turns
+        /// it on once StartUp has run.
+        /// </summary>
+        public MonoGame.ScriptFramework.ScriptEngine GetScriptEngine()
+        {
+            return scriptEngine != null ? scriptEngine.GetComponent<MonoGame.ScriptFramework.ScriptEngine>() : null;
         }
         /// <summary>
         /// Any current IHotFix is completed and dropped before handing the new version data to the

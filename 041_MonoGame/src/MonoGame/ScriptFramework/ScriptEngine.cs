@@ -52,10 +52,13 @@ public class ScriptEngine : MonoBehaviour
 		    return;
 		}
 		string assemblyDirectory = System.IO.Path.Combine(Application.persistentDataPath, monoAppRootPath ?? string.Empty);
-		ScriptEngineImpl.Instance.Init<MonoHost>(assemblyDirectory, typeRegister);
-		if (!string.IsNullOrEmpty(monoAssemblyPath))
+		string scriptAssembly = string.IsNullOrEmpty(monoAssemblyPath) ? null : System.IO.Path.GetFileNameWithoutExtension(monoAssemblyPath);
+		ScriptEngineImpl.Instance.Init<MonoHost>(assemblyDirectory, typeRegister, null, scriptAssembly);
+		Debug.Log($"[ScriptEngine] {ScriptEngineImpl.Instance.Host.GetType().Name} up in {assemblyDirectory}, exports of {typeRegister?.GetType().Name} registered");
+		if (scriptAssembly != null)
 		{
-		    ScriptEngineImpl.Instance.Host.InitModule(System.IO.Path.GetFileNameWithoutExtension(monoAssemblyPath));
+		    ScriptEngineImpl.Instance.Host.InitModule(scriptAssembly);
+		    Debug.Log($"[ScriptEngine] script assembly {scriptAssembly} loaded");
 		}
 	}
 

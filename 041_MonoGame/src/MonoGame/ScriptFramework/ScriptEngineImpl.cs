@@ -92,28 +92,28 @@ public class ScriptEngineImpl
 
     /// <summary>
     /// T is created with new() and handed to beforeInit, so it can be set up before the runtime
-    /// loads assemblies from assemblyDirectory.
+    /// loads assemblies from assemblyDirectory; the exports are registered for scriptAssembly.
     /// </summary>
     [Token(Token = "0x60001D2")]
     [Address(RVA = "0x2089870", Offset = "0x2087E70", Length = "0x155")]
-    public void Init<T>(string assemblyDirectory, MonoBehaviour typeRegister, System.Action<T> beforeInit = null) where T : IDotnetHost, new()
+    public void Init<T>(string assemblyDirectory, MonoBehaviour typeRegister, System.Action<T> beforeInit = null, string scriptAssembly = null) where T : IDotnetHost, new()
 	{
 		T host = new T();
 		beforeInit?.Invoke(host);
 		host.Init(assemblyDirectory);
 		_host = host;
-		DoInit(typeRegister);
+		DoInit(typeRegister, scriptAssembly);
 	}
 
 	[Token(Token = "0x60001D3")]
 	[Address(RVA = "0xA0E4B0", Offset = "0xA0CAB0", Length = "0x620")]
-	private void DoInit(MonoBehaviour typeRegister)
+	private void DoInit(MonoBehaviour typeRegister, string scriptAssembly)
 	{
 		_destroyed = false;
 		_listeners ??= new List<IApplicationBehaviourHandler>();
 		if (typeRegister != null)
 		{
-		    _host.RegisterInternalCalls(typeRegister.GetType());
+		    _host.RegisterInternalCalls(typeRegister.GetType(), scriptAssembly);
 		}
 		_host.CreateWorld();
 	}

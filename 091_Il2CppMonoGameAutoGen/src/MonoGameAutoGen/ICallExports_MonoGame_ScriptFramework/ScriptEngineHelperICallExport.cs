@@ -1,34 +1,36 @@
 using System;
 using System.Runtime.CompilerServices;
 using AOT;
-using MonoGame.Core;
+using MonoGame.ScriptFramework;
+using MonoGameAutoGen.Bridge;
 using UnityEngine;
-using UnityEngine.Rendering;
 using RENRELOR.DaltaBex.XMonoRuntime;
 
 namespace MonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
 {
 	/// <summary>
-	/// Lets the runtime request that a script engine be unloaded.
+	/// Lets the runtime hand its script engine over to the engine side.
 	/// </summary>
 	public static class ScriptEngineHelperICallExport
 	{
 		public static void Register(IDotnetHost host, string assemblyName)
 		{
+			host.RegisterICall(assemblyName, "MonoGame.ScriptFramework.ScriptEngineHelper", "SetMonoScriptEngine", new XIcall(icall_56573624));
 		}
 
-		[MonoPInvokeCallback(typeof(GameApp_ScriptEngineHelper_UnloadMonoScript_AOTDelegate))]
+		[MonoPInvokeCallback]
 		private static void icall_56573624(ulong _handle_monoScriptEngine)
 		{
 			try
 			{
-				// The engine is resolved from its handle before unloading; an unresolvable handle
-				// leaves it loaded and records the error.
-				global::GameApp.ScriptEngineHelper.UnloadMonoScript(MonoDotnetHost.Instance.GetInstance<global::GameApp.MonoScriptEngine>(_handle_monoScriptEngine));
+				// The engine is resolved from its handle; an object that is no script engine leaves
+				// the current one in place and records the error.
+				XObject xObject = _handle_monoScriptEngine;
+				ScriptEngineImpl.Instance.SetMonoScriptEngine((IMonoScriptEngine)xObject._object);
 			}
 			catch (Exception ex)
 			{
-				MonoErrorUtility.SetException(ex);
+				ScriptEngineImpl.Instance.RaiseException(ex);
 			}
 		}
 	}

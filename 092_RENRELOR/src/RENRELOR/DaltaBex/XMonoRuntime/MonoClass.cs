@@ -15,6 +15,7 @@ public class MonoClass
 
     internal MonoClass(IntPtr handle)
     {
+        Handle = handle;
     }
 
     #endregion
@@ -24,6 +25,7 @@ public class MonoClass
     /// </summary>
     public MonoMethod GetMethod(MonoMethodDesc desc)
     {
-        return null;
+        IntPtr handle = MonoDll.mono_method_desc_search_in_class(desc.Handle, Handle);
+        return handle == IntPtr.Zero ? null : new MonoMethod(handle);
     }
 }

@@ -35,6 +35,11 @@ public class MonoImage
     /// <returns></returns>
     public MonoClass GetClass(string nameSpace, string className)
     {
-        return null;
+        if (_cachedTypes.TryGetValue((nameSpace, className), out MonoClass cached))
+            return cached;
+        IntPtr handle = MonoDll.mono_class_from_name(Handle, nameSpace, className);
+        if (handle == IntPtr.Zero)
+            return null;
+        return _cachedTypes[(nameSpace, className)] = new MonoClass(handle);
     }
 }

@@ -20,13 +20,16 @@ public class MonoMethod
 
     internal MonoMethod(IntPtr handle)
     {
+        Handle = handle;
     }
 
     #endregion
 
     public IntPtr GetFunctionPointer()
     {
-        return IntPtr.Zero;
+        if (FuncitonPointer == IntPtr.Zero)
+            FuncitonPointer = MonoDll.mono_method_get_unmanaged_thunk(Handle);
+        return FuncitonPointer;
     }
 
     /// <summary>

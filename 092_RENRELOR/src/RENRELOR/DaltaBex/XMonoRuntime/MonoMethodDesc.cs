@@ -18,7 +18,7 @@ public struct MonoMethodDesc : IDisposable
 
     public MonoMethodDesc(IntPtr handle)
     {
-        Handle = IntPtr.Zero;
+        Handle = handle;
     }
 
     #endregion
@@ -31,7 +31,7 @@ public struct MonoMethodDesc : IDisposable
     /// <returns></returns>
     public static MonoMethodDesc Create(string name, bool includeNamespace)
     {
-        return default;
+        return new MonoMethodDesc(MonoDll.mono_method_desc_new(name, includeNamespace ? 1 : 0));
     }
 
     /// <summary>
@@ -39,5 +39,8 @@ public struct MonoMethodDesc : IDisposable
     /// </summary>
     public void Dispose()
     {
+        if (Handle != IntPtr.Zero)
+            MonoDll.mono_method_desc_free(Handle);
+        Handle = IntPtr.Zero;
     }
 }

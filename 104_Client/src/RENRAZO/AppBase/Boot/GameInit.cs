@@ -4,15 +4,13 @@ using UnityEngine;
 namespace RENRAZO.AppBase
 {
     /// <summary>
-    /// Starts the client scripts held by the ClientScript bundle.
+    /// Start-up step for the ClientScript bundle. The client's scripts start through the scene's
+    /// script engine, which loads the patch script assembly HotfixState hands it.
     /// </summary>
     public static class GameInit
     {
-        public static AssetBundle ClientScriptBundle { get; private set; }
-
         public static Task InitClient(AssetBundle bundle)
         {
-            ClientScriptBundle = bundle;
             return Task.CompletedTask;
         }
     }
