@@ -116,8 +116,10 @@ namespace Player
             var id = machine.GetCurStateId();
             var name = Enum.IsDefined(typeof(GameState), id) ? ((GameState)id).ToString() : id.ToString();
             var host = ScriptEngineImpl.Instance.Host;
+            var engine = app.GetScriptEngine();
             return $"state {name}; StartUp.Init {(StartUp.Running ? "ran" : "not reached")}; script engine "
-                + (host != null ? $"up ({host.GetType().Name})" : "not started");
+                + (host == null ? "not started" : $"up ({host.GetType().Name})"
+                    + (engine != null && engine.enabled && engine.gameObject.activeInHierarchy ? ", ticked by the engine each frame" : ", not ticked"));
         }
 
         private static void CopyStreamingAssets()
