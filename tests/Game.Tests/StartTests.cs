@@ -33,6 +33,18 @@ namespace Game.Tests
 
         private interface ITickService : IService { }
 
+        /// <summary>The script side's driver: records the calls GameApp's services hand on.</summary>
+        public class RecordingDriver : DispatchProxy
+        {
+            public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                Calls.Add(targetMethod.Name + (args.Length == 1 ? "(" + args[0] + ")" : string.Empty));
+                return null;
+            }
+        }
+
         private class TickServiceImpl : TickService, ITickService { }
 
         [Fact]
@@ -138,6 +150,16 @@ namespace Game.Tests
             Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
             var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
             Assert.True(machine.GetCurStateId() >= (int)GameState.HotfixState);
+
+            // The hot fix has ended (GameApp holds no launcher any more): pause and focus still reach
+            // the script side's driver.
+            var driver = DispatchProxy.Create<IMonoScriptDriver, RecordingDriver>();
+            GameAppHelper.SetMonoScriptDriverImpl(driver);
+            EngineLoop.SendApplicationPause(true);
+            EngineLoop.SendApplicationFocus(false);
+            MonoScriptDriverImpl.monoScriptDriver = null;
+            Assert.Contains("OnApplicationPause(True)", ((RecordingDriver)(object)driver).Calls);
+            Assert.Contains("OnApplicationFocus(False)", ((RecordingDriver)(object)driver).Calls);
 
             File.WriteAllText(local, "patched");
             var written = File.GetLastWriteTimeUtc(local);
