@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Canvas: the root a UI hierarchy draws under (nothing is drawn); ForceUpdateCanvases rebuilds the graphics marked dirty.
+// Stand-in for UnityEngine.Canvas: the root a UI hierarchy draws under (nothing is drawn); the engine loop each frame, and ForceUpdateCanvases, rebuild the graphics marked dirty.
 using System;
 namespace UnityEngine
 {

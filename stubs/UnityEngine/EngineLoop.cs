@@ -1,4 +1,5 @@
-// Stand-in for the engine's player loop and object registry: runs frames (Start, FixedUpdate, Update, coroutines, LateUpdate, end of frame, destroys), sends MonoBehaviour messages by name, and resets between runs.
+// Stand-in for the engine's player loop and object registry: runs the [RuntimeInitializeOnLoadMethod] methods once, then frames (Start, FixedUpdate,
+// Update, coroutines, LateUpdate, canvas rebuild, OnGUI, end of frame, destroys), sends MonoBehaviour messages by name, and resets between runs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,6 +15,9 @@ namespace UnityEngine
         internal static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         internal static readonly List<ScriptableObject> s_Scriptables = new List<ScriptableObject>();
         private static readonly List<KeyValuePair<Object, double>> s_DestroyQueue = new List<KeyValuePair<Object, double>>();
+        // Assets made at run time (textures, meshes), found by Resources.FindObjectsOfTypeAll while they live.
+        private static readonly List<WeakReference<Object>> s_Assets = new List<WeakReference<Object>>();
+        private static bool s_LoadMethodsRun;
 
         /// <summary>
         /// Runs frames until maxFrames have run (no limit when maxFrames &lt;= 0) or Application.Quit is called,
@@ -36,7 +40,13 @@ namespace UnityEngine
         /// <summary>One frame.</summary>
         public static void Step()
         {
+            if (!s_LoadMethodsRun)
+            {
+                s_LoadMethodsRun = true;
+                RunLoadMethods();
+            }
             Time.BeginFrame();
+            Profiling.Profiler.NextFrame();
 
             foreach (MonoBehaviour mb in s_Behaviours.ToArray())
             {
@@ -66,6 +76,13 @@ namespace UnityEngine
             CoroutineScheduler.ProcessInvokes();
             CoroutineScheduler.Process(CoroutineWait.NextFrame);
             CallStarted("LateUpdate");
+            // Rendering: the canvases rebuild their dirty graphics, then the IMGUI pass (an event a run feeds lasts one frame).
+            Profiling.Profiler.BeginSample("Gfx.PresentFrame");
+            UI.CanvasUpdateRegistry.PerformUpdate();
+            GUI.drawn.Clear();
+            CallStarted("OnGUI");
+            Event.current = new Event();
+            Profiling.Profiler.EndSample();
             CoroutineScheduler.Process(CoroutineWait.EndOfFrame);
 
             for (int pass = 0; pass < 10 && ProcessDestroyQueue(); pass++) { }
@@ -87,6 +104,7 @@ namespace UnityEngine
             s_Behaviours.Clear();
             s_Scriptables.Clear();
             s_DestroyQueue.Clear();
+            lock (s_Assets) s_Assets.Clear();
             s_Suspend = 0;
             CoroutineScheduler.Reset();
             Time.Reset();
@@ -105,6 +123,50 @@ namespace UnityEngine
             Application.RaiseFocusChanged(focus);
         }
 
+        /// <summary>Calls the static methods marked [RuntimeInitializeOnLoadMethod] of the loaded assemblies built on the engine, as the engine does once on load.</summary>
+        private static void RunLoadMethods()
+        {
+            string engine = typeof(EngineLoop).Assembly.GetName().Name;
+            foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (asm.IsDynamic || !Array.Exists(asm.GetReferencedAssemblies(), r => r.Name == engine)) continue;
+                Type[] types;
+                try
+                {
+                    types = asm.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = e.Types;
+                }
+                foreach (Type t in types)
+                {
+                    var marked = new List<MethodInfo>();
+                    try
+                    {
+                        if (t == null || t.ContainsGenericParameters) continue;
+                        foreach (MethodInfo m in t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                            if (m.GetParameters().Length == 0 && m.IsDefined(typeof(RuntimeInitializeOnLoadMethodAttribute), false)) marked.Add(m);
+                    }
+                    catch (Exception)
+                    {
+                        continue; // a type whose members the runtime cannot load holds nothing to run
+                    }
+                    foreach (MethodInfo m in marked)
+                    {
+                        try
+                        {
+                            m.Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+                        }
+                        catch (Exception e)
+                        {
+                            Debug.LogException(e);
+                        }
+                    }
+                }
+            }
+        }
+
         private static void CallStarted(string message)
         {
             foreach (MonoBehaviour mb in s_Behaviours.ToArray())
@@ -120,6 +182,15 @@ namespace UnityEngine
         // ---- registry ------------------------------------------------------------------------
 
         internal static void Register(GameObject go) => s_GameObjects.Add(go);
+
+        internal static void TrackAsset(Object asset)
+        {
+            lock (s_Assets)
+            {
+                if ((s_Assets.Count & 4095) == 4095) s_Assets.RemoveAll(w => !w.TryGetTarget(out _));
+                s_Assets.Add(new WeakReference<Object>(asset));
+            }
+        }
 
         internal static void AddBehaviour(MonoBehaviour mb)
         {
@@ -150,6 +221,19 @@ namespace UnityEngine
             }
             foreach (ScriptableObject so in s_Scriptables.ToArray())
                 if (!so.m_Destroyed && type.IsInstanceOfType(so)) yield return so;
+        }
+
+        /// <summary>The live run-time assets of that type.</summary>
+        internal static List<Object> FindAssets(Type type)
+        {
+            var found = new List<Object>();
+            lock (s_Assets)
+            {
+                s_Assets.RemoveAll(w => !w.TryGetTarget(out Object o) || o.m_Destroyed);
+                foreach (WeakReference<Object> w in s_Assets)
+                    if (w.TryGetTarget(out Object o) && type.IsInstanceOfType(o)) found.Add(o);
+            }
+            return found;
         }
 
         // ---- activation ----------------------------------------------------------------------

@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public class Mesh : Object
     {
-        public Mesh() { }
+        public Mesh() { EngineLoop.TrackAsset(this); }
 
         public Mesh(IntPtr pointer) : base(pointer) { }
 

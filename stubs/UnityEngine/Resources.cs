@@ -13,8 +13,13 @@ namespace UnityEngine
 
         public static Object Load(string path, Type systemTypeInstance) => null;
 
-        // Only objects the engine tracks (scene objects) are found; assets are not tracked here.
-        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
+        // Scene objects, active or not, and the textures and meshes made at run time that still live.
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object
+        {
+            var all = new System.Collections.Generic.List<T>(Object.FindObjectsOfType<T>(true));
+            foreach (Object o in EngineLoop.FindAssets(typeof(T))) all.Add((T)o);
+            return all.ToArray();
+        }
 
         public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation();
     }

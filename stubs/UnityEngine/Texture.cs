@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public class Texture : Object
     {
-        public Texture() { }
+        public Texture() { EngineLoop.TrackAsset(this); }
 
         public Texture(IntPtr pointer) : base(pointer) { }
 

@@ -64,6 +64,8 @@ namespace Game.Tests
             Vector3 goal = aim.position + Vector3.forward;
             Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
             Assert.Equal(1f, (elbow.position - shoulder.position).magnitude, 3);
+            // The wrapper twin's job lays its stream handles 12 bytes apart: it loads with the rest of the game's assembly.
+            Assert.Contains(typeof(Il2CppDraveNia.XDAnimation.LookAtJob), typeof(RENRELOR.Unity.Game.GameApp).Assembly.GetTypes());
         }
 
         // J24: XDTwoBoneIK's job bends root-mid-tip so the tip reaches its target; a mask joint

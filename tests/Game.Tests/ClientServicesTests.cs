@@ -108,7 +108,7 @@ namespace Game.Tests
             return rect;
         }
 
-        // J11: the widgets build their meshes when the canvas updates.
+        // J11: the widgets build their meshes when the canvas updates in the frame.
         [Fact]
         public void WidgetsBuildTheirMeshes()
         {
@@ -133,7 +133,7 @@ namespace Game.Tests
             var marks = UiObject("marks", new Vector2(100f, 20f)).gameObject.AddComponent<Client.UI.UIScaleMark>();
             marks.RefreshUi("0.25,0.5");
 
-            Canvas.ForceUpdateCanvases();
+            EngineLoop.Step();
 
             Mesh built = meshImage.canvasRenderer.GetMesh();
             Assert.Equal(new Vector3(2f, 4f, 0f), built.vertices[1]);
@@ -162,7 +162,7 @@ namespace Game.Tests
             image.uvs1 = new[] { new Vector2(0f, 0f), new Vector2(0f, 1f), new Vector2(1f, 1f), new Vector2(1f, 0f) };
             image.EnableOutline = true;
             image.OutlineWidth = 2f;
-            Canvas.ForceUpdateCanvases();
+            EngineLoop.Step();
 
             Assert.False(mat.IsKeywordEnabled("OUTLINE_OFF"));
             Assert.Equal(2f, mat.GetFloat("_OutlineWidth"));
@@ -170,7 +170,7 @@ namespace Game.Tests
 
             image.EnableOutline = false;
             image.SetVerticesDirty();
-            Canvas.ForceUpdateCanvases();
+            EngineLoop.Step();
             Assert.True(mat.IsKeywordEnabled("OUTLINE_OFF"));
         }
 

@@ -66,7 +66,7 @@ namespace Game.Tests
             SceneManager.Reset();
             var menu = new GameObject("AnimTest").AddComponent<AnimTest>();
             GUI.Press("4: Game Logic CS");
-            menu.SendMessage("OnGUI");
+            EngineLoop.Step();
             EngineLoop.Step();
             Assert.Equal("GameLogicCs", SceneManager.GetActiveScene().name);
 

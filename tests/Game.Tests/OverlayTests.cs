@@ -47,7 +47,7 @@ namespace Game.Tests
             GUI.Press("shaderSimpleShader");
             GUI.Press("High");
             GUI.Press("HomeTest");
-            tool.SendMessage("OnGUI");
+            EngineLoop.Step();
 
             Assert.Contains("LocalMode", GUI.drawn);
             Assert.Equal(300, Shader.globalMaximumLOD);
@@ -55,6 +55,11 @@ namespace Game.Tests
             Assert.Equal(new Vector3(0f, -0.23f, 0f), GameApp.getIns.transform.position);
             Assert.True(Quaternion.Angle(Quaternion.Euler(10f, 5f, 0f), camera.transform.localRotation) < 0.1f);
             QualitySettings.SetQualityLevel(0);
+
+            // The overlay's memory figure counts the live textures (8x8 RGBA: 256 bytes).
+            var texture = new Texture2D(8, 8);
+            Assert.True((long)typeof(PerformanceHelper).GetField("currentTextureMemory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) >= 256);
+            System.GC.KeepAlive(texture);
         }
     }
 }

@@ -212,7 +212,7 @@ namespace Game.Tests
         public void SceneResLoaderAndScenesGoThroughResManager()
         {
             InitFromStartupRoot();
-            typeof(SceneResLoader).GetMethod("Register", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            EngineLoop.Step();
             Assert.NotNull(SceneResLoader.Loader);
             GameObject hero = null;
             SceneResLoader.Loader.LoadAsync<GameObject>("hero", go => hero = go);

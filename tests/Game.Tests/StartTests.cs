@@ -84,8 +84,15 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
             var director = new GameObject("director").AddComponent<PlayableDirector>();
+            var timeline = ScriptableObject.CreateInstance<UnityEngine.Timeline.TimelineAsset>();
+            timeline.durationMode = UnityEngine.Timeline.TimelineAsset.DurationMode.FixedLength;
+            timeline.fixedDuration = 10.0;
+            director.Play(timeline);
             var plot = new PlotService();
             plot.InitDirector(10.0, director);
+            plot.SetTimelineSpeed(director, 0.5f);
+            for (int i = 0; i < 10; i++) EngineLoop.Step();
+            Assert.Equal(10 * 0.5 * Time.deltaTime, director.time, 5);
             director.time = 2.5;
             plot.JumpDialogueTimeline();
             Assert.Equal(2.5f, plot.progress);

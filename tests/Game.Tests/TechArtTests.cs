@@ -37,9 +37,8 @@ namespace Game.Tests
             try
             {
                 EngineLoop.Step();
-                GUI.drawn.Clear();
                 GUI.Press("scene1");
-                bar.SendMessage("OnGUI");
+                EngineLoop.Step();
 
                 Assert.Contains("Jump 2", GUI.drawn);
                 Assert.Equal("Metaverse_Hall_0", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
@@ -75,6 +74,8 @@ namespace Game.Tests
                 Assert.StartsWith("Avatarfirst,", lines[1]);
                 Assert.EndsWith(",0,1,1,3,2", lines[1]);
                 Assert.Equal("Avatarfirst,,,,,,,,,,,,,,", lines[2]);
+                // fps comes from the measured present time of the frame before.
+                Assert.True(double.IsFinite(double.Parse(lines[1].Split(',')[5])), lines[1]);
             }
             finally
             {
@@ -103,6 +104,12 @@ namespace Game.Tests
                 new PlayableMaterialsAsset.MaterialValues { materialKey = " ", materialType = PlayableMaterialBehaviourEnum.Int, materialValueI = 9 },
             };
             director.SetGenericBinding(materials, skin);
+            var particles = new GameObject("sparks").AddComponent<ParticleSystem>();
+            var sizes = timeline.CreateTrack<PlayableParticleSystemStartSizeTrack>("sizes");
+            var sizeClip = sizes.CreateClip<PlayableParticleSystemStartSizeAsset>();
+            sizeClip.duration = 2;
+            ((PlayableParticleSystemStartSizeAsset)sizeClip.asset).startSize = 0.35f;
+            director.SetGenericBinding(sizes, particles);
 
             director.Play();
             for (int i = 0; i < 5; i++) EngineLoop.Step();
@@ -111,13 +118,7 @@ namespace Game.Tests
             Assert.Equal(0.75f, material.GetFloat("_Glow"));
             Assert.Equal(Color.red, material.GetColor("_Tint"));
             Assert.Equal(new Vector4(1, 2, 3, 4), material.GetVector("_Offset"));
-
-            var particles = new GameObject("sparks").AddComponent<ParticleSystem>();
-            var size = ScriptableObject.CreateInstance<PlayableParticleSystemStartSizeAsset>();
-            size.startSize = 3.5f;
-            var sizePlayable = (ScriptPlayable<PlayableParticleSystemStartSizeBehaviour>)size.CreatePlayable(PlayableGraph.Create(), go);
-            sizePlayable.GetBehaviour().ProcessFrame(sizePlayable, default, particles);
-            Assert.Equal(3.5f, particles.main.startSize.constant);
+            Assert.Equal(0.35f, particles.main.startSize.constant);
         }
 
         [Fact]
@@ -229,7 +230,7 @@ namespace Game.Tests
             {
                 Directory.SetCurrentDirectory(dir);
                 GUI.Press("CaputreAllEffects");
-                check.SendMessage("OnGUI");
+                EngineLoop.Step();
             }
             finally
             {
@@ -268,9 +269,8 @@ namespace Game.Tests
 
             label.text = "hi <quad name=emoji/smile size=20 />!";
             EngineLoop.Step();
-            Canvas.ForceUpdateCanvases();
             label.SetVerticesDirty();
-            Canvas.ForceUpdateCanvases();
+            EngineLoop.Step();
 
             var mesh = image.canvasRenderer.GetMesh();
             Assert.Equal(4, mesh.vertices.Length);
@@ -447,7 +447,7 @@ namespace Game.Tests
             EngineLoop.Step();
             GUI.Press("Play");
             GUI.Press("Top+");
-            builder.SendMessage("OnGUI");
+            EngineLoop.Step();
 
             Assert.Equal(3, builder.avatars.Count);
             foreach (var avatar in builder.avatars)
@@ -475,7 +475,7 @@ namespace Game.Tests
             builder.body = new List<GameObject>(parts);
 
             GUI.Press("UpDown");
-            builder.SendMessage("OnGUI");
+            EngineLoop.Step();
 
             Assert.InRange(builder.body.Count, 8, 9);
             Assert.Equal(builder.body.Count, System.Linq.Enumerable.Count(System.Linq.Enumerable.Distinct(builder.body)));

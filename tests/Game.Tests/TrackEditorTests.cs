@@ -55,7 +55,7 @@ namespace Game.Tests
             Assert.Equal(new Grid((short)Mathf.RoundToInt(x), 0, 0), (Grid)Field(manager, "_selectedGrid"));
 
             GUI.Press("RightMild");
-            manager.SendMessage("OnGUI");
+            EngineLoop.Step();
             Assert.Equal(TrackYawOptions.RightMild, (TrackYawOptions)Field(manager, "_yawOptions"));
             Assert.Contains("Undo", GUI.drawn);
         }

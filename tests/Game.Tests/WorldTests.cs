@@ -64,8 +64,14 @@ namespace Game.Tests
             camera.transform.position = new Vector3(5f, 0f, 5f);
             SceneLoaderRoot.MainCamera = camera;
             var root = new GameObject("world").AddComponent<SceneLoaderRoot>();
+            // The first layer's loader is one the game registers on load; a layer without its loader holds back the layers after it.
             root.configs = new[]
             {
+                new SceneLoaderRoot.SceneLoaderConfig
+                {
+                    parent = root.transform, type = LoaderType.NotifyFakeLoader, cellSize = 10f, loadDistance = 10f,
+                    unloadDistance = 5f, hlodDistances = new[] { 10f }, hlodScales = new[] { 1 },
+                },
                 new SceneLoaderRoot.SceneLoaderConfig
                 {
                     parent = root.transform, type = (LoaderType)42, cellSize = 10f, loadDistance = 10f,

@@ -4,7 +4,7 @@ namespace UnityEngine.Animations
     public static class AnimatorJobExtensions
     {
         public static TransformStreamHandle BindStreamTransform(this Animator animator, Transform transform)
-            => new TransformStreamHandle { m_Transform = transform };
+            => TransformStreamHandle.Bind(transform);
 
         public static TransformSceneHandle BindSceneTransform(this Animator animator, Transform transform)
             => new TransformSceneHandle { m_Transform = transform };

@@ -1,9 +1,38 @@
-// Stand-in for UnityEngine.Animations.TransformStreamHandle: reads and writes the bound Transform directly.
+// Stand-in for UnityEngine.Animations.TransformStreamHandle: a plain value handle (bindings version, handle and skeleton index: 12 bytes, as in the
+// engine) to a Transform bound through BindStreamTransform; reads and writes that Transform directly.
+using System.Collections.Generic;
+
 namespace UnityEngine.Animations
 {
     public struct TransformStreamHandle
     {
-        internal Transform m_Transform;
+        private static readonly List<Transform> s_Bound = new List<Transform>();
+
+        internal uint m_AnimatorBindingsVersion;
+        internal int handleIndex;
+        internal int skeletonIndex;
+
+        internal static TransformStreamHandle Bind(Transform transform)
+        {
+            lock (s_Bound)
+            {
+                int index = s_Bound.FindIndex(t => ReferenceEquals(t, transform));
+                if (index < 0)
+                {
+                    index = s_Bound.Count;
+                    s_Bound.Add(transform);
+                }
+                return new TransformStreamHandle { m_AnimatorBindingsVersion = 1, handleIndex = index, skeletonIndex = -1 };
+            }
+        }
+
+        private Transform m_Transform
+        {
+            get
+            {
+                lock (s_Bound) return m_AnimatorBindingsVersion != 0 && handleIndex < s_Bound.Count ? s_Bound[handleIndex] : null;
+            }
+        }
 
         public bool IsValid(AnimationStream stream) => stream.isValid && m_Transform != null;
         public bool IsResolved(AnimationStream stream) => m_Transform != null;

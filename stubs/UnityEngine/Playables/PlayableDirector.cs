@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Playables.PlayableDirector (Unity Playables/Timeline): builds the graph from its TimelineAsset's tracks
 // and clips (CreateTrackMixer, CreatePlayable), advances it by game time, calls the behaviours with time and weights, and sends
-// the markers it passes to the INotificationReceivers of the bound object (the director's own object for unbound tracks).
+// the markers it passes to the INotificationReceivers of the bound object (the director's own object for unbound tracks). The root playable's
+// speed (a timeline's root takes its tracks' mixers as inputs) scales the time the director advances.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -155,6 +156,8 @@ namespace UnityEngine.Playables
             m_Graph.BeginBuild();
             if (timeline != null)
             {
+                Playable root = Playable.Create(m_Graph, 0);
+                m_Graph.AddRoot(root);
                 foreach (TrackAsset track in timeline.GetOutputTracks())
                 {
                     if (track.muted) continue;
@@ -178,7 +181,7 @@ namespace UnityEngine.Playables
                     for (int i = 0; i < runtime.clips.Count; i++)
                         if (runtime.clips[i].playable.IsValid()) runtime.mixer.ConnectInput(i, runtime.clips[i].playable, 0, 0f);
                     runtime.mixer.SetDuration(timeline.duration);
-                    m_Graph.AddRoot(runtime.mixer);
+                    root.AddInput(runtime.mixer, 0, 1f);
                     m_Tracks.Add(runtime);
                 }
             }
@@ -243,6 +246,8 @@ namespace UnityEngine.Playables
         private void Advance(double deltaTime)
         {
             if (!m_Graph.IsValid()) return;
+            Playable root = m_Graph.GetRootPlayable(0);
+            if (root.IsValid()) deltaTime *= root.GetSpeed();
             double from = m_Time;
             double to = m_Time + deltaTime;
             double end = duration;

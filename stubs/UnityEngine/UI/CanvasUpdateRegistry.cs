@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.CanvasUpdateRegistry: the graphics waiting for a rebuild, rebuilt when the canvases update (Canvas.ForceUpdateCanvases).
+// Stand-in for UnityEngine.UI.CanvasUpdateRegistry: the graphics waiting for a rebuild, rebuilt when the canvases update (once a frame, and Canvas.ForceUpdateCanvases).
 using System.Collections.Generic;
 
 namespace UnityEngine.UI
@@ -25,7 +25,14 @@ namespace UnityEngine.UI
             foreach (ICanvasElement element in queue)
             {
                 if (element is Object o && o == null) continue;
-                element.Rebuild(CanvasUpdate.PreRender);
+                try
+                {
+                    element.Rebuild(CanvasUpdate.PreRender);
+                }
+                catch (System.Exception e)
+                {
+                    Debug.LogException(e);
+                }
             }
         }
     }

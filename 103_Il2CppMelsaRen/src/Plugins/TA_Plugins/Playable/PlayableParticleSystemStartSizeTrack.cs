@@ -7,14 +7,12 @@ namespace Plugins.TA_Plugins.Playable
     [UnityEngine.Timeline.TrackBindingType(typeof(ParticleSystem))]
     public class PlayableParticleSystemStartSizeTrack : UnityEngine.Timeline.TrackAsset
     {
-        // Factory method generating a playables
+        // Factory method generating a playables: a plain mixer, as the clips set the start size themselves (a start-size
+        // behaviour here would write its default 1 over them, being processed after its inputs)
         public override UnityEngine.Playables.Playable CreateTrackMixer(PlayableGraph graph, GameObject go,
             int inputCount)
         {
-            var scriptPlayable = ScriptPlayable<PlayableParticleSystemStartSizeBehaviour>.Create(graph);
-            scriptPlayable.GetBehaviour();
-
-            return scriptPlayable;
+            return UnityEngine.Playables.Playable.Create(graph, inputCount);
         }
     }
 }
