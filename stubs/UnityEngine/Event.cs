@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Event (the current IMGUI event): a run sets Event.current; by default a Repaint with no mouse.
+// Stand-in for UnityEngine.Event (the current IMGUI event): a run sets Event.current for the next IMGUI pass; by default a Repaint with no mouse.
 namespace UnityEngine
 {
     public class Event

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.GUI (immediate-mode UI): nothing is drawn; labels drawn are recorded and a run presses a button by its text (Press).
+// Stand-in for UnityEngine.GUI (immediate-mode UI): nothing is drawn; labels drawn in the last IMGUI pass are recorded and a run presses a button by its text (Press).
 using System.Collections.Generic;
 
 namespace UnityEngine
