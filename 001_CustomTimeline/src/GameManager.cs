@@ -26,7 +26,8 @@ namespace CustomTimeline
     }
 
     /// <summary>
-    /// The environment: the weather date and hour asked for last, handed to whoever listens.
+    /// The environment: the weather date and hour asked for last, handed to the weather controller
+    /// as a time of this year.
     /// </summary>
     public class EvnManager
     {
@@ -34,14 +35,21 @@ namespace CustomTimeline
         public int month;
         public int day;
         public int hour;
-        public event Action<int, int, int> onWeatherChange;
 
         public void ChangeWeather(int month, int day, int hour)
         {
             this.month = month;
             this.day = day;
             this.hour = hour;
-            onWeatherChange?.Invoke(month, day, hour);
+            var controller = RENRELOR.Weather.XDWeatherControllerNew.Instance;
+            if (controller == null)
+            {
+                return;
+            }
+            // The controller takes local time in milliseconds since 0001-01-01 UTC; days past a
+            // month's end run into the next month.
+            DateTime local = new DateTime(DateTime.Now.Year, 1, 1, 0, 0, 0, DateTimeKind.Local).AddMonths(month - 1).AddDays(day - 1).AddHours(hour);
+            controller.SetTime(local.ToUniversalTime().Ticks / TimeSpan.TicksPerMillisecond);
         }
     }
 }

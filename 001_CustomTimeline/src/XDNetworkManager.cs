@@ -9,13 +9,14 @@ namespace RENRELOR.BaseFramework.Core
     {
         public static bool IsServer;
 
-        public static event Action<object> onBroadcast;
-
         public static void BroadcastNetMessage<T>(Action<T> init) where T : new()
         {
             var msg = new T();
             init?.Invoke(msg);
-            onBroadcast?.Invoke(msg);
+            if (!IsServer)
+            {
+                (msg as NetMessages.BroadMessages)?.Receive();
+            }
         }
     }
 }
@@ -38,6 +39,15 @@ namespace RENRELOR.BaseFramework.Core.NetMessages
             this.month = month;
             this.day = day;
             this.hour = hour;
+        }
+
+        /// <summary>This peer's handler: a weather change goes to the environment.</summary>
+        public void Receive()
+        {
+            if (type == "ChangeWeather")
+            {
+                CustomTimeline.GameManager.Get<CustomTimeline.EvnManager>().ChangeWeather(month, day, hour);
+            }
         }
     }
 }

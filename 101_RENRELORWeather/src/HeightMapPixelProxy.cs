@@ -31,18 +31,29 @@ namespace RENRELOR.Weather
 			}
 		}
 
+		/// <summary>
+		/// Holds the proxy on its pixel's fixed world XZ and snaps its height to the pixel's step.
+		/// </summary>
 		public void ApplyConstraint()
 		{
+			Vector3 position = base.transform.position;
+			base.transform.position = new Vector3(this.fixedWorldPosXZ.x, this.SnapHeightToPixel(position.y), this.fixedWorldPosXZ.z);
 		}
 
+		// The nearest whole step of stepY, e.g. 7.77 with step 1 gives 8.
 		private float SnapHeightToPixel(float h)
 		{
-			return 0f;
+			return Mathf.Round(h / this.stepY) * this.stepY;
 		}
 
+		/// <summary>
+		/// The height the pixel stores: the proxy's position through the height-space row, read as
+		/// linear when the map holds sRGB values.
+		/// </summary>
 		public float GetStoredHeight()
 		{
-			return 0f;
+			float height = Vector3.Dot(this.heightSpaceRowZ, base.transform.position);
+			return this.srgbToLinear ? Mathf.GammaToLinearSpace(height) : height;
 		}
 
 		// Token: 0x04000138 RID: 312

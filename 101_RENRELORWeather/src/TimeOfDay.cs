@@ -85,6 +85,9 @@ namespace RENRELOR.Weather
 		
 		private void LateUpdate()
 		{
+			// The sun and moon directions follow the sky each frame; the lens flare and the light
+			// direction read them.
+			this.RenderRainAndSplash();
 		}
 
 		

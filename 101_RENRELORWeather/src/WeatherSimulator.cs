@@ -123,7 +123,7 @@ namespace RENRELOR.Weather
     /// <summary>
     /// The shader uniforms the weather drives: each with its property name, mixing type, whether
     /// it is global, and its current value; Names lists the fixed uniforms ShaderUniforms indexes,
-    /// as the config asset gives them (the code holds none).
+    /// in its index order (an asset may give its own).
     /// </summary>
     [CreateAssetMenu]
     public class ShaderUniformsConfig : ScriptableObject
@@ -141,7 +141,16 @@ namespace RENRELOR.Weather
 
         public List<ShaderUniform> shaderUniforms = new List<ShaderUniform>();
 
-        public string[] nameConfig;
+        // The code gives no shader property names for these ids: each is keyed by the member's name
+        // that reads it; rain amount (14) comes before the ripple map (15).
+        public string[] nameConfig =
+        {
+            "SunWorldToLocalMat", "MoonWorldToLocalMat", "SunDirection", "MoonDirection", "Threshold",
+            "HeightMapVP", "HeightMap", "UseHeightMapRT", "HeightCamSize", "HeightCamPos",
+            "HeightProjectionParams", "HeightCameraForward", "TargetPosition", "LightDirectionFog",
+            "RainAmount", "RippleMap", "SDFMask", "RainMove", "AspectRatio", "Scale", "ColorTint",
+            "SmoothRange", "CentralPoint", "LensFlareOcclusion",
+        };
 
         public string[] Names => nameConfig;
 

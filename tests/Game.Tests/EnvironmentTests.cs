@@ -44,6 +44,7 @@ namespace Game.Tests
             todGo.AddComponent<Light>();
             var tod = todGo.AddComponent<TimeOfDay>();
             tod.m_SunTransform = new GameObject("sun").transform;
+            tod.m_MoonTransform = new GameObject("moon").transform;
             tod.shaderUniformsConfig = uniforms;
             tod.rotateSkyMesh = new Transform[0];
             todGo.SetActive(true);
@@ -214,32 +215,57 @@ namespace Game.Tests
             Camera cam = camera.AddComponent<Camera>();
             var todGo = new GameObject("tod");
             todGo.SetActive(false);
-            todGo.AddComponent<Light>();
+            todGo.AddComponent<Light>().color = new Color(1f, 0.5f, 0.25f, 1f);
             var tod = todGo.AddComponent<TimeOfDay>();
-            tod.m_SunTransform = new GameObject("sun").transform;
+            Transform sun = new GameObject("sun").transform;
+            tod.m_SunTransform = sun;
+            tod.m_MoonTransform = new GameObject("moon").transform;
             tod.shaderUniformsConfig = ScriptableObject.CreateInstance<ShaderUniformsConfig>();
             todGo.SetActive(true);
             var flare = new GameObject("flare").AddComponent<RENRELOR.Weather.LensFlare>();
             var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
 
-            // Sun up and to the right of where the camera looks: the flares lie on the line from the
-            // sun towards its mirror through the screen centre, within 22% of it.
-            tod.sunWorldDir = new Vector3(0.2f, 0.1f, 1f);
-            EngineLoop.Run(1);
+            // The sun is tilted towards up and to the right of where the camera looks: the time of day
+            // turns it into the sun direction, and the flare reads that a frame later.
+            var toSun = new Vector3(0.2f, 0.1f, 1f);
+            sun.rotation = Quaternion.FromToRotation(Vector3.up, toSun);
+            EngineLoop.Step();
+            Vector3 sunDir = tod.sunWorldDir;
+            Assert.True(Vector3.Angle(sunDir, toSun) < 0.01f);
+            EngineLoop.Step();
+
+            // The flares lie on the line from the sun towards its mirror through the screen centre,
+            // within 22% of it, tinted with the light's colour.
             Assert.True((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
-            Vector3 sun = cam.WorldToViewportPoint(tod.sunWorldDir.normalized * flare.totalDistance);
+            Vector3 sunPoint = cam.WorldToViewportPoint(sunDir.normalized * flare.totalDistance);
             var points = (Vector4[])typeof(RENRELOR.Weather.LensFlare).GetField("centralFlarePointList", flags).GetValue(flare);
             foreach (Vector4 p in points)
             {
-                var fromSun = new Vector2(p.x - sun.x, p.y - sun.y);
-                var toMirror = new Vector2(1f - 2f * sun.x, 1f - 2f * sun.y);
+                var fromSun = new Vector2(p.x - sunPoint.x, p.y - sunPoint.y);
+                var toMirror = new Vector2(1f - 2f * sunPoint.x, 1f - 2f * sunPoint.y);
                 Assert.Equal(0f, fromSun.x * toMirror.y - fromSun.y * toMirror.x, 4);
                 Assert.True(fromSun.magnitude <= 0.221f * toMirror.magnitude);
             }
+            var block = (MaterialPropertyBlock)typeof(RENRELOR.Weather.LensFlare).GetField("mpbFlare", flags).GetValue(flare);
+            Assert.Equal(0.25f, block.GetColor("ColorTint").b, 3);
 
-            tod.sunWorldDir = new Vector3(0f, 0.5f, -1f);
-            EngineLoop.Run(1);
+            sun.rotation = Quaternion.FromToRotation(Vector3.up, new Vector3(0f, 0.5f, -1f));
+            EngineLoop.Step();
+            EngineLoop.Step();
             Assert.False((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
+        }
+
+        [Fact]
+        public void HeightProxySnapsToItsPixelAndStoresTheHeight()
+        {
+            var proxy = new GameObject("pixel").AddComponent<HeightMapPixelProxy>();
+            proxy.enableConstraint = true;
+            proxy.fixedWorldPosXZ = new Vector3(3f, 0f, 4f);
+            proxy.transform.position = new Vector3(9f, 7.77f, -2f);
+
+            EngineLoop.Step();
+            Assert.Equal(new Vector3(3f, 8f, 4f), proxy.transform.position);
+            Assert.Equal(8f, proxy.GetStoredHeight(), 4);
         }
     }
 }

@@ -108,8 +108,18 @@ namespace Game.Tests
             plot.SetTriggerSignalCallback((id, go, start, duration, type, args) => triggered.Add((type, args, start, duration)));
             var percents = new List<float>();
             plot.SetSeekSoundCallback((id, go, name, percent) => { if (name == "Play_Bell") percents.Add(percent); });
-            BroadMessages broadcast = null;
-            XDNetworkManager.onBroadcast += msg => broadcast = msg as BroadMessages;
+            // The scene's weather: a controller over the time of day, at noon.
+            var todGo = new GameObject("tod");
+            todGo.SetActive(false);
+            todGo.AddComponent<Light>();
+            var tod = todGo.AddComponent<RENRELOR.Weather.TimeOfDay>();
+            tod.m_SunTransform = new GameObject("sun").transform;
+            tod.m_MoonTransform = new GameObject("moon").transform;
+            tod.shaderUniformsConfig = ScriptableObject.CreateInstance<RENRELOR.Weather.ShaderUniformsConfig>();
+            todGo.SetActive(true);
+            var weatherController = new GameObject("weather").AddComponent<RENRELOR.Weather.XDWeatherControllerNew>();
+            weatherController.timeOfDay = tod;
+            weatherController.curWeather = ScriptableObject.CreateInstance<RENRELOR.Weather.WeatherProfile>();
 
             director.Play();
             Frames(27);
@@ -123,8 +133,9 @@ namespace Game.Tests
             Assert.True(percents[percents.Count - 1] > percents[0]);
             var env = CustomTimeline.GameManager.Get<EvnManager>();
             Assert.Equal((12, 24, 20), (env.month, env.day, env.hour));
-            Assert.NotNull(broadcast);
-            Assert.Equal((12, 24, 20), (broadcast.month, broadcast.day, broadcast.hour));
+            // The clip's hour reached the weather: the time of day is 20:00.
+            Assert.Equal(20 * 60f, tod.time, 3);
+            Assert.Equal(20f / 24f, weatherController.GetSkyTime(), 4);
         }
 
         [Fact]
