@@ -98,14 +98,19 @@ namespace TalleNia
 
         /// <summary>
         /// The value of the controller's field; when it is empty, a component on the controller's
-        /// object assignable to the field's type.
+        /// object assignable to the field's type. A controller without that field is taken for the
+        /// part's own spline: the path it is, or the path on its object.
         /// </summary>
         public static bool TryGetComponentAssignableToFieldType(Component controller, string fieldName, out object value)
         {
             value = null;
             if (controller == null) return false;
             FieldInfo field = controller.GetType().GetField(fieldName, Flags);
-            if (field == null) return false;
+            if (field == null)
+            {
+                value = controller as TalleNiaSplinePath ?? controller.GetComponent<TalleNiaSplinePath>();
+                return value != null;
+            }
             value = field.GetValue(controller);
             if (value is UnityEngine.Object uo && uo == null) value = null;
             if (value == null && typeof(Component).IsAssignableFrom(field.FieldType))

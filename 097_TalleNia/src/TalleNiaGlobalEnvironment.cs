@@ -308,8 +308,14 @@ namespace TalleNia
 
         #region Per-World Tick
 
+        // 每幀由元件自身推進世界 tick。
+        void Update()
+        {
+            TickWorld(Time.deltaTime);
+        }
+
         /// <summary>
-        /// 由外層呼叫的單一世界 tick；dt 由外層決定。
+        /// 單一世界 tick，由 <see cref="Update"/> 每幀以該幀的 dt 呼叫。
         /// 先上傳動態影響體，再執行 <see cref="RunSimTick"/>（Sort/Force/Move 與繪製）。
         /// </summary>
         internal void TickWorld(float dt)

@@ -71,11 +71,6 @@ namespace Game.Tests
             Assert.Equal(0.9f, Shader.GetGlobalFloat("_FogDensity"), 3);
         }
 
-        private class SplineController : MonoBehaviour
-        {
-            public TalleNiaSplinePath spline;
-        }
-
         [Fact]
         public void FishEnvironmentSizesItsPoolAndUploadsFlockAndSplineParams()
         {
@@ -88,8 +83,6 @@ namespace Game.Tests
                 point.position = p;
                 path.points.Add(point);
             }
-            // The controller's spline field is empty: the path beside it is found by the field's type.
-            var controller = pathGo.AddComponent<SplineController>();
 
             var flock = new GameObject("school").AddComponent<TalleNiaFlockAgent>();
             flock.agentPrefab = new GameObject("fish");
@@ -100,7 +93,7 @@ namespace Game.Tests
             flock.maxAcceleration = 5f;
             flock.flockSplineMode = 1;
             flock.flockSplineSampleCount = 5;
-            flock.splineAttractController = controller;
+            flock.splineAttractController = path;
             var drive = new GameObject("drive").AddComponent<TalleNiaDriveController>();
 
             var sortReduce = new ComputeShader();
@@ -117,9 +110,12 @@ namespace Game.Tests
             envGo.SetActive(true);
             Assert.True(env.IsReady);
 
-            // The world tick is the environment's own (its manager calls it once a frame).
-            typeof(TalleNiaGlobalEnvironment).GetMethod("TickWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(env, new object[] { 0.02f });
+            // The environment ticks its world each frame: the force and move kernels run once a frame.
+            EngineLoop.Step();
+            EngineLoop.Step();
+            EngineLoop.Step();
+            Assert.Equal(3, forceMove.Dispatches.FindAll(d => d.kernel == "Force").Count);
+            Assert.Equal(3, forceMove.Dispatches.FindAll(d => d.kernel == "Move").Count);
 
             int force = forceMove.FindKernel("Force");
             Assert.Equal(1, forceMove.GetRecorded("FlockCount"));
