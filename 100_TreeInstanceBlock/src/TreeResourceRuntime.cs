@@ -9,6 +9,8 @@ using MelsaRen.TreeInstanceBlock;
 /// </summary>
 public class TreeResourceRuntime : MonoBehaviour
 {
+    // The bake assets the scene hands the runtime: the cell grid and the resources it streams.
+    [SerializeField]
     private BakeSceneBound m_SceneBound;
 
     private Camera m_MainCamera;
@@ -52,6 +54,7 @@ public class TreeResourceRuntime : MonoBehaviour
     private bool m_checkLightMap;
     public bool m_HighQuality = false;
 
+    [SerializeField]
     private InstanceBlockResData m_resData;
 
     private Mesh[] m_meshInstances;
@@ -334,12 +337,35 @@ public class TreeResourceRuntime : MonoBehaviour
             this.m_TreeLoader.TreeResourceLoading();
             return;
         }
-        // Without a loader the root cell info is registered for whatever cell the camera is in.
-        this.LoadedCellDataInfo(this.m_resData.m_CellRootInfo);
+        // Without a loader the root cell info is loaded for whatever cell the camera is in: its
+        // materials and meshes first, then the cell is registered.
+        CellLoadDataInfo cellLoadData = this.m_resData.m_CellRootInfo;
+        List<int> matResIndexList = cellLoadData.m_MatResIndexList;
+        for (int i = 0; i < matResIndexList.Count; i++)
+        {
+            this.TreeResourceLoadMat(matResIndexList[i], cellLoadData, i);
+        }
+        List<int> meshResIndexList = cellLoadData.m_MeshResIndexList;
+        for (int i = 0; i < meshResIndexList.Count; i++)
+        {
+            this.TreeResourceLoadMesh(meshResIndexList[i], cellLoadData, i);
+        }
+        this.LoadedCellDataInfo(cellLoadData);
     }
 
+    /// <summary>
+    /// A loading cell whose data is registered is loaded, so the next camera cell does not drop it.
+    /// </summary>
     private void TreeResourceUpload()
     {
+        for (int i = this.m_LoadingList.Count - 1; i >= 0; i--)
+        {
+            if (this.m_LoadedCellLoadData.ContainsKey(this.m_LoadingList[i]))
+            {
+                this.m_LoadedList.Add(this.m_LoadingList[i]);
+                this.m_LoadingList.RemoveAt(i);
+            }
+        }
     }
 
     /// <summary>
@@ -629,8 +655,15 @@ public class TreeResourceRuntime : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// An uploaded material joins the plants the fog of war follows; unloading takes it out again.
+    /// </summary>
     private void TreeResourceUpload(TreeResourceBake.ResourceData resData)
     {
+        if (HQFOW_Load.Instance && resData.m_Material && !HQFOW_Load.Instance.m_DynamicPlantMat.Contains(resData.m_Material))
+        {
+            HQFOW_Load.Instance.m_DynamicPlantMat.Add(resData.m_Material);
+        }
     }
 
     private void Update()
@@ -646,15 +679,6 @@ public class TreeResourceRuntime : MonoBehaviour
         }
         this.TreeResourceQuery();
         this.TreeResourceLoading();
-        // A loading cell whose data is registered is loaded, so the next camera cell does not drop it.
-        for (int i = this.m_LoadingList.Count - 1; i >= 0; i--)
-        {
-            if (this.m_LoadedCellLoadData.ContainsKey(this.m_LoadingList[i]))
-            {
-                this.m_LoadedList.Add(this.m_LoadingList[i]);
-                this.m_LoadingList.RemoveAt(i);
-            }
-        }
         this.TreeResourceUpload();
         this.UnLoadCellData();
     }

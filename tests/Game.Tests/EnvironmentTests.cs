@@ -183,9 +183,11 @@ namespace Game.Tests
             resData.m_Data = new Dictionary<int, TreeResourceBake.ResourceData> { { 0, res } };
             resData.m_CellRootInfo = root;
 
+            var fog = new GameObject("fog").AddComponent<HQFOW_Load>();
             var go = new GameObject("treeRuntime");
             go.SetActive(false);
             var runtime = go.AddComponent<TreeResourceRuntime>();
+            // The scene's serialized references to the bake assets.
             typeof(TreeResourceRuntime).GetField("m_SceneBound", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, bound);
             typeof(TreeResourceRuntime).GetField("m_resData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, resData);
             go.SetActive(true);
@@ -195,6 +197,8 @@ namespace Game.Tests
             Assert.Equal("upload", Field<Array>(runtime, "m_ResDataLoad").GetValue(0).ToString());
             Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
             Assert.Equal(1, Field<int[]>(runtime, "m_meshCnt")[0]);
+            Assert.Same(res.m_Material, Field<Material[]>(runtime, "m_matInstances")[0]);
+            Assert.Equal(new List<Material> { res.m_Material }, fog.m_DynamicPlantMat);
 
             // Far from the cell's centre: the cell is released; the root data stays counted once for the new cell.
             camera.transform.position = new Vector3(0.41f, 0.41f, 0.41f);
