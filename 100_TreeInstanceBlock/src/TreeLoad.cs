@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Unity.Collections;
+using Unity.Jobs;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Serialization;
@@ -99,10 +101,80 @@ public class TreeLoad : MonoBehaviour
 	private List<Vector4> shlist;
 
 	/// <summary>
-	/// Asked by TreeResourceRuntime to load the camera's cell; this version's blocks come from
-	/// instanceBatches, already held, and nothing assigns the runtime's loader, so there is nothing to start.
+	/// Told by TreeResourceRuntime that the camera entered another cell: the blocks are laid out
+	/// again from the baked batches once they are held.
 	/// </summary>
 	public void TreeResourceLoading()
 	{
+		if (this.IsReadyToUpdateTreeResourceData())
+		{
+			this.ReloadInstanceBlocks();
+		}
+	}
+
+	/// <summary>The world batches are held (a home-grass loader lays out no trees).</summary>
+	public bool IsReadyToUpdateTreeResourceData()
+	{
+		return !this.m_homeGrassMode && this.instanceBatches != null && this.instanceBatches.treeBatchesInfo != null;
+	}
+
+	public void ReloadInstanceBlocks()
+	{
+		this.RemoveAllBatch();
+		this.LoadTrees();
+	}
+
+	public void RemoveAllBatch()
+	{
+		if (this.m_BatchRendererGroup == null || this.allBatchIDsList == null)
+		{
+			return;
+		}
+		foreach (int batchID in this.allBatchIDsList)
+		{
+			this.m_BatchRendererGroup.RemoveBatch(batchID);
+		}
+		this.allBatchIDsList.Clear();
+	}
+
+	/// <summary>
+	/// One batch per baked tree batch and LOD: its instances, placed by their baked matrices, drawn
+	/// with that LOD's mesh and material; instances follow each other through the batches.
+	/// </summary>
+	public void LoadTrees()
+	{
+		if (this.m_BatchRendererGroup == null)
+		{
+			this.m_BatchRendererGroup = new BatchRendererGroup(this.OnPerformCulling);
+		}
+		if (this.allBatchIDsList == null)
+		{
+			this.allBatchIDsList = new List<int>();
+		}
+		foreach (InstanceBatches.WorldBatchInfo info in this.instanceBatches.treeBatchesInfo)
+		{
+			int first = 0;
+			for (int b = 0; b < info.perBatchInstanceCount.Count; b++)
+			{
+				int count = info.perBatchInstanceCount[b];
+				for (int lod = 0; lod < info.lodMeshes.Count; lod++)
+				{
+					int batchID = this.m_BatchRendererGroup.AddBatch(info.lodMeshes[lod], 0, info.lodMeshMaterials[lod], info.layer, this.castShadow ? info.castShadow : ShadowCastingMode.Off, this.receiveShadow, false, info.treeBatchBounds[b], count, null, null);
+					NativeArray<Matrix4x4> matrices = this.m_BatchRendererGroup.GetBatchMatrices(batchID);
+					for (int i = 0; i < count; i++)
+					{
+						matrices[i] = info.instanceProperties[first + i].localToWorldMatrix;
+					}
+					this.allBatchIDsList.Add(batchID);
+				}
+				first += count;
+			}
+		}
+	}
+
+	// No camera culls in this build: every instance stays drawn.
+	private JobHandle OnPerformCulling(BatchRendererGroup rendererGroup, BatchCullingContext cullingContext)
+	{
+		return new JobHandle();
 	}
 }

@@ -152,6 +152,11 @@ public class TreeResourceRuntime : MonoBehaviour
     private void OnEnable()
     {
         m_MainCamera = Camera.main;
+        // The world-instance loader the scene's loader manager holds, if any.
+        if (InstanceBlockLoaderManager.instance)
+        {
+            this.m_TreeLoader = InstanceBlockLoaderManager.instance.GetInstanceBlockComponent(InstanceBlockLoaderManager.InsBlockType.WorldInstance);
+        }
         // High-fidelity mode ties the "HighLightCamera" to the main camera; otherwise an active
         // FogOfWarAlpha turns on the lightmap check in TreeResourceQuery.
         if (MTPerfPortal.sHighFidelity)
@@ -332,13 +337,13 @@ public class TreeResourceRuntime : MonoBehaviour
         this.m_LoadingList.Clear();
         this.m_LoadingList.Add(this.tmploadingCellID);
         int resourceBakeFileIndex = this.GetResourceBakeFileIndex(this.tmploadingCellID);
+        // The loader is told of the new cell; it takes no cell and hands nothing back, so the root
+        // cell info is loaded here for whatever cell the camera is in: its materials and meshes
+        // first, then the cell is registered.
         if (this.m_TreeLoader != null)
         {
             this.m_TreeLoader.TreeResourceLoading();
-            return;
         }
-        // Without a loader the root cell info is loaded for whatever cell the camera is in: its
-        // materials and meshes first, then the cell is registered.
         CellLoadDataInfo cellLoadData = this.m_resData.m_CellRootInfo;
         List<int> matResIndexList = cellLoadData.m_MatResIndexList;
         for (int i = 0; i < matResIndexList.Count; i++)

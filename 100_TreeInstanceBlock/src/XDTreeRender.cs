@@ -285,8 +285,17 @@ public class InstanceBlockLoaderManager : MonoBehaviour {
 	/// </summary>
 	public static InstanceBlockLoaderManager instance;
 	private void Awake() {
+		instance = this;
 	}
+	/// <summary>
+	/// The loader under this manager for that kind of block: home instances are the home-grass loader.
+	/// </summary>
 	public TreeLoad GetInstanceBlockComponent(InsBlockType type) {
-		return default(TreeLoad);
+		foreach (TreeLoad loader in GetComponentsInChildren<TreeLoad>(true)) {
+			if (loader.m_homeGrassMode == (type == InsBlockType.HomeInstance)) {
+				return loader;
+			}
+		}
+		return null;
 	}
 }

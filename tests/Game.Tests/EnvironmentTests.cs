@@ -184,6 +184,26 @@ namespace Game.Tests
             resData.m_CellRootInfo = root;
 
             var fog = new GameObject("fog").AddComponent<HQFOW_Load>();
+            // The world-instance loader under the scene's loader manager, with one baked batch of two trees.
+            var loaders = new GameObject("loaders").AddComponent<InstanceBlockLoaderManager>();
+            var loader = new GameObject("worldTrees").AddComponent<TreeLoad>();
+            loader.transform.SetParent(loaders.transform);
+            loader.instanceBatches = ScriptableObject.CreateInstance<InstanceBatches>();
+            loader.instanceBatches.treeBatchesInfo = new List<InstanceBatches.WorldBatchInfo>
+            {
+                new InstanceBatches.WorldBatchInfo
+                {
+                    lodMeshes = new List<Mesh> { res.m_Mesh },
+                    lodMeshMaterials = new List<Material> { res.m_Material },
+                    perBatchInstanceCount = new List<int> { 2 },
+                    treeBatchBounds = new List<Bounds> { new Bounds(Vector3.zero, Vector3.one * 10f) },
+                    instanceProperties = new List<InstanceBatches.SSBOInstanceCullingBakeProperty>
+                    {
+                        new InstanceBatches.SSBOInstanceCullingBakeProperty { localToWorldMatrix = Matrix4x4.Translate(new Vector3(1f, 0f, 0f)) },
+                        new InstanceBatches.SSBOInstanceCullingBakeProperty { localToWorldMatrix = Matrix4x4.Translate(new Vector3(2f, 0f, 0f)) },
+                    },
+                },
+            };
             var go = new GameObject("treeRuntime");
             go.SetActive(false);
             var runtime = go.AddComponent<TreeResourceRuntime>();
@@ -199,6 +219,10 @@ namespace Game.Tests
             Assert.Equal(1, Field<int[]>(runtime, "m_meshCnt")[0]);
             Assert.Same(res.m_Material, Field<Material[]>(runtime, "m_matInstances")[0]);
             Assert.Equal(new List<Material> { res.m_Material }, fog.m_DynamicPlantMat);
+            var brg = (UnityEngine.Rendering.BatchRendererGroup)typeof(TreeLoad).GetField("m_BatchRendererGroup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(loader);
+            var batch = Assert.Single(brg.GetBatches());
+            Assert.Equal(2, batch.instanceCount);
+            Assert.Equal(2f, brg.GetBatchMatrices(0)[1].m03);
 
             // Far from the cell's centre: the cell is released; the root data stays counted once for the new cell.
             camera.transform.position = new Vector3(0.41f, 0.41f, 0.41f);
@@ -206,6 +230,9 @@ namespace Game.Tests
             Assert.Empty(runtime.m_LoadedList);
             Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
             Assert.False(Field<Dictionary<Vector3Int, CellLoadDataInfo>>(runtime, "m_LoadedCellLoadData").ContainsKey(new Vector3Int(5, 5, 5)));
+            // The loader laid its blocks out again for the new cell: the one batch is a new one.
+            Assert.Single(brg.GetBatches());
+            Assert.Equal(2f, brg.GetBatchMatrices(1)[1].m03);
         }
 
         [Fact]
