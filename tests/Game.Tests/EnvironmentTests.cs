@@ -44,6 +44,7 @@ namespace Game.Tests
             todGo.AddComponent<Light>();
             var tod = todGo.AddComponent<TimeOfDay>();
             tod.m_SunTransform = new GameObject("sun").transform;
+            tod.m_MoonTransform = new GameObject("moon").transform;
             tod.shaderUniformsConfig = uniforms;
             tod.rotateSkyMesh = new Transform[0];
             todGo.SetActive(true);
@@ -70,11 +71,6 @@ namespace Game.Tests
             Assert.Equal(0.9f, Shader.GetGlobalFloat("_FogDensity"), 3);
         }
 
-        private class SplineController : MonoBehaviour
-        {
-            public TalleNiaSplinePath spline;
-        }
-
         [Fact]
         public void FishEnvironmentSizesItsPoolAndUploadsFlockAndSplineParams()
         {
@@ -87,8 +83,6 @@ namespace Game.Tests
                 point.position = p;
                 path.points.Add(point);
             }
-            // The controller's spline field is empty: the path beside it is found by the field's type.
-            var controller = pathGo.AddComponent<SplineController>();
 
             var flock = new GameObject("school").AddComponent<TalleNiaFlockAgent>();
             flock.agentPrefab = new GameObject("fish");
@@ -99,7 +93,7 @@ namespace Game.Tests
             flock.maxAcceleration = 5f;
             flock.flockSplineMode = 1;
             flock.flockSplineSampleCount = 5;
-            flock.splineAttractController = controller;
+            flock.splineAttractController = path;
             var drive = new GameObject("drive").AddComponent<TalleNiaDriveController>();
 
             var sortReduce = new ComputeShader();
@@ -116,9 +110,12 @@ namespace Game.Tests
             envGo.SetActive(true);
             Assert.True(env.IsReady);
 
-            // The world tick is the environment's own (its manager calls it once a frame).
-            typeof(TalleNiaGlobalEnvironment).GetMethod("TickWorld", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(env, new object[] { 0.02f });
+            // The environment ticks its world each frame: the force and move kernels run once a frame.
+            EngineLoop.Step();
+            EngineLoop.Step();
+            EngineLoop.Step();
+            Assert.Equal(3, forceMove.Dispatches.FindAll(d => d.kernel == "Force").Count);
+            Assert.Equal(3, forceMove.Dispatches.FindAll(d => d.kernel == "Move").Count);
 
             int force = forceMove.FindKernel("Force");
             Assert.Equal(1, forceMove.GetRecorded("FlockCount"));
@@ -186,9 +183,31 @@ namespace Game.Tests
             resData.m_Data = new Dictionary<int, TreeResourceBake.ResourceData> { { 0, res } };
             resData.m_CellRootInfo = root;
 
+            var fog = new GameObject("fog").AddComponent<HQFOW_Load>();
+            // The world-instance loader under the scene's loader manager, with one baked batch of two trees.
+            var loaders = new GameObject("loaders").AddComponent<InstanceBlockLoaderManager>();
+            var loader = new GameObject("worldTrees").AddComponent<TreeLoad>();
+            loader.transform.SetParent(loaders.transform);
+            loader.instanceBatches = ScriptableObject.CreateInstance<InstanceBatches>();
+            loader.instanceBatches.treeBatchesInfo = new List<InstanceBatches.WorldBatchInfo>
+            {
+                new InstanceBatches.WorldBatchInfo
+                {
+                    lodMeshes = new List<Mesh> { res.m_Mesh },
+                    lodMeshMaterials = new List<Material> { res.m_Material },
+                    perBatchInstanceCount = new List<int> { 2 },
+                    treeBatchBounds = new List<Bounds> { new Bounds(Vector3.zero, Vector3.one * 10f) },
+                    instanceProperties = new List<InstanceBatches.SSBOInstanceCullingBakeProperty>
+                    {
+                        new InstanceBatches.SSBOInstanceCullingBakeProperty { localToWorldMatrix = Matrix4x4.Translate(new Vector3(1f, 0f, 0f)) },
+                        new InstanceBatches.SSBOInstanceCullingBakeProperty { localToWorldMatrix = Matrix4x4.Translate(new Vector3(2f, 0f, 0f)) },
+                    },
+                },
+            };
             var go = new GameObject("treeRuntime");
             go.SetActive(false);
             var runtime = go.AddComponent<TreeResourceRuntime>();
+            // The scene's serialized references to the bake assets.
             typeof(TreeResourceRuntime).GetField("m_SceneBound", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, bound);
             typeof(TreeResourceRuntime).GetField("m_resData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, resData);
             go.SetActive(true);
@@ -198,6 +217,12 @@ namespace Game.Tests
             Assert.Equal("upload", Field<Array>(runtime, "m_ResDataLoad").GetValue(0).ToString());
             Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
             Assert.Equal(1, Field<int[]>(runtime, "m_meshCnt")[0]);
+            Assert.Same(res.m_Material, Field<Material[]>(runtime, "m_matInstances")[0]);
+            Assert.Equal(new List<Material> { res.m_Material }, fog.m_DynamicPlantMat);
+            var brg = (UnityEngine.Rendering.BatchRendererGroup)typeof(TreeLoad).GetField("m_BatchRendererGroup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(loader);
+            var batch = Assert.Single(brg.GetBatches());
+            Assert.Equal(2, batch.instanceCount);
+            Assert.Equal(2f, brg.GetBatchMatrices(0)[1].m03);
 
             // Far from the cell's centre: the cell is released; the root data stays counted once for the new cell.
             camera.transform.position = new Vector3(0.41f, 0.41f, 0.41f);
@@ -205,6 +230,9 @@ namespace Game.Tests
             Assert.Empty(runtime.m_LoadedList);
             Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
             Assert.False(Field<Dictionary<Vector3Int, CellLoadDataInfo>>(runtime, "m_LoadedCellLoadData").ContainsKey(new Vector3Int(5, 5, 5)));
+            // The loader laid its blocks out again for the new cell: the one batch is a new one.
+            Assert.Single(brg.GetBatches());
+            Assert.Equal(2f, brg.GetBatchMatrices(1)[1].m03);
         }
 
         [Fact]
@@ -214,32 +242,57 @@ namespace Game.Tests
             Camera cam = camera.AddComponent<Camera>();
             var todGo = new GameObject("tod");
             todGo.SetActive(false);
-            todGo.AddComponent<Light>();
+            todGo.AddComponent<Light>().color = new Color(1f, 0.5f, 0.25f, 1f);
             var tod = todGo.AddComponent<TimeOfDay>();
-            tod.m_SunTransform = new GameObject("sun").transform;
+            Transform sun = new GameObject("sun").transform;
+            tod.m_SunTransform = sun;
+            tod.m_MoonTransform = new GameObject("moon").transform;
             tod.shaderUniformsConfig = ScriptableObject.CreateInstance<ShaderUniformsConfig>();
             todGo.SetActive(true);
             var flare = new GameObject("flare").AddComponent<RENRELOR.Weather.LensFlare>();
             var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
 
-            // Sun up and to the right of where the camera looks: the flares lie on the line from the
-            // sun towards its mirror through the screen centre, within 22% of it.
-            tod.sunWorldDir = new Vector3(0.2f, 0.1f, 1f);
-            EngineLoop.Run(1);
+            // The sun is tilted towards up and to the right of where the camera looks: the time of day
+            // turns it into the sun direction, and the flare reads that a frame later.
+            var toSun = new Vector3(0.2f, 0.1f, 1f);
+            sun.rotation = Quaternion.FromToRotation(Vector3.up, toSun);
+            EngineLoop.Step();
+            Vector3 sunDir = tod.sunWorldDir;
+            Assert.True(Vector3.Angle(sunDir, toSun) < 0.01f);
+            EngineLoop.Step();
+
+            // The flares lie on the line from the sun towards its mirror through the screen centre,
+            // within 22% of it, tinted with the light's colour.
             Assert.True((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
-            Vector3 sun = cam.WorldToViewportPoint(tod.sunWorldDir.normalized * flare.totalDistance);
+            Vector3 sunPoint = cam.WorldToViewportPoint(sunDir.normalized * flare.totalDistance);
             var points = (Vector4[])typeof(RENRELOR.Weather.LensFlare).GetField("centralFlarePointList", flags).GetValue(flare);
             foreach (Vector4 p in points)
             {
-                var fromSun = new Vector2(p.x - sun.x, p.y - sun.y);
-                var toMirror = new Vector2(1f - 2f * sun.x, 1f - 2f * sun.y);
+                var fromSun = new Vector2(p.x - sunPoint.x, p.y - sunPoint.y);
+                var toMirror = new Vector2(1f - 2f * sunPoint.x, 1f - 2f * sunPoint.y);
                 Assert.Equal(0f, fromSun.x * toMirror.y - fromSun.y * toMirror.x, 4);
                 Assert.True(fromSun.magnitude <= 0.221f * toMirror.magnitude);
             }
+            var block = (MaterialPropertyBlock)typeof(RENRELOR.Weather.LensFlare).GetField("mpbFlare", flags).GetValue(flare);
+            Assert.Equal(0.25f, block.GetColor("ColorTint").b, 3);
 
-            tod.sunWorldDir = new Vector3(0f, 0.5f, -1f);
-            EngineLoop.Run(1);
+            sun.rotation = Quaternion.FromToRotation(Vector3.up, new Vector3(0f, 0.5f, -1f));
+            EngineLoop.Step();
+            EngineLoop.Step();
             Assert.False((bool)typeof(RENRELOR.Weather.LensFlare).GetField("flareIsInSightReg", flags).GetValue(flare));
+        }
+
+        [Fact]
+        public void HeightProxySnapsToItsPixelAndStoresTheHeight()
+        {
+            var proxy = new GameObject("pixel").AddComponent<HeightMapPixelProxy>();
+            proxy.enableConstraint = true;
+            proxy.fixedWorldPosXZ = new Vector3(3f, 0f, 4f);
+            proxy.transform.position = new Vector3(9f, 7.77f, -2f);
+
+            EngineLoop.Step();
+            Assert.Equal(new Vector3(3f, 8f, 4f), proxy.transform.position);
+            Assert.Equal(8f, proxy.GetStoredHeight(), 4);
         }
     }
 }
