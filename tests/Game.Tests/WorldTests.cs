@@ -140,9 +140,6 @@ namespace Game.Tests
                     var s = go.GetComponent<StartUpProbe>();
                     return (s.resIndex, s.resPriority, s.resSpecificInfo, s.loadResCountLimit, 0, 0, 0);
                 });
-                // Registration the engine runs on load ([RuntimeInitializeOnLoadMethod]).
-                typeof(Client.BaseService.ResSystem.SceneResLoader).GetMethod("Register", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
-                typeof(SceneResourceLoaderUtil).GetMethod("RegisterLoader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
                 QualitySettings.SetQualityLevel(3);
 
                 // One cell's collider data: a box 3 units ahead of the cell's centre.
