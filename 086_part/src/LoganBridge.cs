@@ -446,7 +446,7 @@ public class LoganBridge : MonoBehaviour
         }
 
         // 获取目录下所有十位数（时间戳命名）的文件
-        string[] files = Directory.GetFiles(folderPath, "??????????");
+        string[] files = Directory.GetFiles(folderPath, "??????????", new EnumerationOptions { MatchType = MatchType.Simple });
 
         foreach (string file in files)
         {
@@ -757,8 +757,8 @@ public class LoganBridge : MonoBehaviour
 
         string directoryPath = win_logan_root;
 
-        // 使用 GetFiles 方法搜索十位数（时间戳命名）的文件
-        string[] files = Directory.GetFiles(directoryPath, "??????????");
+        // 使用 GetFiles 方法搜索十位数（时间戳命名）的文件; Simple: each ? is exactly one character, so the 8-digit dated copies stay out
+        string[] files = Directory.GetFiles(directoryPath, "??????????", new EnumerationOptions { MatchType = MatchType.Simple });
 
 
         // 使用LINQ
@@ -871,7 +871,7 @@ public class LoganBridge : MonoBehaviour
 
 
         // 使用LINQ
-        var response = Directory.GetFiles(win_logan_root, "??????????").Where(f => !IsFileEmpty(f)) // 过滤掉空文件
+        var response = Directory.GetFiles(win_logan_root, "??????????", new EnumerationOptions { MatchType = MatchType.Simple }).Where(f => !IsFileEmpty(f)) // 过滤掉空文件
             .OrderByDescending(f =>
             {
                 // 获取最近的日志文件名来做判定方法

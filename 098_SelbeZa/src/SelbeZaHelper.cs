@@ -59,9 +59,13 @@ namespace SelbeZa
         return 0;
       }
 
+      /// <summary>
+      /// The game's per-frame call, on the main thread: the callbacks the native side queued run here.
+      /// </summary>
       public static void PostFrame(float frameTime)
       {
-
+        while (RunOnMainThread.TryDequeue(out var action))
+          action();
       }
 
       public static void PostMono(float monoUsed, float monoReserved)
@@ -293,6 +297,7 @@ namespace SelbeZa
         infos.unityType = $"unityType = {SelbeZaNative._getUnityType()}";
         infos.unityVersion = $"unityVersion = {Application.unityVersion}";
         infos.unityRenderer = $"unityRenderer = {SelbeZaNative._getRender()}";
+        LOG(JsonUtility.ToJson(infos));
       }
       public static void SyncStats()
       {

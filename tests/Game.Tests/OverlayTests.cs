@@ -34,7 +34,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LocalModeToolWindowClicksSwitchSimpleShaderSetQualityAndJumpToHomePoint()
+        public void LocalModeToolWindowClicksSwitchSimpleShaderSetQualityJumpToHomePointAndDump()
         {
             SceneManager.LoadScene(ConstValue.VirtualSceneName, LoadSceneMode.Additive);
             new GameObject("TerrainSize");
@@ -47,6 +47,10 @@ namespace Game.Tests
             GUI.Press("shaderSimpleShader");
             GUI.Press("High");
             GUI.Press("HomeTest");
+            new Texture2D(64, 32) { name = "grass_albedo" };
+            new GameObject("wall").AddComponent<MeshRenderer>();
+            GUI.Press("120Wall");
+            GUI.Press("DumpTextures");
             tool.SendMessage("OnGUI");
 
             Assert.Contains("LocalMode", GUI.drawn);
@@ -54,6 +58,10 @@ namespace Game.Tests
             Assert.Equal(2, QualitySettings.GetQualityLevel());
             Assert.Equal(new Vector3(0f, -0.23f, 0f), GameApp.getIns.transform.position);
             Assert.True(Quaternion.Angle(Quaternion.Euler(10f, 5f, 0f), camera.transform.localRotation) < 0.1f);
+            Assert.Contains("grass_albedo 64x32", GUI.drawn);
+            Assert.Contains("grass_albedo\t64x32\n", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.persistentDataPath, "TextureDump.txt")));
+            // One visible renderer: one batch, one set-pass call, no triangles.
+            Assert.Contains("120Wall(0,0,0)\t1\t1\t1\t0\t0\n", GUI.drawn);
             QualitySettings.SetQualityLevel(0);
         }
     }

@@ -99,8 +99,8 @@ namespace Game.Tests
             Assert.Equal("<html>bridge</html>", webView.PageText);
             Assert.Equal(new[] { "opened:sdk" }, notices);
 
-            // The page calls the storage web function; the answer goes back to the page under its callback id.
-            view.Transparent(((int)WebActionEnum.MESSAGE).ToString(), "{\"name\":\"getStorage\",\"callback\":\"cb7\"}");
+            // The page posts a call to the storage web function; the answer goes back to the page under its callback id.
+            webView.EmitMessageFromPage("{\"functionName\":" + (int)WebActionEnum.MESSAGE + ",\"data\":{\"name\":\"getStorage\",\"callback\":\"cb7\"}}");
             JObject answer = JObject.Parse(webView.MessagesToPage[0]);
             Assert.Equal("cb7", (string)answer["callback"]);
             Assert.Equal(0, (int)answer["code"]);

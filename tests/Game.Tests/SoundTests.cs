@@ -72,6 +72,28 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FxSoundEmittersThatComeAliveAreListedByTheSphereTool()
+        {
+            Fresh();
+            var tool = new GameObject("spheres").AddComponent<CalraLioAttenuationSphereTool>();
+            var emitter = new GameObject("torch");
+            emitter.SetActive(false);
+            emitter.AddComponent<AkAttenuation>();
+            emitter.AddComponent<FXSound>().EnabledEvents = new[] { new SmartEventEx { WwiseObjectReference = WwiseObjectReference.Create<WwiseEventReference>("Play_Fire") } };
+            new GameObject("quiet").AddComponent<AkAttenuation>();
+            EngineLoop.Step();
+            Assert.Empty(tool.List_Emitter_Target);
+
+            emitter.SetActive(true);
+            EngineLoop.Step();
+            emitter.SetActive(false);
+            emitter.SetActive(true);
+            EngineLoop.Step();
+            Assert.Equal(new[] { emitter }, tool.List_Emitter_Target);
+            Assert.Equal(new[] { AkSoundEngine.GetIDFromString("Play_Fire"), AkSoundEngine.GetIDFromString("Play_Fire") }, AkSoundEngine.PostedEvents);
+        }
+
+        [Fact]
         public void UiButtonAndSliderSoundsPlayOnPointerEvents()
         {
             Fresh();

@@ -19,8 +19,9 @@ namespace Game.Tests
         public async Task MemoryManagerSamplesPssAndUploadsToTheLocalServer()
         {
             EngineLoop.Reset();
-            int next = 100;
-            androidtools.memory.TestAPI.Probe = t => (next += 100) - 100;
+            int[] samples = { 500, 100, 300 };
+            int next = 0;
+            androidtools.memory.TestAPI.Probe = t => samples[next++ % samples.Length];
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -43,7 +44,9 @@ namespace Game.Tests
                 for (int i = 0; i < 200 && !MemoryManagerHas("login"); i++) Thread.Sleep(10);
                 await MemoryManager.UploadMemoryInfo($"http://localhost:{port}/upload", "run1");
                 string body = await received.WaitAsync(TimeSpan.FromSeconds(10));
-                Assert.Contains("login:100\nlogin:200\nlogin:300", body);
+                Assert.Contains("login:300", body);
+                Assert.DoesNotContain("login:500", body);
+                Assert.DoesNotContain("login:100", body);
                 Assert.Contains("NativeMemory:", body);
                 Assert.Contains("run1", body);
             }
@@ -99,8 +102,16 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
             SelbeZaNative.Reset();
+            SelbeZaInitResult initResult = null;
+            SelbeZaHelper.SelbeZaInitResultCallback = r => initResult = r;
             SelbeZaHelper.Init("uid1", "key1", "proj1", "Game", Application.persistentDataPath);
             Assert.True(SelbeZaNative.Inited);
+            // The native answer waits for the main thread: the game's next frame hands it on.
+            Assert.Null(initResult);
+            new GameObject("game").AddComponent<FramePoster>();
+            EngineLoop.Step();
+            SelbeZaHelper.SelbeZaInitResultCallback = null;
+            Assert.True(initResult.success);
             Assert.Equal("proj1", SelbeZaNative.ProjectId);
             SelbeZaHelper.Begin("Town");
             SelbeZaHelper.ReportSceneName("Town");
@@ -109,6 +120,19 @@ namespace Game.Tests
             Assert.Equal(new[] { "Town" }, SelbeZaNative.EndedScenes);
             Assert.Contains("sceneName=Town", SelbeZaNative.Reports);
             Assert.Contains("gameTag:map/area=north", SelbeZaNative.Reports);
+
+            var lines = new System.Collections.Generic.List<string>();
+            Application.LogCallback log = (text, stack, type) => lines.Add(text);
+            Application.logMessageReceived += log;
+            SelbeZaHelper.ReportSelbeZaInfos();
+            Application.logMessageReceived -= log;
+            Assert.Contains(lines, l => l.Contains("projectId : ") && l.Contains($"deviceCpuCoreNum = {Environment.ProcessorCount}"));
+        }
+
+        /// <summary>The game's per-frame call into the SDK.</summary>
+        private class FramePoster : MonoBehaviour
+        {
+            private void Update() => SelbeZaHelper.PostFrame(Time.deltaTime);
         }
 
         [Fact]
@@ -122,6 +146,9 @@ namespace Game.Tests
             string Stamp(DateTime d) => new DateTimeOffset(d).ToUnixTimeSeconds().ToString();
             File.WriteAllText(Path.Combine(root, Stamp(today.AddDays(-1))), "yesterday\n");
             File.WriteAllText(Path.Combine(root, Stamp(today.AddDays(-20))), "old\n");
+            DateTime threeDays = today.AddDays(-3);
+            string datedCopy = Path.Combine(root, $"{threeDays:yyyy}{threeDays.Month:D2}{threeDays.Day:D2}");
+            File.WriteAllText(datedCopy, "three days\n");
 
             LoganBridge.InitLogan("app", "http://localhost/", "u1", "0123456789abcdef", "0123456789abcdef", 10 * 1024 * 1024, "dev");
             LoganBridge.Log("hello logan");
@@ -132,6 +159,7 @@ namespace Game.Tests
             DateTime yesterday = today.AddDays(-1);
             Assert.Equal("yesterday\n", File.ReadAllText(Path.Combine(root, $"{yesterday:yyyy}{yesterday.Month:D2}{yesterday.Day:D2}")));
             Assert.Equal(1, new FileInfo(Path.Combine(root, Stamp(today.AddDays(-20)))).Length);
+            Assert.Equal("three days\n", File.ReadAllText(datedCopy));
         }
     }
 }

@@ -72,10 +72,12 @@ namespace DevopsTool
             if (_memoryInfos.ContainsKey(node))
                 _memoryInfos.Remove(node);
 
+            // The node's PSS is the median of its samples (the mean of the middle two for an even count).
+            Array.Sort(pss);
             _memoryInfos.Add(node, new MemoryInfo()
             {
                 pssInfo = null,
-                pssTotal = pss
+                pssTotal = new[] { (pss[(pss.Length - 1) / 2] + pss[pss.Length / 2]) / 2 }
             });
             return;
         }
@@ -205,8 +207,7 @@ namespace DevopsTool
                             int[] values = e.Current.Value.pssTotal;
                             for (int i = 0; i < values.Length; i++)
                             {
-                                // Writes one line per sample, for example "login:52340" repeated
-                                // 11 times for a single node.
+                                // One line per value: GetMedianPss keeps one, for example "login:52340".
                                 contentSb.Append(e.Current.Key);
                                 contentSb.Append(":");
                                 contentSb.Append(values[i]);

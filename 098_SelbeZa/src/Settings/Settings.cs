@@ -40,20 +40,25 @@ namespace SelbeZa.Settings
     private static SettingsAttribute _attribute;
 
     /// <summary>
-    /// As shown, this getter always returns null, so callers such as SelbeZaHelper.ReportSelbeZaInfos
-    /// dereference null when reading settings.
+    /// Made on first use by Initialize and kept.
     /// </summary>
     public static T instance
     {
       get
       {
-        return default(T);
+        if (_instance == null)
+          _instance = Initialize();
+        return _instance;
       }
     }
 
+    /// <summary>
+    /// The asset under Resources named after its type; without one, an asset with the defaults.
+    /// </summary>
     protected static T Initialize()
     {
-      return default(T);
+      T asset = Resources.Load<T>(typeof(T).Name);
+      return asset != null ? asset : CreateInstance<T>();
     }
 
     private static string GetSettingsPath(string path)

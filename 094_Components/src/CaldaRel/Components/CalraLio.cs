@@ -30,6 +30,8 @@ namespace CaldaRel.Components
         [Cpp2ILInjected.Address(RVA = "0x191F4B0", Offset = "0x191DAB0", Length = "0x8A")]
         private void OnEnable()
         {
+            // The emitter comes alive: an enabled attenuation sphere tool lists it.
+            CalraLioManager.RegisterAttenSphereObject?.Invoke(gameObject);
             if (TimeDelay > 0f)
                 StartCoroutine(EmitFXSoundWithDelay());
             else

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using HotfixCore;
 using Tool;
 using UnityEngine;
@@ -144,12 +146,45 @@ namespace Engine.Tool.LocalModeTool
             }
         }
 
-        /// <summary>Records one row of rendering data for the module under key.</summary>
+        /// <summary>Records one row of rendering data for the module under key, from the frame's rendering figures.</summary>
         private void CalcRenderingData(string key, string module, bool shadow)
         {
-            var data = new ModuleRenderData { module = module, noshadowModuleName = shadow ? null : module };
+            var data = new ModuleRenderData
+            {
+                module = module, noshadowModuleName = shadow ? null : module,
+                batches = UnityStats.batches, dc = UnityStats.batches, setPassCall = UnityStats.setPassCalls,
+                dynamicDc = UnityStats.dynamicBatches, staticDc = UnityStats.staticBatches, instanceDc = UnityStats.instancedBatches,
+                triangles = UnityStats.triangles, vertex = UnityStats.vertices,
+            };
+            data.triDcRate = data.dc > 0 ? data.triangles / data.dc : 0;
             renderDatas.Add(key, data);
             outPutTable += $"{key}\t{data.batches}\t{data.dc}\t{data.setPassCall}\t{data.triangles}\t{data.vertex}\n";
+        }
+
+        /// <summary>
+        /// Dumps the loaded textures (name and size) to TextureDump.txt under persistentDataPath and
+        /// keeps each dump in assetsDisplayInfos; the last one is listed in the window.
+        /// </summary>
+        private void DumpTextures()
+        {
+            Button("DumpTextures", () =>
+            {
+                var rows = new List<Dictionary<string, string>>();
+                var dump = new StringBuilder();
+                foreach (var tex in Resources.FindObjectsOfTypeAll<Texture>())
+                {
+                    rows.Add(new Dictionary<string, string> { ["name"] = tex.name, ["size"] = $"{tex.width}x{tex.height}" });
+                    dump.Append($"{tex.name}\t{tex.width}x{tex.height}\n");
+                }
+                assetsDisplayInfos ??= new List<List<Dictionary<string, string>>>();
+                assetsDisplayInfos.Add(rows);
+                Directory.CreateDirectory(Application.persistentDataPath);
+                File.WriteAllText(Path.Combine(Application.persistentDataPath, "TextureDump.txt"), dump.ToString());
+                Debug.Log($"DumpTextures: {rows.Count} textures");
+            });
+            if (assetsDisplayInfos != null && assetsDisplayInfos.Count > 0)
+                foreach (var row in assetsDisplayInfos[assetsDisplayInfos.Count - 1])
+                    GUILayout.Label($"{row["name"]} {row["size"]}");
         }
 
         /// <summary>Loads the HLOD prefabs of the scene as listed (without instantiating them).</summary>

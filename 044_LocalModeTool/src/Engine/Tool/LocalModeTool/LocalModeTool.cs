@@ -406,6 +406,17 @@ namespace Engine.Tool.LocalModeTool
                             SimpleShader,
                             "shaderSimpleShader");
 
+                        GUILayout.Space(Indent);
+                        RenderWithVertical(() =>
+                        {
+                            DumpTextures();
+                            GetAssetsData();
+                            AnalysisAssetsDataForDisplay();
+                            // The rendering data recorded so far, one row per CalcRenderingData.
+                            if (outPutTable.Length > 0)
+                                GUILayout.Label(outPutTable);
+                        }, tabs[0]);
+
                         GUILayout.FlexibleSpace();
                     }
                 }

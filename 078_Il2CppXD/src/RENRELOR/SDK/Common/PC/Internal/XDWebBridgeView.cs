@@ -71,6 +71,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
 			await canvasWebViewPrefab.WaitUntilInitialized();
 			canvasWebViewPrefab.WebView.UrlChanged += OnUrlChanged;
 			canvasWebViewPrefab.WebView.PageLoadFailed += OnPageLoadFailed;
+			canvasWebViewPrefab.WebView.MessageEmitted += OnMessageEmitted;
 			// Without a URL on the bean the controller supplies one; if it has none, nothing is
 			// loaded.
 			if (base.View.Bean.url == null)
@@ -126,6 +127,13 @@ namespace RENRELOR.SDK.Common.PC.Internal
 
 		private void OnPageLoadFailed(object sender, EventArgs eventArgs)
 		{
+		}
+
+		// The page posts {"functionName": the WebActionEnum value, "data": its call} (Transparent's two arguments).
+		private void OnMessageEmitted(object sender, EventArgs<string> eventArgs)
+		{
+			Dictionary<string, object> message = XDJsonParser.ToDictionary(eventArgs.Value);
+			Transparent(message["functionName"]?.ToString(), message["data"]?.ToString());
 		}
 
 		private IEnumerator StartTimer()
