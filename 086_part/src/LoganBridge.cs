@@ -757,7 +757,8 @@ public class LoganBridge : MonoBehaviour
 
         string directoryPath = win_logan_root;
 
-        // 使用 GetFiles 方法搜索十位数（时间戳命名）的文件; Simple: each ? is exactly one character, so the 8-digit dated copies stay out
+        // 使用 GetFiles 方法搜索十位数（时间戳命名）的文件
+        // (Simple matching: each ? is exactly one character, so the 8-digit dated copies stay out.)
         string[] files = Directory.GetFiles(directoryPath, "??????????", new EnumerationOptions { MatchType = MatchType.Simple });
 
 

@@ -58,10 +58,10 @@ namespace Game.Tests
             Assert.Equal(2, QualitySettings.GetQualityLevel());
             Assert.Equal(new Vector3(0f, -0.23f, 0f), GameApp.getIns.transform.position);
             Assert.True(Quaternion.Angle(Quaternion.Euler(10f, 5f, 0f), camera.transform.localRotation) < 0.1f);
-            Assert.Contains("grass_albedo 64x32", GUI.drawn);
-            Assert.Contains("grass_albedo\t64x32\n", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.persistentDataPath, "TextureDump.txt")));
             // One visible renderer: one batch, one set-pass call, no triangles.
             Assert.Contains("120Wall(0,0,0)\t1\t1\t1\t0\t0\n", GUI.drawn);
+            Assert.Contains("grass_albedo 64x32", GUI.drawn);
+            Assert.Contains("grass_albedo\t64x32\n", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.persistentDataPath, "TextureDump.txt")));
             QualitySettings.SetQualityLevel(0);
         }
     }
