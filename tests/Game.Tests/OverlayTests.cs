@@ -42,15 +42,15 @@ namespace Game.Tests
             WorldRenderManager.IniteWorldCamera = camera;
             var tool = camera.gameObject.AddComponent<LocalModeTool>();
             GameApp.getIns.transform.position = new Vector3(5f, 5f, 5f);
+            var texture = new Texture2D(64, 32) { name = "grass_albedo" };
+            new GameObject("wall").AddComponent<MeshRenderer>();
+            GUI.Press("120Wall");
+            GUI.Press("DumpTextures");
             Assert.Equal(600, Shader.globalMaximumLOD);
 
             GUI.Press("shaderSimpleShader");
             GUI.Press("High");
             GUI.Press("HomeTest");
-            new Texture2D(64, 32) { name = "grass_albedo" };
-            new GameObject("wall").AddComponent<MeshRenderer>();
-            GUI.Press("120Wall");
-            GUI.Press("DumpTextures");
             tool.SendMessage("OnGUI");
 
             Assert.Contains("LocalMode", GUI.drawn);
@@ -62,6 +62,7 @@ namespace Game.Tests
             Assert.Contains("120Wall(0,0,0)\t1\t1\t1\t0\t0\n", GUI.drawn);
             Assert.Contains("grass_albedo 64x32", GUI.drawn);
             Assert.Contains("grass_albedo\t64x32\n", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.persistentDataPath, "TextureDump.txt")));
+            System.GC.KeepAlive(texture);
             QualitySettings.SetQualityLevel(0);
         }
     }
