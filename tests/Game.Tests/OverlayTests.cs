@@ -42,7 +42,7 @@ namespace Game.Tests
             WorldRenderManager.IniteWorldCamera = camera;
             var tool = camera.gameObject.AddComponent<LocalModeTool>();
             GameApp.getIns.transform.position = new Vector3(5f, 5f, 5f);
-            var texture = new Texture2D(64, 32) { name = "grass_albedo" };
+            var dumped = new Texture2D(64, 32) { name = "grass_albedo" };
             new GameObject("wall").AddComponent<MeshRenderer>();
             GUI.Press("120Wall");
             GUI.Press("DumpTextures");
@@ -62,7 +62,7 @@ namespace Game.Tests
             Assert.Contains("120Wall(0,0,0)\t1\t1\t1\t0\t0\n", GUI.drawn);
             Assert.Contains("grass_albedo 64x32", GUI.drawn);
             Assert.Contains("grass_albedo\t64x32\n", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.persistentDataPath, "TextureDump.txt")));
-            System.GC.KeepAlive(texture);
+            System.GC.KeepAlive(dumped);
             QualitySettings.SetQualityLevel(0);
         }
     }
