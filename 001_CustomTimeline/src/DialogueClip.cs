@@ -23,9 +23,9 @@ public class DialogueClip : PlayableAsset, ITimelineClipAsset
 
     public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
     {
-        // instanceId is never set here, so it stays at its default of 0.
         ScriptPlayable<DialogueBehaviour> playable = ScriptPlayable<DialogueBehaviour>.Create(graph);
         DialogueBehaviour dialogueBehaviour = playable.GetBehaviour();
+        dialogueBehaviour.instanceId = GetInstanceID();
         dialogueBehaviour.speaker = speaker;
         dialogueBehaviour.dialogueId = dialogueId;
         dialogueBehaviour.soundEvent = soundEvent;

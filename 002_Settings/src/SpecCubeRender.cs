@@ -84,7 +84,7 @@ public class SpecCubeRender : MonoBehaviour
 			}
 			case 0:
 			case 1:
-				SceneProperty sceneProperty2 = SceneProperty.GetInstance("StartUpInitShader");
+				SceneProperty sceneProperty2 = SceneProperty.GetInstance("StartupInitShader");
 				if (sceneProperty2 != null && sceneProperty2.bEnableLightProbeRender)
 				{
 					DynamicGI.indirectScale = 0.5f;

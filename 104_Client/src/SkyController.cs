@@ -81,6 +81,7 @@ public class SkyController : MonoBehaviour
 
     void Start()
     {
+        _giLoader = GetComponent<NORVATIA.GILoader>();
     }
 
     void Update()
@@ -105,15 +106,8 @@ public class SkyController : MonoBehaviour
         var currentDateTime = DateTimeOffset.FromUnixTimeMilliseconds(timestamp).ToLocalTime().DateTime;
 
         this.preTime = this.time;
-        // Only the minutes part of the elapsed time is used, scaled by 60000, so a 5 minute gap
-        // adds 300000 seconds.
-        float v = (DateTime.Now - currentDateTime).Minutes * 60000;
-        this.time += v;
-        // Subtracts a single day, so a larger overshoot stays above DAY_SECONDS.
-        if (this.time > DAY_SECONDS)
-        {
-            this.time = (float)(this.time - DAY_SECONDS);
-        }
+        float v = (float)(DateTime.Now - currentDateTime).TotalSeconds;
+        this.time = Mathf.Repeat(this.time + v, DAY_SECONDS);
     }
 
     /// <summary>
@@ -121,7 +115,7 @@ public class SkyController : MonoBehaviour
     /// </summary>
     public void SetEffect()
     {
-        // Returns early until _giLoader is set; nothing here assigns it.
+        // Returns early when the sky object carries no GILoader (Start takes it).
         if (this._giLoader == null)
         {
             return;

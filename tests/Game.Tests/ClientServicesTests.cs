@@ -24,16 +24,29 @@ namespace Game.Tests
             public void OnScreenTouch(bool touch) => log.Add(name + ":touch " + touch);
         }
 
-        private static InputManager MakeInputManager()
+        public class StickListener : ILeftJoystick
         {
-            var asset = ScriptableObject.CreateInstance<InputActionAsset>();
+            public List<Vector2> values = new List<Vector2>();
+            public void OnLeftJoystickPerformed(Vector2 vector2) => values.Add(vector2);
+            public void OnLeftJoystickCanceled() => values.Add(new Vector2(float.NaN, float.NaN));
+        }
+
+        private static InputManager MakeInputManager(InputActionAsset asset = null)
+        {
+            if (asset != null)
+                return NewManager(asset);
+            asset = ScriptableObject.CreateInstance<InputActionAsset>();
             var player = asset.AddActionMap("Player");
             player.AddAction("Move", expectedControlType: "Vector2").AddBinding("<Gamepad>/leftStick");
             player.AddAction("TouchLook", expectedControlType: "Vector2").AddBinding("<Touchscreen>/delta");
             player.AddAction("ThirdJoyStick", expectedControlType: "Vector2").AddBinding("<Gamepad>/rightStick");
             player.AddAction("Jump", InputActionType.Button, expectedControlType: "Button").AddBinding("<Keyboard>/space");
             asset.AddActionMap("UI");
+            return NewManager(asset);
+        }
 
+        private static InputManager NewManager(InputActionAsset asset)
+        {
             var go = new GameObject("input");
             go.SetActive(false);
             var manager = go.AddComponent<InputManager>();
@@ -50,13 +63,21 @@ namespace Game.Tests
             var manager = MakeInputManager();
             var feed = new InputTestFixture();
 
+            var log = new List<string>();
             var jump = new List<(bool, float)>();
+            var jumpPressed = new List<bool>();
+            var jumper = new GameObject("jumper").AddComponent<TouchListener>();
+            jumper.log = log;
             manager.RegisterInputListener(EventDefine.Jump, (bool press, float value) => jump.Add((press, value)));
+            manager.RegisterJumpListener(EventDefine.Jump, jumper);
+            manager.RegisterInputListener(EventDefine.Jump, (bool press) => jumpPressed.Add(press));
             feed.Press("<Keyboard>/space");
             feed.Release("<Keyboard>/space");
             Assert.Equal(new[] { (true, 1f), (false, 0f) }, jump);
+            Assert.Equal(new[] { true, false }, jumpPressed);
+            Assert.Equal(new[] { "jumper:performed", "jumper:canceled" }, log);
 
-            var log = new List<string>();
+            log.Clear();
             var stickOwner = new GameObject("stick").AddComponent<TouchListener>();
             stickOwner.log = log;
             var stick = new List<(bool, Vector2)>();
@@ -77,6 +98,17 @@ namespace Game.Tests
             manager.RegisterTouchScreenListener(EventDefine.ScreenTouch, early);
             manager.UpdateScreenTouchState(EventDefine.ScreenTouch, true);
             Assert.Equal(new[] { "early:touch True", "late:touch True" }, log);
+
+            // A move listener gets the held stick each frame, then its release.
+            var mover = new StickListener();
+            manager.RegisterMoveListener(EventDefine.Move, mover);
+            feed.Set("<Gamepad>/leftStick", new Vector2(0f, 0.8f));
+            EngineLoop.Run(3);
+            feed.Set("<Gamepad>/leftStick", Vector2.zero);
+            EngineLoop.Run(2);
+            Assert.Equal(new[] { new Vector2(0f, 0.8f), new Vector2(0f, 0.8f), new Vector2(0f, 0.8f) }, mover.values.GetRange(0, 3));
+            Assert.Equal(4, mover.values.Count);
+            Assert.True(float.IsNaN(mover.values[3].x));
         }
 
         // Listeners that are disabled Behaviours are refused; a disabled action raises nothing.
@@ -98,6 +130,15 @@ namespace Game.Tests
             manager.inputActions.FindAction("Jump").Disable();
             new InputTestFixture().Press("<Keyboard>/space");
             Assert.Empty(jump);
+
+            // A destroyed manager's handlers leave the shared actions: the next manager's press reaches only its own listeners.
+            UnityEngine.Object.DestroyImmediate(manager.gameObject);
+            var next = MakeInputManager(manager.inputActions);
+            var nextJump = new List<bool>();
+            next.RegisterInputListener(EventDefine.Jump, (bool press, float value) => nextJump.Add(press));
+            new InputTestFixture().Press("<Keyboard>/space");
+            Assert.Empty(jump);
+            Assert.Equal(new[] { true }, nextJump);
         }
 
         private static RectTransform UiObject(string name, Vector2 size)
@@ -333,12 +374,23 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
             var go = new GameObject("sky");
+            go.AddComponent<NORVATIA.GILoader>();
             var sky = go.AddComponent<SkyController>();
             Assert.Same(sky, SkyController.instance);
 
             var time = typeof(SkyController).GetField("time", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             sky.SetTime(DateTimeOffset.Now.AddMinutes(-5.5).ToUnixTimeMilliseconds());
-            Assert.Equal(300000f - 86400f, (float)time.GetValue(sky));
+            Assert.InRange((float)time.GetValue(sky), 330f, 331f);
+            sky.SetTime(DateTimeOffset.Now.AddSeconds(-86300).ToUnixTimeMilliseconds());
+            Assert.InRange((float)time.GetValue(sky), 230f, 232f);
+
+            // The sky takes its scene's GILoader at Start, so the effect follows the time-of-day controller into the GI time.
+            LevelManager.Instance.CurrentLevel = new GameObject("level");
+            sky.todCtrl = go.AddComponent<Funly.SkyStudio.TimeOfDayController>();
+            sky.todCtrl.skyTime = 3.25f;
+            EngineLoop.Run(1);
+            sky.SetEffect();
+            Assert.Equal(21600f, GIVlume_Light_Controller.GameTime);
 
             SkyController.SetSkyVisible(false);
             Assert.False(go.activeSelf);

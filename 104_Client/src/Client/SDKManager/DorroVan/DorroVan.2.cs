@@ -45,11 +45,10 @@ namespace Client.SDKManager.DorroVan
                 if (Application.platform == RuntimePlatform.WindowsEditor)
                 {
                     Debug.LogError("FlashAccessPattern");
-
-                    if (_instance == null)
-                    {
-                        _instance = new DorroVan();
-                    }
+                }
+                if (_instance == null)
+                {
+                    _instance = new DorroVan();
                 }
                 return DorroVan._instance;
             }
@@ -177,7 +176,7 @@ namespace Client.SDKManager.DorroVan
                 string avatarBoxId = localPlayer.avatarBoxId;
                 GameEntry.PlayerInfoSys.InitLocalPlayerAvatarBoxAndSkins(k,avatarBoxId);
                 GameEntry.LogicSys.GetPlayerInfoOperationHelper().CalcBattleHistoryInfo(null);
-                success(default);
+                success(ToXDUser(user));
 
             }, 
                 delegate(LoginException error1)
@@ -245,7 +244,7 @@ namespace Client.SDKManager.DorroVan
                 string avatarBoxId = localPlayer.avatarBoxId;
                 GameEntry.PlayerInfoSys.InitLocalPlayerAvatarBoxAndSkins(k,avatarBoxId);
                 GameEntry.LogicSys.GetPlayerInfoOperationHelper().CalcBattleHistoryInfo(null);
-                success(default);
+                success(ToXDUser(user));
 
             }, 
 
@@ -301,12 +300,18 @@ namespace Client.SDKManager.DorroVan
 
                 if (callback != null)
                 {
-                    callback(default);
+                    callback(ToXDUser(user));
                 }
             }, delegate(XDGErrorWrapper error)
             {
                 errorWrapper(error);
             });
+        }
+
+        // The signed-in SDK user as the facade hands it on.
+        private static XDUser ToXDUser(RENRELOR.SDK.Account.User user)
+        {
+            return new XDUser { userId = user.userId, name = user.name, loginType = user.loginType.ToString() };
         }
 
         public void IsInit(Action<bool> callback)

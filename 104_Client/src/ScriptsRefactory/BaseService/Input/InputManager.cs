@@ -32,9 +32,8 @@ namespace ScriptsRefactory.BaseService.Input
 
         private void OnDestroy()
         {
-            // Disables the input actions and puts the first two action maps back into their
-            // default enabled state. The handler removals inside UnRegister use new lambdas, so
-            // they do not detach the handlers that Register added.
+            // Disables the input actions, puts the first two action maps back into their default
+            // enabled state and detaches the handlers that Register added.
             _inputSystem.UnRegister();
         }
 

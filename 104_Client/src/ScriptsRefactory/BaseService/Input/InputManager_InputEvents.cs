@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GF_Message.Event;
 using UnityEngine;
 
@@ -44,6 +45,38 @@ namespace ScriptsRefactory.BaseService.Input
                 if (_inputValueActions.TryGetValue(@event, out var action))
                 {
                     action?.Invoke(isPress, value);
+                }
+            }
+
+            private void _InvokeLeftStickListeners(Vector2 value)
+            {
+                _InvokeStickListeners(_leftJoystickEvents, _leftJoystickStack, value, (l, v) => l.OnLeftJoystickPerformed(v), l => l.OnLeftJoystickCanceled());
+            }
+
+            private void _InvokeRightStickListeners(Vector2 value)
+            {
+                _InvokeStickListeners(_rightJoystickEvents, _RightJoystickStack, value, (l, v) => l.OnRightJoystickPerformed(v), l => l.OnRightJoystickCanceled());
+            }
+
+            /// <summary>
+            /// Interface stick listeners of the event on top of the owner stack (of every event
+            /// while no event owns the stick) get the value in priority order: performed while it
+            /// is off centre, canceled once it is back at zero.
+            /// </summary>
+            private static void _InvokeStickListeners<T>(Dictionary<uint, List<T>> events, Stack<uint> owners, Vector2 value,
+                Action<T, Vector2> performed, Action<T> canceled)
+            {
+                foreach (var pair in events.ToArray())
+                {
+                    if (owners.Count > 0 && owners.Peek() != pair.Key)
+                        continue;
+                    foreach (var listener in pair.Value.ToArray())
+                    {
+                        if (value == Vector2.zero)
+                            canceled(listener);
+                        else
+                            performed(listener, value);
+                    }
                 }
             }
 

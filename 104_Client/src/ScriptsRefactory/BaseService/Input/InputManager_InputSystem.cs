@@ -132,75 +132,51 @@ namespace  ScriptsRefactory.BaseService.Input
                         continue;
                     }
                     inputAction.Disable();
-                    // Removing a newly created lambda never matches the one stored in Register, so
-                    // these removals leave the handlers attached. Only the Disable above stops the
-                    // events.
-                    inputAction.performed -= evt =>
-                    {
-                        var tInputEvent = inputEvent;
-                        
-
-                        if (_inputEvents.ContainsKey(tInputEvent))
-                        {
-                            _InvokeJoystickAction(tInputEvent, false, Vector2.zero);
-
-                            _InvokeAction(tInputEvent, false);
-
-                            _InvokeInputValueAction(tInputEvent, false, 0);
-                            
-                            _InvokeVector2Action(tInputEvent,Vector2.zero);
-                        }
-                        
-
-                    };
-                    inputAction.canceled -= evt =>
-                    {
-
-                        var tInputEvent = inputEvent;
-                       
-
-                        if (_inputEvents.ContainsKey(tInputEvent))
-                        {
-                            _InvokeJoystickAction(tInputEvent, false, Vector2.zero);
-
-                            _InvokeAction(tInputEvent, false);
-
-                            _InvokeInputValueAction(tInputEvent, false, 0);
-                            
-                            _InvokeVector2Action(tInputEvent,Vector2.zero);
-                        }
-
-                    };
                     
                 }
+                // Detaches the very handlers Register hooked, so a destroyed manager hears no more input.
+                foreach (var (action, handler) in _performedHandlers) action.performed -= handler;
+                foreach (var (action, handler) in _canceledHandlers) action.canceled -= handler;
+                _performedHandlers.Clear();
+                _canceledHandlers.Clear();
+            }
+
+            private readonly List<(InputAction, Action<InputAction.CallbackContext>)> _performedHandlers = new List<(InputAction, Action<InputAction.CallbackContext>)>();
+            private readonly List<(InputAction, Action<InputAction.CallbackContext>)> _canceledHandlers = new List<(InputAction, Action<InputAction.CallbackContext>)>();
+
+            private static Action<InputAction.CallbackContext> _Keep(List<(InputAction, Action<InputAction.CallbackContext>)> handlers, InputAction action, Action<InputAction.CallbackContext> handler)
+            {
+                handlers.Add((action, handler));
+                return handler;
             }
              public void _RegisterButtonAction(uint inputEvent, InputAction action)
             {
               
                 // Action callbacks run only while the event has at least one interface listener.
                 // Value and Vector2 callbacks run whether or not it has one.
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     
                     var tInputEvent = inputEvent;
+                    var value = evt.ReadValue<float>();
                     
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
-                        // Reads a Vector2 from a Boolean action. Whether that works depends on the
-                        // Input System's value conversion.
-                        _InvokeJoystickAction(tInputEvent, true, evt.ReadValue<Vector2>());
+                        // A button carries a float: the stick forms get it in both axes, as
+                        // SendValueToControl(uint,float) does.
+                        _InvokeJoystickAction(tInputEvent, true, new Vector2(value, value));
                         
                         _InvokeAction(tInputEvent, true);
                     }
                     
-                     _InvokeInputValueAction(tInputEvent,true,evt.ReadValue<float>());
+                     _InvokeInputValueAction(tInputEvent,true,value);
                      
-                     _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
+                     _InvokeVector2Action(tInputEvent,new Vector2(value, value));
                     
 
-                };
+                });
 
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                     
@@ -208,21 +184,21 @@ namespace  ScriptsRefactory.BaseService.Input
 
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
-                        _InvokeJoystickAction(tInputEvent, false, evt.ReadValue<Vector2>());
+                        _InvokeJoystickAction(tInputEvent, false, Vector2.zero);
 
                         _InvokeAction(tInputEvent, false);
                     }
 
                      _InvokeInputValueAction(tInputEvent,false,0);
                      
-                     _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
+                     _InvokeVector2Action(tInputEvent,Vector2.zero);
 
 
-                };
+                });
             }
             public void _RegisterVector2Action(uint inputEvent, InputAction action)
             {
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
@@ -235,10 +211,10 @@ namespace  ScriptsRefactory.BaseService.Input
                      }
 
 
-                };
+                });
                 
 
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
@@ -252,29 +228,30 @@ namespace  ScriptsRefactory.BaseService.Input
                          _InvokeAction(tInputEvent, false);
                      }
 
-                };
+                });
             }
 
             public void _RegisterButtonValueAction(uint inputEvent, InputAction action)
             {
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     
                     var tInputEvent = inputEvent;
+                    var value = evt.ReadValue<float>();
                     
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
-                        _InvokeJoystickAction(tInputEvent, true, evt.ReadValue<Vector2>());
+                        _InvokeJoystickAction(tInputEvent, true, new Vector2(value, value));
                         
                         _InvokeAction(tInputEvent, true);
                     }
-                     _InvokeInputValueAction(tInputEvent,true,evt.ReadValue<float>());
+                     _InvokeInputValueAction(tInputEvent,true,value);
 
-                     _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
+                     _InvokeVector2Action(tInputEvent,new Vector2(value, value));
 
-                };
+                });
                 
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                     
@@ -282,22 +259,22 @@ namespace  ScriptsRefactory.BaseService.Input
 
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
-                        _InvokeJoystickAction(tInputEvent, false, evt.ReadValue<Vector2>());
+                        _InvokeJoystickAction(tInputEvent, false, Vector2.zero);
 
                         _InvokeAction(tInputEvent, false);
                     }
 
                     _InvokeInputValueAction(tInputEvent,false,0);
                     
-                    _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
+                    _InvokeVector2Action(tInputEvent,Vector2.zero);
 
-                };
+                });
             }
             
 
             public void _RegisterLeftJoystickAction( InputAction action)
             {
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     // The event ID is recomputed from "Move" on each callback instead of being
                     // captured. RegisterLeftJoystickAction is only called for that key.
@@ -312,11 +289,12 @@ namespace  ScriptsRefactory.BaseService.Input
                     }
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
 
-                };
+                });
                 
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = _InputNameToEventID("Move");
+                    _InvokeLeftStickListeners(Vector2.zero);
 
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
@@ -327,12 +305,12 @@ namespace  ScriptsRefactory.BaseService.Input
 
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
 
-                };
+                });
             }
 
             public void _RegisterThirdJoystickAction(uint inputEvent ,InputAction action)
             {
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                     
@@ -347,9 +325,9 @@ namespace  ScriptsRefactory.BaseService.Input
                                    
                     
 
-                };
+                });
                           
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = inputEvent;
                     
@@ -369,12 +347,12 @@ namespace  ScriptsRefactory.BaseService.Input
                     
 
 
-                };
+                });
             }
             
             public void _RegisterRightJoystickAction(InputAction action)
             {
-                action.performed += evt =>
+                action.performed += _Keep(_performedHandlers, action, evt =>
                 {
                     var tInputEvent = _InputNameToEventID("TouchLook");
                     
@@ -386,11 +364,12 @@ namespace  ScriptsRefactory.BaseService.Input
                     }
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
 
-                };
+                });
                 
-                action.canceled += evt =>
+                action.canceled += _Keep(_canceledHandlers, action, evt =>
                 {
                     var tInputEvent = _InputNameToEventID("TouchLook");
+                    _InvokeRightStickListeners(Vector2.zero);
                     
                     if (_inputEvents.ContainsKey(tInputEvent))
                     {
@@ -400,7 +379,7 @@ namespace  ScriptsRefactory.BaseService.Input
                     }
                      _InvokeVector2Action(tInputEvent,evt.ReadValue<Vector2>());
 
-                };
+                });
             }
 
             /// <summary>
@@ -409,8 +388,18 @@ namespace  ScriptsRefactory.BaseService.Input
             /// </summary>
             internal void PollingJoystick()
             {
-                // _leftJoystick and _rightJoystick are set to true nowhere in the shown code.
-                // Unless code elsewhere sets them, polling never runs.
+                // The flags are set once a listener of that stick registers; a held stick is
+                // repeated to the interface listeners each frame.
+                var moveValue = InputManager.Instance.inputActions.actionMaps[0].FindAction("Move")?.ReadValue<Vector2>() ?? Vector2.zero;
+                if (_leftJoystick && moveValue != Vector2.zero)
+                {
+                    _InvokeLeftStickListeners(moveValue);
+                }
+                var lookValue = InputManager.Instance.inputActions.actionMaps[0].FindAction("TouchLook")?.ReadValue<Vector2>() ?? Vector2.zero;
+                if (_rightJoystick && lookValue != Vector2.zero)
+                {
+                    _InvokeRightStickListeners(lookValue);
+                }
                 if (_leftJoystick&&_leftJoystickStack.Count>0)
                 {
                  
@@ -466,6 +455,7 @@ namespace  ScriptsRefactory.BaseService.Input
             /// </summary>
             internal void RegisterListener(uint @event, ILeftJoystick input)
             {
+                _leftJoystick = true;
                 
                 if (_leftJoystickEvents.TryGetValue(@event, out var listeners))
                 {
@@ -491,6 +481,7 @@ namespace  ScriptsRefactory.BaseService.Input
 
             internal void RegisterListener(uint @event,IRightJoystick input)
             {
+                _rightJoystick = true;
                 
                 if (_rightJoystickEvents.TryGetValue(@event, out var listeners))
                 {
@@ -595,6 +586,7 @@ namespace  ScriptsRefactory.BaseService.Input
 
             internal void PushLeftJoystickListener(uint @event, Action<bool,Vector2> input)
             {
+                _leftJoystick = true;
                 if (_joystickActions.TryGetValue(@event, out var listeners))
                 {
                     listeners?.Invoke(false,Vector2.zero);
@@ -716,7 +708,7 @@ namespace  ScriptsRefactory.BaseService.Input
             /// </summary>
             internal void RegisterJoystickListener(uint @event, System.Action<bool,Vector2> input)
             {
-                
+                _leftJoystick = true;
                 _PushJoyStack(_leftJoystickStack,@event);
                 if (_joystickActions.TryGetValue(@event, out var listeners))
                 {
