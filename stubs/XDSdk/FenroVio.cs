@@ -34,6 +34,7 @@ namespace FenroVio.Bootstrap
     {
         public string objectId;
         public string name;
+        public string shortId;
     }
 }
 

@@ -108,9 +108,9 @@ namespace Client.SDKManager.DorroVan
     {
     }
 
-    // Stand-in for the friends SDK's follows entry: no follows service here until a host sets one.
+    // Stand-in for the friends SDK's follows entry: the follows service is the in-process LocalFollows server.
     public static class NORLAVEXFollows
     {
-        public static ITDSFollows Instance { get; set; }
+        public static ITDSFollows Instance { get; set; } = new LocalFollows();
     }
 }

@@ -76,6 +76,16 @@ namespace Game.Tests
             Assert.Equal(0, PlayerPrefs.GetInt("StartUpInitShaderProperty"));
             Assert.Equal(0, XDExpansion.IndirectLightMap);
             Assert.NotNull(XDExpansion.IndirectLightMapTexture);
+
+            // A startup scene that renders light probes: SpecCubeRender applies its indirect scale at Start.
+            UnityEngine.Rendering.Universal.UniversalRenderPipeline.asset = ScriptableObject.CreateInstance<UnityEngine.Rendering.Universal.UniversalRenderPipelineAsset>();
+            property.bEnableLightProbeRender = true;
+            property.fLightIndirectScale = 0.6f;
+            StartupInitShader.InitShaderPropertys();
+            EngineLoop.Run(1);
+            UnityEngine.Rendering.Universal.UniversalRenderPipeline.asset = null;
+            Assert.True(spec.enabled);
+            Assert.Equal(0.6f, DynamicGI.indirectScale);
         }
 
         // J15: DistantLod switches to the LOD the camera distance picks and hides the one shown before.

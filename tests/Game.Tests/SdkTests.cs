@@ -58,11 +58,37 @@ namespace Game.Tests
             Assert.Equal(new string[] { null }, errors);
 
             int historyCalcs = GameEntry.LogicSys.GetPlayerInfoOperationHelper().battleHistoryCalcCount;
-            bool loggedIn = false;
-            facade.LoginByType(1, user => loggedIn = true, errors.Add);
-            Assert.True(loggedIn);
+            DorroVan.XDUser signedIn = null;
+            facade.LoginByType(1, user => signedIn = user, errors.Add);
+            Assert.Equal("local-client", signedIn.userId);
+            DorroVan.XDUser current = null;
+            DorroVan.Instance.GetUser(user => current = user, error => Assert.Fail(error.error_msg));
+            Assert.Equal("local-client", current.userId);
             Assert.False(GameEntry.LogicSys.GetSkinSys().isLocalSkin);
             Assert.Equal(historyCalcs + 1, GameEntry.LogicSys.GetPlayerInfoOperationHelper().battleHistoryCalcCount);
+
+            // Friends: a search and a follow reach the follows service; the follow back makes a friend.
+            var follows = (LocalFollows)NORLAVEXFollows.Instance;
+            var friend = follows.AddAccount("user-2", "Marin");
+            var added = new List<FenroVio.Friends.NORLAVEXFriendInfo>();
+            NORLAVEXFollowsManager.RegisterFriendStatusListener(null, null, null, null, added.Add);
+            System.Collections.ObjectModel.ReadOnlyCollection<FenroVio.Friends.NORLAVEXFriendInfo> found = null;
+            NORLAVEXFollowsManager.SearchUserByName("mar", result => found = result);
+            Assert.Equal("user-2", Assert.Single(found).user.objectId);
+            string myCode = null;
+            NORLAVEXFollowsManager.GetFriendShortId(code => myCode = code);
+            int followCode = -1;
+            NORLAVEXFollowsManager.FollowTapUserByShortCode(NORLAVEXFollowsManager.GetUserShortId(found[0].user), code => followCode = code);
+            Assert.Equal(LocalFollows.Ok, followCode);
+            Assert.Empty(added);
+            Assert.Equal(LocalFollows.Ok, follows.Follow("user-2", myCode));
+            Assert.Equal("user-2", Assert.Single(added).user.objectId);
+            string next = "none";
+            NORLAVEXFollowsManager.QueryMutualList((page, cursor) => { found = page; next = cursor; });
+            Assert.Equal("Marin", Assert.Single(found).user.name);
+            Assert.Null(next);
+            NORLAVEXFollowsManager.FollowTapUserByShortCode("999999", code => followCode = code);
+            Assert.Equal(LocalFollows.NotFound, followCode);
 
             XDGOrderWrapper order = null;
             facade.Pay("order-1", "gem.60", "60 gems", 6.0, "role-1", "server-1", "", o => order = o);

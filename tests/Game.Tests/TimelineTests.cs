@@ -83,6 +83,18 @@ namespace Game.Tests
             Assert.Equal(PlayState.Paused, director.state);
             Assert.InRange(director.time, 0.1, 0.5);
 
+            // While that line holds the dialogue slot in mute mode, another timeline's line waits.
+            var (other, otherTimeline) = Director();
+            var otherTrack = otherTimeline.CreateTrack<DialogueTrack>("dialogue");
+            var otherLine = Clip<DialogueClip>(otherTrack, 0, 2, out _);
+            otherLine.speaker = 2;
+            otherLine.dialogueId = 2002;
+            otherLine.soundEvent = "";
+            other.SetGenericBinding(otherTrack, other);
+            other.Play();
+            Frames(15);
+            Assert.DoesNotContain(events, e => e.Item1 == EventType.PlotTextChange && (int)e.Item2[0] == 2002);
+
             plot.ResumeDialogueTimeline();
             Assert.Equal(PlayState.Playing, director.state);
         }
