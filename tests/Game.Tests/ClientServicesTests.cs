@@ -312,6 +312,16 @@ namespace Game.Tests
             return handle.GetRender();
         }
 
+        private static float[] BrgInstanceX()
+        {
+            var batch = Assert.Single(BrgRenderer().GetBatches());
+            var matrices = BrgRenderer().GetBatchMatrices(batch.index);
+            var x = new List<float>();
+            for (int i = 0; i < batch.instanceCount; i++)
+                x.Add(matrices[i].m03);
+            return x.ToArray();
+        }
+
         private static int[] BrgInstanceCounts()
         {
             var counts = new List<int>();
@@ -342,6 +352,14 @@ namespace Game.Tests
                 Assert.NotEqual(first, second);
                 Brg.BrgManager.Tick();
                 Assert.Equal(new[] { 2 }, BrgInstanceCounts());
+                Assert.Equal(new[] { 0f, 5f }, BrgInstanceX());
+
+                // A moved instance takes its new place; a scaled one keeps its place.
+                Brg.BrgManager.UpdateBrg(second, Matrix4x4.Translate(new Vector3(7f, 0f, 0f)), null, default, default, Brg.CalAAbbEnum.ByPrefab);
+                Brg.BrgManager.UpdateBrg(first, new Vector3(2f, 2f, 2f));
+                Brg.BrgManager.Tick();
+                Assert.Equal(new[] { 0f, 7f }, BrgInstanceX());
+                Assert.Equal(2f, BrgRenderer().GetBatchMatrices(Assert.Single(BrgRenderer().GetBatches()).index)[0].m00);
 
                 Brg.BrgManager.AddHideInGroup(first, true);
                 Brg.BrgManager.Tick();

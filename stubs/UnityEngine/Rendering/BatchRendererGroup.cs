@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Rendering.BatchRendererGroup: keeps the batches added to it (mesh, material,
-// bounds, instance count, instance matrices); nothing is drawn and the culling callback is not called.
+// bounds, instance count, instance matrices and boxes); nothing is drawn and the culling callback is not called.
 using System;
 using System.Collections.Generic;
 using Unity.Jobs;
@@ -16,6 +16,7 @@ namespace UnityEngine.Rendering
             public Material material;
             public Bounds bounds;
             public int instanceCount;
+            public int index;
         }
 
         private readonly OnPerformCulling m_Culling;
@@ -45,7 +46,7 @@ namespace UnityEngine.Rendering
         public int AddBatch(Mesh mesh, int subMeshIndex, Material material, int layer, ShadowCastingMode castShadows, bool receiveShadows, bool invertCulling, Bounds bounds, int instanceCount, MaterialPropertyBlock customProps, GameObject associatedSceneObject)
         {
             int id = m_NextBatch++;
-            m_Batches[id] = new Batch { mesh = mesh, material = material, bounds = bounds, instanceCount = instanceCount };
+            m_Batches[id] = new Batch { mesh = mesh, material = material, bounds = bounds, instanceCount = instanceCount, index = id };
             return id;
         }
 
@@ -57,6 +58,16 @@ namespace UnityEngine.Rendering
             if (!m_Matrices.TryGetValue(batchIndex, out var matrices))
                 m_Matrices[batchIndex] = matrices = new Unity.Collections.NativeArray<Matrix4x4>(m_Batches[batchIndex].instanceCount, Unity.Collections.Allocator.Persistent);
             return matrices;
+        }
+
+        private readonly Dictionary<int, Unity.Collections.NativeArray<Bounds>> m_Boxes = new Dictionary<int, Unity.Collections.NativeArray<Bounds>>();
+
+        // One bounding box per instance of the batch (the engine version the game builds against culls each instance by it).
+        public Unity.Collections.NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
+        {
+            if (!m_Boxes.TryGetValue(batchIndex, out var boxes))
+                m_Boxes[batchIndex] = boxes = new Unity.Collections.NativeArray<Bounds>(m_Batches[batchIndex].instanceCount, Unity.Collections.Allocator.Persistent);
+            return boxes;
         }
 
         public void RemoveBatch(int index) => m_Batches.Remove(index);

@@ -89,14 +89,17 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
         public static void UpdateBrg(int token, in Matrix4x4 matrix4X4, in BoundsCls aabb, in Span<BrgProp> proSpan,
             in Span<BrgProp> prop2, CalAAbbEnum calLocationAabb)
         {
+            _manager?.UpdateBRG(token, matrix4X4, aabb, proSpan, prop2, calLocationAabb);
         }
 
         public static void UpdateBrg(int token, in BoundsCls aabb, CalAAbbEnum calLocationAabb = CalAAbbEnum.ByPrefab)
         {
+            _manager?.UpdateBRG(token, aabb, calLocationAabb);
         }
 
         public static void UpdateBrg(int token, in Vector3 scale)
         {
+            _manager?.UpdateBRG(token, scale);
         }
 
         public static bool CheckIsLoaded()
@@ -262,6 +265,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void UpdateBRG(int token, in Vector3 scale)
             {
+                _groupProcess.Update(token, scale);
             }
 
             public void ReplaceBlockLocation(int token, in Matrix4x4 matrix4X4)
@@ -270,6 +274,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
             public void UpdateBRG(int token, in BoundsCls aabb, in CalAAbbEnum calAAbbEnum)
             {
+                _groupProcess.Update(token, aabb, calAAbbEnum);
             }
 
             public void SetGroupProp(int token, in Span<BrgProp> ProSpan)
@@ -279,6 +284,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
             public void UpdateBRG(int token, in Matrix4x4 matrix4X4, in BoundsCls aabb, in Span<BrgProp> proSpan,
                 in Span<BrgProp> prop2, CalAAbbEnum calLocationAabb)
             {
+                _groupProcess.Update(token, matrix4X4, aabb, proSpan, prop2, calLocationAabb);
             }
 
             public void RemoveBRG(int token)
@@ -391,12 +397,12 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
                 {
-                    return default;
+                    return _batchRendererGroup.GetBatchBoundingBoxes(batchIndex);
                 }
 
                 public NativeArray<Matrix4x4> GetMatrix(int batchIndex)
                 {
-                    return default;
+                    return _batchRendererGroup.GetBatchMatrices(batchIndex);
                 }
 
                 public BatchRendererGroup GetRender()
@@ -933,15 +939,21 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void SetLocalMatrix(in Matrix4x4 matrix4X4)
                 {
+                    localMatrix4X4 = matrix4X4;
+                    worldMatrix4X4 = matrix4X4;
                 }
 
+                /// <summary>
+                /// Scales the original matrix: a scale of one gives it back.
+                /// </summary>
                 public void UpdateScale(Vector3 scale)
                 {
+                    localMatrix4X4 = worldMatrix4X4 * Matrix4x4.Scale(scale);
                 }
 
                 public Matrix4x4 GetLocalMatrix()
                 {
-                    return default;
+                    return localMatrix4X4;
                 }
             }
             //记录材质索引是为了限制某种材质下不能被打组
@@ -1129,6 +1141,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     if (itemData == null)
                         return 0;
                     itemData.fieldId = key.fieldId;
+                    itemData.Location.SetLocalMatrix(matrix4X4);
                     var token = ++_tokenId;
                     _brgItemDatas.Add(token, itemData);
                     _AddGroups(itemData, key, texture2Ds, materials);
@@ -1137,6 +1150,8 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void Update(int token, BoundsCls aabb, CalAAbbEnum calAAbbEnum)
                 {
+                    if (_GetItemData(token, out var itemData))
+                        _Place(itemData, itemData.Location.GetLocalMatrix(), aabb);
                 }
 
                 public void UpdateProp(int token, Span<BrgProp> span)
@@ -1145,6 +1160,31 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public void Update(int token, Vector3 scale)
                 {
+                    if (!_GetItemData(token, out var itemData))
+                        return;
+                    itemData.Location.UpdateScale(scale);
+                    _Place(itemData, itemData.Location.GetLocalMatrix(), null);
+                }
+
+                /// <summary>
+                /// Puts every block of the item at the root matrix times its place in the prefab (as
+                /// Add does) and has its groups' batches built again on the next tick.
+                /// </summary>
+                private void _Place(_BrgManager._BrgItemData itemData, in Matrix4x4 root, BoundsCls aabb)
+                {
+                    foreach (var entityCls in itemData.Entities)
+                    {
+                        if (entityCls._entity.Blocks == null)
+                            continue;
+                        foreach (var block in entityCls._entity.Blocks)
+                        {
+                            block.SetWorldMatrix(root * block.meshLocation.matrix.matrix);
+                            if (aabb != null)
+                                block.SetAAbb(aabb.bounds);
+                        }
+                        if (_brgRenderGroups.TryGetValue(entityCls._entity.groupId, out var group))
+                            _brgData.AddDirtyEntityGroup(group);
+                    }
                 }
 
                 public void UpdatePos(int token)
@@ -1174,6 +1214,10 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 public void Update(int token, in Matrix4x4 matrix4X4, BoundsCls aabb, in Span<BrgProp> proSpan,
                     in Span<BrgProp> prop2, CalAAbbEnum calAAbbEnum)
                 {
+                    if (!_GetItemData(token, out var itemData))
+                        return;
+                    itemData.Location.SetLocalMatrix(matrix4X4);
+                    _Place(itemData, matrix4X4, aabb);
                 }
 
                 public void UpdateLodBias(int token, float bias)
@@ -1502,16 +1546,18 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
                 public NativeArray<Matrix4x4> GetMatrix(int batchIndex)
                 {
-                    return default;
+                    return _batchRenderGroupHandle.GetMatrix(batchIndex);
                 }
 
                 public NativeArray<Bounds> GetBatchBoundingBoxes(int batchIndex)
                 {
-                    return default;
+                    return _batchRenderGroupHandle.GetBatchBoundingBoxes(batchIndex);
                 }
 
                 public void SetBatchMatrix(int batchIndex, int instanceIndex, ref Matrix4x4 matrix)
                 {
+                    var matrices = GetMatrix(batchIndex);
+                    matrices[instanceIndex] = matrix;
                 }
 
                 public _BatchRenderGroupHandle GetBatchRenderGroup()
@@ -1805,6 +1851,20 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                         meshInfo.shadowCasting ? ShadowCastingMode.On : ShadowCastingMode.Off, meshInfo.receiveShadow, false,
                         renderingGroup.aabb, visible, null, null, entity.isMerge);
                     renderingGroup.batchPtr = (IntPtr)batch;
+                    if (batch >= 0)
+                    {
+                        // Each shown block is one instance of the batch, in block order.
+                        var boxes = _brgRender.GetBatchBoundingBoxes(batch);
+                        var instance = 0;
+                        foreach (var block in renderingGroup.blocks)
+                        {
+                            if (block.hide)
+                                continue;
+                            var world = block.GetWorldMatrix();
+                            boxes[instance] = block.aabb;
+                            _brgRender.SetBatchMatrix(batch, instance++, ref world);
+                        }
+                    }
                     _renderingGroups[entity.groupId] = renderingGroup;
                     if (visible == 0)
                         _hideBrgList.Add(renderingGroup);
