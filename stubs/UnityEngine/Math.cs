@@ -185,6 +185,24 @@ namespace UnityEngine
         public static float LinearToGammaSpace(float value)
             => value <= 0.0031308f ? value * 12.92f : 1.055f * Pow(value, 1f / 2.4f) - 0.055f;
 
+        public static ushort FloatToHalf(float val) => BitConverter.HalfToUInt16Bits((Half)val);
+        public static float HalfToFloat(ushort val) => (float)BitConverter.UInt16BitsToHalf(val);
+
+        /// <summary>Linear RGB of a black body at the temperature (1000-40000 K) by the Planckian locus, brightest channel 1.</summary>
+        public static Color CorrelatedColorTemperatureToRGB(float kelvin)
+        {
+            double t = Clamp(kelvin, 1000f, 40000f), x, y;
+            x = t <= 4000 ? -0.2661239e9 / (t * t * t) - 0.2343589e6 / (t * t) + 0.8776956e3 / t + 0.179910
+                : -3.0258469e9 / (t * t * t) + 2.1070379e6 / (t * t) + 0.2226347e3 / t + 0.240390;
+            y = t <= 2222 ? -1.1063814 * x * x * x - 1.34811020 * x * x + 2.18555832 * x - 0.20219683
+                : t <= 4000 ? -0.9549476 * x * x * x - 1.37418593 * x * x + 2.09137015 * x - 0.16748867
+                : 3.0817580 * x * x * x - 5.87338670 * x * x + 3.75112997 * x - 0.37001483;
+            double X = x / y, Z = (1 - x - y) / y;
+            double r = 3.2404542 * X - 1.5371385 - 0.4985314 * Z, g = -0.9692660 * X + 1.8760108 + 0.0415560 * Z, b = 0.0556434 * X - 0.2040259 + 1.0572252 * Z;
+            double m = Math.Max(r, Math.Max(g, b));
+            return new Color((float)Math.Max(0, r / m), (float)Math.Max(0, g / m), (float)Math.Max(0, b / m), 1f);
+        }
+
         private static readonly int[] Perm = MakePermutation();
 
         private static int[] MakePermutation()
@@ -341,6 +359,18 @@ namespace UnityEngine
             return m > kEpsilon ? value / m : zero;
         }
 
+        public static void OrthoNormalize(ref Vector3 normal, ref Vector3 tangent)
+        {
+            normal = Normalize(normal);
+            tangent = Normalize(tangent - Dot(tangent, normal) * normal);
+        }
+
+        public static void OrthoNormalize(ref Vector3 normal, ref Vector3 tangent, ref Vector3 binormal)
+        {
+            OrthoNormalize(ref normal, ref tangent);
+            binormal = Normalize(binormal - Dot(binormal, normal) * normal - Dot(binormal, tangent) * tangent);
+        }
+
         public static float Magnitude(Vector3 v) => v.magnitude;
         public static float SqrMagnitude(Vector3 v) => v.sqrMagnitude;
         public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
@@ -363,6 +393,16 @@ namespace UnityEngine
             if (axis.sqrMagnitude < 1E-12f) return LerpUnclamped(a, b, t);
             Vector3 dir = Quaternion.AngleAxis(angle * t, axis) * (a / ma);
             return dir * Mathf.LerpUnclamped(ma, mb, t);
+        }
+
+        /// <summary>Turns current towards target by at most maxRadiansDelta and moves its length by at most maxMagnitudeDelta.</summary>
+        public static Vector3 RotateTowards(Vector3 current, Vector3 target, float maxRadiansDelta, float maxMagnitudeDelta)
+        {
+            float from = current.magnitude, to = target.magnitude;
+            if (from < kEpsilon || to < kEpsilon) return MoveTowards(current, target, maxMagnitudeDelta);
+            float angle = (float)Math.Acos(Mathf.Clamp(Dot(current, target) / (from * to), -1f, 1f));
+            Vector3 dir = angle < kEpsilon ? target / to : Slerp(current / from, target / to, maxRadiansDelta / angle);
+            return Normalize(dir) * Mathf.MoveTowards(from, to, maxMagnitudeDelta);
         }
 
         public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
@@ -935,6 +975,80 @@ namespace UnityEngine
         public Quaternion rotation => Quaternion.LookRotation((Vector3)GetColumn(2), (Vector3)GetColumn(1));
         public Vector3 lossyScale => new Vector3(((Vector3)GetColumn(0)).magnitude, ((Vector3)GetColumn(1)).magnitude, ((Vector3)GetColumn(2)).magnitude);
 
+        public static Matrix4x4 Frustum(float left, float right, float bottom, float top, float zNear, float zFar)
+        {
+            Matrix4x4 m = zero;
+            m.m00 = 2f * zNear / (right - left);
+            m.m11 = 2f * zNear / (top - bottom);
+            m.m02 = (right + left) / (right - left);
+            m.m12 = (top + bottom) / (top - bottom);
+            m.m22 = -(zFar + zNear) / (zFar - zNear);
+            m.m23 = -2f * zFar * zNear / (zFar - zNear);
+            m.m32 = -1f;
+            return m;
+        }
+
+        public static Matrix4x4 Perspective(float fov, float aspect, float zNear, float zFar)
+        {
+            float top = zNear * Mathf.Tan(fov * Mathf.Deg2Rad * 0.5f);
+            return Frustum(-top * aspect, top * aspect, -top, top, zNear, zFar);
+        }
+
+        /// <summary>The transform of an object at from whose forward axis points at to.</summary>
+        public static Matrix4x4 LookAt(Vector3 from, Vector3 to, Vector3 up)
+        {
+            Vector3 z = Vector3.Normalize(to - from), x = Vector3.Normalize(Vector3.Cross(up, z)), y = Vector3.Cross(z, x);
+            return new Matrix4x4(new Vector4(x.x, x.y, x.z, 0f), new Vector4(y.x, y.y, y.z, 0f), new Vector4(z.x, z.y, z.z, 0f), new Vector4(from.x, from.y, from.z, 1f));
+        }
+
+        public float determinant => (float)Cofactors(ToArray(this), new double[16]);
+        public bool isIdentity => this == identity;
+
+        /// <summary>An affine last row and orthogonal, non-zero axes.</summary>
+        public bool ValidTRS()
+        {
+            if (m30 != 0f || m31 != 0f || m32 != 0f || m33 != 1f) return false;
+            Vector3 x = GetColumn(0), y = GetColumn(1), z = GetColumn(2);
+            float e = 1e-4f * Math.Max(1f, x.sqrMagnitude * y.sqrMagnitude * z.sqrMagnitude);
+            return x.sqrMagnitude > 0f && y.sqrMagnitude > 0f && z.sqrMagnitude > 0f
+                && Math.Abs(Vector3.Dot(x, y)) < e && Math.Abs(Vector3.Dot(y, z)) < e && Math.Abs(Vector3.Dot(z, x)) < e;
+        }
+
+        public static bool Inverse3DAffine(Matrix4x4 input, ref Matrix4x4 result)
+        {
+            if (input.determinant == 0f) return false;
+            result = input.inverse;
+            return true;
+        }
+
+        /// <summary>The planes of a perspective (m33 0) or orthographic projection.</summary>
+        public FrustumPlanes decomposeProjection
+        {
+            get
+            {
+                var p = new FrustumPlanes();
+                if (m33 == 0f)
+                {
+                    p.zNear = m23 / (m22 - 1f);
+                    p.zFar = m23 / (m22 + 1f);
+                    p.left = p.zNear * (m02 - 1f) / m00;
+                    p.right = p.zNear * (m02 + 1f) / m00;
+                    p.bottom = p.zNear * (m12 - 1f) / m11;
+                    p.top = p.zNear * (m12 + 1f) / m11;
+                }
+                else
+                {
+                    p.zNear = (m23 + 1f) / m22;
+                    p.zFar = (m23 - 1f) / m22;
+                    p.left = (-1f - m03) / m00;
+                    p.right = (1f - m03) / m00;
+                    p.bottom = (-1f - m13) / m11;
+                    p.top = (1f - m13) / m11;
+                }
+                return p;
+            }
+        }
+
         /// <summary>General inverse by cofactors; a singular matrix gives zero.</summary>
         public Matrix4x4 inverse
         {
@@ -1159,6 +1273,28 @@ namespace UnityEngine
 
         public Vector3 ClosestPoint(Vector3 point) => Vector3.Min(Vector3.Max(point, min), max);
         public float SqrDistance(Vector3 point) => (ClosestPoint(point) - point).sqrMagnitude;
+
+        public bool IntersectRay(Ray ray) => IntersectRay(ray, out _);
+
+        /// <summary>Slab test; distance is where the ray enters the box (negative from inside).</summary>
+        public bool IntersectRay(Ray ray, out float distance)
+        {
+            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
+            Vector3 o = ray.origin, d = ray.direction, mn = min, mx = max;
+            for (int i = 0; i < 3; i++)
+            {
+                if (Math.Abs(d[i]) < 1e-12f)
+                {
+                    if (o[i] < mn[i] || o[i] > mx[i]) { distance = 0f; return false; }
+                    continue;
+                }
+                float t1 = (mn[i] - o[i]) / d[i], t2 = (mx[i] - o[i]) / d[i];
+                tmin = Math.Max(tmin, Math.Min(t1, t2));
+                tmax = Math.Min(tmax, Math.Max(t1, t2));
+            }
+            distance = tmin;
+            return tmax >= Math.Max(tmin, 0f);
+        }
 
         public static bool operator ==(Bounds a, Bounds b) => a.center == b.center && a.extents == b.extents;
         public static bool operator !=(Bounds a, Bounds b) => !(a == b);

@@ -29,6 +29,7 @@ namespace UnityEngine
         public static float fixedTime => (float)s_FixedTime;
         public static float timeSinceLevelLoad => (float)(s_Time - s_LevelLoadTime);
         public static int frameCount => s_FrameCount;
+        public static int renderedFrameCount => s_FrameCount;
 
         public static float timeScale
         {

@@ -23,6 +23,8 @@ public class KVPair<TKey, TValue>
 	[Address(RVA = "0x1DF1040", Offset = "0x1DEF640", Length = "0x56")]
 	public KVPair(TKey key, TValue value)
 	{
+		_key = key;
+		_value = value;
 	}
 
 	[Token(Token = "0x17000011")]

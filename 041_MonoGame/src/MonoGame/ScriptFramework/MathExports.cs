@@ -11,57 +11,52 @@ public static class MathExports
 {
     public static Quaternion LookRotation(in Vector3 forward, in Vector3 upwards)
     {
-        return default;
+        return Quaternion.LookRotation(forward, upwards);
     }
 
     public static Quaternion FromToRotation(in Vector3 fromDir, in Vector3 toDir)
     {
-        return default;
+        return Quaternion.FromToRotation(fromDir, toDir);
     }
 
     public static Quaternion Slerp(in Quaternion a, in Quaternion b, float t)
     {
-        return default;
+        return Quaternion.Slerp(a, b, t);
     }
 
     public static Quaternion SlerpUnclamped(in Quaternion a, in Quaternion b, float t)
     {
-        return default;
+        return Quaternion.SlerpUnclamped(a, b, t);
     }
 
     public static Quaternion Lerp(in Quaternion a, in Quaternion b, float t)
     {
-        return default;
+        return Quaternion.Lerp(a, b, t);
     }
 
     public static Quaternion LerpUnclamped(in Quaternion a, in Quaternion b, float t)
     {
-        return default;
+        return Quaternion.LerpUnclamped(a, b, t);
     }
 
     public static Quaternion FromEulerAngles(in Vector3 eulerAngles)
     {
-        return default;
+        return Quaternion.Euler(eulerAngles);
     }
 
     public static Vector3 ToEulerAngles(in Quaternion q)
     {
-        return default;
+        return q.eulerAngles;
     }
 
-    /// <summary>
-    /// The language requires both out values to be assigned on every path before the method
-    /// returns.
-    /// </summary>
     public static void ToAngleAxis(in Quaternion q, out float angle, out Vector3 axis)
     {
-        angle = default;
-        axis = default;
+        q.ToAngleAxis(out angle, out axis);
     }
 
     public static Quaternion AngleAxis(float angle, in Vector3 axis)
     {
-        return default;
+        return Quaternion.AngleAxis(angle, axis);
     }
 
     /// <summary>
@@ -69,17 +64,17 @@ public static class MathExports
     /// </summary>
     public static Quaternion Inverse(in Quaternion inverse)
     {
-        return default;
+        return Quaternion.Inverse(inverse);
     }
 
     public static Vector3 Slerp(in Vector3 from, in Vector3 to, float t)
     {
-        return default;
+        return Vector3.Slerp(from, to, t);
     }
 
     public static Vector3 SlerpUnclamped(in Vector3 from, in Vector3 to, float t)
     {
-        return default;
+        return Vector3.SlerpUnclamped(from, to, t);
     }
 
     /// <summary>
@@ -87,10 +82,12 @@ public static class MathExports
     /// </summary>
     public static void OrthoNormalize(ref Vector3 normal, ref Vector3 tangent)
     {
+        Vector3.OrthoNormalize(ref normal, ref tangent);
     }
 
     public static void OrthoNormalize(ref Vector3 a, ref Vector3 b, ref Vector3 c)
     {
+        Vector3.OrthoNormalize(ref a, ref b, ref c);
     }
 
     /// <summary>
@@ -100,33 +97,32 @@ public static class MathExports
     public static Vector3 RotateTowards(Vector3 current, Vector3 target, float maxRadiansDelta,
         float maxMagnitudeDelta)
     {
-        return default;
+        return Vector3.RotateTowards(current, target, maxRadiansDelta, maxMagnitudeDelta);
     }
 
     public static bool Contains(in Bounds bounds, Vector3 point)
     {
-        return default;
+        return bounds.Contains(point);
     }
 
     public static float SqrDistance(in Bounds bounds, Vector3 point)
     {
-        return default;
+        return bounds.SqrDistance(point);
     }
 
     public static bool IntersectRay(in Bounds bounds, in Ray ray)
     {
-        return default;
+        return bounds.IntersectRay(ray);
     }
 
     public static bool IntersectRay(in Bounds bounds, in Ray ray, out float dist)
     {
-        dist = default;
-        return default;
+        return bounds.IntersectRay(ray, out dist);
     }
 
     public static Vector3 ClosestPoint(in Bounds bounds, Vector3 point)
     {
-        return default;
+        return bounds.ClosestPoint(point);
     }
 
     /// <summary>
@@ -135,42 +131,42 @@ public static class MathExports
     /// </summary>
     public static void MatrixDecomposeProjection(in Matrix4x4 matrix4X4, out FrustumPlanes frustumPlanes)
     {
-        frustumPlanes = default;
+        frustumPlanes = matrix4X4.decomposeProjection;
     }
 
     public static void MatrixGetInversed(in Matrix4x4 matrix4X4, out Matrix4x4 inversed)
     {
-        inversed = default;
+        inversed = matrix4X4.inverse;
     }
 
     public static void MatrixGetRotation(in Matrix4x4 matrix4X4, out Quaternion rot)
     {
-        rot = default;
+        rot = matrix4X4.rotation;
     }
 
     public static void MatrixGetLossyScale(in Matrix4x4 matrix4X4, out Vector3 lossyScale)
     {
-        lossyScale = default;
+        lossyScale = matrix4X4.lossyScale;
     }
 
     public static bool MatrixIsIdentity(in Matrix4x4 matrix4X4)
     {
-        return default;
+        return matrix4X4.isIdentity;
     }
 
     public static float MatrixGetDeterminant(in Matrix4x4 matrix4X4)
     {
-        return default;
+        return matrix4X4.determinant;
     }
 
     public static bool MatrixValidTRS(in Matrix4x4 matrix4X4)
     {
-        return default;
+        return matrix4X4.ValidTRS();
     }
 
     public static void MatrixFromTRS(in Vector3 pos, in Quaternion q, in Vector3 s, out Matrix4x4 matrix4X4)
     {
-        matrix4X4 = default;
+        matrix4X4 = Matrix4x4.TRS(pos, q, s);
     }
 
     /// <summary>
@@ -179,49 +175,49 @@ public static class MathExports
     /// </summary>
     public static bool MatrixInverse3DAffine(in Matrix4x4 input, ref Matrix4x4 result)
     {
-        return default;
+        return Matrix4x4.Inverse3DAffine(input, ref result);
     }
 
     public static void MatrixTranspose(in Matrix4x4 input, out Matrix4x4 output)
     {
-        output = default;
+        output = input.transpose;
     }
 
     public static void MatrixOrtho(float left, float right, float bottom, float top,
         float zNear, float zFar, out Matrix4x4 output)
     {
-        output = default;
+        output = Matrix4x4.Ortho(left, right, bottom, top, zNear, zFar);
     }
 
     public static void MatrixPerspective(float fov, float aspect, float zNear, float zFar, out Matrix4x4 output)
     {
-        output = default;
+        output = Matrix4x4.Perspective(fov, aspect, zNear, zFar);
     }
 
     public static void MatrixFromLookAt(Vector3 from, Vector3 to, Vector3 up, out Matrix4x4 output)
     {
-        output = default;
+        output = Matrix4x4.LookAt(from, to, up);
     }
 
     public static void MatrixFrustum(float left, float right, float bottom, float top,
         float zNear, float zFar, out Matrix4x4 output)
     {
-        output = default;
+        output = Matrix4x4.Frustum(left, right, bottom, top, zNear, zFar);
     }
 
     public static float GammaToLinearSpace(float value)
     {
-        return default;
+        return Mathf.GammaToLinearSpace(value);
     }
 
     public static float LinearToGammaSpace(float value)
     {
-        return default;
+        return Mathf.LinearToGammaSpace(value);
     }
 
     public static Color CorrelatedColorTemperatureToRGB(float value)
     {
-        return default;
+        return Mathf.CorrelatedColorTemperatureToRGB(value);
     }
 
     /// <summary>
@@ -230,16 +226,16 @@ public static class MathExports
     /// </summary>
     public static ushort FloatToHalf(float value)
     {
-        return default;
+        return Mathf.FloatToHalf(value);
     }
 
     public static float HalfToFloat(ushort value)
     {
-        return default;
+        return Mathf.HalfToFloat(value);
     }
 
     public static float PerlinNoise(float x, float y)
     {
-        return default;
+        return Mathf.PerlinNoise(x, y);
     }
 }

@@ -14,5 +14,6 @@ public class PointerClickEventListener : PointerEventDispatcher, IPointerClickHa
 	[Address(RVA = "0x9F7AB0", Offset = "0x9F60B0", Length = "0x4F")]
 	public void OnPointerClick(PointerEventData eventData)
 	{
+		Dispatch(eventData);
 	}
 }

@@ -14,5 +14,6 @@ public class PointerDownEventDispatcher : PointerEventDispatcher, IPointerDownHa
 	[Address(RVA = "0x9F7AB0", Offset = "0x9F60B0", Length = "0x4F")]
 	public void OnPointerDown(PointerEventData eventData)
 	{
+		Dispatch(eventData);
 	}
 }

@@ -24,18 +24,21 @@ public class PointerEventDispatcher : MonoBehaviour
 	[Address(RVA = "0xA0D7F0", Offset = "0xA0BDF0", Length = "0x77")]
 	public void AddListener(Action<PointerEventData> callback)
 	{
+		Callback += callback;
 	}
 
 	[Token(Token = "0x60001BB")]
 	[Address(RVA = "0xA0D870", Offset = "0xA0BE70", Length = "0x77")]
 	public void RemoveListener(Action<PointerEventData> callback)
 	{
+		Callback -= callback;
 	}
 
 	[Token(Token = "0x60001BC")]
 	[Address(RVA = "0x9F7AB0", Offset = "0x9F60B0", Length = "0x4F")]
 	protected void Dispatch(PointerEventData eventData)
 	{
+		Callback?.Invoke(eventData);
 	}
 
 	/// <summary>
@@ -46,5 +49,6 @@ public class PointerEventDispatcher : MonoBehaviour
 	[Address(RVA = "0x633EA0", Offset = "0x6324A0", Length = "0x12")]
 	private void OnDestroy()
 	{
+		Callback = null;
 	}
 }

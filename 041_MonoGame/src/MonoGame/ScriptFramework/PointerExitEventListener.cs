@@ -13,5 +13,6 @@ public class PointerExitEventListener : PointerEventDispatcher, IPointerExitHand
 	[Address(RVA = "0x9F7AB0", Offset = "0x9F60B0", Length = "0x4F")]
 	public void OnPointerExit(PointerEventData eventData)
 	{
+		Dispatch(eventData);
 	}
 }

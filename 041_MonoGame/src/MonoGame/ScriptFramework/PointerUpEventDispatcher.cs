@@ -13,5 +13,6 @@ public class PointerUpEventDispatcher : PointerEventDispatcher, IPointerUpHandle
 	[Address(RVA = "0x9F7AB0", Offset = "0x9F60B0", Length = "0x4F")]
 	public void OnPointerUp(PointerEventData eventData)
 	{
+		Dispatch(eventData);
 	}
 }

@@ -6,8 +6,9 @@ namespace MonoGame.ScriptFramework
     {
         public static long GetAvailMem()
         {
-            // Always returns 0.
-            return 0;
+            // The device's free physical memory in bytes: what it has less what is in use.
+            var info = System.GC.GetGCMemoryInfo();
+            return info.TotalAvailableMemoryBytes - info.MemoryLoadBytes;
         }
     }
 }

@@ -117,6 +117,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static void icall_955036A8(ulong _handle__self)
         {
+            MonoGameAutoGen.Bridge.XObject.Release(_handle__self);
         }
 
         /// <summary>
@@ -128,6 +129,14 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int destX, 
             int destY)
         {
+            try
+            {
+                ((UnityEngine.Texture2D)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object).ReadPixels(source, destX, destY);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+            }
         }
 
         /// <summary>
@@ -140,9 +149,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int format, 
             int flags)
         {
-            // Every creation handler here returns handle 0 whatever width, height, format or flags
-            // are passed. Scripts get no usable native texture, and the later per-handle calls in
-            // this file ignore the handle they receive.
+            // Returns handle 0 whatever width, height, format or flags are passed.
             return 0;
         }
 
@@ -202,8 +209,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             bool mipChain, 
             bool linear)
         {
-            // Handle 0 is returned whether or not a mip chain is requested.
-            return 0;
+            try
+            {
+                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain, linear), true);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -216,9 +230,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int textureFormat, 
             bool mipChain)
         {
-            // Like the other creation handlers, nothing is allocated, so no matching release work
-            // is needed. The release handler registered above is empty.
-            return 0;
+            try
+            {
+                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain), true);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_unscaledTime",
-                icall_5C52AA42);
+                icall_get_unscaledTime);
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_unscaledDeltaTime",
@@ -35,7 +35,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::set_fixedDeltaTime",
-                icall_5C52ABB6);
+                icall_set_fixedDeltaTime);
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_time",
@@ -47,7 +47,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_timeSinceLevelLoad",
-                icall_91296A5F);
+                icall_get_timeSinceLevelLoad);
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_timeScale",
@@ -59,7 +59,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_smoothDeltaTime",
-                icall_2A4A81BE);
+                icall_get_smoothDeltaTime);
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_frameCount",
@@ -71,7 +71,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_realtimeSinceStartupAsDouble",
-                icall_67BF7322);
+                icall_get_realtimeSinceStartupAsDouble);
             // [AUTO] Generated for Time
             host.AddInternalCall(
                 "UnityEngine.Time::get_renderedFrameCountAsLongLong",
@@ -84,9 +84,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_2A4A81BE()
         {
-            // Both get_unscaledDeltaTime and get_smoothDeltaTime are bound to this handler, so
-            // they always agree, and both are 0.
-            return 0;
+            return UnityEngine.Time.unscaledDeltaTime;
         }
 
         /// <summary>
@@ -95,8 +93,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_22C8D1CE()
         {
-            // A zero delta means per-frame motion scaled by deltaTime never advances.
-            return 0;
+            return UnityEngine.Time.deltaTime;
         }
 
         /// <summary>
@@ -105,9 +102,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_E0A869BA()
         {
-            // Always 0, so elapsed-time checks based on Time.time never pass the first frame's
-            // value.
-            return 0;
+            return UnityEngine.Time.time;
         }
 
         /// <summary>
@@ -116,9 +111,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_591BDF0D()
         {
-            // Returns 0 even after set_fixedDeltaTime, because that setter's handler stores
-            // nothing.
-            return 0;
+            return UnityEngine.Time.fixedDeltaTime;
         }
 
         /// <summary>
@@ -127,9 +120,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_5C52AA42()
         {
-            // get_unscaledTime and get_timeScale share this handler, so they always return the
-            // same value: 0.
-            return 0;
+            return UnityEngine.Time.timeScale;
         }
 
         /// <summary>
@@ -138,6 +129,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static void icall_5C52ABB6(float value)
         {
+            UnityEngine.Time.timeScale = value;
         }
 
         /// <summary>
@@ -146,9 +138,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static int icall_790BBFD3()
         {
-            // Frame count stays 0 on every call, so code keyed on distinct frame numbers sees
-            // every call as the same frame.
-            return 0;
+            return UnityEngine.Time.frameCount;
         }
 
         /// <summary>
@@ -157,9 +147,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static float icall_91296A5F()
         {
-            // get_timeSinceLevelLoad and get_realtimeSinceStartup share this handler and are both
-            // fixed at 0.
-            return 0;
+            return UnityEngine.Time.realtimeSinceStartup;
         }
 
         /// <summary>
@@ -168,9 +156,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static double icall_67BF7322()
         {
-            // get_timeAsDouble and get_realtimeSinceStartupAsDouble share this handler and always
-            // return 0.0.
-            return 0;
+            return UnityEngine.Time.timeAsDouble;
         }
 
         /// <summary>
@@ -179,8 +165,52 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static ulong icall_898A3523()
         {
-            // Rendered frame count stays 0 across calls.
-            return 0;
+            return (ulong)UnityEngine.Time.renderedFrameCount;
+        }
+
+        /// <summary>
+        /// ICall: UnityEngine.Time::set_fixedDeltaTime
+        /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
+        private static void icall_set_fixedDeltaTime(float value)
+        {
+            UnityEngine.Time.fixedDeltaTime = value;
+        }
+
+        /// <summary>
+        /// ICall: UnityEngine.Time::get_unscaledTime
+        /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
+        private static float icall_get_unscaledTime()
+        {
+            return UnityEngine.Time.unscaledTime;
+        }
+
+        /// <summary>
+        /// ICall: UnityEngine.Time::get_timeSinceLevelLoad
+        /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
+        private static float icall_get_timeSinceLevelLoad()
+        {
+            return UnityEngine.Time.timeSinceLevelLoad;
+        }
+
+        /// <summary>
+        /// ICall: UnityEngine.Time::get_smoothDeltaTime
+        /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
+        private static float icall_get_smoothDeltaTime()
+        {
+            return UnityEngine.Time.smoothDeltaTime;
+        }
+
+        /// <summary>
+        /// ICall: UnityEngine.Time::get_realtimeSinceStartupAsDouble
+        /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
+        private static double icall_get_realtimeSinceStartupAsDouble()
+        {
+            return UnityEngine.Time.realtimeSinceStartupAsDouble;
         }
     }
 }

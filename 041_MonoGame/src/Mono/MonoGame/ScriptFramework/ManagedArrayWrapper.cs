@@ -5,10 +5,7 @@ namespace Mono.MonoGame.ScriptFramework
     /// </summary>
     public class ManagedArrayWrapper<T> : global::MonoGame.ScriptFramework.ArrayWrapperBase<T> where T : class
     {
-        /// <summary>
-        /// The base is always built with 0, whatever length is passed.
-        /// </summary>
-        public ManagedArrayWrapper(int length) : base(0) { }
+        public ManagedArrayWrapper(int length) : base(length) { }
         public void ClearArray() { }
     }
 }

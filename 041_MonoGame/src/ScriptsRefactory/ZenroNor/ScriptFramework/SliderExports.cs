@@ -8,8 +8,8 @@ namespace ScriptsRefactory.ZenroNor.ScriptFramework
         /// <summary>
         /// The action receives the slider's float value.
         /// </summary>
-        public static void AddListener(Slider slider, UnityAction<float> action) { }
-        public static void RemoveListener(Slider slider, UnityAction<float> action) { }
+        public static void AddListener(Slider slider, UnityAction<float> action) { slider.onValueChanged.AddListener(action); }
+        public static void RemoveListener(Slider slider, UnityAction<float> action) { slider.onValueChanged.RemoveListener(action); }
         /// <summary>
         /// Separate from AddListener; these take the same float action type but are a distinct
         /// listener pair.

@@ -8,7 +8,7 @@ namespace ScriptsRefactory.ZenroNor.ScriptFramework
         /// <summary>
         /// Listeners receive the toggle's new bool value.
         /// </summary>
-        public static void AddListener(Toggle toggle, UnityAction<bool> action) { }
-        public static void RemoveListener(Toggle toggle, UnityAction<bool> action) { }
+        public static void AddListener(Toggle toggle, UnityAction<bool> action) { toggle.onValueChanged.AddListener(action); }
+        public static void RemoveListener(Toggle toggle, UnityAction<bool> action) { toggle.onValueChanged.RemoveListener(action); }
     }
 }
