@@ -15,7 +15,10 @@ using MonoGame.ScriptFramework;
 using MonoGameAutoGen.Bridge;
 using MonoShared;
 using RENRELOR.DaltaBex.XMonoRuntime;
+using RENRAZO.Physics;
+using ScriptsRefactory.ZenroNor.ScriptFramework;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -126,6 +129,91 @@ namespace Game.Tests
             XObject.Release(parentHandle);
             XObject.Release(childHandle);
             host.DestroyWorld();
+            EngineLoop.Reset();
+        }
+
+        /// <summary>A script object on the engine's loop: each frame it reads the clock through the bound internal calls.</summary>
+        private sealed unsafe class ScriptClock : MonoBehaviour
+        {
+            public readonly List<float> Deltas = new List<float>(), UnscaledTimes = new List<float>();
+            public readonly List<int> Frames = new List<int>();
+
+            private void Update()
+            {
+                Deltas.Add(((delegate*<float>)standin_icall_lookup("UnityEngine.Time::get_deltaTime"))());
+                UnscaledTimes.Add(((delegate*<float>)standin_icall_lookup("UnityEngine.Time::get_unscaledTime"))());
+                Frames.Add(((delegate*<int>)standin_icall_lookup("UnityEngine.Time::get_frameCount"))());
+            }
+        }
+
+        // J17: script-side Time reads the engine's clock frame by frame (a time scale set from the script side scales
+        // deltaTime but not unscaledTime, each bound to its own member), and a texture made from the script side is a
+        // real engine texture behind its handle.
+        [Fact]
+        public unsafe void ScriptSideTimeReadsTheEngineClockAndTexturesAreMadeBehindTheirHandles()
+        {
+            EngineLoop.Reset();
+            string root = Path.Combine(Application.persistentDataPath, "ScriptBridgeTest");
+            Directory.CreateDirectory(root);
+            var host = new MonoHost();
+            host.Init(root);
+            host.RegisterInternalCalls(new GameObject("ScriptEngine").AddComponent<TypeRegister>().GetType());
+            var clock = new GameObject("script").AddComponent<ScriptClock>();
+
+            EngineLoop.Run(2);
+            ((delegate*<float, void>)standin_icall_lookup("UnityEngine.Time::set_timeScale"))(0.5f);
+            ((delegate*<float, void>)standin_icall_lookup("UnityEngine.Time::set_fixedDeltaTime"))(0.05f);
+            EngineLoop.Run(1);
+
+            Assert.Equal(new[] { 1, 2, 3 }, clock.Frames);
+            Assert.Equal(1f / 30f, clock.Deltas[1], 5);
+            Assert.Equal(1f / 60f, clock.Deltas[2], 5);
+            Assert.Equal(3f / 30f, clock.UnscaledTimes[2], 5);
+            Assert.Equal(0.5f, ((delegate*<float>)standin_icall_lookup("UnityEngine.Time::get_timeScale"))());
+            Assert.Equal(0.05f, Time.fixedDeltaTime);
+
+            ulong texture = ((delegate*<int, int, int, bool, ulong>)standin_icall_lookup("UnityEngine.Texture2D::Internal_Create"))(64, 32, (int)TextureFormat.RGBA32, false);
+            var made = Assert.IsType<Texture2D>(((XObject)texture)._object);
+            Assert.Equal((64, 32), (made.width, made.height));
+            ((delegate*<ulong, void>)standin_icall_lookup("UnityEngine.Texture2D::ScriptingRelease"))(texture);
+            Assert.Null(((XObject)texture)._object);
+
+            host.DestroyWorld();
+            EngineLoop.Reset();
+        }
+
+        // J17: the dictionary enumerator hands the script side each key and value.
+        [Fact]
+        public void DictionaryEnumeratorWrapperYieldsEachPair()
+        {
+            var e = MonoGame.ScriptFramework.DictionaryExtension.GetEnumerator(new Dictionary<string, string> { ["quality"] = "high", ["lang"] = "en" });
+            var pairs = new Dictionary<string, string>();
+            while (e.MoveNext()) pairs.Add(e.Current.Key, e.Current.Value);
+            Assert.Equal("high", pairs["quality"]);
+            Assert.Equal("en", pairs["lang"]);
+        }
+
+        // J17: the 041 export helpers answer from their input: a look rotation turns forward onto the direction, a ray
+        // (the form the physics facade has no overload of) hits the collider in front, a slider listener gets the value.
+        [Fact]
+        public void ExportHelpersAnswerFromTheirInput()
+        {
+            EngineLoop.Reset();
+            Vector3 turned = MathExports.LookRotation(Vector3.right, Vector3.up) * Vector3.forward;
+            Assert.Equal(1f, turned.x, 4);
+
+            var wall = new GameObject("wall");
+            wall.transform.position = new Vector3(0f, 0f, 10f);
+            wall.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 1f);
+            Assert.True(PhysicsExtension.Raycast(new Ray(Vector3.zero, Vector3.forward), out XDRaycastHit hit, 100f));
+            Assert.Equal(9.5f, hit.distance, 3);
+            Assert.False(PhysicsExtension.Raycast(new Ray(Vector3.zero, Vector3.back), 100f));
+
+            var slider = new GameObject("slider").AddComponent<Slider>();
+            float heard = -1f;
+            SliderExports.AddListener(slider, v => heard = v);
+            slider.value = 0.25f;
+            Assert.Equal(0.25f, heard);
             EngineLoop.Reset();
         }
 
