@@ -13,8 +13,8 @@ namespace UnityEngine
         public int anisoLevel { get; set; } = 1;
 
         // Size and pixel bytes (RGBA, 4 bytes a pixel) of the stand-in textures that hold pixels.
-        public int width => this is Texture2D t ? t.width : this is RenderTexture r ? r.width : 0;
-        public int height => this is Texture2D t ? t.height : this is RenderTexture r ? r.height : 0;
+        public int width => this is Texture2D t ? t.width : this is RenderTexture r ? r.width : this is Texture3D v ? v.width : 0;
+        public int height => this is Texture2D t ? t.height : this is RenderTexture r ? r.height : this is Texture3D v ? v.height : 0;
         internal byte[] PixelBytes => this is Texture2D t ? t.m_Data : this is RenderTexture r ? r.Pixels : null;
     }
 

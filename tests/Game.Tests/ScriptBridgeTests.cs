@@ -175,6 +175,7 @@ namespace Game.Tests
             ulong texture = ((delegate*<int, int, int, bool, ulong>)standin_icall_lookup("UnityEngine.Texture2D::Internal_Create"))(64, 32, (int)TextureFormat.RGBA32, false);
             var made = Assert.IsType<Texture2D>(((XObject)texture)._object);
             Assert.Equal((64, 32), (made.width, made.height));
+            Assert.Equal(64, ((delegate*<ulong, int>)standin_icall_lookup("UnityEngine.Texture::GetDataWidth"))(texture));
             ((delegate*<ulong, void>)standin_icall_lookup("UnityEngine.Texture2D::ScriptingRelease"))(texture);
             Assert.Null(((XObject)texture)._object);
 

@@ -72,6 +72,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static void icall_955036A8(ulong _handle__self)
         {
+            MonoGameAutoGen.Bridge.XObject.Release(_handle__self);
         }
 
         /// <summary>
@@ -165,8 +166,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int textureFormat, 
             bool mipChain)
         {
-            // Returns handle 0 whether or not a mip chain is requested.
-            return 0;
+            try
+            {
+                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture3D(width, height, depth, (UnityEngine.TextureFormat)textureFormat, mipChain), true);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>

@@ -86,9 +86,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static int icall_EC450053(ulong _handle__self)
         {
-            // GetDataWidth is bound only to this handler. It returns 0 for every handle, so
-            // scripts dividing by the width would divide by zero.
-            return 0;
+            try
+            {
+                return ((UnityEngine.Texture)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object).width;
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -97,9 +103,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static int icall_E449D2F9(ulong _handle__self)
         {
-            // Returns 0 for every handle. Paired with SetDataHeight discarding its value, a height
-            // written by a script is never read back.
-            return 0;
+            try
+            {
+                return ((UnityEngine.Texture)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object).height;
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -153,8 +165,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static int icall_88E70FE(ulong _handle__self)
         {
-            // Always 0, so a level set through the matching setter is not observable afterwards.
-            return 0;
+            try
+            {
+                return ((UnityEngine.Texture)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object).anisoLevel;
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -163,6 +182,14 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static void icall_88E7272(ulong _handle__self, int value)
         {
+            try
+            {
+                ((UnityEngine.Texture)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object).anisoLevel = value;
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+            }
         }
 
         /// <summary>
