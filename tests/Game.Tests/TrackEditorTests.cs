@@ -17,10 +17,10 @@ namespace Game.Tests
     public class TrackEditorTests
     {
         private static object Field(object target, string name) =>
-            target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+            target.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
 
         [Fact]
-        public void CameraFliesWithInputAndThePanelSelectsTheCellAndOptionUnderIt()
+        public void CameraFliesWithInputAndThePanelSelectsTheCellAndOptionUnderItThenBuildsUndoesAndRebuilds()
         {
             EngineLoop.Reset();
             TrackStandardTable.Models.Clear();
@@ -28,6 +28,11 @@ namespace Game.Tests
             {
                 yawOptions = new[] { TrackYawOptions.LeftMild, TrackYawOptions.None, TrackYawOptions.RightMild },
                 pitchOptions = new[] { TrackPitchOptions.None, TrackPitchOptions.UpGentle },
+                // A strip one wide along z, bent along each piece.
+                mesh = new Mesh { vertices = new[] { new Vector3(-0.5f, 0, 0), new Vector3(0.5f, 0, 0), new Vector3(-0.5f, 0, 1), new Vector3(0.5f, 0, 1) }, triangles = new[] { 0, 2, 1, 1, 2, 3 } },
+                material = new Material(Shader.Find("Standard")),
+                previewMaterial = new Material(Shader.Find("Standard")),
+                size = new Vector3(1, 0, 1),
             });
             var cameraObject = new GameObject("Camera") { tag = "MainCamera" };
             cameraObject.AddComponent<Camera>();
@@ -58,6 +63,61 @@ namespace Game.Tests
             manager.SendMessage("OnGUI");
             Assert.Equal(TrackYawOptions.RightMild, (TrackYawOptions)Field(manager, "_yawOptions"));
             Assert.Contains("Undo", GUI.drawn);
+
+            // Do builds a flat right turn on the selected cell heading north: it ends one across,
+            // one on (two half-cell rows), heading east.
+            int x0 = Mathf.RoundToInt(x);
+            GUI.Press("Do");
+            manager.SendMessage("OnGUI");
+            EngineLoop.Step();
+            var first = (TrackSection)Field(Field(manager, "_segemnt"), "section");
+            Assert.Equal(TrackElemType._FlatRightTurn, first.type);
+            Assert.Equal(1.0, first.OutPose.x, 3);
+            Assert.Equal(1.0, first.OutPose.z, 3);
+            Assert.Equal(4, first.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            first.GetConnectPlace(out Grid grid, out TrackDirection direction);
+            Assert.Equal(new Grid((short)(x0 + 1), 0, 2), grid);
+            Assert.Equal(TrackDirection.East, direction);
+
+            // Left and Up take the yaw back to straight and the pitch to gentle: the next piece is
+            // flat-to-up-25, placed at the turn's end heading east, climbing one height step.
+            GUI.Press("Left");
+            GUI.Press("Up");
+            GUI.Press("Do");
+            manager.SendMessage("OnGUI");
+            EngineLoop.Step();
+            var second = (TrackSection)Field(Field(manager, "_segemnt"), "section");
+            Assert.Equal(TrackElemType._FlatToUp25, second.type);
+            Assert.Same(first, Field(Field(Field(manager, "_segemnt"), "prev"), "section"));
+            Assert.Equal(new Vector3(x0 + 1, 0, 1), second.transform.position);
+            Assert.Equal(TrackPitch.Up25, second.description.EndPitch);
+            second.GetConnectPlace(out grid, out direction);
+            Assert.Equal(new Grid((short)(x0 + 2), 1, 2), grid);
+            Assert.Equal(TrackDirection.East, direction);
+            Assert.Equal(TrackElemType._Up25, ((TrackSection)Field(manager, "_previweSection")).type);
+
+            // Undo removes the newest piece; Do builds it again; Rebuild makes both anew in place.
+            GUI.Press("Undo");
+            manager.SendMessage("OnGUI");
+            EngineLoop.Step();
+            Assert.Same(first, Field(Field(manager, "_segemnt"), "section"));
+            Assert.True(second == null);
+            GUI.Press("Do");
+            manager.SendMessage("OnGUI");
+            GUI.Press("Rebuild");
+            manager.SendMessage("OnGUI");
+            EngineLoop.Step();
+            var head = Field(manager, "_segemnt");
+            var rebuilt = (TrackSection)Field(head, "section");
+            var rebuiltFirst = (TrackSection)Field(Field(head, "prev"), "section");
+            Assert.True(first == null);
+            Assert.Equal(TrackElemType._FlatRightTurn, rebuiltFirst.type);
+            Assert.Equal(new Grid((short)x0, 0, 0), rebuiltFirst.Grid);
+            Assert.Equal(TrackElemType._FlatToUp25, rebuilt.type);
+            rebuilt.GetConnectPlace(out grid, out direction);
+            Assert.Equal(new Grid((short)(x0 + 2), 1, 2), grid);
+            Assert.Equal(TrackDirection.East, direction);
+            EngineLoop.Reset();
         }
 
         [Fact]
@@ -116,6 +176,28 @@ namespace Game.Tests
             Coord end = nurbs.GetCoord(nurbs.Distance, out _, out Vector3 forward, out _);
             Assert.Equal(2.0, end.X, 3);
             Assert.True(forward.y < 0f);
+
+            // A piece read from a stream: its equation reads its own bytes, so the pitches after it line up.
+            var stream = new System.IO.MemoryStream();
+            var writer = new System.IO.BinaryWriter(stream);
+            writer.Write("t_read");
+            writer.Write((int)TrackDirection.North);
+            writer.Write((int)TrackDirection.North);
+            writer.Write((sbyte)0); writer.Write((sbyte)0); writer.Write((sbyte)2);
+            writer.Write((byte)ETrackEquationType.NURBS3d);
+            writer.Write(2);
+            writer.Write(3);
+            foreach (var p in new[] { (0d, 0d, 0d), (1d, 1d, 0d), (2d, 0d, 0d) })
+            {
+                writer.Write(p.Item1); writer.Write(p.Item2); writer.Write(p.Item3); writer.Write(0); writer.Write(1d);
+            }
+            writer.Write((int)TrackPitch.None); writer.Write(0d);
+            writer.Write((int)TrackPitch.Up25); writer.Write(25d);
+            stream.Position = 0;
+            var read = new TrackDescription(new System.IO.BinaryReader(stream));
+            Assert.Equal(2.2956, read.Equation.Distance, 3);
+            Assert.Equal(TrackPitch.Up25, read.EndPitch);
+            Assert.Equal(25d, read.EndAngle);
 
             // Catmull-Rom passes through its points and leaves along the given tangent.
             var catmull = new CatmullRom(new List<ControlPoint> { new ControlPoint(Vector3.zero, Vector3.forward), new ControlPoint(new Vector3(0, 0, 1), Vector3.forward), new ControlPoint(new Vector3(0, 0, 2), Vector3.forward) });

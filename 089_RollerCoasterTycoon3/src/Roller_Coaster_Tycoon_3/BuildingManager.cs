@@ -154,8 +154,50 @@ namespace Roller_Coaster_Tycoon_3
         /// <returns></returns>
         TrackSection NewSection(TrackElemType elemType)
         {
-                return null;
+            var description = DescribeStandard(elemType);
+            var section = TrackSection.Generate(_standard, elemType, in description);
+            section.transform.SetParent(transform, false);
+            return section;
         }
+
+        /// <summary>
+        /// The piece a standard type names: its pitch at each end (Flat for none) and its turn. Straight
+        /// pieces run one tile, turns a quarter arc of radius one tile; the climb is whole height steps.
+        /// </summary>
+        private static TrackDescription DescribeStandard(TrackElemType elemType)
+        {
+            var match = System.Text.RegularExpressions.Regex.Match(elemType.ToString(), "^_(Flat|Up\\d+|Down\\d+)(?:To(Flat|Up\\d+|Down\\d+))?(LeftTurn|RightTurn)?$");
+            // A name without pitches (the station, the special pieces) gives a flat straight.
+            TrackPitch begin = match.Success ? ParsePitch(match.Groups[1].Value) : TrackPitch.None;
+            TrackPitch end = match.Groups[2].Length > 0 ? ParsePitch(match.Groups[2].Value) : begin;
+            bool turn = match.Groups[3].Length > 0, right = match.Groups[3].Value == "RightTurn";
+            double a1 = PitchAngle(begin), a2 = PitchAngle(end);
+            double k1 = Math.Tan(a1 * Mathf.Deg2Rad), k2 = Math.Tan(a2 * Mathf.Deg2Rad);
+            double run = turn ? Math.PI / 2 : 1;
+            double rise = Math.Round((k1 + k2) / 2 * run / Grid.H_UNIT) * Grid.H_UNIT;
+            ITrackEquation equation;
+            if (Math.Abs(a1) == 90 || Math.Abs(a2) == 90)
+                equation = new TrackSlop((0, 0), (begin == end ? 0 : 0.5, Math.Sign(a1 + a2) * 1.0));
+            else if (!turn)
+                equation = begin != end ? new TrackCurveSlope((0, 0, k1), (1, rise, k2))
+                    : begin == TrackPitch.None ? new TrackHorizontal(1) : new TrackVertical(rise);
+            else
+                equation = begin != end ? new TrackQuarterArcCurveSlope(1, right, 0, k1, rise, k2)
+                    : begin == TrackPitch.None ? new TrackQuarterArc(1, right) : new TrackQuarterArcSlope(1, right, 0, rise);
+            Coord c = equation.GetCoord(equation.Distance, out _, out _, out _);
+            return new TrackDescription(elemType.ToString(), TrackDirection.North,
+                !turn ? TrackDirection.North : right ? TrackDirection.East : TrackDirection.West,
+                (sbyte)Math.Round(c.X / Grid.UNIT), (sbyte)Math.Round(c.Z / (Grid.UNIT / 2d)), (sbyte)Math.Round(c.Y / Grid.H_UNIT),
+                equation, begin, a1, end, a2);
+        }
+
+        private static TrackPitch ParsePitch(string name) => name == "Flat" ? TrackPitch.None : Enum.Parse<TrackPitch>(name);
+
+        private static double PitchAngle(TrackPitch pitch) => pitch switch
+        {
+            TrackPitch.Down90 => -90, TrackPitch.Down60 => -60, TrackPitch.Down25 => -25,
+            TrackPitch.Up25 => 25, TrackPitch.Up60 => 60, TrackPitch.Up90 => 90, _ => 0,
+        };
         
         /// <summary>
         /// 设置焦点赛道
@@ -163,13 +205,84 @@ namespace Roller_Coaster_Tycoon_3
         /// <param name="section"></param>
         private void SetFocusSection(TrackSection section)
         {
-                
+            // The focus is the preview of the next piece: it replaces the old one and sits where
+            // the newest built piece ends (on the selected cell, heading north, when none is built).
+            if (_previweSection != null)
+                Destroy(_previweSection.gameObject);
+            _previweSection = section;
+            if (section == null)
+                return;
+            Grid grid = _selectedGrid;
+            TrackDirection direction = TrackDirection.North;
+            if (_segemnt != null)
+                _segemnt.section.GetConnectPlace(out grid, out direction);
+            section.SetPlace(in grid, direction);
+            section.GetComponent<MeshRenderer>().sharedMaterial = _standard.previewMaterial;
+            section.SetActive(true);
         }
 
 
         private void OnRefreshFocusSection()
         {
-            
+            ShowPreviewSection(MatchNextTrack(_yawOptions, _pitchOptions));
+        }
+
+        /// <summary>
+        /// Builds the previewed piece: it joins the chain as the newest segment.
+        /// </summary>
+        private void BuildPreview()
+        {
+            OnRefreshFocusSection();
+            var section = _previweSection;
+            if (section == null)
+                return;
+            _previweSection = null;
+            section.GetComponent<MeshRenderer>().sharedMaterial = _standard.material;
+            _segemnt = new Segemnt(_segemnt, section);
+            OnRefreshFocusSection();
+        }
+
+        private void UndoSection()
+        {
+            if (_segemnt == null)
+                return;
+            Destroy(_segemnt.section.gameObject);
+            _segemnt = _segemnt.prev;
+            OnRefreshFocusSection();
+        }
+
+        /// <summary>
+        /// Builds every piece of the chain again from its type, from where the first one starts.
+        /// </summary>
+        private void RebuildSections()
+        {
+            var types = new System.Collections.Generic.List<TrackElemType>();
+            Grid grid = default;
+            TrackDirection direction = default;
+            for (var segment = _segemnt; segment != null; segment = segment.prev)
+            {
+                types.Insert(0, segment.section.type);
+                grid = segment.section.Grid;
+                direction = segment.section.Direction;
+                Destroy(segment.section.gameObject);
+            }
+            _segemnt = null;
+            foreach (var type in types)
+            {
+                var section = NewSection(type);
+                section.SetPlace(in grid, direction);
+                section.SetActive(true);
+                _segemnt = new Segemnt(_segemnt, section);
+                section.GetConnectPlace(out grid, out direction);
+            }
+            OnRefreshFocusSection();
+        }
+
+        private void StepOptions(int yaw, int pitch)
+        {
+            _yawOptions = (TrackYawOptions)Mathf.Clamp((int)_yawOptions + yaw, (int)TrackYawOptions.Left, (int)TrackYawOptions.Right);
+            _pitchOptions = (TrackPitchOptions)Mathf.Clamp((int)_pitchOptions + pitch, (int)TrackPitchOptions.DownSteep, (int)TrackPitchOptions.UpSteep);
+            OnRefreshFocusSection();
         }
 
         private void DrawGridGizmos()
@@ -245,14 +358,29 @@ namespace Roller_Coaster_Tycoon_3
             return true;
         }
         
+        /// <summary>
+        /// The standard piece from the newest piece's end pitch to the chosen pitch, turning as
+        /// chosen; None when no standard piece joins them.
+        /// </summary>
         private TrackElemType MatchNextTrack(TrackYawOptions yawOptions, TrackPitchOptions pitchOptions)
         {
-            return default;
+            TrackPitch from = _segemnt != null ? _segemnt.section.description.EndPitch : TrackPitch.None;
+            TrackPitch to = pitchOptions switch
+            {
+                TrackPitchOptions.UpGentle => TrackPitch.Up25, TrackPitchOptions.UpSteep => TrackPitch.Up60,
+                TrackPitchOptions.DownGentle => TrackPitch.Down25, TrackPitchOptions.DownSteep => TrackPitch.Down60,
+                _ => TrackPitch.None,
+            };
+            string name = "_" + PitchName(from) + (from == to ? "" : "To" + PitchName(to))
+                + (yawOptions < TrackYawOptions.None ? "LeftTurn" : yawOptions > TrackYawOptions.None ? "RightTurn" : "");
+            return Enum.TryParse(name, out TrackElemType type) ? type : TrackElemType.None;
         }
+
+        private static string PitchName(TrackPitch pitch) => pitch == TrackPitch.None ? "Flat" : pitch.ToString();
 
         private void ShowPreviewSection(TrackElemType elemType)
         {
-                
+            SetFocusSection(elemType == TrackElemType.None || _standard == null ? null : NewSection(elemType));
         }
         
         
@@ -286,7 +414,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.StepOptions(0, -1);
             }
         }
 
@@ -300,7 +428,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.StepOptions(0, 1);
             }
         }
 
@@ -315,7 +443,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.StepOptions(-1, 0);
             }
         }
 
@@ -329,7 +457,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.StepOptions(1, 0);
             }
         }
     
@@ -343,7 +471,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-
+                manager.BuildPreview();
             }
         }
         private class UndoButton : Button
@@ -356,7 +484,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.UndoSection();
             }
         }
         private class RebuildButton : Button
@@ -369,7 +497,7 @@ namespace Roller_Coaster_Tycoon_3
 
             public override void OnClick()
             {
-        
+                manager.RebuildSections();
             }
         }
         

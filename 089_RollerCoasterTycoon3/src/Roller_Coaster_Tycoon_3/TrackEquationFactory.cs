@@ -16,6 +16,20 @@ namespace Roller_Coaster_Tycoon_3
         {
             switch (type)
             {
+                case ETrackEquationType.Horizontal:
+                    return new TrackHorizontal(reader);
+                case ETrackEquationType.Vertical:
+                    return new TrackVertical(reader);
+                case ETrackEquationType.Slop:
+                    return new TrackSlop(reader);
+                case ETrackEquationType.QuarterArc:
+                    return new TrackQuarterArc(reader);
+                case ETrackEquationType.QuarterArcSlope:
+                    return new TrackQuarterArcSlope(reader);
+                case ETrackEquationType.CurveSlope:
+                    return new TrackCurveSlope(reader);
+                case ETrackEquationType.QuarterArcCurveSlope:
+                    return new TrackQuarterArcCurveSlope(reader);
                 case ETrackEquationType.Bezier3d:
                     return new Bezier3d(reader);
                 case ETrackEquationType.NURBS3d:

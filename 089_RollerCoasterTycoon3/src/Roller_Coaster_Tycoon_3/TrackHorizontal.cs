@@ -17,15 +17,14 @@ namespace Roller_Coaster_Tycoon_3
         }
         
         /// <summary>
-        /// As written, this returns default values for the coordinate and all three vectors.
+        /// Flat along z: the point len ahead, up, forward and right as the axes.
         /// </summary>
         public Coord GetCoord(double len, out Vector3 normal, out Vector3 forward, out Vector3 right)
         {
-            normal = new Vector3();
-            forward = new Vector3();
-            right = new Vector3();
-            
-            return new Coord();
+            normal = Vector3.up;
+            forward = Vector3.forward;
+            right = Vector3.right;
+            return new Coord(0, 0, len);
         }
         public TrackHorizontal(BinaryReader reader)
         {

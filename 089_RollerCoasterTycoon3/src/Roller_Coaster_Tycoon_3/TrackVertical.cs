@@ -24,11 +24,12 @@ namespace Roller_Coaster_Tycoon_3
         
         public Coord GetCoord(double len, out Vector3 normal, out Vector3 forward, out Vector3 right)
         {
-            normal = new Vector3();
-            forward = new Vector3();
-            right = new Vector3();
-            
-            return new Coord();
+            // Straight up the slope: forward along (0, yOffset, 1), right across it.
+            double t = len / distance;
+            forward = new Vector3(0, (float)yOffset, 1).normalized;
+            right = Vector3.right;
+            normal = Vector3.Cross(forward, right);
+            return new Coord(0, yOffset * t, t);
         }
         
         public TrackVertical(BinaryReader reader)
