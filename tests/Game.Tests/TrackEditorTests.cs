@@ -68,7 +68,6 @@ namespace Game.Tests
             // one on (two half-cell rows), heading east.
             int x0 = Mathf.RoundToInt(x);
             GUI.Press("Do");
-            manager.SendMessage("OnGUI");
             EngineLoop.Step();
             var first = (TrackSection)Field(Field(manager, "_segemnt"), "section");
             Assert.Equal(TrackElemType._FlatRightTurn, first.type);
@@ -84,7 +83,6 @@ namespace Game.Tests
             GUI.Press("Left");
             GUI.Press("Up");
             GUI.Press("Do");
-            manager.SendMessage("OnGUI");
             EngineLoop.Step();
             var second = (TrackSection)Field(Field(manager, "_segemnt"), "section");
             Assert.Equal(TrackElemType._FlatToUp25, second.type);
@@ -98,14 +96,11 @@ namespace Game.Tests
 
             // Undo removes the newest piece; Do builds it again; Rebuild makes both anew in place.
             GUI.Press("Undo");
-            manager.SendMessage("OnGUI");
             EngineLoop.Step();
             Assert.Same(first, Field(Field(manager, "_segemnt"), "section"));
             Assert.True(second == null);
             GUI.Press("Do");
-            manager.SendMessage("OnGUI");
             GUI.Press("Rebuild");
-            manager.SendMessage("OnGUI");
             EngineLoop.Step();
             var head = Field(manager, "_segemnt");
             var rebuilt = (TrackSection)Field(head, "section");
