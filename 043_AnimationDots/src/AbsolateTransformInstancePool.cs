@@ -76,6 +76,9 @@ namespace AnimationDots
         public static int GetInstanceIndex(ref MakeAbsoluateTransformJob makeAbsoluateTransformJob)
         {
             var instanceId = instanceIndexPool.Length;
+            // Each instance id has its own handle slot, which Schedule and removal index by the id.
+            while (jobHandles.Length <= instanceId)
+                jobHandles.Add(default);
             makeAbsoluateTransformJob.instanceId = instanceId;
             pool.Add(makeAbsoluateTransformJob);
             instanceIndexPool.Add(instanceId);

@@ -21,6 +21,130 @@ namespace AnimationDots
     public class AnimationState
     {
         public Controller controller;
+
+        // The instance: its slots in the animator, absolute-transform and skinning pools, and its bone lists.
+        public int animatorIndex = -1;
+        public int absoluteInstanceId = -1;
+        public int skinIndex = -1;
+        public UnsafeList<BoneTransform> localBones;
+        public UnsafeList<BoneTransform> worldBones;
+        UnsafeList<ulong> boneFlags;
+        UnsafeList<BoneScaleInfo> boneScales;
+        NativePtr<OutSkinBuffer> skinBuffer;
+
+        public Controller ReadController(string assetPath)
+        {
+            // Read from memory: the readers patch offsets into the bytes as they go.
+            using (var reader = new System.IO.BinaryReader(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(assetPath))))
+                controller.Read(reader);
+            return controller;
+        }
+
+        /// <summary>
+        /// Makes the instance on the rig: an animator of the controller, world bones made from the
+        /// rig's local pose, and skin matrices into the page. The rig's pose is the bind pose, so at
+        /// rest a bone's skin matrix is the instance's placement. Returns the animator index.
+        /// </summary>
+        public unsafe int OnCreate(ref RigDefinitionBakerComponent rigComponent, UnsafeListPtr<int> remapBoneIndices, NativePtr<HoldClipList> holdClips, OutSkinBuffer page)
+        {
+            ref var rig = ref rigComponent.rigDefData;
+            var n = rig.rigBones.Length;
+            animatorIndex = AnimatorStateInstancePool.Add(controller, holdClips);
+
+            localBones = new UnsafeList<BoneTransform>(n, Allocator.Persistent);
+            worldBones = new UnsafeList<BoneTransform>(n, Allocator.Persistent);
+            boneFlags = new UnsafeList<ulong>(n, Allocator.Persistent);
+            boneScales = new UnsafeList<BoneScaleInfo>(n, Allocator.Persistent);
+            var rigBones = new UnsafeList<RigBoneInfo>(n, Allocator.Persistent);
+            var skinBones = new UnsafeList<SkinnedMeshBoneDefinition>(n, Allocator.Persistent);
+            var bindWorld = new float4x4[n];
+            for (var i = 0; i < n; i++)
+            {
+                var bone = rig.rigBones[i];
+                var pose = rig.boneEntities[i];
+                rigBones.Add(bone);
+                localBones.Add(pose);
+                worldBones.Add(pose);
+                boneFlags.Add(0);
+                boneScales.Add(new BoneScaleInfo { boneIndex = i, computeWorldScale = true });
+                var local = float4x4.TRS(pose.position, pose.rotation, pose.scale);
+                bindWorld[i] = bone.parentBoneIndex < 0 ? local : math.mul(bindWorld[bone.parentBoneIndex], local);
+                skinBones.Add(new SkinnedMeshBoneDefinition { bindPose = ((Matrix4x4)bindWorld[i]).inverse });
+            }
+
+            var job = new MakeAbsoluateTransformJob
+            {
+                flags = NativePtr<uint>.Create(),
+                relevantAnimatorIndex = -1,
+                rigBones = rigBones,
+                remapBoneIndices = remapBoneIndices,
+                boneTransformFlagsArr = NativeArrayPtr<ulong>.Create(boneFlags),
+                localBoneTransforms = NativeArrayPtr<BoneTransform>.Create(localBones),
+                worldBoneTransforms = NativeArrayPtr<BoneTransform>.Create(worldBones),
+                socketObjects = new UnsafeList<BindInfo>(1, Allocator.Persistent),
+                slotObjects = new UnsafeList<SlotInfo>(1, Allocator.Persistent),
+                socketTransforms = new UnsafeList<System.IntPtr>(1, Allocator.Persistent),
+                socketReferences = new UnsafeList<int>(1, Allocator.Persistent),
+                boneScaleInfos = boneScales,
+                lookAtIKInstanceId = -1,
+                fabrIKInstanceId = -1,
+            };
+            AbsolateTransformInstancePool.GetInstanceIndex(ref job);
+            absoluteInstanceId = job.instanceId;
+
+            skinBuffer = NativePtr<OutSkinBuffer>.Create();
+            skinBuffer.SetValue(page);
+            skinIndex = SkinMatrixInstancePool.Add(new MakeSkinMatrixJob
+            {
+                rigBoneLength = n,
+                rootBoneIndexInRig = rig.rootBoneIndex,
+                flags = NativePtr<uint>.Create(),
+                skinBuffer = skinBuffer,
+                bones = skinBones,
+                worldBoneTransforms = NativeArrayPtr<BoneTransform>.Create(worldBones),
+                bufferOffset = NativePtr<int>.Create(),
+                relevantAnimatorIndex = -1,
+            });
+            return animatorIndex;
+        }
+
+        /// <summary>
+        /// Places the instance: the root bone's local pose is its rig pose under the world matrix.
+        /// </summary>
+        public void SetWorldMatrix(in RigDefinition rig, Matrix4x4 worldMatrix)
+        {
+            var root = rig.rootBoneIndex;
+            var pose = rig.boneEntities[root];
+            float4x4 m = worldMatrix;
+            var placed = math.mul(m, float4x4.TRS(pose.position, pose.rotation, pose.scale));
+            var scale = new float3(math.length(placed.c0.xyz), math.length(placed.c1.xyz), math.length(placed.c2.xyz));
+            localBones[root] = new BoneTransform
+            {
+                position = placed.c3.xyz,
+                rotation = new quaternion(new float3x3(placed.c0.xyz / scale.x, placed.c1.xyz / scale.y, placed.c2.xyz / scale.z)),
+                scale = scale,
+            };
+        }
+
+        public void Dispose()
+        {
+            if (animatorIndex < 0)
+                return;
+            AnimatorStateInstancePool.RemoveInstanceIdAtSwapBack(animatorIndex);
+            for (var i = 0; i < AbsolateTransformInstancePool.pool.Length; i++)
+                if (AbsolateTransformInstancePool.pool[i].instanceId == absoluteInstanceId)
+                {
+                    AbsolateTransformInstancePool.RemoveInstanceIdAtSwapBack(i);
+                    break;
+                }
+            SkinMatrixInstancePool.Remove(skinIndex);
+            skinBuffer.Destroy();
+            localBones.Dispose();
+            worldBones.Dispose();
+            boneFlags.Dispose();
+            boneScales.Dispose();
+            animatorIndex = -1;
+        }
     }
 
     // Specify the animator state of a particular layer

@@ -468,8 +468,24 @@ namespace AnimationDots
             reader.Dispose();
         }
 
-        internal static void ReadAllClipHeaders(BinaryReader reader)
+        /// <summary>
+        /// The header file: a clip count, then the clips in header order.
+        /// </summary>
+        internal static unsafe void ReadAllClipHeaders(BinaryReader reader)
         {
+            if (!gHoldClips.IsValid())
+                gHoldClips = NativePtr<HoldClipList>.Create();
+            var count = reader.ReadInt32();
+            var headers = new UnsafeList<AnimationClip>(Math.Max(1, count), Allocator.Persistent);
+            for (var i = 0; i < count; i++)
+            {
+                var clip = new AnimationClip();
+                clip.Read(reader);
+                clip.hashName = clip.nameHash;
+                clip.offsetIndex = i;
+                headers.Add(clip);
+            }
+            gHoldClips.Ptr->gClipHeaders = headers;
         }
         #endregion
 
@@ -522,6 +538,7 @@ namespace AnimationDots
 
         public static void LoadHoldClips(string dir)
         {
+            ReadAllClipHeaders_BSA(Path.Combine(dir, DotsAvatar.clipheader));
         }
 
         #endregion

@@ -50,6 +50,8 @@ namespace AnimationDots
                 }
 
                 ref var calculateAnimatorStateJob = ref pool.ElementAt(instanceIndexPool[i]);
+                // This frame's step, scaled as the engine's clock is (0 while time is stopped).
+                calculateAnimatorStateJob.deltaTime = Time.deltaTime;
 
                 var depends = calculateAnimatorStateJob.controller.DataBindingsTransform(calculateAnimatorStateJob.boneTransformFlagsArr, default);
                 if (calculateAnimatorStateJob.parameters.Length > 0)

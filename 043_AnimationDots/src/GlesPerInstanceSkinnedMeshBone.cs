@@ -114,6 +114,12 @@ namespace AnimationDots
             }
         }
 
+        public unsafe OutSkinBuffer GetSkinBuffer(int pageId)
+        {
+            var buffer = boundBuffers[pageId];
+            return new OutSkinBuffer { bufferOffset = (System.IntPtr)buffer.bufferOffset, outSkinMatricsBuf = (System.IntPtr)buffer.cachedPixelData.Ptr };
+        }
+
         public unsafe void BoundGPUData(int pageId, MaterialPropertyBlock propBlock)
         {
             for (var i = 0; i < boundBuffers.Count; i++)

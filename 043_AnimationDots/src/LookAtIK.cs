@@ -61,13 +61,14 @@ namespace AnimationDots
             {
                 ref var currentBone = ref rigBones.ElementAt(affectedBones[i].boneId);
 
-                currentBone.preRotation = math.mul(currentBone.preRotation, currentBone.parentRotation);
+                // This frame's turn goes on top of the rig's pre-rotation without being kept in it.
+                var preRotation = math.mul(currentBone.preRotation, currentBone.parentRotation);
                 
                 localBoneTransforms[currentBone.index] = new BoneTransform
                 {
                     scale = localBoneTransforms[currentBone.index].scale,
                     Translation = currentBone.translation,
-                    Rotation = math.mul(currentBone.calibrationRotation, math.mul(currentBone.preRotation, math.mul(currentBone.rotation, currentBone.postRotation))),
+                    Rotation = math.mul(currentBone.calibrationRotation, math.mul(preRotation, math.mul(currentBone.rotation, currentBone.postRotation))),
                 };
                 
                 

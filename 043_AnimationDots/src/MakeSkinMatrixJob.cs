@@ -83,4 +83,55 @@ namespace AnimationDots
                 pool.ElementAt(index).Execute();
         }
     }
+
+    /// <summary>
+    /// The skinning jobs of every instance: a removed instance's slot is marked -1 and taken again
+    /// by the next one.
+    /// </summary>
+    public partial class SkinMatrixInstancePool
+    {
+        public static int Add(MakeSkinMatrixJob job)
+        {
+            if (!instanceIndexPool.IsCreated)
+                instanceIndexPool = new UnsafeList<int>(4, Allocator.Persistent);
+            var index = -1;
+            for (var i = 0; i < instanceIndexPool.Length && index < 0; i++)
+                if (instanceIndexPool[i] == -1)
+                    index = i;
+            job.instanceId = index < 0 ? instanceIndexPool.Length : index;
+            if (index < 0)
+            {
+                instanceIndexPool.Add(job.instanceId);
+                pool.Add(job);
+            }
+            else
+            {
+                instanceIndexPool[index] = index;
+                pool[index] = job;
+            }
+            return job.instanceId;
+        }
+
+        public static void Remove(int index)
+        {
+            var job = pool[index];
+            job.flags.Destroy();
+            job.bufferOffset.Destroy();
+            job.bones.Dispose();
+            instanceIndexPool[index] = -1;
+        }
+
+        /// <summary>
+        /// Runs the live jobs, each taking the next slots of its page.
+        /// </summary>
+        public static unsafe JobHandle Schedule(JobHandle depends)
+        {
+            if (!instanceIndexPool.IsCreated || instanceIndexPool.Length == 0)
+                return depends;
+            makeSkinMatrixJobPool.indexPool = instanceIndexPool;
+            makeSkinMatrixJobPool.pool = new UnsafeList<MakeSkinMatrixJob>((MakeSkinMatrixJob*)pool.Ptr(), pool.Length);
+            jobHandle = makeSkinMatrixJobPool.Schedule(pool.Length, 1, depends);
+            return jobHandle;
+        }
+    }
 }

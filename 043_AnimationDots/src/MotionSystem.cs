@@ -34,6 +34,7 @@ namespace AnimationDots
         void Initialize(int numReservedBytes);
         void SyncGPUData();
         void BoundGPUData(int pageId,  UnityEngine.MaterialPropertyBlock propBlock);
+        OutSkinBuffer GetSkinBuffer(int pageId);
         void Dispose();
     }
 

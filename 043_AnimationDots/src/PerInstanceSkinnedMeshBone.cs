@@ -38,7 +38,7 @@ namespace AnimationDots
             }
         }
 
-        static void CreateInstance(int numReservedBytes)
+        internal static void CreateInstance(int numReservedBytes)
         {
             // Only one backend may exist at a time; Cleanup must run before this is called again.
             Assert.IsNull(_instance);
@@ -85,8 +85,25 @@ namespace AnimationDots
 
     public static class PerInstanceSkinnedMeshBone
     {
+        /// <summary>
+        /// Bytes of one page: a constant buffer's 64 KB, 1024 bone matrices.
+        /// </summary>
+        public const int NumReservedBytes = 64 * 1024;
+
+        /// <summary>
+        /// Picks the backend and makes its first page.
+        /// </summary>
         public static void Initialize()
         {
+            PerInstanceSkinnedMeshBoneFactory.CreateInstance(NumReservedBytes);
+        }
+
+        /// <summary>
+        /// Where the skinning jobs write into a page.
+        /// </summary>
+        public static OutSkinBuffer GetSkinBuffer(int pageId)
+        {
+            return PerInstanceSkinnedMeshBoneFactory.Instance.GetSkinBuffer(pageId);
         }
 
         public static void SyncGPUData()

@@ -91,16 +91,18 @@ namespace AnimationDots
                 {
                     var buffer = boundBuffers[i];
 
-                    // float4x4 -> float3x4
+                    // float4x4 -> float3x4: the written matrices are packed in place, each
+                    // without its last row, before the first *bufferOffset go up.
                     var cp = buffer.skinMatricesCPUBuffer.Reinterpret<float3x4>(sizeof(float) * 16);
-                    for (int j = *buffer.bufferOffset; j < buffer.skinMatricesCPUBuffer.Length; j++)
+                    for (int j = 0; j < *buffer.bufferOffset; j++)
                     {
+                        var m = buffer.skinMatricesCPUBuffer[j];
                         cp[j] =
                         new float3x4(
-                            cp[j].c0,
-                            cp[j].c1,
-                            cp[j].c2,
-                            cp[j].c3);
+                            m.c0.xyz,
+                            m.c1.xyz,
+                            m.c2.xyz,
+                            m.c3.xyz);
                     }
 
                     var sourceAarrayLength = *buffer.bufferOffset;
@@ -112,6 +114,12 @@ namespace AnimationDots
                     }
                 }
             }
+        }
+
+        public unsafe OutSkinBuffer GetSkinBuffer(int pageId)
+        {
+            var buffer = boundBuffers[pageId];
+            return new OutSkinBuffer { bufferOffset = (System.IntPtr)buffer.bufferOffset, outSkinMatricsBuf = (System.IntPtr)buffer.skinMatricesCPUBuffer.GetUnsafePtr() };
         }
 
         public void BoundGPUData(int pageId, MaterialPropertyBlock propBlock)

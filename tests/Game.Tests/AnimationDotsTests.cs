@@ -175,14 +175,10 @@ namespace Game.Tests
             w.Write(hash); w.Write(8); w.Write(0L); w.Write(0); w.Write((int)type);
         }
 
-        // J22: an animator controller read from bytes made for it (Idle -> Move on Speed > 0.5, Move a
-        // 1D blend tree on Speed, Any State -> Jump on a trigger, Jump -> Move at its exit time),
-        // evaluated for three instances over frames through the state instance pool.
-        [Fact]
-        public unsafe void ControllerFromBytesAdvancesStatesTransitionsAndBlendWeights()
+        // The crowd controller: Idle -> Move on Speed (100) > 0.5, Move a 1D blend tree on Speed,
+        // Any State -> Jump on a trigger (200), Jump -> Move at its exit time; clips 0-3.
+        internal static byte[] CrowdController()
         {
-            EngineLoop.Reset();
-            EngineLoop.Step();                                       // deltaTime 1/30
             const int Idle = 10, Move = 20, Jump = 30, SpeedHash = 100, JumpHash = 200;
             var bytes = new System.IO.MemoryStream();
             var w = new System.IO.BinaryWriter(bytes);
@@ -198,7 +194,126 @@ namespace Game.Tests
             WriteParameter(w, SpeedHash, AnimationDots.ControllerParameterType.Float);
             WriteParameter(w, JumpHash, AnimationDots.ControllerParameterType.Trigger);
             w.Write(0);
-            bytes.Position = 0;
+            return bytes.ToArray();
+        }
+
+        // The DOTS assets under StreamingAssets: clip headers (clips 0-3), the crowd controller and
+        // two rigs: "dots/tall" a three-bone chain up y, "dots/small" a root and an arm along x.
+        internal static void WriteDotsAssets()
+        {
+            var dir = System.IO.Path.Combine(Application.streamingAssetsPath, "dots");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.streamingAssetsPath, "clips"));
+            System.IO.Directory.CreateDirectory(dir);
+            using (var w = new System.IO.BinaryWriter(System.IO.File.Create(System.IO.Path.Combine(Application.streamingAssetsPath, "clips", "clipheader"))))
+            {
+                var lengths = new[] { 1f, 1f, 0.5f, 0.8f };
+                w.Write(lengths.Length);
+                for (int i = 0; i < lengths.Length; i++)
+                {
+                    var name = System.Text.Encoding.UTF8.GetBytes("clip" + i);
+                    w.Write(name.Length); w.Write(name);
+                    w.Write(lengths[i]); w.Write(0f); w.Write(0f);
+                    w.Write(new byte[] { 1, 0, 0, 0 });
+                    w.Write(0); w.Write(0);
+                }
+            }
+            System.IO.File.WriteAllBytes(System.IO.Path.Combine(dir, "crowd"), CrowdController());
+            void Rig(string name, params (int parent, float x, float y)[] bones)
+            {
+                using var w = new System.IO.BinaryWriter(System.IO.File.Create(System.IO.Path.Combine(dir, name)));
+                w.Write(name); w.Write(false); w.Write(0); w.Write(bones.Length);
+                foreach (var b in bones)
+                {
+                    w.Write(b.parent); w.Write(b.x); w.Write(b.y); w.Write(0f);
+                    w.Write(0f); w.Write(0f); w.Write(0f); w.Write(1f);
+                    w.Write(1f); w.Write(1f); w.Write(1f);
+                }
+            }
+            Rig("tall", (-1, 0f, 0f), (0, 0f, 1f), (1, 0f, 1f));
+            Rig("small", (-1, 0f, 0f), (0, 1f, 0f));
+        }
+
+        // Stands for the script side, which ticks the DOTS avatar manager each frame.
+        private class DotsScriptHost : MonoBehaviour
+        {
+            void Update() => RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.Update();
+            void LateUpdate() => RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.LateUpdate();
+        }
+
+        // J22: three XDDotsAvatars of two rigs (two tall, one small), made from the assets, animate,
+        // skin and upload over frames through the DOTS avatar manager; with time scale 0 their states
+        // stand still; one given back is freed at the manager's next frame end and the others go on.
+        [Fact]
+        public unsafe void DotsAvatarsOfTwoRigsAnimateSkinAndUploadOverFrames()
+        {
+            EngineLoop.Reset();
+            WriteDotsAssets();
+            new GameObject("scripts").AddComponent<DotsScriptHost>();
+            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar Make(string rig, Vector3 position)
+            {
+                var go = new GameObject(rig);
+                go.transform.position = position;
+                var avatar = go.AddComponent<RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar>();
+                avatar.dots_rig = "dots/" + rig;
+                avatar.dots_avatar = "dots/" + rig;
+                avatar.dots_controller = "dots/crowd";
+                avatar.dots_localrotation = Quaternion.identity;
+                avatar.dots_localscale = Vector3.one;
+                avatar.Init();
+                return avatar;
+            }
+            var walker = Make("tall", new Vector3(0f, 0f, 0f));
+            var idler = Make("tall", new Vector3(2f, 0f, 0f));
+            var small = Make("small", new Vector3(0f, 0f, 5f));
+            walker.SetParameter(100, 1f);
+            Assert.True(walker.GetParameter(100, out float speed));
+            Assert.Equal(1f, speed);
+
+            for (int f = 0; f < 10; f++)
+                EngineLoop.Step();
+
+            AnimationDots.AnimatorStateInfo Info(RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar a) =>
+                AnimationDots.AnimatorStateInstancePool.GetInstance(a.DotsAvatarInstance.mainStates[0].animatorIndex).animatorStateInfos[0];
+            Assert.Equal(1, Info(walker).srcStateId);                    // Idle -> Move on Speed 1
+            Assert.Equal(0, Info(idler).srcStateId);
+            Assert.True(Info(idler).srcStateTime > 0.2f);                 // Idle runs on
+
+            var page = AnimationDots.PerInstanceSkinnedMeshBone.GetSkinBuffer(0);
+            Assert.Equal(8, *(int*)page.bufferOffset);                     // 3 + 3 + 2 bones skinned this frame
+            int Offset(RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar a) => AnimationDots.SkinMatrixInstancePool.pool[a.DotsAvatarInstance.mainStates[0].skinIndex].BufferOffset();
+            var uploaded = (float3x4*)page.outSkinMatricsBuf;              // packed for the upload: rows 0-2
+            for (int b = 0; b < 3; b++)
+                Assert.Equal(2f, uploaded[Offset(idler) + b].c3.x, 3);      // at rest each bone moves with its avatar
+            Assert.Equal(5f, uploaded[Offset(small) + 1].c3.z, 3);
+            Assert.Equal(0f, uploaded[Offset(walker) + 2].c3.x, 3);
+            Assert.Equal(1f, walker.DotsAvatarInstance.propertyBlock.GetFloat("_baseInstanceID0"));
+            Assert.Equal(AnimationDots.PerInstanceSkinnedMeshBone.NumReservedBytes / 64, walker.DotsAvatarInstance.propertyBlock.GetVector("instanceDataBufferCounts0").x);
+
+            float idleTime = Info(idler).srcStateTime;
+            Time.timeScale = 0f;
+            for (int f = 0; f < 5; f++)
+                EngineLoop.Step();
+            Time.timeScale = 1f;
+            Assert.Equal(idleTime, Info(idler).srcStateTime);
+
+            idler.UnInit();
+            for (int f = 0; f < 3; f++)
+                EngineLoop.Step();
+            Assert.Equal(5, *(int*)page.bufferOffset);
+            Assert.True(Info(walker).srcStateTime > 0f);
+            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
+        }
+
+        // J22: an animator controller read from bytes made for it (Idle -> Move on Speed > 0.5, Move a
+        // 1D blend tree on Speed, Any State -> Jump on a trigger, Jump -> Move at its exit time),
+        // evaluated for three instances over frames through the state instance pool.
+        [Fact]
+        public unsafe void ControllerFromBytesAdvancesStatesTransitionsAndBlendWeights()
+        {
+            EngineLoop.Reset();
+            EngineLoop.Step();                                       // deltaTime 1/30
+            const int SpeedHash = 100, JumpHash = 200;
+            var bytes = new System.IO.MemoryStream(CrowdController());
             var controller = new AnimationDots.Controller();
             controller.Read(new System.IO.BinaryReader(bytes));
             Assert.Equal(3, controller.layers[0].states.Length);
@@ -315,6 +430,9 @@ namespace Game.Tests
             Assert.Equal(0.7071f, head.x, 3);                            // from (2, 1, 0) to the target (5, 1, 3)
             Assert.Equal(0.7071f, head.z, 3);
             Assert.InRange(body.x, 0.1f, 0.6f);                          // the body turns part way
+
+            AnimationDots.AbsolateTransformInstancePool.Schedule(default).Complete();
+            Assert.Equal(body.x, math.mul(world[1].rotation, new float3(0f, 0f, 1f)).x, 3);   // the next frame turns it as far, no further
         }
 
         // J22: visibility and LOD chosen from a camera through the culling-and-LOD instance pool:

@@ -12,7 +12,7 @@ namespace AnimationDots
 	/// Static, so every animated character shares one set of skinning-matrix jobs, handles and free
 	/// instance indices.
 	/// </summary>
-	public class SkinMatrixInstancePool
+	public partial class SkinMatrixInstancePool
 	{
 		public static JobHandle jobHandle;
 

@@ -54,7 +54,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 
 
-        void Update() { }
+        void Update() { UpdateWorldMatrix(); }
         public void Init()
         {
             _isDestroyed = false;
@@ -73,14 +73,18 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
         void OnDestroy() { UnInit(); }
 
-        private void UpdateWorldMatrix() { }
+        private void UpdateWorldMatrix()
+        {
+            if (IsValid)
+                dotsavatar.UpdateWorldMatrix(CalculateDotsWorldMatrix());
+        }
         private void UpdateSocket() { }
 
         private void UpdateDynamicSocket() { }
 
         private void UpdateLightProb() { }
 
-        private Matrix4x4 CalculateDotsWorldMatrix() => default;
+        private Matrix4x4 CalculateDotsWorldMatrix() => transform.localToWorldMatrix * Matrix4x4.TRS(dots_localposition, dots_localrotation, dots_localscale);
 
         public void DotsCreate()
         {
@@ -88,7 +92,16 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             {
                 return;
             }
+            if (!XDDotsAvatarManager.Instance.IsInitialized)
+            {
+                XDDotsAvatarManager.Instance.Initialize();
+            }
             dotsavatar = new AnimationDots.DotsAvatar();
+            dotsavatar.InitSkeleton(dots_rig);
+            if (!string.IsNullOrEmpty(dots_controller))
+            {
+                dotsavatar.AddState(dots_controller);
+            }
             dots_instanceid = GetInstanceID();
         }
 
@@ -183,30 +196,35 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
         public int GetSubCount(int avatarIdx, int lodIdx) => default;
 
-        public void SetParameter(string trigger) { }
+        /// <summary>
+        /// The main state's animator instance; -1 while there is none.
+        /// </summary>
+        private int AnimatorIndex => IsValid && dotsavatar.mainStates.Count > 0 ? dotsavatar.mainStates[0].animatorIndex : -1;
 
-        public void SetParameter(int keyHash) { }
+        public void SetParameter(string trigger) => SetParameter(Animator.StringToHash(trigger));
 
-        public void SetParameter(string key, bool value) { }
+        public void SetParameter(int keyHash) { if (AnimatorIndex >= 0) AnimatorStateInstancePool.SetTrigger(AnimatorIndex, keyHash, true); }
 
-        public void SetParameter(int keyHash, bool value) { }
-        public void SetParameter(string key, float value) { }
-        public void SetParameter(int keyHash, float value) { }
+        public void SetParameter(string key, bool value) => SetParameter(Animator.StringToHash(key), value);
 
-        public void SetParameter(string key, int value) { }
-        public void SetParameter(int keyHash, int value) { }
+        public void SetParameter(int keyHash, bool value) { if (AnimatorIndex >= 0) AnimatorStateInstancePool.SetBool(AnimatorIndex, keyHash, value); }
+        public void SetParameter(string key, float value) => SetParameter(Animator.StringToHash(key), value);
+        public void SetParameter(int keyHash, float value) { if (AnimatorIndex >= 0) AnimatorStateInstancePool.SetFloat(AnimatorIndex, keyHash, value); }
 
-        public bool GetParameter(int keyHash, out bool value) { value = default; return default; }
+        public void SetParameter(string key, int value) => SetParameter(Animator.StringToHash(key), value);
+        public void SetParameter(int keyHash, int value) { if (AnimatorIndex >= 0) AnimatorStateInstancePool.SetInt(AnimatorIndex, keyHash, value); }
 
-        public bool GetParameter(int keyHash, out int value) { value = default; return default; }
+        public bool GetParameter(int keyHash, out bool value) { value = default; return AnimatorIndex >= 0 && AnimatorStateInstancePool.GetBool(AnimatorIndex, keyHash, out value); }
 
-        public bool GetParameter(int keyHash, out float value) { value = default; return default; }
+        public bool GetParameter(int keyHash, out int value) { value = default; return AnimatorIndex >= 0 && AnimatorStateInstancePool.GetInt(AnimatorIndex, keyHash, out value); }
 
-        public int GetLayerCount() => default;
+        public bool GetParameter(int keyHash, out float value) { value = default; return AnimatorIndex >= 0 && AnimatorStateInstancePool.GetFloat(AnimatorIndex, keyHash, out value); }
 
-        public float GetLayerWeight(int layer) => default;
+        public int GetLayerCount() => AnimatorIndex >= 0 ? AnimatorStateInstancePool.GetLayerCount(AnimatorIndex) : 0;
 
-        public void SetLayerWeight(int layer, float weight) { }
+        public float GetLayerWeight(int layer) { float weight = 0f; if (AnimatorIndex >= 0) AnimatorStateInstancePool.GetLayerWeight(AnimatorIndex, layer, out weight); return weight; }
+
+        public void SetLayerWeight(int layer, float weight) { if (AnimatorIndex >= 0) AnimatorStateInstancePool.SetLayerWeight(AnimatorIndex, layer, weight); }
 
         public int GetLayerIndex(string layerName) => default;
 
@@ -249,16 +267,44 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             ProcessDestroyRequests();
         }
 
-        public void UnInit() { }
+        public void UnInit()
+        {
+            ProcessDestroyRequests();
+            Cleanup();
+        }
 
 
-        public void Initialize() { _isInitialized = true; }
+        public void Initialize()
+        {
+            AnimationDots.DotsAvatar.Init();
+            _isInitialized = true;
+        }
 
         public void InitializeShaderKeyword() { }
-        void Cleanup() { }
+        void Cleanup()
+        {
+            AnimationDots.DotsAvatar.Cleanup();
+            _isInitialized = false;
+        }
 
-        void BeginFrameUpdate() { _isInFrameUpdate = true; }
-        void EndFrameUpdate() { _isInFrameUpdate = false; }
+        void BeginFrameUpdate()
+        {
+            if (!_isInitialized)
+            {
+                return;
+            }
+            _isInFrameUpdate = true;
+            AnimationDots.DotsAvatar.BeginUpdate();
+        }
+        void EndFrameUpdate()
+        {
+            if (!_isInFrameUpdate)
+            {
+                return;
+            }
+            AnimationDots.DotsAvatar.EndUpdate();
+            _isInFrameUpdate = false;
+        }
 
 
         public void CommitDestroyDots(AnimationDots.DotsAvatar dotsAvatar, int instanceId)
@@ -282,7 +328,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         }
 
 
-        void ProcessSingleDestroyRequest(DotsDestroyRequest destroyRequest) { }
+        void ProcessSingleDestroyRequest(DotsDestroyRequest destroyRequest) { destroyRequest.dotsAvatar?.Dispose(); }
 
 
         public void SwitchCamera(Camera newCamera) { }
