@@ -234,7 +234,7 @@ namespace Game.Tests
         }
 
         // Stands for the script side, which ticks the DOTS avatar manager each frame.
-        private class DotsScriptHost : MonoBehaviour
+        internal class DotsScriptHost : MonoBehaviour
         {
             void Update() => RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.Update();
             void LateUpdate() => RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.LateUpdate();

@@ -203,6 +203,11 @@ namespace Game.Tests
             Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Run"));
             Assert.Empty(anim.GetNextAnimatorClipInfo(0));
             Assert.Equal(1, anim.GetLayerCount());
+
+            anim.SetParameter("Speed", 1.5f);
+            Assert.True(anim.HasParameter("Speed"));
+            Assert.True(anim.GetParameter(Animator.StringToHash("Speed"), out float speed));
+            Assert.Equal(1.5f, speed);
         }
 
         // J23: an AnimationController runs its AnimXFX asset: when the animator enters the state the
@@ -271,28 +276,48 @@ namespace Game.Tests
             Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
         }
 
-        // J25: XDDotsAvatar hands a DOTS avatar of its rig to the DOTS side on Init and gives it back
-        // on UnInit; without a rig and avatar it creates none.
+        // J25: an AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the
+        // avatar's DOTS instance has the controller's layer, a parameter set through the controller
+        // is read back and drives the Idle -> Move transition over frames; UnInit gives the avatar
+        // back. Without a rig and avatar no DOTS avatar is made.
         [Fact]
         public void DotsAvatarCreatesAndReleasesItsDotsInstance()
         {
             EngineLoop.Reset();
+            AnimationDotsTests.WriteDotsAssets();
             XDDotsAvatar empty = new GameObject("empty").AddComponent<XDDotsAvatar>();
             empty.Init();
             Assert.False(empty.IsValid);
 
-            XDDotsAvatar avatar = new GameObject("npc").AddComponent<XDDotsAvatar>();
-            avatar.dots_rig = "rig/npc";
-            avatar.dots_avatar = "avatar/npc";
-            avatar.Init();
-            Assert.True(avatar.IsValid);
-            Assert.NotNull(avatar.DotsAvatarInstance);
+            var npc = new GameObject("npc");
+            XDDotsAvatar avatar = npc.AddComponent<XDDotsAvatar>();
+            avatar.dots_rig = "dots/tall";
+            avatar.dots_avatar = "dots/tall";
+            AnimationController anim = npc.AddComponent<AnimationController>();
+            anim.dotsavatarproxy = avatar;
+            anim.InitDots("dots/crowd", null, null, null, null);
+            Assert.True(anim.DotsObject);
             Assert.Equal(avatar.GetInstanceID(), avatar.InstanceId);
+            Assert.Equal(1, anim.GetLayerCount());
+            Assert.Equal(1f, anim.GetLayerWeight(0));
+
+            anim.SetParameter(100, 1f);                                   // the crowd controller's Speed
+            Assert.True(anim.HasParameter(100));
+            Assert.True(anim.GetParameter(100, out float speed));
+            Assert.Equal(1f, speed);
+            Assert.False(anim.HasParameter(101));
+            new GameObject("scripts").AddComponent<AnimationDotsTests.DotsScriptHost>();
+            for (int f = 0; f < 10; f++)
+                EngineLoop.Step();
+            int index = avatar.DotsAvatarInstance.mainStates[0].animatorIndex;
+            Assert.Equal(1, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);   // in Move
 
             avatar.UnInit();
             Assert.True(avatar.IsDestroyed);
             Assert.False(avatar.IsValid);
+            Assert.False(anim.DotsObject);
             Assert.Null(avatar.DotsAvatarInstance);
+            XDDotsAvatarManager.Instance.UnInit();
         }
 
         // 081: the animation wrappers resolve their classes and fields through the IL2CPP host

@@ -207,8 +207,20 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 		}
 
+		/// <summary>
+		/// The DOTS form of Init: the proxy's avatar plays the dots controller; parameters and layers go to it.
+		/// </summary>
 		public void InitDots(string dotscontroller, XDOverrideAnimationClipAsset[] clips, LookAtConfig lookAtConfig, AnimXFXPrefabAsset animXFX, Action<Signal> listener)
 		{
+			runtimeLookAtConfig = lookAtConfig;
+			if (dotsavatarproxy == null)
+			{
+				return;
+			}
+			dotsavatarproxy.dots_controller = dotscontroller;
+			dotsavatarproxy.Init();
+			dotsavatarproxy.InitDotsAnimation(clips);
+			init = true;
 		}
 
 		public void PlayOverrideControllerdots(string dotscontroller, AnimXFXPrefabAsset animXFX, float controllerblendtime, int nextStateHash = 0, float nextCrossfadetime = 0.0f, int nextLayer = -1, float nextNormalizedTime = 0.0f)
@@ -332,7 +344,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			{
 				return;
 			}
-			xdAnimation.Update();
+			xdAnimation?.Update();
 			animXFXController?.Update();
 		}
 
@@ -352,7 +364,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public bool HasParameter(int hash)
 		{
-			return false;
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetParameter(hash, out float _) || dotsavatarproxy.GetParameter(hash, out int _) || dotsavatarproxy.GetParameter(hash, out bool _);
+			}
+			return xdAnimation != null && xdAnimation.HasParameter(hash);
 		}
 
 		public bool HasParameter(string parameter)
@@ -362,36 +378,73 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			return HasParameter(Animator.StringToHash(parameter));
 		}
 
+		// A name is hashed and goes the way of its hash: to the DOTS avatar when this is a DOTS object, else to xdAnimation.
 		public void SetParameter(string trigger)
 		{
+			SetParameter(Animator.StringToHash(trigger));
 		}
 
 		public void SetParameter(int triggerHash)
 		{
+			if (DotsObject)
+			{
+				dotsavatarproxy.SetParameter(triggerHash);
+			}
+			else
+			{
+				xdAnimation?.SetParameter(triggerHash);
+			}
 		}
 
 		public void SetParameter(string key, bool value)
 		{
+			SetParameter(Animator.StringToHash(key), value);
 		}
 
 		public void SetParameter(int keyHash, bool value)
 		{
+			if (DotsObject)
+			{
+				dotsavatarproxy.SetParameter(keyHash, value);
+			}
+			else
+			{
+				xdAnimation?.SetParameter(keyHash, value);
+			}
 		}
 
 		public void SetParameter(string key, float value)
 		{
+			SetParameter(Animator.StringToHash(key), value);
 		}
 
 		public void SetParameter(int keyHash, float value)
 		{
+			if (DotsObject)
+			{
+				dotsavatarproxy.SetParameter(keyHash, value);
+			}
+			else
+			{
+				xdAnimation?.SetParameter(keyHash, value);
+			}
 		}
 
 		public void SetParameter(string key, int value)
 		{
+			SetParameter(Animator.StringToHash(key), value);
 		}
 
 		public void SetParameter(int keyHash, int value)
 		{
+			if (DotsObject)
+			{
+				dotsavatarproxy.SetParameter(keyHash, value);
+			}
+			else
+			{
+				xdAnimation?.SetParameter(keyHash, value);
+			}
 		}
 
 		public bool GetParameter(int keyHash, out bool value)
@@ -399,19 +452,31 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			// The out value is always set before returning, so callers can read it even when the
 			// result is false.
 			value = false;
-			return false;
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetParameter(keyHash, out value);
+			}
+			return xdAnimation != null && xdAnimation.GetParameter(keyHash, out value);
 		}
 
 		public bool GetParameter(int keyHash, out int value)
 		{
 			value = 0;
-			return false;
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetParameter(keyHash, out value);
+			}
+			return xdAnimation != null && xdAnimation.GetParameter(keyHash, out value);
 		}
 
 		public bool GetParameter(int keyHash, out float value)
 		{
 			value = 0f;
-			return false;
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetParameter(keyHash, out value);
+			}
+			return xdAnimation != null && xdAnimation.GetParameter(keyHash, out value);
 		}
 
 		/// <summary>
@@ -534,6 +599,10 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public int GetLayerCount()
 		{
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetLayerCount();
+			}
 			return xdAnimation != null ? xdAnimation.GetLayerCount() : 0;
 		}
 
@@ -544,6 +613,10 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public float GetLayerWeight(int layerid)
 		{
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetLayerWeight(layerid);
+			}
 			return xdAnimation != null ? xdAnimation.GetLayerWeight(layerid) : 0f;
 		}
 
