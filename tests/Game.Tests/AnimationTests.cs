@@ -30,8 +30,8 @@ namespace Game.Tests
             return (rootGo, animator, ta, tb, tc);
         }
 
-        // J24: XDLookAt builds its two-bone IK job on the animator; one evaluation bends the
-        // shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
+        // J24: XDLookAt, given to a PlayerAnimationController, builds its two-bone IK job on the
+        // animator; an evaluation of the controller's graph bends the shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
         [Fact]
         public void LookAtIkBringsHandToTarget()
         {
@@ -54,19 +54,22 @@ namespace Game.Tests
             var config = new LookAtConfig { targetRotationWeight = 0f, hintweight = 0f };
             foreach (Transform joint in new[] { shoulder, elbow, hand })
                 config.maskJoints.Add(new MaskJointConfig { Joint = joint, BindPoseRotation = Quaternion.identity });
-            look.Init(config);
 
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)look.GetPlayable(animator, ref graph);
+            // The look-at acts through the player's animation controller, which builds its job into
+            // the graph it evaluates after the animator.
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.xdLookAt = look;
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, config, null, null);
             look.IsEnable = true;
-            playable.Process(Time.deltaTime);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();
 
             Vector3 goal = aim.position + Vector3.forward;
             Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
             Assert.Equal(1f, (elbow.position - shoulder.position).magnitude, 3);
         }
 
-        // J24: XDTwoBoneIK's job bends root-mid-tip so the tip reaches its target; a mask joint
+        // J24: XDTwoBoneIK's job, run by the PlayerAnimationController that finds it, bends
+        // root-mid-tip so the tip reaches its target; a mask joint
         // weight of zero keeps that joint's animated pose.
         [Fact]
         public void TwoBoneIkReachesTargetWithJointWeights()
@@ -86,11 +89,11 @@ namespace Game.Tests
             ik.Hint = new GameObject("hint").transform;
             ik.Config = new TwoBoneIKConfig { maskweight = 1f, targetPositionWeight = 1f };
             ik.MaskJoints = new[] { new MaskJointConfig { Joint = upper, weight = 1f }, new MaskJointConfig { Joint = lower, weight = 1f } };
-            ik.Init(animator);
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)ik.GetPlayable(animator, ref graph);
-            playable.Process(Time.deltaTime);
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();                 // the controller's graph runs the IK job
             Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
+            PlayableGraph graph = PlayableGraph.Create();
 
             ik.MaskJoints[1].weight = 0f;
             upper.localRotation = Quaternion.identity;
@@ -108,7 +111,7 @@ namespace Game.Tests
             return clip;
         }
 
-        // J24: XDMaskAimMixer's job blends each mask joint toward its bind-pose rotation by the
+        // J24: XDMaskAimMixer's job, run by the PlayerAnimationController above it, blends each mask joint toward its bind-pose rotation by the
         // weight it opens with (opening speed times the evaluated time); disabled, it leaves the pose.
         [Fact]
         public void MaskAimMixerBlendsMaskJointsByOpeningWeight()
@@ -123,15 +126,18 @@ namespace Game.Tests
             mixer.Joint = lower;
             mixer.LockJoint = wrist;
             mixer.Config = new MaskAimConfig { openingSpeed = 1f };
+            aimGo.transform.SetParent(rootGo.transform, false);
             aimGo.SetActive(true);
 
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)mixer.GetPlayable(animator, ref graph);
-            playable.Process(0.5f);
+            // Through the player's animation controller, evaluating every 15 frames (0.5 s).
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.SetAnimUpdateFrequence(15);
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            for (int i = 0; i < 15; i++) EngineLoop.Step();
             Assert.True(Quaternion.Angle(lower.localRotation, Quaternion.identity) < 0.01f, "disabled mixer moved the joint");
 
-            mixer.IsEnable = true;
-            playable.Process(0.5f);
+            anim.EnableBoneController("aim", true);
+            for (int i = 0; i < 15; i++) EngineLoop.Step();
             Assert.Equal(45f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
         }

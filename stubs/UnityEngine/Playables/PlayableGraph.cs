@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Playables.PlayableGraph (Unity Playables): a blittable handle to a graph of playables held in this process.
+// Stand-in for UnityEngine.Playables.PlayableGraph (Unity Playables): a blittable handle to a graph of playables held in this process;
+// Evaluate runs its animation script playables' jobs, as the engine's evaluation does.
 using System;
 using System.Collections.Generic;
 
@@ -93,6 +94,16 @@ namespace UnityEngine.Playables
         {
             Data d = GetData();
             return d != null && index >= 0 && index < d.roots.Count ? new Playable(d.roots[index]) : Playable.Null;
+        }
+
+        /// <summary>One evaluation of the graph: each animation script playable runs its job over the time given, in the order made.</summary>
+        public void Evaluate(float deltaTime = 0f)
+        {
+            Data d = GetData();
+            if (d == null) return;
+            foreach (PlayableHandle h in d.playables.ToArray())
+                if (h.GetPlayableType() == typeof(Animations.AnimationScriptPlayable))
+                    ((Animations.AnimationScriptPlayable)new Playable(h)).Process(deltaTime);
         }
 
         /// <summary>Every behaviour hears OnPlayableDestroy, then the graph and its playables are gone.</summary>

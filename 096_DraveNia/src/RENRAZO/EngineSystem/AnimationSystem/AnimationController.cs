@@ -183,6 +183,10 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			{
 				animator = GetComponent<Animator>();
 			}
+			if (xdLookAt != null && lookAtConfig != null)
+			{
+				xdLookAt.Init(lookAtConfig);
+			}
 			CreateXDAnimation();
 			if (xdAnimation == null)
 			{

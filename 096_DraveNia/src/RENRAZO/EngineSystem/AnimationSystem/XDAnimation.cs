@@ -46,8 +46,13 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             animator.Rebind();
             graph = PlayableGraph.Create();
             controllerPlayable = AnimatorControllerPlayable.Create(graph, controller);
+            // The bone controllers' and the look-at's jobs go into the graph, which Evaluate runs after the animator.
             foreach (IXDJobAnimation ctrl in controllers)
+            {
                 ctrl?.Init(animator);
+                ctrl?.GetPlayable(animator, ref graph);
+            }
+            xdLookAt?.GetPlayable(animator, ref graph);
             CleanCacheState();
             RefreshState();
         }
@@ -94,6 +99,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             if (!HasGraphics())
                 return;
             animator.Update(dt);
+            graph.Evaluate(dt);
             RefreshState();
         }
 
