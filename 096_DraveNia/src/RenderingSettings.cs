@@ -8,6 +8,7 @@ using UnityEngine.Experimental.Rendering;
 using static UnityEngine.Rendering.Universal.UpscalerHelper;
 using Object = UnityEngine.Object;
 using UnityEngine.Scripting;
+using DraveNia.Expansion;
 
 public class RenderingSettings
 {
@@ -50,9 +51,8 @@ public class RenderingSettings
         }
         set
         {
-            // DeviceProfileHasOverridden always returns false here, so this setter never writes
-            // PlayerPrefs. The getter returns the in-memory value set through
-            // SetDeviceProfileOverride, not the stored one.
+            // Written to PlayerPrefs only once an override is stored. The getter returns the
+            // in-memory value set through SetDeviceProfileOverride, not the stored one.
             if (DeviceProfileHasOverridden())
             {
                 PlayerPrefs.SetString("Profile.Override", value);
@@ -82,9 +82,8 @@ public class RenderingSettings
         set
         {
             // Assigning graphicsQuality also writes newGraphicsQuality, which is stored in
-            // SettingsMgr only when SettingsMgr.Instance exists. _cachedGraphicQuality is never
-            // assigned in this class, so the getter returns the enum's default value, not the last
-            // value set.
+            // SettingsMgr only when SettingsMgr.Instance exists; SetShaderQuality keeps the level
+            // the getter returns.
             SetShaderQuality(newGraphicsQuality = value);
         }
     }
@@ -238,9 +237,26 @@ public class RenderingSettings
         return 0;
     }
 
+	/// <summary>
+	/// Picks the device profile from the CSV configs (iOS, Android, then the MSAA black list), takes a
+	/// stored override, and applies the saved quality level or the profile's one; the screen's
+	/// height is kept for the resolution to go back to.
+	/// </summary>
 	public void InitRenderingSettings(TextAsset[] configs)
 	{
-        
+        DeviceProfileManager.instance.InitDeviceProfile(configs);
+        _LoadDeviceProfileOverride();
+        _UpdateDeviceProfileOverride();
+        int level = DeviceProfileManager.instance.GetRenderingQuality(out string scheme);
+        if (!DeviceProfileHasOverridden())
+        {
+            SetDeviceProfileOverride(scheme);
+        }
+        _detectNoMSAA = DeviceProfileManager.instance.profile.CheckMSAADisable(SystemInfo.deviceModel);
+        ScreenHeight = Screen.height;
+        ScreenWidth = Screen.width;
+        mainCamera = Camera.main;
+        graphicsQuality = OriginQualityLevel >= 0 ? (QualityLevel)OriginQualityLevel : (QualityLevel)level;
 	}
 	public void SetBloom(bool overrideState, bool value)
     {
@@ -518,12 +534,39 @@ public class RenderingSettings
     {
       
     }
+	/// <summary>
+	/// A sample count IsSupportMSAA refuses is ignored; a device on the MSAA black list gets none.
+	/// </summary>
 	public void SetAntiAliasing(int msaaSampleCount, bool forceFXAA = false)
     {
+        if (!IsSupportMSAA(msaaSampleCount))
+        {
+            return;
+        }
+        int samples = _detectNoMSAA ? (int)MSAAQuality.Disabled : Math.Max(msaaSampleCount, (int)MSAAQuality.Disabled);
+        _saveMSAA = samples;
+        QualitySettings.antiAliasing = samples > 1 ? samples : 0;
+        UniversalRenderPipelineAsset asset = GetCurrentURPAsset();
+        if (asset != null)
+        {
+            asset.msaaSampleCount = samples;
+        }
+        if (mainCamera != null)
+        {
+            mainCamera.allowMSAA = samples > 1;
+        }
 	}
+    /// <summary>
+    /// Keeps the screen's aspect: the width follows the height given.
+    /// </summary>
     public void SetScreenResolution(float _height)
     {
-        
+        if (_height <= 0 || Screen.height <= 0)
+        {
+            return;
+        }
+        int width = Mathf.RoundToInt(_height * Screen.width / Screen.height);
+        Screen.SetResolution(width, (int)_height, Screen.fullScreen);
     }
     public void SetPhotographResolution(float resolution)
     {
@@ -549,7 +592,8 @@ public class RenderingSettings
     // render quality 可以根据情况自行修改: Quality.high,Quality.middle,Quality.low
     public void SetShaderQuality(QualityLevel renderQuality)
     {
-        
+        _cachedGraphicQuality = renderQuality;
+        QualitySettings.SetQualityLevel(Math.Max((int)renderQuality, 0));
     }
     public void SetRTPointLightActive(bool active)
     {
@@ -579,12 +623,11 @@ public class RenderingSettings
     }
 
     /// <summary>
-    /// Always returns false, so _LoadDeviceProfileOverride and _UpdateDeviceProfileOverride never
-    /// change anything, and the SchemeProfile setter never persists.
+    /// True once an override has been stored (NotifyDeviceProfileOverride).
     /// </summary>
     public bool DeviceProfileHasOverridden()
     {
-        bool ret = false;
+        bool ret = PlayerPrefs.HasKey("Profile.Override");
         return ret;
     }
     private string _overridedpfile;
@@ -659,8 +702,7 @@ public class RenderingSettings
 				if (value == false)
 				{
 					SetScalableBufferScale(1.0f);
-					// ScreenHeight is never assigned in this class, so it stays at the int default
-					// of 0 (ScreenWidth starts at 1080).
+					// ScreenHeight is the height InitRenderingSettings found.
 					SetScreenResolution(RenderingSettings.ScreenHeight);
 				}
 			}

@@ -35,6 +35,7 @@ namespace UnityEngine
         public void ResetReplacementShader() { }
         public float orthographicSize { get; set; } = 5f;
         public float fieldOfView { get; set; } = 60f;
+        public bool allowMSAA { get; set; } = true;
 
         // A ray from the camera's position through the screen point (perspective, vertical field of view).
         public Ray ScreenPointToRay(Vector3 pos)

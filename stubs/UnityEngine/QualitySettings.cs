@@ -7,6 +7,9 @@ namespace UnityEngine
 
         public static float lodBias { get; set; } = 1f;
 
+        /// <summary>MSAA samples of the back buffer: 0 (off), 2, 4 or 8.</summary>
+        public static int antiAliasing { get; set; }
+
         private static int s_QualityLevel;
 
         public static int GetQualityLevel() => s_QualityLevel;

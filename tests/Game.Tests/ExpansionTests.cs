@@ -28,6 +28,30 @@ namespace Game.Tests
             Assert.Equal(2, level);
             Assert.Equal("2|Vulkan=0", scheme);
             Assert.True(DeviceProfileManager.instance.profile.deviceProfiles[0].useVulkan);
+
+            // RenderingSettings takes the profile from its configs (iOS, Android, MSAA black list):
+            // the desktop tier's quality applies, a chosen quality and MSAA reach the engine, an
+            // override is kept, and leaving special rendering restores the screen's height.
+            RenderingSettings settings = RenderingSettings.Instance;
+            settings.InitRenderingSettings(new[] { new TextAsset(""), new TextAsset(csv), new TextAsset("Phone-X\n") });
+            Assert.Equal(QualityLevel.HIGH, settings.graphicsQuality);
+            Assert.Equal("2|Vulkan=0", settings.SchemeProfile);
+            settings.graphicsQuality = QualityLevel.MIDIUM;
+            Assert.Equal(QualityLevel.MIDIUM, settings.graphicsQuality);
+            Assert.Equal(1, QualitySettings.GetQualityLevel());
+            settings.SetAntiAliasing(4);
+            Assert.Equal(4, QualitySettings.antiAliasing);
+            settings.SetAntiAliasing(3);                                   // no such sample count
+            Assert.Equal(4, QualitySettings.antiAliasing);
+            Assert.False(settings.DeviceProfileHasOverridden());
+            settings.NotifyDeviceProfileOverride("Low.asset");
+            Assert.True(settings.DeviceProfileHasOverridden());
+            settings.SetScreenResolution(720f);
+            Assert.Equal(1280, Screen.width);
+            settings.IsSpecialRendering = true;
+            settings.IsSpecialRendering = false;
+            Assert.Equal(1080, Screen.height);
+            Assert.Equal(1920, Screen.width);
         }
 
         // J29: LocalizationManager loads the text and font tables of a language, returns texts by

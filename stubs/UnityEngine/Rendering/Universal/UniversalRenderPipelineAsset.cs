@@ -8,5 +8,7 @@ namespace UnityEngine.Rendering.Universal
         public UniversalRenderPipelineAsset() { }
 
         public UniversalRenderPipelineAsset(IntPtr pointer) : base(pointer) { }
+
+        public int msaaSampleCount { get; set; } = 1;
     }
 }
