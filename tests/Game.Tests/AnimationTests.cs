@@ -252,11 +252,20 @@ namespace Game.Tests
             state.stateName = "Attack";
             state.duration = 1.0;
             state.tracks.Add(track);
+            var castSfx = ScriptableObject.CreateInstance<AudioSignal>();
+            castSfx.time = 0.45;
+            castSfx.eventName = "Play_Cast";
+            var castTrack = ScriptableObject.CreateInstance<SignalTrack>();
+            castTrack.signals.Add(castSfx);
+            var cast = ScriptableObject.CreateInstance<AnimXFXStateAsset>();
+            cast.stateName = "Cast";
+            cast.duration = 1.0;
+            cast.tracks.Add(castTrack);
             var xfx = ScriptableObject.CreateInstance<AnimXFXPrefabAsset>();
             typeof(AnimXFXPrefabAsset).GetField("m_AnimXfxAssets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(xfx, new List<AnimXFXStateAsset> { state });
+                .SetValue(xfx, new List<AnimXFXStateAsset> { state, cast });
 
-            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Attack", 1f, true) } };
+            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Attack", 1f, true), Clip("Cast", 1f, false) } };
             AnimationController anim = hero.AddComponent<AnimationController>();
             anim.Init(controller, null, null, xfx, null);
             anim.SetAnimUpdateFrequence(1);
@@ -280,6 +289,13 @@ namespace Game.Tests
             // The clip loops: its next pass plays the sound again.
             for (int i = 0; i < 12; i++) EngineLoop.Step();
             Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
+
+            // A clip that does not loop plays its signal when it reaches its time (0.45 s of 1 s).
+            anim.PlayClip("Cast");
+            for (int i = 0; i < 13; i++) EngineLoop.Step();                // 0.433 s
+            Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
+            EngineLoop.Step();                                               // 0.467 s
+            Assert.Equal(AkSoundEngine.GetIDFromString("Play_Cast"), AkSoundEngine.PostedEvents[2]);
         }
 
         // J25: an AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the

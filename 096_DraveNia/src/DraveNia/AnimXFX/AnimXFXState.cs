@@ -23,25 +23,6 @@ namespace DraveNia.AnimXFX
 
         public bool HasSignals => m_Signals != null && m_Signals.Count > 0;
 
-        /// <summary>
-        /// The normalized span the signals take in the clip, from the first to the last.
-        /// </summary>
-        public float Duration
-        {
-            get
-            {
-                if (!HasSignals)
-                    return 0f;
-                float min = 1f, max = 0f;
-                foreach (AnimXFXSignal signal in m_Signals)
-                {
-                    if (signal.NormalizedTime < min) min = signal.NormalizedTime;
-                    if (signal.NormalizedTime > max) max = signal.NormalizedTime;
-                }
-                return max - min;
-            }
-        }
-
         public AnimXFXState(string name, bool oneShot, List<AnimXFXSignal> signals)
         {
             Name = name;

@@ -135,11 +135,6 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             }
             else//非循环状态结束
             {
-                // Fractional part of how far time plus duration overruns the clip end: 0.8 + 0.5 -
-                // 1 gives 0.3.
-                var playOverFlowDuration = getDecimal(xdAnimation.CurrentState.NormalizedTime+animXfxState.Duration - 1);
-                //自己播完到结束
-                var finishCurrentStateDuration = 1 - xdAnimation.CurrentState.NormalizedTime - playOverFlowDuration;
 
             // A signal status event since the last frame switches state once and the flag is
             // cleared.
@@ -151,7 +146,8 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 }
                 else if (animXfxState.HasSignals)
                 {
-                    animXfxState.UpdateSignals(xdAnimation.m_PreviousNormTime, finishCurrentStateDuration + playOverFlowDuration);
+                    // This frame's step, so each signal plays when the clip reaches its time.
+                    animXfxState.UpdateSignals(xdAnimation.m_PreviousNormTime, playCurrentNormalizedTime);
                 }
             }
 
