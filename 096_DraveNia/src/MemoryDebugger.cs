@@ -21,12 +21,21 @@ public class MemoryDebugger : MonoBehaviour
     /// </summary>
     private const int M = 1024 * 1024;
 
+    /// <summary>
+    /// Takes a snapshot under this frame's number and records the snapshots, unless the info level is None.
+    /// </summary>
     [ContextMenu("GetMemory")]
     public void GetMemory()
     {
         InfoLevel infoLevel = RuntimeLogSettings.instance.infoLevel;
         int id = RuntimeLogSettings.instance.id;
         string tableName = RuntimeLogSettings.instance.tableName;
+        if (infoLevel == InfoLevel.None)
+        {
+            return;
+        }
+        ProfilerGetMemory("frame" + Time.frameCount);
+        RecordMemryData();
     }
     public static void ProfilerGetMemory(string key)
     {
@@ -62,11 +71,32 @@ public class MemoryDebugger : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Posts the snapshots as one JSON record under the settings' id and table: Basic sends the
+    /// allocated total of each, Detail also the Mono heap and the reserved memory.
+    /// </summary>
     public static void RecordMemryData()
     {
         InfoLevel infoLevel = RuntimeLogSettings.instance.infoLevel;
         int id = RuntimeLogSettings.instance.id;
         string tableName = RuntimeLogSettings.instance.tableName;
+        if (infoLevel == InfoLevel.None || profilerMemeryDic == null || profilerMemeryDic.Count == 0)
+        {
+            return;
+        }
+        var records = new List<object>();
+        foreach (var pair in profilerMemeryDic)
+        {
+            if (infoLevel == InfoLevel.Detail)
+            {
+                records.Add(new { key = pair.Key, allMemery = pair.Value.allMemery, monoUsed = pair.Value.monoUsed, reservedMemory = pair.Value.reservedMemory });
+            }
+            else
+            {
+                records.Add(new { key = pair.Key, allMemery = pair.Value.allMemery });
+            }
+        }
+        PostRequest(Newtonsoft.Json.JsonConvert.SerializeObject(new { id, tableName, records }));
     }
 
     private static async void PostRequest(string jsonData)

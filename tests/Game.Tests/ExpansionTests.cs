@@ -86,6 +86,41 @@ namespace Game.Tests
             manager.UnInit();
         }
 
+        // J30: MemoryDebugger takes a memory snapshot and posts the record (id, table, the
+        // snapshots) to the address its settings name: a listener on this machine.
+        [Fact]
+        public void MemoryDebuggerPostsItsRecordToTheSettingsAddress()
+        {
+            EngineLoop.Reset();
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/fps_add/");
+            listener.Start();
+            var received = listener.GetContextAsync();
+
+            RuntimeLogSettings.instance.postUrl = "http://127.0.0.1:" + port + "/fps_add/";
+            RuntimeLogSettings.instance.infoLevel = InfoLevel.Detail;
+            RuntimeLogSettings.instance.id = 7;
+            RuntimeLogSettings.instance.tableName = "memory";
+            EngineLoop.Step();
+            new GameObject("debugger").AddComponent<MemoryDebugger>().GetMemory();
+
+            Assert.True(received.Wait(5000), "nothing was posted");
+            var context = received.Result;
+            string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+            context.Response.Close();
+            var record = Newtonsoft.Json.Linq.JObject.Parse(body);
+            Assert.Equal("POST", context.Request.HttpMethod);
+            Assert.Equal(7, (int)record["id"]);
+            Assert.Equal("memory", (string)record["tableName"]);
+            Assert.Equal("frame1", (string)record["records"][0]["key"]);
+            Assert.NotNull(record["records"][0]["reservedMemory"]);
+            RuntimeLogSettings.instance.infoLevel = InfoLevel.None;
+        }
+
         // J30: the pool spawns from its factory only when every item is in use, and a released
         // item is handed out again; the outline material pool shares one material per key.
         [Fact]
