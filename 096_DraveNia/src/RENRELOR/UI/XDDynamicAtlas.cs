@@ -189,8 +189,10 @@ namespace RENRELOR.UI
             XDAtlasRect atlasRect = newSpriteDic[hashCode];
         }
         /// <summary>
-        /// A cell unused since the last sweep is freed and its pixels cleared to transparent; used
-        /// ones move to spriteDic and all counts restart at zero.
+        /// A cell of newSpriteDic with a count of 0 would be marked free and cleared to transparent;
+        /// the others move to spriteDic, and all counts restart at zero. GetSprite counts each use
+        /// and Remove gives none back, so every cell here has a count and none is freed; new cells
+        /// come from cursorIndex alone (getFreeAtlasRect has no caller), so a full atlas stays full.
         /// </summary>
         public void RemoveUnUsed()//格子满了之后,移除没有用到的格子重新合图
         {
