@@ -333,6 +333,9 @@ namespace Game.Tests
                 EngineLoop.Step();
             int index = avatar.DotsAvatarInstance.mainStates[0].animatorIndex;
             Assert.Equal(1, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);   // in Move
+            avatar.Play(30, -1, 0f);                                     // Jump, by its name hash
+            EngineLoop.Step();
+            Assert.Equal(2, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);
 
             avatar.UnInit();
             Assert.True(avatar.IsDestroyed);

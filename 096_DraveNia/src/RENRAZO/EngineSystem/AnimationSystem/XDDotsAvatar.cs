@@ -135,7 +135,27 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 
 
-        public void Play(int stateHash, int layer, float stateTime) { }
+        /// <summary>
+        /// The layer (-1: the base layer) plays the state of that name hash from stateTime at its next evaluation.
+        /// </summary>
+        public void Play(int stateHash, int layer, float stateTime)
+        {
+            if (AnimatorIndex < 0)
+            {
+                return;
+            }
+            ref var job = ref AnimatorStateInstancePool.GetInstance(AnimatorIndex);
+            layer = Mathf.Max(layer, 0);
+            var states = job.controller.layers[layer].states;
+            for (var i = 0; i < states.Length; i++)
+            {
+                if (states[i].nameHash == stateHash)
+                {
+                    job.layerComponents.ElementAt(layer).Play(job.controller, i, stateTime, false);
+                    return;
+                }
+            }
+        }
 
 
         public void CrossFade(int stateHash, float transitionDuration, int layer, float normalizedTime) { }
