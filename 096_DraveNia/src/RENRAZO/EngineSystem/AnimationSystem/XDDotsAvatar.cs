@@ -76,7 +76,9 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         private void UpdateWorldMatrix()
         {
             if (IsValid)
+            {
                 dotsavatar.UpdateWorldMatrix(CalculateDotsWorldMatrix());
+            }
         }
         private void UpdateSocket() { }
 
