@@ -30,8 +30,8 @@ namespace Game.Tests
             return (rootGo, animator, ta, tb, tc);
         }
 
-        // J24: XDLookAt builds its two-bone IK job on the animator; one evaluation bends the
-        // shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
+        // J24: XDLookAt, given to a PlayerAnimationController, builds its two-bone IK job on the
+        // animator; an evaluation of the controller's graph bends the shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
         [Fact]
         public void LookAtIkBringsHandToTarget()
         {
@@ -54,12 +54,14 @@ namespace Game.Tests
             var config = new LookAtConfig { targetRotationWeight = 0f, hintweight = 0f };
             foreach (Transform joint in new[] { shoulder, elbow, hand })
                 config.maskJoints.Add(new MaskJointConfig { Joint = joint, BindPoseRotation = Quaternion.identity });
-            look.Init(config);
 
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)look.GetPlayable(animator, ref graph);
+            // The look-at acts through the player's animation controller, which builds its job into
+            // the graph it evaluates after the animator.
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.xdLookAt = look;
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, config, null, null);
             look.IsEnable = true;
-            playable.Process(Time.deltaTime);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();
 
             Vector3 goal = aim.position + Vector3.forward;
             Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
@@ -68,7 +70,8 @@ namespace Game.Tests
             Assert.Contains(typeof(Il2CppDraveNia.XDAnimation.LookAtJob), typeof(RENRELOR.Unity.Game.GameApp).Assembly.GetTypes());
         }
 
-        // J24: XDTwoBoneIK's job bends root-mid-tip so the tip reaches its target; a mask joint
+        // J24: XDTwoBoneIK's job, run by the PlayerAnimationController that finds it, bends
+        // root-mid-tip so the tip reaches its target; a mask joint
         // weight of zero keeps that joint's animated pose.
         [Fact]
         public void TwoBoneIkReachesTargetWithJointWeights()
@@ -88,11 +91,11 @@ namespace Game.Tests
             ik.Hint = new GameObject("hint").transform;
             ik.Config = new TwoBoneIKConfig { maskweight = 1f, targetPositionWeight = 1f };
             ik.MaskJoints = new[] { new MaskJointConfig { Joint = upper, weight = 1f }, new MaskJointConfig { Joint = lower, weight = 1f } };
-            ik.Init(animator);
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)ik.GetPlayable(animator, ref graph);
-            playable.Process(Time.deltaTime);
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();                 // the controller's graph runs the IK job
             Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
+            PlayableGraph graph = PlayableGraph.Create();
 
             ik.MaskJoints[1].weight = 0f;
             upper.localRotation = Quaternion.identity;
@@ -110,7 +113,7 @@ namespace Game.Tests
             return clip;
         }
 
-        // J24: XDMaskAimMixer's job blends each mask joint toward its bind-pose rotation by the
+        // J24: XDMaskAimMixer's job, run by the PlayerAnimationController above it, blends each mask joint toward its bind-pose rotation by the
         // weight it opens with (opening speed times the evaluated time); disabled, it leaves the pose.
         [Fact]
         public void MaskAimMixerBlendsMaskJointsByOpeningWeight()
@@ -125,15 +128,18 @@ namespace Game.Tests
             mixer.Joint = lower;
             mixer.LockJoint = wrist;
             mixer.Config = new MaskAimConfig { openingSpeed = 1f };
+            aimGo.transform.SetParent(rootGo.transform, false);
             aimGo.SetActive(true);
 
-            PlayableGraph graph = PlayableGraph.Create();
-            var playable = (AnimationScriptPlayable)mixer.GetPlayable(animator, ref graph);
-            playable.Process(0.5f);
+            // Through the player's animation controller, evaluating every 15 frames (0.5 s).
+            PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
+            anim.SetAnimUpdateFrequence(15);
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            for (int i = 0; i < 15; i++) EngineLoop.Step();
             Assert.True(Quaternion.Angle(lower.localRotation, Quaternion.identity) < 0.01f, "disabled mixer moved the joint");
 
-            mixer.IsEnable = true;
-            playable.Process(0.5f);
+            anim.EnableBoneController("aim", true);
+            for (int i = 0; i < 15; i++) EngineLoop.Step();
             Assert.Equal(45f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
         }
@@ -205,6 +211,11 @@ namespace Game.Tests
             Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Run"));
             Assert.Empty(anim.GetNextAnimatorClipInfo(0));
             Assert.Equal(1, anim.GetLayerCount());
+
+            anim.SetParameter("Speed", 1.5f);
+            Assert.True(anim.HasParameter("Speed"));
+            Assert.True(anim.GetParameter(Animator.StringToHash("Speed"), out float speed));
+            Assert.Equal(1.5f, speed);
         }
 
         // J23: an AnimationController runs its AnimXFX asset: when the animator enters the state the
@@ -243,11 +254,20 @@ namespace Game.Tests
             state.stateName = "Attack";
             state.duration = 1.0;
             state.tracks.Add(track);
+            var castSfx = ScriptableObject.CreateInstance<AudioSignal>();
+            castSfx.time = 0.45;
+            castSfx.eventName = "Play_Cast";
+            var castTrack = ScriptableObject.CreateInstance<SignalTrack>();
+            castTrack.signals.Add(castSfx);
+            var cast = ScriptableObject.CreateInstance<AnimXFXStateAsset>();
+            cast.stateName = "Cast";
+            cast.duration = 1.0;
+            cast.tracks.Add(castTrack);
             var xfx = ScriptableObject.CreateInstance<AnimXFXPrefabAsset>();
             typeof(AnimXFXPrefabAsset).GetField("m_AnimXfxAssets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(xfx, new List<AnimXFXStateAsset> { state });
+                .SetValue(xfx, new List<AnimXFXStateAsset> { state, cast });
 
-            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Attack", 1f, true) } };
+            var controller = new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true), Clip("Attack", 1f, true), Clip("Cast", 1f, false) } };
             AnimationController anim = hero.AddComponent<AnimationController>();
             anim.Init(controller, null, null, xfx, null);
             anim.SetAnimUpdateFrequence(1);
@@ -271,30 +291,60 @@ namespace Game.Tests
             // The clip loops: its next pass plays the sound again.
             for (int i = 0; i < 12; i++) EngineLoop.Step();
             Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
+
+            // A clip that does not loop plays its signal when it reaches its time (0.45 s of 1 s).
+            anim.PlayClip("Cast");
+            for (int i = 0; i < 13; i++) EngineLoop.Step();                // 0.433 s
+            Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
+            EngineLoop.Step();                                               // 0.467 s
+            Assert.Equal(AkSoundEngine.GetIDFromString("Play_Cast"), AkSoundEngine.PostedEvents[2]);
         }
 
-        // J25: XDDotsAvatar hands a DOTS avatar of its rig to the DOTS side on Init and gives it back
-        // on UnInit; without a rig and avatar it creates none.
+        // J25: an AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the
+        // avatar's DOTS instance has the controller's layer, a parameter set through the controller
+        // is read back and drives the Idle -> Move transition over frames; UnInit gives the avatar
+        // back. Without a rig and avatar no DOTS avatar is made.
         [Fact]
         public void DotsAvatarCreatesAndReleasesItsDotsInstance()
         {
             EngineLoop.Reset();
+            AnimationDotsTests.WriteDotsAssets();
             XDDotsAvatar empty = new GameObject("empty").AddComponent<XDDotsAvatar>();
             empty.Init();
             Assert.False(empty.IsValid);
 
-            XDDotsAvatar avatar = new GameObject("npc").AddComponent<XDDotsAvatar>();
-            avatar.dots_rig = "rig/npc";
-            avatar.dots_avatar = "avatar/npc";
-            avatar.Init();
-            Assert.True(avatar.IsValid);
-            Assert.NotNull(avatar.DotsAvatarInstance);
+            var npc = new GameObject("npc");
+            XDDotsAvatar avatar = npc.AddComponent<XDDotsAvatar>();
+            avatar.dots_rig = "dots/tall";
+            avatar.dots_avatar = "dots/tall";
+            AnimationController anim = npc.AddComponent<AnimationController>();
+            anim.dotsavatarproxy = avatar;
+            anim.InitDots("dots/crowd", null, null, null, null);
+            Assert.True(anim.DotsObject);
             Assert.Equal(avatar.GetInstanceID(), avatar.InstanceId);
+            Assert.Equal(1, anim.GetLayerCount());
+            Assert.Equal(1f, anim.GetLayerWeight(0));
+
+            anim.SetParameter(100, 1f);                                   // the crowd controller's Speed
+            Assert.True(anim.HasParameter(100));
+            Assert.True(anim.GetParameter(100, out float speed));
+            Assert.Equal(1f, speed);
+            Assert.False(anim.HasParameter(101));
+            new GameObject("scripts").AddComponent<AnimationDotsTests.DotsScriptHost>();
+            for (int f = 0; f < 10; f++)
+                EngineLoop.Step();
+            int index = avatar.DotsAvatarInstance.mainStates[0].animatorIndex;
+            Assert.Equal(1, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);   // in Move
+            avatar.Play(30, -1, 0f);                                     // Jump, by its name hash
+            EngineLoop.Step();
+            Assert.Equal(2, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);
 
             avatar.UnInit();
             Assert.True(avatar.IsDestroyed);
             Assert.False(avatar.IsValid);
+            Assert.False(anim.DotsObject);
             Assert.Null(avatar.DotsAvatarInstance);
+            XDDotsAvatarManager.Instance.UnInit();
         }
 
         // 081: the animation wrappers resolve their classes and fields through the IL2CPP host

@@ -28,6 +28,30 @@ namespace Game.Tests
             Assert.Equal(2, level);
             Assert.Equal("2|Vulkan=0", scheme);
             Assert.True(DeviceProfileManager.instance.profile.deviceProfiles[0].useVulkan);
+
+            // RenderingSettings takes the profile from its configs (iOS, Android, MSAA black list):
+            // the desktop tier's quality applies, a chosen quality and MSAA reach the engine, an
+            // override is kept, and leaving special rendering restores the screen's height.
+            RenderingSettings settings = RenderingSettings.Instance;
+            settings.InitRenderingSettings(new[] { new TextAsset(""), new TextAsset(csv), new TextAsset("Phone-X\n") });
+            Assert.Equal(QualityLevel.HIGH, settings.graphicsQuality);
+            Assert.Equal("2|Vulkan=0", settings.SchemeProfile);
+            settings.graphicsQuality = QualityLevel.MIDIUM;
+            Assert.Equal(QualityLevel.MIDIUM, settings.graphicsQuality);
+            Assert.Equal(1, QualitySettings.GetQualityLevel());
+            settings.SetAntiAliasing(4);
+            Assert.Equal(4, QualitySettings.antiAliasing);
+            settings.SetAntiAliasing(3);                                   // no such sample count
+            Assert.Equal(4, QualitySettings.antiAliasing);
+            Assert.False(settings.DeviceProfileHasOverridden());
+            settings.NotifyDeviceProfileOverride("Low.asset");
+            Assert.True(settings.DeviceProfileHasOverridden());
+            settings.SetScreenResolution(720f);
+            Assert.Equal(1280, Screen.width);
+            settings.IsSpecialRendering = true;
+            settings.IsSpecialRendering = false;
+            Assert.Equal(1080, Screen.height);
+            Assert.Equal(1920, Screen.width);
         }
 
         // J29: LocalizationManager loads the text and font tables of a language, returns texts by
@@ -60,6 +84,41 @@ namespace Game.Tests
             Assert.Equal("NotoSansSC SDF", manager.GetTMPFont().name);
             Assert.Equal(2, changed);
             manager.UnInit();
+        }
+
+        // J30: MemoryDebugger takes a memory snapshot and posts the record (id, table, the
+        // snapshots) to the address its settings name: a listener on this machine.
+        [Fact]
+        public void MemoryDebuggerPostsItsRecordToTheSettingsAddress()
+        {
+            EngineLoop.Reset();
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/fps_add/");
+            listener.Start();
+            var received = listener.GetContextAsync();
+
+            RuntimeLogSettings.instance.postUrl = "http://127.0.0.1:" + port + "/fps_add/";
+            RuntimeLogSettings.instance.infoLevel = InfoLevel.Detail;
+            RuntimeLogSettings.instance.id = 7;
+            RuntimeLogSettings.instance.tableName = "memory";
+            EngineLoop.Step();
+            new GameObject("debugger").AddComponent<MemoryDebugger>().GetMemory();
+
+            Assert.True(received.Wait(5000), "nothing was posted");
+            var context = received.Result;
+            string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+            context.Response.Close();
+            var record = Newtonsoft.Json.Linq.JObject.Parse(body);
+            Assert.Equal("POST", context.Request.HttpMethod);
+            Assert.Equal(7, (int)record["id"]);
+            Assert.Equal("memory", (string)record["tableName"]);
+            Assert.Equal("frame1", (string)record["records"][0]["key"]);
+            Assert.NotNull(record["records"][0]["reservedMemory"]);
+            RuntimeLogSettings.instance.infoLevel = InfoLevel.None;
         }
 
         // J30: the pool spawns from its factory only when every item is in use, and a released
