@@ -281,7 +281,7 @@ public class InstanceBlockLoaderManager : MonoBehaviour {
 		HomeInstance = 1,
 	}
 	/// <summary>
-	/// A single static reference shared by all callers, which stays null until it is assigned.
+	/// A single static reference shared by all callers: the manager that woke last.
 	/// </summary>
 	public static InstanceBlockLoaderManager instance;
 	private void Awake() {

@@ -88,11 +88,8 @@ namespace Game.Tests
         [DllImport("mono")]
         private static extern IntPtr standin_icall_lookup(string name);
 
-        // J17: on the Mono host, RegisterAll (as the script engine calls it) binds the Transform and Input exports; the
-        // runtime calls each handler by the pointer registered under its name, and the handler works on the
-        // engine's objects; a bad handle is reported to the script side instead of unwinding.
-        [Fact]
-        public unsafe void RegisterAllOnTheMonoHostBindsEngineHandlersThatWorkOnEngineObjects()
+        // A Mono host with the exports registered as the script engine registers them.
+        private static MonoHost StartHost()
         {
             EngineLoop.Reset();
             string root = Path.Combine(Application.persistentDataPath, "ScriptBridgeTest");
@@ -100,6 +97,16 @@ namespace Game.Tests
             var host = new MonoHost();
             host.Init(root);
             host.RegisterInternalCalls(new GameObject("ScriptEngine").AddComponent<TypeRegister>().GetType());
+            return host;
+        }
+
+        // J17: on the Mono host, RegisterAll (as the script engine calls it) binds the Transform and Input exports; the
+        // runtime calls each handler by the pointer registered under its name, and the handler works on the
+        // engine's objects; a bad handle is reported to the script side instead of unwinding.
+        [Fact]
+        public unsafe void RegisterAllOnTheMonoHostBindsEngineHandlersThatWorkOnEngineObjects()
+        {
+            var host = StartHost();
 
             Transform parent = new GameObject("parent").transform, child = new GameObject("child").transform;
             ulong parentHandle = new XObject(parent, true), childHandle = new XObject(child, true);
@@ -152,12 +159,7 @@ namespace Game.Tests
         [Fact]
         public unsafe void ScriptSideTimeReadsTheEngineClockAndTexturesAreMadeBehindTheirHandles()
         {
-            EngineLoop.Reset();
-            string root = Path.Combine(Application.persistentDataPath, "ScriptBridgeTest");
-            Directory.CreateDirectory(root);
-            var host = new MonoHost();
-            host.Init(root);
-            host.RegisterInternalCalls(new GameObject("ScriptEngine").AddComponent<TypeRegister>().GetType());
+            var host = StartHost();
             var clock = new GameObject("script").AddComponent<ScriptClock>();
 
             EngineLoop.Run(2);

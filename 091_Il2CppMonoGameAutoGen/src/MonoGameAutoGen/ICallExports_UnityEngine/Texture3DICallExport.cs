@@ -87,8 +87,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int flags, 
             int mipCount)
         {
-            // All 3D creation handlers return handle 0 regardless of depth, format, flags or mip
-            // count.
+            // Returns handle 0 regardless of depth, format, flags or mip count.
             return 0;
         }
 

@@ -383,8 +383,9 @@ namespace  ScriptsRefactory.BaseService.Input
             }
 
             /// <summary>
-            /// Sends the raw stick value to the controls first. A near-zero squared magnitude then
-            /// counts as release: the controls get zero and the top owner gets (false, zero).
+            /// A held stick goes to its interface listeners, then the raw value to the top owner's
+            /// controls. A near-zero squared magnitude counts as release: the controls get zero and
+            /// the top owner gets (false, zero).
             /// </summary>
             internal void PollingJoystick()
             {
@@ -404,7 +405,7 @@ namespace  ScriptsRefactory.BaseService.Input
                 {
                  
 
-                    // FindAction("Move") is looked up by name up to three times per frame, and
+                    // FindAction("Move") is looked up by name up to four times per frame, and
                     // each lookup reads the value again.
                     InputManager.Instance.SendLeftJoystickValueToControl(_leftJoystickStack.Peek(),
                         InputManager.Instance.inputActions.actionMaps[0].FindAction("Move").ReadValue<Vector2>());
