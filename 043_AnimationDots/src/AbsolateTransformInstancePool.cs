@@ -8,8 +8,7 @@ namespace AnimationDots
     public partial class AbsolateTransformInstancePool
     {
         /// <summary>
-        /// Maps instance id to position; filled in id order by GetInstanceIndex and shortened by
-        /// swap-back on removal.
+        /// Maps instance id to position in pool; -1 marks a free id, which the next instance takes.
         /// </summary>
         internal static UnsafeList<int> instanceIndexPool;
         /// <summary>
@@ -40,10 +39,10 @@ namespace AnimationDots
             makeAbsoluateTransformJob.slotObjects.Dispose();
             makeAbsoluateTransformJob.socketReferences.Dispose();
 
-            // The last entry is copied over this id and then the tail is dropped, so the list gets
-            // one shorter.
-            instanceIndexPool[instanceId] = instanceIndexPool[instanceIndexPool.Length - 1];
-            instanceIndexPool.RemoveAtSwapBack(instanceIndexPool.Length - 1);
+            // The job moved into this position keeps its id; the removed id is free.
+            if (index < pool.Length)
+                instanceIndexPool[pool[index].instanceId] = index;
+            instanceIndexPool[instanceId] = -1;
             makeAbsoluateTransformPool.Push(makeAbsoluateTransformJob);
             jobHandles[instanceId] = default;
         }
@@ -75,13 +74,17 @@ namespace AnimationDots
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int GetInstanceIndex(ref MakeAbsoluateTransformJob makeAbsoluateTransformJob)
         {
-            var instanceId = instanceIndexPool.Length;
+            var instanceId = 0;
+            while (instanceId < instanceIndexPool.Length && instanceIndexPool[instanceId] != -1)
+                instanceId++;
+            if (instanceId == instanceIndexPool.Length)
+                instanceIndexPool.Add(-1);
             // Each instance id has its own handle slot, which Schedule and removal index by the id.
             while (jobHandles.Length <= instanceId)
                 jobHandles.Add(default);
             makeAbsoluateTransformJob.instanceId = instanceId;
+            instanceIndexPool[instanceId] = pool.Length;
             pool.Add(makeAbsoluateTransformJob);
-            instanceIndexPool.Add(instanceId);
             return pool.Length - 1;
         }
 

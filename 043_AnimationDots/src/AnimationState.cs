@@ -26,6 +26,7 @@ namespace AnimationDots
         public int animatorIndex = -1;
         public int absoluteInstanceId = -1;
         public int skinIndex = -1;
+        public int boneTransformIndex = -1;
         public UnsafeList<BoneTransform> localBones;
         public UnsafeList<BoneTransform> worldBones;
         UnsafeList<ulong> boneFlags;
@@ -72,6 +73,23 @@ namespace AnimationDots
                 skinBones.Add(new SkinnedMeshBoneDefinition { bindPose = ((Matrix4x4)bindWorld[i]).inverse });
             }
 
+            // Each frame the bones are sampled from the animator's clips into localBones.
+            var boneJob = new CalculatesBoneTransformJob
+            {
+                rootBoneIndex = rig.rootBoneIndex,
+                applyRootMotion = rig.applyRootMotion,
+                relevantAnimatorIndex = -1,
+                localAccumulateMatrix = new NativePtr<BoneTransform>(localBones.Ptr, Allocator.Persistent),
+                currentWorldMatrix = Matrix4x4.identity,
+                rigBones = rigBones,
+                remapBoneIndices = remapBoneIndices,
+                boneEntities = rig.boneEntities,
+                animationsToProcess = AnimatorStateInstancePool.GetInstance(animatorIndex).animations,
+                animatedBonesBuffer = new UnsafeList<BoneTransform>(n, Allocator.Persistent, NativeArrayOptions.ClearMemory) { Length = n },
+            };
+            BoneTransformInstancePool.GetInstanceIndex(ref boneJob);
+            boneTransformIndex = boneJob.instanceId;
+
             var job = new MakeAbsoluateTransformJob
             {
                 flags = NativePtr<uint>.Create(),
@@ -109,21 +127,11 @@ namespace AnimationDots
         }
 
         /// <summary>
-        /// Places the instance: the root bone's local pose is its rig pose under the world matrix.
+        /// Places the instance: the bone pass puts the root bone's pose under the world matrix.
         /// </summary>
         public void SetWorldMatrix(in RigDefinition rig, Matrix4x4 worldMatrix)
         {
-            var root = rig.rootBoneIndex;
-            var pose = rig.boneEntities[root];
-            float4x4 m = worldMatrix;
-            var placed = math.mul(m, float4x4.TRS(pose.position, pose.rotation, pose.scale));
-            var scale = new float3(math.length(placed.c0.xyz), math.length(placed.c1.xyz), math.length(placed.c2.xyz));
-            localBones[root] = new BoneTransform
-            {
-                position = placed.c3.xyz,
-                rotation = new quaternion(new float3x3(placed.c0.xyz / scale.x, placed.c1.xyz / scale.y, placed.c2.xyz / scale.z)),
-                scale = scale,
-            };
+            BoneTransformInstancePool.Update(boneTransformIndex, worldMatrix);
         }
 
         public void Dispose()
@@ -137,6 +145,7 @@ namespace AnimationDots
                     AbsolateTransformInstancePool.RemoveInstanceIdAtSwapBack(i);
                     break;
                 }
+            BoneTransformInstancePool.RemoveInstanceIdAtSwapBack(BoneTransformInstancePool.instanceIndexPool[boneTransformIndex]);
             SkinMatrixInstancePool.Remove(skinIndex);
             skinBuffer.Destroy();
             localBones.Dispose();

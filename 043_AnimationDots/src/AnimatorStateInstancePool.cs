@@ -122,7 +122,7 @@ namespace AnimationDots
             animatorStateJobPool.stateTime = pool[0].stateTime;
             
             var handle = animatorStateJobPool.Schedule(executeCount, batchSize, depends);
-            // Nothing here clears jobHandleBuffer; the handles accumulate across calls.
+            // DotsAvatar.EndUpdate clears jobHandleBuffer once the frame's jobs are complete.
             jobHandleBuffer.Add(handle);
             return handle;
         }

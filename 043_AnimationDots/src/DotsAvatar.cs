@@ -87,8 +87,8 @@ namespace AnimationDots
         }
 
         /// <summary>
-        /// Schedules this frame's pools: animator states, then world bones, then skin matrices
-        /// written from the start of the page.
+        /// Schedules this frame's pools: animator states, then the bones sampled from their clips,
+        /// then world bones, then skin matrices written from the start of the page.
         /// </summary>
         public static unsafe void BeginUpdate()
         {
@@ -98,6 +98,7 @@ namespace AnimationDots
             // No work of its own goes between the parameters and the state pass; the pool schedules
             // its pass on the handles it gathers for the custom job.
             var handle = AnimatorStateInstancePool.ParallelSchedule(depends => depends);
+            handle = BoneTransformInstancePool.Schedule(handle);
             if (AbsolateTransformInstancePool.pool.Length > 0)
                 handle = AbsolateTransformInstancePool.Schedule(handle);
             s_FrameHandle = SkinMatrixInstancePool.Schedule(handle);
@@ -111,6 +112,9 @@ namespace AnimationDots
             if (!s_Initialized)
                 return;
             s_FrameHandle.Complete();
+            // The animator pass's handles of this frame are done with it.
+            if (AnimatorStateInstancePool.jobHandleBuffer.IsCreated)
+                AnimatorStateInstancePool.jobHandleBuffer.Clear();
             PerInstanceSkinnedMeshBone.SyncGPUData();
             foreach (var avatar in gDotsAvatarList)
                 avatar.Draw();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
@@ -199,6 +200,8 @@ namespace Game.Tests
 
         // The DOTS assets under StreamingAssets: clip headers (clips 0-3), the crowd controller and
         // two rigs: "dots/tall" a three-bone chain up y, "dots/small" a root and an arm along x.
+        // Bone channels (in rig order, frames of position, rotation, scale spread over the clip):
+        // Idle moves bone 1 from (0, 1, 0) to (0, 2, 0); walk holds it at (1, 1, 0), run at (3, 1, 0).
         internal static void WriteDotsAssets()
         {
             var dir = System.IO.Path.Combine(Application.streamingAssetsPath, "dots");
@@ -214,7 +217,14 @@ namespace Game.Tests
                     w.Write(name.Length); w.Write(name);
                     w.Write(lengths[i]); w.Write(0f); w.Write(0f);
                     w.Write(new byte[] { 1, 0, 0, 0 });
-                    w.Write(0); w.Write(0);
+                    var frames = new[] { new[] { 1f, 2f }, new[] { 1f }, new[] { 3f }, new float[0] }[i];
+                    w.Write(2);
+                    w.Write(0); w.Write(0);                                  // bone 0: no keys
+                    w.Write(1); w.Write(frames.Length * 10);
+                    foreach (var v in frames)
+                        foreach (var k in i == 0 ? new[] { 0f, v, 0f, 0f, 0f, 0f, 1f, 1f, 1f, 1f } : new[] { v, 1f, 0f, 0f, 0f, 0f, 1f, 1f, 1f, 1f })
+                            w.Write(k);
+                    w.Write(0);
                 }
             }
             System.IO.File.WriteAllBytes(System.IO.Path.Combine(dir, "crowd"), CrowdController());
@@ -241,8 +251,9 @@ namespace Game.Tests
         }
 
         // J22: three XDDotsAvatars of two rigs (two tall, one small), made from the assets, animate,
-        // skin and upload over frames through the DOTS avatar manager; with time scale 0 their states
-        // stand still; one given back is freed at the manager's next frame end and the others go on.
+        // skin and upload over frames through the DOTS avatar manager, their bones sampled from the
+        // clips of their states; with time scale 0 they stand still; one given back is freed at the
+        // manager's next frame end, the others go on, and the next one made takes a free id.
         [Fact]
         public unsafe void DotsAvatarsOfTwoRigsAnimateSkinAndUploadOverFrames()
         {
@@ -283,9 +294,20 @@ namespace Game.Tests
             int Offset(RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar a) => AnimationDots.SkinMatrixInstancePool.pool[a.DotsAvatarInstance.mainStates[0].skinIndex].BufferOffset();
             var uploaded = (float3x4*)page.outSkinMatricsBuf;              // packed for the upload: rows 0-2
             for (int b = 0; b < 3; b++)
-                Assert.Equal(2f, uploaded[Offset(idler) + b].c3.x, 3);      // at rest each bone moves with its avatar
+                Assert.Equal(2f, uploaded[Offset(idler) + b].c3.x, 3);      // each bone moves with its avatar
             Assert.Equal(5f, uploaded[Offset(small) + 1].c3.z, 3);
-            Assert.Equal(0f, uploaded[Offset(walker) + 2].c3.x, 3);
+            Assert.Equal(2f, uploaded[Offset(walker) + 2].c3.x, 3);      // walk and run half each: bone 1 at x 2
+            Vector3 Bone(RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar a, int b) => (Vector3)a.DotsAvatarInstance.mainStates[0].worldBones[b].position;
+            float IdleY() => 2f + (Info(idler).srcStateTime - (float)Math.Floor(Info(idler).srcStateTime));
+            Assert.Equal(2f, Bone(walker, 2).x, 3);
+            Assert.Equal(2f, Bone(walker, 2).y, 3);
+            float before = IdleY();
+            Assert.InRange(before, 2.2f, 2.5f);
+            Assert.Equal(before, Bone(idler, 2).y, 3);                    // Idle: bone 1 rises with the clip's time
+            for (int f = 0; f < 6; f++)
+                EngineLoop.Step();
+            Assert.Equal(IdleY(), Bone(idler, 2).y, 3);
+            Assert.Equal(before + 0.2f, Bone(idler, 2).y, 3);           // six frames on: a fifth of the clip higher
             Assert.Equal(1f, walker.DotsAvatarInstance.propertyBlock.GetFloat("_baseInstanceID0"));
             Assert.Equal(AnimationDots.PerInstanceSkinnedMeshBone.NumReservedBytes / 64, walker.DotsAvatarInstance.propertyBlock.GetVector("instanceDataBufferCounts0").x);
 
@@ -295,12 +317,21 @@ namespace Game.Tests
                 EngineLoop.Step();
             Time.timeScale = 1f;
             Assert.Equal(idleTime, Info(idler).srcStateTime);
+            Assert.Equal(IdleY(), Bone(idler, 2).y, 3);
 
             idler.UnInit();
             for (int f = 0; f < 3; f++)
                 EngineLoop.Step();
             Assert.Equal(5, *(int*)page.bufferOffset);
             Assert.True(Info(walker).srcStateTime > 0f);
+            var again = Make("tall", new Vector3(4f, 0f, 0f));            // takes a free id, not one in use
+            for (int f = 0; f < 2; f++)                                  // its place reaches the frame after its first Update
+                EngineLoop.Step();
+            var state = again.DotsAvatarInstance.mainStates[0];
+            Assert.DoesNotContain(state.absoluteInstanceId, new[] { walker, small }.Select(a => a.DotsAvatarInstance.mainStates[0].absoluteInstanceId));
+            Assert.DoesNotContain(state.boneTransformIndex, new[] { walker, small }.Select(a => a.DotsAvatarInstance.mainStates[0].boneTransformIndex));
+            Assert.Equal(4f, Bone(again, 2).x, 3);
+            Assert.Equal(2f, Bone(walker, 2).x, 3);
             RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
         }
 
