@@ -26,8 +26,8 @@ namespace CustomTimeline
     }
 
     /// <summary>
-    /// The environment: the weather date and hour asked for last, handed to the weather controller
-    /// as a time of this year.
+    /// The environment: the weather date and hour asked for last, set as the weather controller's
+    /// time of day, whether it is earlier or later than the time set before.
     /// </summary>
     public class EvnManager
     {
@@ -46,10 +46,15 @@ namespace CustomTimeline
             {
                 return;
             }
-            // The controller takes local time in milliseconds since 0001-01-01 UTC; days past a
-            // month's end run into the next month.
+            // Days past a month's end run into the next month. The time goes to the time of day as
+            // SetTime hands it on, without SetTime's rule that only a later server time applies.
             DateTime local = new DateTime(DateTime.Now.Year, 1, 1, 0, 0, 0, DateTimeKind.Local).AddMonths(month - 1).AddDays(day - 1).AddHours(hour);
-            controller.SetTime(local.ToUniversalTime().Ticks / TimeSpan.TicksPerMillisecond);
+            if (controller.timeOfDay == null)
+            {
+                controller.timeOfDay = new RENRELOR.Weather.TimeOfDay();
+            }
+            controller.timeOfDay.SetDateTime(local);
+            controller.SetTimeNormalize(controller.timeOfDay.Normalized());
         }
     }
 }

@@ -3,7 +3,8 @@ using System;
 namespace RENRELOR.BaseFramework.Core
 {
     /// <summary>
-    /// Sends net messages to the peers. A client alone (no session) delivers them to its own handlers.
+    /// Sends net messages to the other peers; the sender has already applied what it sends. A client
+    /// alone (no session) has no peers.
     /// </summary>
     public static class XDNetworkManager
     {
@@ -13,10 +14,6 @@ namespace RENRELOR.BaseFramework.Core
         {
             var msg = new T();
             init?.Invoke(msg);
-            if (!IsServer)
-            {
-                (msg as NetMessages.BroadMessages)?.Receive();
-            }
         }
     }
 }

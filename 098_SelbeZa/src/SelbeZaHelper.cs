@@ -60,22 +60,30 @@ namespace SelbeZa
       }
 
       /// <summary>
-      /// The game's per-frame call, on the main thread: the callbacks the native side queued run here.
+      /// The game's per-frame call, on the main thread: the frame time goes to the SDK, and the callbacks
+      /// the native side queued run here.
       /// </summary>
       public static void PostFrame(float frameTime)
       {
+#if UNITY_5_6_OR_NEWER
+        SelbeZaNative._postFrame(frameTime);
+#endif
         while (RunOnMainThread.TryDequeue(out var action))
           action();
       }
 
       public static void PostMono(float monoUsed, float monoReserved)
       {
-
+#if UNITY_5_6_OR_NEWER
+        SelbeZaNative._postMono(monoUsed, monoReserved);
+#endif
       }
 
       public static void PostNetworkLatency(float latency)
       {
-
+#if UNITY_5_6_OR_NEWER
+        SelbeZaNative._postNetworkLatency(latency);
+#endif
       }
 
       public static void PostPosition(float x, float y, float z)

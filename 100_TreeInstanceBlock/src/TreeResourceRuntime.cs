@@ -10,8 +10,7 @@ using MelsaRen.TreeInstanceBlock;
 public class TreeResourceRuntime : MonoBehaviour
 {
     // The bake assets the scene hands the runtime: the cell grid and the resources it streams.
-    [SerializeField]
-    private BakeSceneBound m_SceneBound;
+    public BakeSceneBound m_SceneBound;
 
     private Camera m_MainCamera;
     
@@ -54,8 +53,7 @@ public class TreeResourceRuntime : MonoBehaviour
     private bool m_checkLightMap;
     public bool m_HighQuality = false;
 
-    [SerializeField]
-    private InstanceBlockResData m_resData;
+    public InstanceBlockResData m_resData;
 
     private Mesh[] m_meshInstances;
 
@@ -92,11 +90,12 @@ public class TreeResourceRuntime : MonoBehaviour
 
     /// <summary>
     /// Registers a loaded cell and counts each of its resources; only the first reference (count
-    /// going 0 to 1) marks the resource uploaded and settles its in-flight loading count.
+    /// going 0 to 1) marks the resource uploaded and settles its in-flight loading count. A cell
+    /// already registered is counted once only.
     /// </summary>
     private void LoadedCellDataInfo(CellLoadDataInfo handle)
     {
-        if (handle == null)
+        if (handle == null || this.m_LoadedCellLoadData.ContainsKey(handle.m_UnityCellID))
         {
             return;
         }
@@ -144,8 +143,7 @@ public class TreeResourceRuntime : MonoBehaviour
             // decrements, so m_loadingResCount can drop below zero.
             this.m_loadingResCount -= (handle.m_MatResIndexList.Count + handle.m_MeshResIndexList.Count);
 
-            // Keyed by cell ID; loading the same cell again replaces the stored handle without
-            // undoing the earlier counts.
+            // Keyed by cell ID; UnLoadCellData releases the counts and the entry together.
             this.m_LoadedCellLoadData[handle.m_UnityCellID] = handle;
     }
 
@@ -337,14 +335,18 @@ public class TreeResourceRuntime : MonoBehaviour
         this.m_LoadingList.Clear();
         this.m_LoadingList.Add(this.tmploadingCellID);
         int resourceBakeFileIndex = this.GetResourceBakeFileIndex(this.tmploadingCellID);
-        // The loader is told of the new cell; it takes no cell and hands nothing back, so the root
-        // cell info is loaded here for whatever cell the camera is in: its materials and meshes
-        // first, then the cell is registered.
+        // The loader is told of the new cell; it takes no cell and hands nothing back. The bake data
+        // holds the root cell's info, so only that cell has resources here: its materials and
+        // meshes first, then the cell is registered.
         if (this.m_TreeLoader != null)
         {
             this.m_TreeLoader.TreeResourceLoading();
         }
         CellLoadDataInfo cellLoadData = this.m_resData.m_CellRootInfo;
+        if (cellLoadData.m_UnityCellID != this.tmploadingCellID)
+        {
+            return;
+        }
         List<int> matResIndexList = cellLoadData.m_MatResIndexList;
         for (int i = 0; i < matResIndexList.Count; i++)
         {

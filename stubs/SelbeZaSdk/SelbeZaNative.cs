@@ -51,6 +51,9 @@ namespace SelbeZa
         public static void _addPerfTag(string category, string tagName, float value) => Add("perfTag:" + category + "/" + tagName, value);
         public static void _beginTag(string category, string tagName, string value) => Add("beginTag:" + category + "/" + tagName, value);
         public static void _endTag(string category, string tagName, string value) => Add("endTag:" + category + "/" + tagName, value);
+        public static void _postFrame(float frameTime) => Add("frame", frameTime);
+        public static void _postMono(float used, float reserved) => Add("mono", used + "/" + reserved);
+        public static void _postNetworkLatency(float latency) => Add("networkLatency", latency);
         public static void _reportUid(string uid) => Add("uid", uid);
         public static void _reportSceneName(string sceneName) => Add("sceneName", sceneName);
         public static void _reportTargetFrameRate(uint frameRate) => Add("targetFrameRate", frameRate);

@@ -207,10 +207,12 @@ namespace Game.Tests
             var go = new GameObject("treeRuntime");
             go.SetActive(false);
             var runtime = go.AddComponent<TreeResourceRuntime>();
-            // The scene's serialized references to the bake assets.
-            typeof(TreeResourceRuntime).GetField("m_SceneBound", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, bound);
-            typeof(TreeResourceRuntime).GetField("m_resData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(runtime, resData);
+            // The scene's references to the bake assets.
+            runtime.m_SceneBound = bound;
+            runtime.m_resData = resData;
             go.SetActive(true);
+            var exceptions = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) exceptions.Add(condition); };
 
             EngineLoop.Run(2);
             Assert.Equal(new List<Vector3Int> { new Vector3Int(5, 5, 5) }, runtime.m_LoadedList);
@@ -224,15 +226,28 @@ namespace Game.Tests
             Assert.Equal(2, batch.instanceCount);
             Assert.Equal(2f, brg.GetBatchMatrices(0)[1].m03);
 
-            // Far from the cell's centre: the cell is released; the root data stays counted once for the new cell.
+            // Far from the cell's centre, in cell (9,9,9): the cell is released and its resources with it;
+            // (9,9,9) and then (1,1,1) hold no baked resources.
             camera.transform.position = new Vector3(0.41f, 0.41f, 0.41f);
             EngineLoop.Run(2);
             Assert.Empty(runtime.m_LoadedList);
-            Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
+            Assert.Equal((0, 0), (Field<int[]>(runtime, "m_matCnt")[0], Field<int[]>(runtime, "m_meshCnt")[0]));
             Assert.False(Field<Dictionary<Vector3Int, CellLoadDataInfo>>(runtime, "m_LoadedCellLoadData").ContainsKey(new Vector3Int(5, 5, 5)));
+            Assert.Empty(fog.m_DynamicPlantMat);
             // The loader laid its blocks out again for the new cell: the one batch is a new one.
             Assert.Single(brg.GetBatches());
             Assert.Equal(2f, brg.GetBatchMatrices(1)[1].m03);
+            camera.transform.position = new Vector3(-0.34f, -0.34f, -0.34f);
+            EngineLoop.Run(2);
+            Assert.Equal(0, Field<int[]>(runtime, "m_matCnt")[0]);
+
+            // Back in (5,5,5): its resources are counted once again.
+            camera.transform.position = new Vector3(0.02f, 0.02f, 0.02f);
+            EngineLoop.Run(2);
+            Assert.Equal(new List<Vector3Int> { new Vector3Int(5, 5, 5) }, runtime.m_LoadedList);
+            Assert.Equal((1, 1), (Field<int[]>(runtime, "m_matCnt")[0], Field<int[]>(runtime, "m_meshCnt")[0]));
+            Assert.Equal(new List<Material> { res.m_Material }, fog.m_DynamicPlantMat);
+            Assert.Empty(exceptions);
         }
 
         [Fact]

@@ -116,10 +116,15 @@ namespace Game.Tests
             SelbeZaHelper.Begin("Town");
             SelbeZaHelper.ReportSceneName("Town");
             SelbeZaHelper.AddGameTag("map", "area", "north");
+            SelbeZaHelper.PostMono(12.5f, 64f);
+            SelbeZaHelper.PostNetworkLatency(40f);
             SelbeZaHelper.End();
             Assert.Equal(new[] { "Town" }, SelbeZaNative.EndedScenes);
             Assert.Contains("sceneName=Town", SelbeZaNative.Reports);
             Assert.Contains("gameTag:map/area=north", SelbeZaNative.Reports);
+            Assert.Contains("frame=" + Time.deltaTime, SelbeZaNative.Reports);
+            Assert.Contains("mono=12.5/64", SelbeZaNative.Reports);
+            Assert.Contains("networkLatency=40", SelbeZaNative.Reports);
 
             var lines = new System.Collections.Generic.List<string>();
             Application.LogCallback log = (text, stack, type) => lines.Add(text);

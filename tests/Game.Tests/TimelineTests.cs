@@ -110,10 +110,15 @@ namespace Game.Tests
             var sounds = timeline.CreateTrack<SeekSoundTrack>("sounds");
             Clip<SeekSoundClip>(sounds, 0.2, 0.5, out _).eventName = "Play_Bell";
             var weathers = timeline.CreateTrack<WeatherTrack>("weather");
-            var weather = Clip<WeatherClip>(weathers, 0.2, 0.5, out _);
+            var weather = Clip<WeatherClip>(weathers, 0.2, 0.2, out _);
             weather.month = 12;
             weather.day = 24;
             weather.hour = 20;
+            // A later clip names an earlier date.
+            var spring = Clip<WeatherClip>(weathers, 0.5, 0.2, out _);
+            spring.month = 4;
+            spring.day = 10;
+            spring.hour = 14;
             foreach (var t in timeline.GetOutputTracks()) director.SetGenericBinding(t, director);
 
             var triggered = new List<(string type, string args, float start, float duration)>();
@@ -128,13 +133,20 @@ namespace Game.Tests
             tod.m_SunTransform = new GameObject("sun").transform;
             tod.m_MoonTransform = new GameObject("moon").transform;
             tod.shaderUniformsConfig = ScriptableObject.CreateInstance<RENRELOR.Weather.ShaderUniformsConfig>();
+            tod.rotateSkyMesh = new[] { new GameObject("sky").transform };
             todGo.SetActive(true);
             var weatherController = new GameObject("weather").AddComponent<RENRELOR.Weather.XDWeatherControllerNew>();
             weatherController.timeOfDay = tod;
             weatherController.curWeather = ScriptableObject.CreateInstance<RENRELOR.Weather.WeatherProfile>();
 
+            var exceptions = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) exceptions.Add(condition); };
+
             director.Play();
-            Frames(27);
+            Frames(12);
+            // The first clip's hour reached the weather: the time of day is 20:00.
+            Assert.Equal(20 * 60f, tod.time, 3);
+            Frames(15);
 
             var call = Assert.Single(triggered);
             Assert.Equal(("OpenPanel", "a b"), (call.type, call.args));
@@ -144,10 +156,11 @@ namespace Game.Tests
             Assert.All(percents, p => Assert.InRange(p, 0f, 1f));
             Assert.True(percents[percents.Count - 1] > percents[0]);
             var env = CustomTimeline.GameManager.Get<EvnManager>();
-            Assert.Equal((12, 24, 20), (env.month, env.day, env.hour));
-            // The clip's hour reached the weather: the time of day is 20:00.
-            Assert.Equal(20 * 60f, tod.time, 3);
-            Assert.Equal(20f / 24f, weatherController.GetSkyTime(), 4);
+            Assert.Equal((4, 10, 14), (env.month, env.day, env.hour));
+            // The earlier date still sets its own time of day, 14:00.
+            Assert.Equal(14 * 60f, tod.time, 3);
+            Assert.Equal(14f / 24f, weatherController.GetSkyTime(), 4);
+            Assert.Empty(exceptions);
         }
 
         [Fact]

@@ -116,6 +116,36 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CurveDrawerDrawsTheEllipticArcThroughBothEndpointsWithTheirSlopes()
+        {
+            EngineLoop.Reset();
+            Gizmos.lines.Clear();
+            // (3, 4) to (4, 3) on the circle of radius 5 about the origin: slopes -3/4 and -4/3.
+            var drawer = new GameObject("curve").AddComponent<CurveDrawer>();
+            drawer.k1 = -0.75f;
+            drawer.k2 = -4f / 3f;
+            drawer.XOffset = 3f;
+            drawer.YOffset = 3f;
+            drawer.segmentSize = 0.05f;
+            EngineLoop.Step();
+            drawer.SendMessage("OnDrawGizmos");
+
+            var arc = (EllipticArc2dCurve)Field(drawer, "_trackCurve");
+            Assert.True(arc.isValid);
+            Assert.Equal((0.0, 5.0, 5.0), (Math.Round(arc.y0, 4), Math.Round(arc.a, 4), Math.Round(arc.b, 4)));
+            Assert.Equal(-0.75, arc.GetPoint(0).k, 4);
+            Assert.Equal(-4.0 / 3.0, arc.GetPoint(arc.s).k, 4);
+            var mid = arc.GetPoint(arc.s / 2);
+            Assert.Equal(5.0, Math.Sqrt(mid.x * mid.x + mid.y * mid.y), 4);
+            Assert.Equal(new Vector3(3, 4, 0), Gizmos.lines[0].from);
+            Assert.Equal(new Vector3(4, 3, 0), Gizmos.lines[Gizmos.lines.Count - 1].to);
+            Assert.Equal((int)Math.Ceiling(arc.s / drawer.segmentSize), Gizmos.lines.Count);
+            // A flat end one across from the other has no ellipse about the Y axis.
+            Assert.False(new EllipticArc2dCurve((3, 4, -0.75), (4, 3, 0)).isValid);
+            EngineLoop.Reset();
+        }
+
+        [Fact]
         public void TrackWrappersResolveKeepTheirFieldsAndCallTheHost()
         {
             var camera = new Il2CppRoller_Coaster_Tycoon_3.CameraController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRoller_Coaster_Tycoon_3.CameraController>.NativeClassPtr));

@@ -5,14 +5,29 @@ public class CurveDrawer : MonoBehaviour
 {
     private void Start()
     {
+        // The preview arc runs one across and one down, XOffset from the centre's axis, YOffset up.
+        _trackCurve = new EllipticArc2dCurve((XOffset, YOffset + 1d, k1), (XOffset + 1d, YOffset, k2));
     }
 
     private void OnValidate()
     {
+        Start();
     }
 
     private void OnDrawGizmos()
     {
+        if (_trackCurve == null || !_trackCurve.isValid)
+            return;
+        // One line per segmentSize of arc length, in this object's space.
+        Curve2d.Point from = _trackCurve.GetPoint(0d);
+        for (double len = segmentSize; ; len += segmentSize)
+        {
+            Curve2d.Point to = _trackCurve.GetPoint(len);
+            Gizmos.DrawLine(transform.TransformPoint((float)from.x, (float)from.y, 0f), transform.TransformPoint((float)to.x, (float)to.y, 0f));
+            from = to;
+            if (len >= _trackCurve.s)
+                break;
+        }
     }
 
     /// <summary>
