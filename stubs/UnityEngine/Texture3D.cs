@@ -17,6 +17,12 @@ namespace UnityEngine
 
         public Texture3D(int width, int height, int depth, TextureFormat textureFormat, int mipCount) : this(width, height, depth, textureFormat, mipCount > 1) { }
 
+        public Texture3D(int width, int height, int depth, UnityEngine.Experimental.Rendering.DefaultFormat format, UnityEngine.Experimental.Rendering.TextureCreationFlags flags)
+            : this(width, height, depth, format == UnityEngine.Experimental.Rendering.DefaultFormat.HDR ? TextureFormat.RGBAFloat : TextureFormat.RGBA32,
+                (flags & UnityEngine.Experimental.Rendering.TextureCreationFlags.MipChain) != 0)
+        {
+        }
+
         public int width { get; }
 
         public int height { get; }

@@ -190,6 +190,36 @@ namespace Game.Tests
             Assert.Equal(12, markMesh.triangles.Length);
         }
 
+        // J11: the graphics rebuilt in one canvas update share one vertex helper; two sliders and a mesh nothing draws into each build only their own.
+        [Fact]
+        public void SlidersAndUnsubscribedMeshBuildOnlyTheirOwnVertices()
+        {
+            EngineLoop.Reset();
+            var thrown = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) thrown.Add(condition); };
+            var canvas = UiObject("canvas", new Vector2(400f, 400f)).gameObject.AddComponent<Canvas>();
+            T Child<T>(Vector2 size) where T : Graphic
+            {
+                RectTransform rect = UiObject(typeof(T).Name, size);
+                rect.SetParent(canvas.transform, false);
+                return rect.gameObject.AddComponent<T>();
+            }
+            NImageSlider first = Child<NImageSlider>(new Vector2(200f, 100f)), second = Child<NImageSlider>(new Vector2(200f, 100f));
+            first.sprite = second.sprite = Sprite.Create(new Texture2D(32, 32), new Rect(0f, 0f, 32f, 32f), Vector2.zero);
+            first.value = 1f;
+            second.value = 0.5f;
+            var mesh = Child<UIMesh>(new Vector2(50f, 50f));
+            EngineLoop.Step();
+
+            Assert.Equal(4, first.canvasRenderer.GetMesh().vertexCount);
+            Assert.Equal(new Vector3(-0.5f, 0f, 0f), second.canvasRenderer.GetMesh().vertices[2]);
+            Assert.Equal(4, second.canvasRenderer.GetMesh().vertexCount);
+            Assert.Equal(0, mesh.canvasRenderer.GetMesh().vertexCount);
+            second.NUpdateGeometry();
+            Assert.Equal(4, second.canvasRenderer.GetMesh().vertexCount);
+            Assert.Empty(thrown);
+        }
+
         // A UV image with its four corner UVs draws the rect's quad and pushes the outline switch to its material on each rebuild.
         [Fact]
         public void UVImageOutlineFollowsItsSwitch()
@@ -379,6 +409,41 @@ namespace Game.Tests
                 Brg.BrgManager.Tick();
                 Assert.Empty(BrgInstanceCounts());
                 Assert.Equal(0, Brg.BrgManager.AddBrg(null, 0, Matrix4x4.identity, default, default, null, Brg.CalAAbbEnum.ByPrefab));
+            }
+            finally
+            {
+                Brg.BrgManager.Destroy();
+            }
+        }
+
+        // J12: with no box handed in, a by-mesh instance's box is its mesh's bounds moved and turned by its matrix.
+        [Fact]
+        public void BrgByMeshBoxIsTheMeshBoundsAtItsMatrix()
+        {
+            EngineLoop.Reset();
+            var thrown = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) thrown.Add(condition); };
+            var mesh = new Mesh { vertices = new[] { new Vector3(-1f, 0f, -2f), new Vector3(1f, 3f, 2f) } };
+            mesh.RecalculateBounds();
+            var meshData = new Brg.MeshData(new[] { new Material(Shader.Find("Standard")) }, new[] { mesh }, new[] { 100f },
+                true, true, new GameObject("rock").transform);
+            var config = ScriptableObject.CreateInstance<Client.BaseService.OneLayerMeshDataConfig>();
+            config.SetOneEntityLayerMeshData(new Client.BaseService.OneEntityLayerMeshData
+            {
+                LayerMeshDatas = new List<Client.BaseService.LayerMeshData> { new Client.BaseService.LayerMeshData { meshDatas = new List<Brg.MeshData> { meshData } } },
+            });
+
+            Brg.BrgManager.Init();
+            try
+            {
+                var matrix = Matrix4x4.TRS(new Vector3(30f, 0f, 30f), Quaternion.Euler(0f, 90f, 0f), Vector3.one);
+                Brg.BrgManager.AddBrg(config, 0, matrix, default, default, null, Brg.CalAAbbEnum.ByMesh);
+                EngineLoop.Step();
+                Brg.BrgManager.Tick();
+                Bounds box = BrgRenderer().GetBatchBoundingBoxes(Assert.Single(BrgRenderer().GetBatches()).index)[0];
+                Assert.True(box.center == new Vector3(30f, 1.5f, 30f), box.center.ToString());
+                Assert.True(box.extents == new Vector3(2f, 1.5f, 1f), box.extents.ToString());
+                Assert.Empty(thrown);
             }
             finally
             {

@@ -160,6 +160,8 @@ namespace Game.Tests
         public unsafe void ScriptSideTimeReadsTheEngineClockAndTexturesAreMadeBehindTheirHandles()
         {
             var host = StartHost();
+            var thrown = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) thrown.Add(condition); };
             var clock = new GameObject("script").AddComponent<ScriptClock>();
 
             EngineLoop.Run(2);
@@ -180,6 +182,24 @@ namespace Game.Tests
             Assert.Equal(64, ((delegate*<ulong, int>)standin_icall_lookup("UnityEngine.Texture::GetDataWidth"))(texture));
             ((delegate*<ulong, void>)standin_icall_lookup("UnityEngine.Texture2D::ScriptingRelease"))(texture);
             Assert.Null(((XObject)texture)._object);
+
+            // Made through Internal_CreateImpl, a texture is counted alive until the script side releases it.
+            var alive = (delegate*<ulong>)standin_icall_lookup("UnityEngine.Texture2D::get_TexturesAlive_Internal");
+            ulong before = alive();
+            texture = ((delegate*<int, int, int, int, ulong>)standin_icall_lookup("UnityEngine.Texture2D::Internal_CreateImpl"))(64, 32, 0, 0);
+            made = Assert.IsType<Texture2D>(((XObject)texture)._object);
+            Assert.Equal((64, 32), (made.width, made.height));
+            Assert.Equal(before + 1, alive());
+            ((delegate*<ulong, void>)standin_icall_lookup("UnityEngine.Texture2D::ScriptingRelease"))(texture);
+            Assert.Equal(before, alive());
+
+            // A volume made the same way hands the script side its pixels.
+            ulong volume = ((delegate*<int, int, int, int, int, ulong>)standin_icall_lookup("UnityEngine.Texture3D::Internal_CreateImpl"))(4, 2, 2, 0, 0);
+            var pixels = ((delegate*<ulong, UnityArrayRef>)standin_icall_lookup("UnityEngine.Texture3D::ScriptingGetPixels32"))(volume);
+            Assert.Equal((16, 4), (pixels.Length, pixels.ElementSize));
+            Assert.NotEqual(0, pixels.Pointer);
+            XObject.Release(volume);
+            Assert.Empty(thrown);
 
             host.DestroyWorld();
             EngineLoop.Reset();
@@ -202,6 +222,8 @@ namespace Game.Tests
         public void ExportHelpersAnswerFromTheirInput()
         {
             EngineLoop.Reset();
+            var thrown = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) thrown.Add(condition); };
             Vector3 turned = MathExports.LookRotation(Vector3.right, Vector3.up) * Vector3.forward;
             Assert.Equal(1f, turned.x, 4);
 
@@ -211,6 +233,17 @@ namespace Game.Tests
             Assert.True(PhysicsExtension.Raycast(new Ray(Vector3.zero, Vector3.forward), out XDRaycastHit hit, 100f));
             Assert.Equal(9.5f, hit.distance, 3);
             Assert.False(PhysicsExtension.Raycast(new Ray(Vector3.zero, Vector3.back), 100f));
+
+            // A script's 4-slot buffer gets both colliders on the ray, and its reference covers the 4 slots.
+            var fence = new GameObject("fence");
+            fence.transform.position = new Vector3(0f, 0f, 20f);
+            fence.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 1f);
+            EngineLoop.Step();
+            var hits = new UnmanagedArrayWrapper<XDRaycastHit>(4);
+            Assert.Equal(2, PhysicsExtension.RaycastNonAlloc(new Ray(Vector3.zero, Vector3.forward), hits, 100f));
+            Assert.Equal(new[] { 9.5f, 19.5f }, new[] { hits[0].distance, hits[1].distance }.OrderBy(d => d).Select(d => MathF.Round(d, 3)));
+            Assert.Equal(4, hits.GetRef().Length);
+            Assert.Empty(thrown);
 
             var slider = new GameObject("slider").AddComponent<Slider>();
             float heard = -1f;

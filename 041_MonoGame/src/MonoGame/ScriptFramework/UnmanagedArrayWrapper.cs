@@ -1,3 +1,4 @@
+using System;
 using Cpp2ILInjected;
 using MonoGame.Core;
 using Unity.Collections.LowLevel.Unsafe;
@@ -8,13 +9,14 @@ namespace MonoGame.ScriptFramework;
 public class UnmanagedArrayWrapper<T> : ArrayWrapperBase<T>, IMemoryReference<T> where T : unmanaged
 {
 	/// <summary>
-	/// The base is always built with length 0, because the data lives in unmanaged memory and not
-	/// in a managed array.
+	/// The base starts empty and takes a pinned buffer of the given length, so the pointer GetRef
+	/// hands across the runtime boundary stays where it is.
 	/// </summary>
 	[Token(Token = "0x6000200")]
 	[Address(RVA = "0x1D41410", Offset = "0x1D3FA10", Length = "0x26")]
 	public UnmanagedArrayWrapper(int length) : base(0)
 	{
+		_array = GC.AllocateArray<T>(length, pinned: true);
 	}
 
 	/// <summary>
@@ -24,6 +26,6 @@ public class UnmanagedArrayWrapper<T> : ArrayWrapperBase<T>, IMemoryReference<T>
 	[Address(RVA = "0x1DDA550", Offset = "0x1DD8B50", Length = "0x3F")]
 	public UnityArrayRef GetRef()
 	{
-		return default;
+		return UnityArrayRef.GetFromArray(_array);
 	}
 }

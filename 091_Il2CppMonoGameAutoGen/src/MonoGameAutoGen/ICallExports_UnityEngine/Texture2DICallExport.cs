@@ -12,6 +12,16 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
     /// </summary>
     public static class Texture2DICallExport
     {
+        // Handles of the textures the creation handlers made, until ScriptingRelease lets them go.
+        private static readonly System.Collections.Generic.HashSet<ulong> s_Alive = new System.Collections.Generic.HashSet<ulong>();
+
+        private static ulong Made(UnityEngine.Texture2D texture)
+        {
+            ulong handle = new MonoGameAutoGen.Bridge.XObject(texture, true);
+            lock (s_Alive) s_Alive.Add(handle);
+            return handle;
+        }
+
         /// <summary>
         /// 注册UnityEngine.Texture2D类的方法到Mono运行时
         /// </summary>
@@ -77,9 +87,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static ulong icall_83C8A7E3()
         {
-            // Always reports zero live textures, whatever has been created through the creation
-            // handlers registered above.
-            return 0;
+            lock (s_Alive) return (ulong)s_Alive.Count;
         }
 
         /// <summary>
@@ -117,6 +125,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static void icall_955036A8(ulong _handle__self)
         {
+            lock (s_Alive) s_Alive.Remove(_handle__self);
             MonoGameAutoGen.Bridge.XObject.Release(_handle__self);
         }
 
@@ -163,9 +172,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int format, 
             int flags)
         {
-            // Returns handle 0 for any input, including zero or negative sizes, and never fails or
-            // throws.
-            return 0;
+            try
+            {
+                return Made(new UnityEngine.Texture2D(width, height, (UnityEngine.Experimental.Rendering.DefaultFormat)format, (UnityEngine.Experimental.Rendering.TextureCreationFlags)flags));
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -211,7 +226,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         {
             try
             {
-                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain, linear), true);
+                return Made(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain, linear));
             }
             catch (System.Exception ex)
             {
@@ -232,7 +247,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         {
             try
             {
-                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain), true);
+                return Made(new UnityEngine.Texture2D(width, height, (UnityEngine.TextureFormat)textureFormat, mipChain));
             }
             catch (System.Exception ex)
             {

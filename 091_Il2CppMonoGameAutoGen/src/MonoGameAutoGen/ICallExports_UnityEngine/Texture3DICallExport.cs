@@ -12,6 +12,10 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
     /// </summary>
     public static class Texture3DICallExport
     {
+        // The pixels last handed to the script side, kept with their texture so the pointer stays valid.
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<UnityEngine.Texture3D, UnityEngine.Color32[]> s_Pixels =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<UnityEngine.Texture3D, UnityEngine.Color32[]>();
+
         /// <summary>
         /// 注册UnityEngine.Texture3D类的方法到Mono运行时
         /// </summary>
@@ -61,9 +65,21 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
         [AOT.MonoPInvokeCallback(typeof(IDotnetHost.InternalCall))]
         private static MonoGame.Core.UnityArrayRef icall_61710F14(ulong _handle__self)
         {
-            // Returns an empty array reference for any handle, so scripts reading 3D pixels get no
-            // data.
-            return default(MonoGame.Core.UnityArrayRef);
+            try
+            {
+                var texture = (UnityEngine.Texture3D)((MonoGameAutoGen.Bridge.XObject)_handle__self)._object;
+                UnityEngine.Color[] colors = texture.GetPixels();
+                var pixels = System.GC.AllocateArray<UnityEngine.Color32>(colors.Length, pinned: true);
+                for (int i = 0; i < colors.Length; i++)
+                    pixels[i] = colors[i];
+                s_Pixels.AddOrUpdate(texture, pixels);
+                return MonoGame.Core.UnityArrayRef.GetFromArray(pixels);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return default(MonoGame.Core.UnityArrayRef);
+            }
         }
 
         /// <summary>
@@ -117,9 +133,15 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
             int format, 
             int flags)
         {
-            // Returns handle 0 for every input; nothing is allocated for the release handler to
-            // free.
-            return 0;
+            try
+            {
+                return new MonoGameAutoGen.Bridge.XObject(new UnityEngine.Texture3D(width, height, depth, (UnityEngine.Experimental.Rendering.DefaultFormat)format, (UnityEngine.Experimental.Rendering.TextureCreationFlags)flags), true);
+            }
+            catch (System.Exception ex)
+            {
+                AtomExportRuntime.GlobalMonoUtilityService.ExceptionHelper.SendExceptionToMonoStack(ex);
+                return 0;
+            }
         }
 
         /// <summary>

@@ -26,6 +26,8 @@ namespace UnityEngine.UI
 
         protected override void OnPopulateMesh(VertexHelper toFill)
         {
+            // The helper is shared by every graphic's rebuild; start from an empty one.
+            toFill.Clear();
             // Draws nothing when there is no sprite.
             if (!(overrideSprite is null))
             {

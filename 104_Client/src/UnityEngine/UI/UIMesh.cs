@@ -13,6 +13,7 @@ namespace UnityEngine.UI
         /// </summary>
         protected override void OnPopulateMesh(VertexHelper vh)
         {
+            vh.Clear();
             OnDrawMesh?.Invoke(vh);
         }
 

@@ -1423,7 +1423,18 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                     block.colorIndex2 = colorindex2;
                     block.orignAAbb = originab;
                     block.SetWorldMatrix(localMatrix);
-                    block.SetAAbb(ab);
+                    // A box handed in is used as it is; without one it comes from the mesh (the
+                    // highest LOD for ByMesh, the current LOD for UseSelf) moved by the block's matrix.
+                    var box = ab;
+                    var meshes = v.meshInfo.lodMesh;
+                    if (originab == null && meshes != null && meshes.Length > 0)
+                    {
+                        if (calAAbbEnum == CalAAbbEnum.ByMesh)
+                            box = TransformAABB(localMatrix, meshes[0].bounds);
+                        else if (calAAbbEnum == CalAAbbEnum.UseSelf)
+                            box = TransformAABBByEasy(localMatrix, meshes[v.meshInfo.lodMeshIndx].bounds);
+                    }
+                    block.SetAAbb(box);
                     entity.AddBlock(node);
                 }
 
@@ -1436,28 +1447,33 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
 
                 /// <summary>
-                /// With nothing else applied it returns the extents unchanged.
+                /// Half-size of the box holding the extents turned by the matrix columns m0..m2.
                 /// </summary>
                 private static float3 RotateExtents(float3 extents, float3 m0, float3 m1,
                     float3 m2)
                 {
-                    return extents;
+                    return math.abs(m0 * extents.x) + math.abs(m1 * extents.y) + math.abs(m2 * extents.z);
                 }
 
                 internal static Bounds TransformAABB(Matrix4x4 worldMatrix, Bounds localBounds)
                 {
-                    return default;
+                    var extents = RotateExtents(localBounds.extents, (Vector3)worldMatrix.GetColumn(0),
+                        (Vector3)worldMatrix.GetColumn(1), (Vector3)worldMatrix.GetColumn(2));
+                    return new Bounds(worldMatrix.MultiplyPoint3x4(localBounds.center), (Vector3)extents * 2f);
                 }
 
                 internal static Bounds TransformAABBByEasy(Matrix4x4 worldMatrix,
                     Bounds localBounds)
                 {
-                    return default;
+                    return _CaculateAbsolutAABB(localBounds, worldMatrix);
                 }
 
                 private static Bounds _CaculateAbsolutAABB(Bounds aabb, Matrix4x4 worldmatrix)
                 {
-                    return default;
+                    _TransformBounds(worldmatrix, aabb, out var min, out var max);
+                    var bounds = new Bounds();
+                    bounds.SetMinMax(min, max);
+                    return bounds;
                 }
 
                 #region 算法说明
@@ -1466,8 +1482,18 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
                 #endregion
                 private static void _TransformBounds(Matrix4x4 mat, Bounds localBounds, out Vector3 min, out Vector3 max)
                 {
-                    min = Vector3.zero;
-                    max = Vector3.zero;
+                    min = max = (Vector3)mat.GetColumn(3);
+                    Vector3 localMin = localBounds.min, localMax = localBounds.max;
+                    for (var row = 0; row < 3; row++)
+                    {
+                        for (var col = 0; col < 3; col++)
+                        {
+                            var a = mat[row, col] * localMin[col];
+                            var b = mat[row, col] * localMax[col];
+                            min[row] += Mathf.Min(a, b);
+                            max[row] += Mathf.Max(a, b);
+                        }
+                    }
                 }
 
                 private void _Remove(_BrgManager._BrgItemData brgItemData, bool release = true)
