@@ -72,7 +72,7 @@ namespace MonoGame.ScriptFramework
         /// must still pass layerMask explicitly.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask) { return 0; }
+        public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask) { return PhysicsManager.RaycastNonAlloc(origin, direction, (XDRaycastHit[])results, maxDistance, layerMask); }
         //提供结果
         //抛出位置，半边尺寸，方向，返回结果，盒子旋转多少度，射线长度
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -84,9 +84,9 @@ namespace MonoGame.ScriptFramework
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int BoxCastNonAlloc(Vector3 center, Vector3 halfExtents, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, Quaternion orientation, float maxDistance) { return PhysicsManager.BoxCastNonAlloc(center, halfExtents, direction, (XDRaycastHit[])results, orientation, maxDistance); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int BoxCastNonAlloc(Vector3 center, Vector3 halfExtents, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, Quaternion orientation, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask) { return 0; }
+        public static int BoxCastNonAlloc(Vector3 center, Vector3 halfExtents, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, Quaternion orientation, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask) { return PhysicsManager.BoxCastNonAlloc(center, halfExtents, direction, (XDRaycastHit[])results, orientation, maxDistance, layerMask); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int BoxCastNonAlloc(Vector3 center, Vector3 halfExtents, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, Quaternion orientation, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int BoxCastNonAlloc(Vector3 center, Vector3 halfExtents, Vector3 direction, UnmanagedArrayWrapper<XDRaycastHit> results, Quaternion orientation, float maxDistance, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.BoxCastNonAlloc(center, halfExtents, direction, (XDRaycastHit[])results, orientation, maxDistance, layerMask, queryTriggerInteraction); }
         /// <summary>
         /// Shortest buffered box sweep. It takes no orientation, maxDistance or mask, so any of
         /// those needs a longer overload.
@@ -106,13 +106,13 @@ namespace MonoGame.ScriptFramework
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, UnmanagedArrayWrapper<int> results, Quaternion orientation) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (int[])results, orientation); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, UnmanagedArrayWrapper<int> results, Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask) { return 0; }
+        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, UnmanagedArrayWrapper<int> results, Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (int[])results, orientation, mask); }
         /// <summary>
         /// The DefaultValue attributes on orientation, mask and trigger handling are descriptive
         /// only, so every argument must still be supplied at the call site.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, UnmanagedArrayWrapper<int> results, [DefaultValue("Quaternion.identity")] Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, UnmanagedArrayWrapper<int> results, [DefaultValue("Quaternion.identity")] Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (int[])results, orientation, mask, queryTriggerInteraction); }
         /// <summary>
         /// Managed-buffer counterpart of the int overloads above, with the same argument order.
         /// </summary>
@@ -121,9 +121,9 @@ namespace MonoGame.ScriptFramework
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, ManagedArrayWrapper<XDCollider> results, Quaternion orientation) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (XDCollider[])results, orientation); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, ManagedArrayWrapper<XDCollider> results, Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask) { return 0; }
+        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, ManagedArrayWrapper<XDCollider> results, Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (XDCollider[])results, orientation, mask); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, ManagedArrayWrapper<XDCollider> results, [DefaultValue("Quaternion.identity")] Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, ManagedArrayWrapper<XDCollider> results, [DefaultValue("Quaternion.identity")] Quaternion orientation, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapBoxNonAlloc(center, halfExtents, (XDCollider[])results, orientation, mask, queryTriggerInteraction); }
         /// <summary>
         /// 胶囊体指定两个点
         /// </summary>
@@ -134,7 +134,7 @@ namespace MonoGame.ScriptFramework
         /// let callers omit queryTriggerInteraction.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapCapsuleNonAlloc(point0, point1, radius, (int[])results, layerMask, queryTriggerInteraction); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, UnmanagedArrayWrapper<int> results, int layerMask) { return PhysicsManager.OverlapCapsuleNonAlloc(point0, point1, radius, (int[])results, layerMask); }
         /// <summary>
@@ -144,7 +144,7 @@ namespace MonoGame.ScriptFramework
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, ManagedArrayWrapper<XDCollider> results) { return PhysicsManager.OverlapCapsuleNonAlloc(point0, point1, radius, (XDCollider[])results); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int layerMask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapCapsuleNonAlloc(point0, point1, radius, (XDCollider[])results, layerMask, queryTriggerInteraction); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapCapsuleNonAlloc(Vector3 point0, Vector3 point1, float radius, ManagedArrayWrapper<XDCollider> results, int layerMask) { return PhysicsManager.OverlapCapsuleNonAlloc(point0, point1, radius, (XDCollider[])results, layerMask); }
         /// <summary>
@@ -165,9 +165,9 @@ namespace MonoGame.ScriptFramework
         /// metadata only.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapSphereNonAlloc(Vector3 center, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int mask) { return 0; }
+        public static int OverlapSphereNonAlloc(Vector3 center, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int mask) { return PhysicsManager.OverlapSphereNonAlloc(center, radius, (XDCollider[])results, mask); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapSphereNonAlloc(Vector3 center, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapSphereNonAlloc(Vector3 center, float radius, ManagedArrayWrapper<XDCollider> results, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapSphereNonAlloc(center, radius, (XDCollider[])results, mask, queryTriggerInteraction); }
         /// <summary>
         /// The int-buffer sphere overlap mirrors the managed one, and the count returned bounds the
         /// valid entries.
@@ -175,9 +175,9 @@ namespace MonoGame.ScriptFramework
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int OverlapSphereNonAlloc(Vector3 center, float radius, UnmanagedArrayWrapper<int> results) { return PhysicsManager.OverlapSphereNonAlloc(center, radius, (int[])results); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapSphereNonAlloc(Vector3 center, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int mask) { return 0; }
+        public static int OverlapSphereNonAlloc(Vector3 center, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int mask) { return PhysicsManager.OverlapSphereNonAlloc(center, radius, (int[])results, mask); }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static int OverlapSphereNonAlloc(Vector3 center, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return 0; }
+        public static int OverlapSphereNonAlloc(Vector3 center, float radius, UnmanagedArrayWrapper<int> results, [DefaultValue("DefaultRaycastLayers")] int mask, [DefaultValue("QueryTriggerInteraction.UseGlobal")] QueryTriggerInteraction queryTriggerInteraction) { return PhysicsManager.OverlapSphereNonAlloc(center, radius, (int[])results, mask, queryTriggerInteraction); }
         /// <summary>
         /// Boolean ray tests without hit details. Use the out overloads when the hit point or
         /// collider is needed.
