@@ -55,6 +55,10 @@ namespace AnimationDots
         public int playStateId;
         public float playTime;
         public bool playFixedTime;
+        // A CrossFade request the next evaluation takes up, and the transition the fade runs as.
+        public bool crossFadePending;
+        public int crossFadeStateId;
+        public Transition crossFade;
 
         public void SetDirty(bool value)
         {
@@ -69,11 +73,24 @@ namespace AnimationDots
         }
 
         /// <summary>
+        /// Fades from the playing state to stateId over transitionDuration, a share of the playing
+        /// state's length as Animator.CrossFade takes it; the state starts at normalizedTime, or at
+        /// its start when that is not a number.
+        /// </summary>
+        public void CrossFade(Controller controller, int stateId, float transitionDuration, float normalizedTime)
+        {
+            crossFadePending = true;
+            crossFadeStateId = stateId;
+            crossFade = new Transition { duration = transitionDuration, offset = float.IsFinite(normalizedTime) ? normalizedTime : 0f };
+        }
+
+        /// <summary>
         /// The component owns no memory; its lists belong to the job.
         /// </summary>
         public void Dispose()
         {
             playStateId = -1;
+            crossFadePending = false;
         }
     }
 
@@ -830,9 +847,10 @@ namespace AnimationDots
         }
 
         /// <summary>
-        /// One layer for one frame: take up a Play request, advance the source state (and the
-        /// destination during a transition), finish a transition whose duration has run, start
-        /// the first transition that may, and write the clip weights of the layer.
+        /// One layer for one frame: take up a Play request, advance the source state, start a
+        /// requested cross-fade, advance the destination during a transition, finish a transition
+        /// whose duration has run, start the first transition that may, and write the clip weights
+        /// of the layer.
         /// </summary>
         internal void ComputeLayerState(int layerIndex)
         {
@@ -870,6 +888,15 @@ namespace AnimationDots
                 info.srcStateLength = StateLength(layer.states[info.srcStateId], srcWeights);
                 info.srcStateTime += deltaTime * StateSpeed(layer.states[info.srcStateId]) / info.srcStateLength;
             }
+
+            if (layerComponent.crossFadePending && layerComponent.crossFadeStateId >= 0 && layerComponent.crossFadeStateId < layer.states.Length)
+            {
+                info.dstStateId = layerComponent.crossFadeStateId;
+                info.dstStateTime = layerComponent.crossFade.offset;
+                layerComponent.durationSinceTransitionTime = 0f;
+                transitionList.Ptr[layerIndex] = &layerComponents.Ptr[layerIndex].crossFade;
+            }
+            layerComponent.crossFadePending = false;
 
             var share = 0f;
             if (info.dstStateId >= 0)

@@ -18,6 +18,7 @@ namespace AnimationDots
         public UnsafeList<LODData> lodDataList;
         public float localSize;
         public Vector3 localPoint;
+        public Bounds localBound;
 
         public void Dispose()
         {
@@ -71,6 +72,7 @@ namespace AnimationDots
             // 2.449.
             localSize = localBound.size.magnitude;
             localPoint = localBound.center;
+            this.localBound = localBound;
             
             this.hashName = reader.ReadInt32();
             var nameLength = reader.ReadInt32();
@@ -97,10 +99,30 @@ namespace AnimationDots
 
         public void Dispose()
         {
+            if (skinnedMeshPaths.IsCreated)
+                skinnedMeshPaths.Dispose();
+            if (noSkinnedMeshPaths.IsCreated)
+                noSkinnedMeshPaths.Dispose();
         }
 
+        /// <summary>
+        /// The transition height, then the skinned and the other mesh paths, each list a count and
+        /// its paths (length and UTF-8 bytes, as the avatar's name).
+        /// </summary>
         public void Read(BinaryReader reader)
         {
+            screenRelativeTransitionHeight = reader.ReadSingle();
+            skinnedMeshPaths = ReadPaths(reader);
+            noSkinnedMeshPaths = ReadPaths(reader);
+        }
+
+        static UnsafeList<FixedString512Bytes> ReadPaths(BinaryReader reader)
+        {
+            var count = reader.ReadInt32();
+            var paths = new UnsafeList<FixedString512Bytes>(System.Math.Max(1, count), Allocator.Persistent);
+            for (int i = 0; i < count; ++i)
+                paths.Add(new FixedString512Bytes(System.Text.Encoding.UTF8.GetString(reader.ReadBytes(reader.ReadInt32()))));
+            return paths;
         }
     }
 }

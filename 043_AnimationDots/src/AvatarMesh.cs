@@ -28,10 +28,32 @@ namespace AnimationDots
 
         public void SetLodMeshValue(int index, LODMesh lodMesh)
         {
+            unsafe
+            {
+                lodMeshPtr[index] = lodMesh;
+            }
         }
 
+        /// <summary>
+        /// Frees the LOD levels and their sub-mesh slots.
+        /// </summary>
         public void Dispose(DotsAvatar avatar)
         {
+            unsafe
+            {
+                if (lodMeshPtr == null)
+                    return;
+                for (var i = 0; i < lodMeshLength; i++)
+                {
+                    for (var s = 0; s < lodMeshPtr[i].skinMeshIndexLength; s++)
+                        if (lodMeshPtr[i].skinMeshIndexPtr[s].matIds.IsCreated)
+                            lodMeshPtr[i].skinMeshIndexPtr[s].matIds.Dispose();
+                    UnsafeUtility.Free(lodMeshPtr[i].skinMeshIndexPtr, Allocator.Persistent);
+                }
+                UnsafeUtility.Free(lodMeshPtr, Allocator.Persistent);
+                lodMeshPtr = null;
+                lodMeshLength = 0;
+            }
         }
     }
 }

@@ -219,9 +219,12 @@ namespace AnimationDots
         //A single calculation on a given thread
         public void Execute()
         {
-            //frame cull
+            //frame cull: the slot keeps its last result, the next job takes the next slot
             if (delayFrameNum > 0 && updateFrequency > 0 && !WillUpdateThisFrame((uint)controllerHashCode + (uint)instanceId))
+            {
+                indexArray[0]++;
                 return;
+            }
             
             //Set skip job index
             mainThreadData.p->skipIndex = indexArray[0];
@@ -547,8 +550,20 @@ namespace AnimationDots
             worldMatrix.p[0] = localToWorldMat;
         }
 
+        /// <summary>
+        /// The distance at which each LOD level gives way to the next: the avatar mesh's size seen
+        /// through the camera's field of view falls below the level's screen-relative height there.
+        /// </summary>
         public void UpdateLodThresolds()
         {
+            if (!avatarMeshList.IsCreated || instanceId >= avatarMeshList.Length || !lodDistanceThresolds.IsValid() || !mainThreadData.IsValid())
+                return;
+            var avatarMesh = avatarMeshList[instanceId];
+            for (var i = 0; i < lodDistanceThresolds.Length && i < avatarMesh.lodMeshLength; i++)
+            {
+                var height = avatarMesh.lodMeshPtr[i].screenRelativeTransitionHeight;
+                lodDistanceThresolds[i] = height > 0f ? avatarMesh.localSize * mainThreadData.p->lodFactor / height : float.MaxValue;
+            }
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -559,6 +574,7 @@ namespace AnimationDots
 	        localToWorld.c1 = localToWorldMat.GetColumn(1);
 	        localToWorld.c2 = localToWorldMat.GetColumn(2);
 	        localToWorld.c3 = localToWorldMat.GetColumn(3);
+	        UpdateLodThresolds();
         }
         
         public void ComputeWorldBoneTransforms()

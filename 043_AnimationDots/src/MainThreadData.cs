@@ -75,6 +75,7 @@ namespace AnimationDots
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public void SetFOV(float fov)
         {
+            lodFactor = 1f / (2f * Mathf.Tan(fov * 0.5f * Mathf.Deg2Rad));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

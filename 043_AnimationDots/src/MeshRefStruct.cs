@@ -52,6 +52,10 @@ namespace AnimationDots
 
         public void SetSkinMeshValue(int index, MeshMat value)
         {
+            unsafe
+            {
+                skinMeshIndexPtr[index] = value;
+            }
         }
         
         public void SetNoSkinMeshValue(int index, MeshMat value)

@@ -21,8 +21,8 @@ namespace AnimationDots
 
         /// <summary>
         /// Layout: name, isHuman, root bone index, bone count, then per bone (parents first) its
-        /// parent index (-1 for the root), local position (3 floats), rotation (x, y, z, w) and
-        /// scale (3 floats).
+        /// name, parent index (-1 for the root), local position (3 floats), rotation (x, y, z, w)
+        /// and scale (3 floats).
         /// </summary>
         public void Read(BinaryReader reader)
         {
@@ -35,6 +35,7 @@ namespace AnimationDots
             sockets = new UnsafeList<BindInfo>(1, Allocator.Persistent);
             for (var i = 0; i < count; i++)
             {
+                var path = new FixedString512Bytes(reader.ReadString());
                 var parent = reader.ReadInt32();
                 var pose = new BoneTransform
                 {
@@ -54,6 +55,7 @@ namespace AnimationDots
                     preRotation = quaternion.identity,
                     postRotation = quaternion.identity,
                     calibrationRotation = quaternion.identity,
+                    path = path,
                 });
             }
         }

@@ -335,6 +335,8 @@ namespace AnimationDots
         public bool mainHasData;
         public UnsafeList<AniInstance> aniInstances;
         public NativeArrayPtr<int> taskToJobIndex;
+        // Distance over size at which an object fills the whole screen height (SetFOV).
+        public float lodFactor;
 
         public List<MeshRef> meshLists => sMeshLists;
         public List<MaterialRef> materialLists => sMaterialLists;
@@ -468,9 +470,11 @@ namespace AnimationDots
                 instanceIndexPool = new UnsafeList<int>(8, Allocator.Persistent);
                 jobHandleBuffer = new NativeList<JobHandle>(8, Allocator.Persistent);
                 calculateVisibleAndLodJobPool.indexPool = new UnsafeList<int>(8, Allocator.Persistent);
-                calculateVisibleAndLodJobPool.mainThreadData = mainThreadData;
-                mainThreadData.p->taskToJobIndex = NativeArrayPtr<int>.Create(new UnsafeList<int>(8, Allocator.Persistent));
             }
+            // The pass maps slots to jobs through the main-thread data its jobs are given.
+            calculateVisibleAndLodJobPool.mainThreadData = mainThreadData;
+            if (!mainThreadData.p->taskToJobIndex.IsValid())
+                mainThreadData.p->taskToJobIndex = NativeArrayPtr<int>.Create(new UnsafeList<int>(8, Allocator.Persistent));
 
             var slot = GetFreeIndex();
             var jobIndex = pool.Length;
@@ -521,6 +525,26 @@ namespace AnimationDots
         public static ref CalculateVisibleAndLodJob GetInstance(int index)
         {
             return ref ((CalculateVisibleAndLodJob*)pool.Ptr())[instanceIndexPool[index]];
+        }
+
+        /// <summary>
+        /// Empties every slot and job; those still wanted are added again.
+        /// </summary>
+        public static void Clear()
+        {
+            if (!flags.IsCreated)
+                return;
+            flags.Clear();
+            visibles.Clear();
+            worldBounds.Clear();
+            positionArray.Clear();
+            lastTetIndexArray.Clear();
+            coefficientsArray.Clear();
+            boundsArray.Clear();
+            vertexAreaScaleArray.Clear();
+            instanceIndexPool.Clear();
+            pool.Clear();
+            calculateVisibleAndLodJobPool.indexPool.Clear();
         }
     }
 }

@@ -27,6 +27,7 @@ namespace UnityEngine
         public static void DrawMeshNow(Mesh mesh, Vector3 position, Quaternion rotation) { }
         public static void DrawMeshNow(Mesh mesh, Vector3 position, Quaternion rotation, int materialIndex) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
+        public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties, Rendering.ShadowCastingMode castShadows, bool receiveShadows, int layer) { }
 
         private static bool Copy(Texture src, Texture dst)
         {

@@ -198,8 +198,10 @@ namespace Game.Tests
             return bytes.ToArray();
         }
 
-        // The DOTS assets under StreamingAssets: clip headers (clips 0-3), the crowd controller and
-        // two rigs: "dots/tall" a three-bone chain up y, "dots/small" a root and an arm along x.
+        // The DOTS assets under StreamingAssets: clip headers (clips 0-3), the crowd controller, an
+        // avatar (bound centre y 1, height 2, radius 0.5; three LODs from screen heights 0.2, 0.07,
+        // 0.01) and two rigs: "dots/tall" a three-bone chain up y (bone0-bone2), "dots/small" a
+        // root and an arm along x.
         // Bone channels (in rig order, frames of position, rotation, scale spread over the clip):
         // Idle moves bone 1 from (0, 1, 0) to (0, 2, 0); walk holds it at (1, 1, 0), run at (3, 1, 0).
         internal static void WriteDotsAssets()
@@ -228,19 +230,38 @@ namespace Game.Tests
                 }
             }
             System.IO.File.WriteAllBytes(System.IO.Path.Combine(dir, "crowd"), CrowdController());
+            using (var w = new System.IO.BinaryWriter(System.IO.File.Create(System.IO.Path.Combine(dir, "avatar"))))
+            {
+                var name = System.Text.Encoding.UTF8.GetBytes("avatar");
+                w.Write(1f); w.Write(2f); w.Write(0.5f); w.Write(7); w.Write(name.Length); w.Write(name);
+                w.Write(3);
+                foreach (var height in new[] { 0.2f, 0.07f, 0.01f })
+                {
+                    w.Write(height); w.Write(1); w.Write(name.Length); w.Write(name); w.Write(0);
+                }
+            }
             void Rig(string name, params (int parent, float x, float y)[] bones)
             {
                 using var w = new System.IO.BinaryWriter(System.IO.File.Create(System.IO.Path.Combine(dir, name)));
                 w.Write(name); w.Write(false); w.Write(0); w.Write(bones.Length);
-                foreach (var b in bones)
+                for (int i = 0; i < bones.Length; i++)
                 {
-                    w.Write(b.parent); w.Write(b.x); w.Write(b.y); w.Write(0f);
+                    var b = bones[i];
+                    w.Write("bone" + i); w.Write(b.parent); w.Write(b.x); w.Write(b.y); w.Write(0f);
                     w.Write(0f); w.Write(0f); w.Write(0f); w.Write(1f);
                     w.Write(1f); w.Write(1f); w.Write(1f);
                 }
             }
             Rig("tall", (-1, 0f, 0f), (0, 0f, 1f), (1, 0f, 1f));
             Rig("small", (-1, 0f, 0f), (0, 1f, 0f));
+        }
+
+        // The exceptions the loop logs until the next EngineLoop.Reset.
+        internal static System.Collections.Generic.List<string> LoggedExceptions()
+        {
+            var logged = new System.Collections.Generic.List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) logged.Add(condition); };
+            return logged;
         }
 
         // Stands for the script side, which ticks the DOTS avatar manager each frame.
@@ -266,7 +287,7 @@ namespace Game.Tests
                 go.transform.position = position;
                 var avatar = go.AddComponent<RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar>();
                 avatar.dots_rig = "dots/" + rig;
-                avatar.dots_avatar = "dots/" + rig;
+                avatar.dots_avatar = "dots/avatar";
                 avatar.dots_controller = "dots/crowd";
                 avatar.dots_localrotation = Quaternion.identity;
                 avatar.dots_localscale = Vector3.one;
@@ -332,6 +353,63 @@ namespace Game.Tests
             Assert.DoesNotContain(state.boneTransformIndex, new[] { walker, small }.Select(a => a.DotsAvatarInstance.mainStates[0].boneTransformIndex));
             Assert.Equal(4f, Bone(again, 2).x, 3);
             Assert.Equal(2f, Bone(walker, 2).x, 3);
+            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
+        }
+
+        // J22/J25: XDDotsAvatars in the visibility/LOD pass, run by the manager against the main
+        // camera (at the origin, looking down +z): at 5, 20 and 50 they take LOD 0, 1 and 2 from
+        // the avatar's screen heights, one behind the camera is culled and not drawn; a socket
+        // named after a bone follows it while its avatar moves.
+        [Fact]
+        public void DotsAvatarsTakeLodByDistanceCullBehindTheCameraAndCarrySockets()
+        {
+            EngineLoop.Reset();
+            var logged = LoggedExceptions();
+            WriteDotsAssets();
+            new GameObject("scripts").AddComponent<DotsScriptHost>();
+            new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            var socket = new GameObject("bone2").transform;
+            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar Make(float z)
+            {
+                var go = new GameObject("npc");
+                go.transform.position = new Vector3(0f, 0f, z);
+                var avatar = go.AddComponent<RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar>();
+                avatar.dots_rig = "dots/tall";
+                avatar.dots_avatar = "dots/avatar";
+                avatar.dots_controller = "dots/crowd";
+                avatar.dots_localrotation = Quaternion.identity;
+                avatar.dots_localscale = Vector3.one;
+                if (z == 5f)
+                {
+                    socket.SetParent(go.transform, false);
+                    avatar.dots_sockets = new System.Collections.Generic.List<Transform> { socket };
+                }
+                avatar.Init();
+                return avatar;
+            }
+            var avatars = new[] { Make(5f), Make(20f), Make(50f), Make(-5f) };
+            avatars[0].SetMesh(0, 0, 0, new Mesh());                       // drawn at LOD 0
+            avatars[0].SetMaterial(0, 0, 0, new Material(Shader.Find("Standard")));
+            for (int f = 0; f < 3; f++)
+                EngineLoop.Step();
+
+            Assert.Equal(new[] { 0, 1, 2 }, avatars.Take(3).Select(a => a.GetCurrentLodLevel(0)));
+            Assert.True(avatars.Take(3).All(a => a.DotsAvatarInstance.IsVisible() && !a.DotsAvatarInstance.propertyBlock.isEmpty));
+            Assert.False(avatars[3].DotsAvatarInstance.IsVisible());
+            Assert.True(avatars[3].DotsAvatarInstance.propertyBlock.isEmpty);       // never drawn
+
+            var near = avatars[0];
+            for (int f = 1; f <= 4; f++)
+            {
+                near.transform.position = new Vector3(0.5f * f, 0f, 5f);
+                EngineLoop.Step();
+                Assert.True((socket.position - (Vector3)near.DotsAvatarInstance.mainStates[0].worldBones[2].position).magnitude < 1e-4f);
+            }
+            EngineLoop.Step();
+            Assert.Equal(2f, socket.position.x, 3);                       // with the avatar, on its top bone
+            Assert.InRange(socket.position.y, 2f, 3f);
+            Assert.Equal(5f, socket.position.z, 3);
+            Assert.Empty(logged);
             RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
         }
 

@@ -32,10 +32,13 @@ namespace Game.Tests
 
         // J24: XDLookAt, given to a PlayerAnimationController, builds its two-bone IK job on the
         // animator; an evaluation of the controller's graph bends the shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
+        // Through the controller the look-at is enabled, and LookPos eases the aim over frames onto
+        // the line to the point, its look-at distance (shoulder to elbow) from where it was.
         [Fact]
         public void LookAtIkBringsHandToTarget()
         {
             EngineLoop.Reset();
+            var logged = AnimationDotsTests.LoggedExceptions();
 
             var (rootGo, animator, shoulder, elbow, hand) = Chain("root", "shoulder", "elbow", "hand");
             Transform aimParent = new GameObject("aimParent").transform;
@@ -60,18 +63,28 @@ namespace Game.Tests
             PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
             anim.xdLookAt = look;
             anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, config, null, null);
-            look.IsEnable = true;
+            anim.SetLookAtEnable(true);
             for (int i = 0; i < 2; i++) EngineLoop.Step();
 
             Vector3 goal = aim.position + Vector3.forward;
             Assert.True((hand.position - goal).magnitude < 1e-3f, "hand at " + hand.position + ", goal " + goal);
             Assert.Equal(1f, (elbow.position - shoulder.position).magnitude, 3);
+
+            Vector3 start = aim.position, dir = (new Vector3(1f, 3f, 2f) - start).normalized;
+            anim.LookPos(new Vector3(1f, 3f, 2f));
+            for (int i = 0; i < 5; i++) EngineLoop.Step();
+            Assert.InRange((aim.position - start).magnitude, 0.01f, 0.5f);     // under way
+            for (int i = 0; i < 40; i++) EngineLoop.Step();
+            Assert.Equal(1f, (aim.position - start).magnitude, 2);
+            Assert.Equal(1f, Mathf.Abs(Vector3.Dot((aim.position - start).normalized, dir)), 3);
+            Assert.Empty(logged);
             // The wrapper twin's job lays its stream handles 12 bytes apart: it loads with the rest of the game's assembly.
             Assert.Contains(typeof(Il2CppDraveNia.XDAnimation.LookAtJob), typeof(RENRELOR.Unity.Game.GameApp).Assembly.GetTypes());
         }
 
         // J24: XDTwoBoneIK's job, run by the PlayerAnimationController that finds it, bends
-        // root-mid-tip so the tip reaches its target; a mask joint
+        // root-mid-tip so the tip reaches its target, which it follows while EnableBoneController
+        // has it on; a mask joint
         // weight of zero keeps that joint's animated pose.
         [Fact]
         public void TwoBoneIkReachesTargetWithJointWeights()
@@ -95,6 +108,16 @@ namespace Game.Tests
             anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
             for (int i = 0; i < 2; i++) EngineLoop.Step();                 // the controller's graph runs the IK job
             Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
+
+            // Enabled through the controller the IK follows its target; disabled, it lets it go.
+            anim.EnableBoneController("arm", true);
+            target.position = new Vector3(0.5f, 1.5f, 0f);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();
+            Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
+            anim.EnableBoneController("arm", false);
+            target.position = new Vector3(-1f, 1f, 0f);
+            for (int i = 0; i < 2; i++) EngineLoop.Step();
+            Assert.True((wrist.position - new Vector3(0.5f, 1.5f, 0f)).magnitude < 1e-3f, "wrist at " + wrist.position);
             PlayableGraph graph = PlayableGraph.Create();
 
             ik.MaskJoints[1].weight = 0f;
@@ -302,12 +325,14 @@ namespace Game.Tests
 
         // J25: an AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the
         // avatar's DOTS instance has the controller's layer, a parameter set through the controller
-        // is read back and drives the Idle -> Move transition over frames; UnInit gives the avatar
-        // back. Without a rig and avatar no DOTS avatar is made.
+        // is read back and drives the Idle -> Move transition over frames; the controller plays
+        // Jump, cross-fades to Move (over half of Jump's 0.8 s) and weights the layer; UnInit gives
+        // the avatar back. Without a rig and avatar no DOTS avatar is made.
         [Fact]
         public void DotsAvatarCreatesAndReleasesItsDotsInstance()
         {
             EngineLoop.Reset();
+            var logged = AnimationDotsTests.LoggedExceptions();
             AnimationDotsTests.WriteDotsAssets();
             XDDotsAvatar empty = new GameObject("empty").AddComponent<XDDotsAvatar>();
             empty.Init();
@@ -316,7 +341,7 @@ namespace Game.Tests
             var npc = new GameObject("npc");
             XDDotsAvatar avatar = npc.AddComponent<XDDotsAvatar>();
             avatar.dots_rig = "dots/tall";
-            avatar.dots_avatar = "dots/tall";
+            avatar.dots_avatar = "dots/avatar";
             AnimationController anim = npc.AddComponent<AnimationController>();
             anim.dotsavatarproxy = avatar;
             anim.InitDots("dots/crowd", null, null, null, null);
@@ -335,9 +360,20 @@ namespace Game.Tests
                 EngineLoop.Step();
             int index = avatar.DotsAvatarInstance.mainStates[0].animatorIndex;
             Assert.Equal(1, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);   // in Move
-            avatar.Play(30, -1, 0f);                                     // Jump, by its name hash
+            AnimationDots.AnimatorStateInfo Info() => AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0];
+            anim.PlayState(30);                                           // Jump, by its name hash
             EngineLoop.Step();
-            Assert.Equal(2, AnimationDots.AnimatorStateInstancePool.GetInstance(index).animatorStateInfos[0].srcStateId);
+            Assert.Equal(2, Info().srcStateId);
+            anim.CrossFadeState(20, 0.5f);
+            EngineLoop.Step();
+            Assert.Equal(1, Info().dstStateId);
+            for (int f = 0; f < 12; f++)
+                EngineLoop.Step();
+            Assert.Equal(1, Info().srcStateId);
+            Assert.Equal(-1, Info().dstStateId);
+            anim.SetLayerWeight(0, 0.5f);
+            Assert.Equal(0.5f, anim.GetLayerWeight(0));
+            Assert.Empty(logged);
 
             avatar.UnInit();
             Assert.True(avatar.IsDestroyed);

@@ -20,7 +20,8 @@ namespace DraveNia.XDAnimation
         public Transform AttachTarget;
 
         AnimationScriptPlayable playable;
-        public new bool IsEnable { get; set; } = false;
+        // The facade's IsEnable and the serialized Enable that Update reads are one switch.
+        public new bool IsEnable { get => Enable; set => Enable = value; }
 
         public bool Enable = false;
 

@@ -259,13 +259,20 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public void PlayState(int stateHash, int layer = -1, float stateTime = 0f)
 		{
-			xdAnimation?.PlayState(stateHash, layer, stateTime);
+			if (DotsObject)
+			{
+				dotsavatarproxy.Play(stateHash, layer, stateTime);
+			}
+			else
+			{
+				xdAnimation?.PlayState(stateHash, layer, stateTime);
+			}
 		}
 
 		public bool PlayClip(string clipName)
 		{
 			int stateHash = Animator.StringToHash(clipName);
-			if (xdAnimation != null && animator != null && animator.HasState(0, stateHash))
+			if (DotsObject ? dotsavatarproxy.HasState(0, stateHash) : xdAnimation != null && animator != null && animator.HasState(0, stateHash))
 			{
 				PlayState(stateHash);
 				return true;
@@ -280,7 +287,14 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public void CrossFadeState(int stateHash, float transitionDuration = 0f, int layer = -1)
 		{
-			xdAnimation?.CrossFade(stateHash, transitionDuration, layer, float.NegativeInfinity);
+			if (DotsObject)
+			{
+				dotsavatarproxy.CrossFade(stateHash, transitionDuration, layer, float.NegativeInfinity);
+			}
+			else
+			{
+				xdAnimation?.CrossFade(stateHash, transitionDuration, layer, float.NegativeInfinity);
+			}
 		}
 
 		public void SetAnimUpdateFrequence(int feq)
@@ -558,20 +572,29 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 			return null;
 		}
 
+		// The look-at given to the XDAnimation does the turning.
 		public void LookDir(Vector3 worldDir)
 		{
+			xdLookAt?.LookDir(worldDir);
 		}
 
 		public void LookPos(Vector3 worldPos)
 		{
+			xdLookAt?.LookPos(worldPos);
 		}
 
 		public void SetLookAtConfig(LookAtConfig lookAtConfig)
 		{
+			runtimeLookAtConfig = lookAtConfig;
+			xdLookAt?.SetConfig(lookAtConfig);
 		}
 
 		public void SetLookAtEnable(bool b)
 		{
+			if (xdLookAt != null)
+			{
+				xdLookAt.IsEnable = b;
+			}
 		}
 
 		public virtual void AttchBone2Handle(string bonecontrollerName, Transform handle)
@@ -582,18 +605,54 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 		{
 		}
 
+		/// <summary>
+		/// The named bone controller of the XDAnimation goes back to how Init leaves it: no handle, disabled.
+		/// </summary>
 		public virtual void ResetBoneController(string bonecontrollerName)
 		{
+			if (xdAnimation is XDAnimation xd)
+			{
+				foreach (IXDJobAnimation controller in xd.controllers)
+				{
+					if (controller != null && controller.name == bonecontrollerName)
+					{
+						controller.AttachHandle = null;
+						controller.IsEnable = false;
+					}
+				}
+			}
 		}
 
+		// The bone of that name under the animator.
 		public Transform GetBoneTransform(string bonename)
 		{
+			return animator != null ? FindBone(animator.transform, bonename) : null;
+		}
+
+		private static Transform FindBone(Transform parent, string bonename)
+		{
+			for (int i = 0; i < parent.childCount; i++)
+			{
+				Transform child = parent.GetChild(i);
+				Transform found = child.name == bonename ? child : FindBone(child, bonename);
+				if (found != null)
+				{
+					return found;
+				}
+			}
 			return null;
 		}
 
 		public void SetLayerWeight(int layerid, float weight)
 		{
-			xdAnimation?.SetLayerWeight(layerid, weight);
+			if (DotsObject)
+			{
+				dotsavatarproxy.SetLayerWeight(layerid, weight);
+			}
+			else
+			{
+				xdAnimation?.SetLayerWeight(layerid, weight);
+			}
 		}
 
 		public int GetLayerIndex(string layerName)
@@ -626,7 +685,11 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 		public int GetLayerNameHash(int layerid)
 		{
-			return 0;
+			if (DotsObject)
+			{
+				return dotsavatarproxy.GetLayerNameHash(layerid);
+			}
+			return xdAnimation != null ? xdAnimation.GetLayerNameHash(layerid) : 0;
 		}
 	}
 }

@@ -54,7 +54,12 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
 
 
-        void Update() { UpdateWorldMatrix(); }
+        void Update()
+        {
+            UpdateWorldMatrix();
+            UpdateSocket();
+            UpdateDynamicSocket();
+        }
         public void Init()
         {
             _isDestroyed = false;
@@ -68,10 +73,17 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 XDDotsAvatarManager.Instance.CommitDestroyDots(dotsavatar, dots_instanceid);
                 dotsavatar = null;
             }
+            DisableSocket();
+            DisableDynamicSocket();
             _isDestroyed = true;
         }
 
-        void OnDestroy() { UnInit(); }
+        void OnDestroy()
+        {
+            UnInit();
+            DestoryDynamicSocket();
+            DestorySocket();
+        }
 
         private void UpdateWorldMatrix()
         {
@@ -80,9 +92,53 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 dotsavatar.UpdateWorldMatrix(CalculateDotsWorldMatrix());
             }
         }
-        private void UpdateSocket() { }
+        // Each socket with a bone takes the bone's world pose from the last frame's bones.
+        private void UpdateSocket() { FollowBones(dots_sockets, dots_sockets_index); }
 
-        private void UpdateDynamicSocket() { }
+        private void UpdateDynamicSocket() { FollowBones(dots_dynamicsockets, dots_dynamicsockets_index); }
+
+        private void FollowBones(List<Transform> sockets, IList<(int, int)> index)
+        {
+            if (!IsValid || sockets == null || index == null)
+            {
+                return;
+            }
+            for (int i = 0; i < index.Count && i < sockets.Count; i++)
+            {
+                (int state, int bone) = index[i];
+                if (bone < 0 || sockets[i] == null || state >= dotsavatar.mainStates.Count)
+                {
+                    continue;
+                }
+                var pose = dotsavatar.mainStates[state].worldBones[bone];
+                sockets[i].SetPositionAndRotation(pose.position, pose.rotation);
+            }
+        }
+
+        // A socket follows the bone of its name: (main state, bone index; -1 for none).
+        private (int, int) SocketIndex(Transform socket)
+        {
+            return (0, socket != null ? dotsavatar.GetBoneIndex(socket.name) : -1);
+        }
+
+        private Transform FindSocket(string name)
+        {
+            foreach (var list in new[] { dots_sockets, dots_dynamicsockets })
+            {
+                if (list == null)
+                {
+                    continue;
+                }
+                foreach (var socket in list)
+                {
+                    if (socket != null && socket.name == name)
+                    {
+                        return socket;
+                    }
+                }
+            }
+            return null;
+        }
 
         private void UpdateLightProb() { }
 
@@ -104,23 +160,71 @@ namespace RENRAZO.EngineSystem.AnimationSystem
             {
                 dotsavatar.AddState(dots_controller);
             }
+            dotsavatar.AddAvatarMesh(dots_avatar);
             dots_instanceid = GetInstanceID();
+            BuildRawLODInfo();
+            BuildSocketIndex();
+            BuildDynamicSocketIndex();
+            UpdateWorldMatrix();
         }
 
-        private void BuildSocketIndex() { }
+        private void BuildSocketIndex()
+        {
+            dots_sockets_index = dots_sockets == null ? null : dots_sockets.ConvertAll(SocketIndex).ToArray();
+        }
 
-        private void BuildDynamicSocketIndex() { }
+        // A dynamic socket under another socket follows it through the hierarchy instead.
+        private void BuildDynamicSocketIndex()
+        {
+            dots_dynamicsockets_index = dots_dynamicsockets?.ConvertAll(socket => socket != null && socket.parent == transform ? SocketIndex(socket) : (0, -1));
+        }
 
-        private void DestorySocket() { }
+        // The avatar lets its sockets go; they belong to its object.
+        private void DestorySocket()
+        {
+            DisableSocket();
+            dots_sockets?.Clear();
+        }
 
-        private void DisableSocket() { }
+        // The sockets stay where they are and follow no bone.
+        private void DisableSocket() { dots_sockets_index = null; }
 
-        private void DestoryDynamicSocket() { }
+        // The dynamic sockets were made here: they go.
+        private void DestoryDynamicSocket()
+        {
+            DisableDynamicSocket();
+            dots_dynamicsockets?.ForEach(socket => { if (socket != null) Destroy(socket.gameObject); });
+            dots_dynamicsockets?.Clear();
+        }
 
-        private void DisableDynamicSocket() { }
+        private void DisableDynamicSocket() { dots_dynamicsockets_index = null; }
 
 
-        public void AddDynamicSocket(string slot, string slotparent, Vector3 localposition, Quaternion localrotation, Vector3 localscale) { }
+        /// <summary>
+        /// A socket object named slot, placed at the local pose under the socket named slotparent;
+        /// with no such socket it hangs on the bone of that name.
+        /// </summary>
+        public void AddDynamicSocket(string slot, string slotparent, Vector3 localposition, Quaternion localrotation, Vector3 localscale)
+        {
+            dots_dynamicsockets ??= new List<Transform>();
+            Transform parent = FindSocket(slotparent);
+            if (parent == null)
+            {
+                parent = new GameObject(slotparent).transform;
+                parent.SetParent(transform, false);
+                dots_dynamicsockets.Add(parent);
+            }
+            Transform socket = new GameObject(slot).transform;
+            socket.SetParent(parent, false);
+            socket.localPosition = localposition;
+            socket.localRotation = localrotation;
+            socket.localScale = localscale;
+            dots_dynamicsockets.Add(socket);
+            if (IsValid)
+            {
+                BuildDynamicSocketIndex();
+            }
+        }
 
 
 
@@ -129,11 +233,36 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         /// <summary>
         /// The clip assets given here are what UpdateOverrideClips works from later.
         /// </summary>
-        public void InitDotsAnimation(DraveNia.XDAnimation.XDOverrideAnimationClipAsset[] clips) { }
+        public void InitDotsAnimation(DraveNia.XDAnimation.XDOverrideAnimationClipAsset[] clips)
+        {
+            runtimeClips = new Dictionary<int, int>();
+            foreach (var asset in clips ?? new DraveNia.XDAnimation.XDOverrideAnimationClipAsset[0])
+            {
+                foreach (var wrap in asset != null ? asset.clips : new List<DraveNia.XDAnimation.ClipWrap>())
+                {
+                    if (!string.IsNullOrEmpty(wrap?.sourceName) && !string.IsNullOrEmpty(wrap.targetName))
+                    {
+                        runtimeClips[AnimationDots.DotsAvatar.ClipNameHash(wrap.sourceName)] = AnimationDots.DotsAvatar.ClipNameHash(wrap.targetName);
+                    }
+                }
+            }
+            UpdateOverrideClips();
+        }
 
 
 
-        public void UpdateOverrideClips() { }
+        // The states play each override's target clip where they played its source clip.
+        public void UpdateOverrideClips()
+        {
+            if (!IsValid || runtimeClips == null)
+            {
+                return;
+            }
+            foreach (var pair in runtimeClips)
+            {
+                dotsavatar.OverrideClip(pair.Key, pair.Value);
+            }
+        }
 
 
 
@@ -142,25 +271,48 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         /// </summary>
         public void Play(int stateHash, int layer, float stateTime)
         {
-            if (AnimatorIndex < 0)
-            {
-                return;
-            }
-            ref var job = ref AnimatorStateInstancePool.GetInstance(AnimatorIndex);
             layer = Mathf.Max(layer, 0);
-            var states = job.controller.layers[layer].states;
+            int state = StateIndex(layer, stateHash);
+            if (state >= 0)
+            {
+                ref var job = ref AnimatorStateInstancePool.GetInstance(AnimatorIndex);
+                job.layerComponents.ElementAt(layer).Play(job.controller, state, stateTime, false);
+            }
+        }
+
+        /// <summary>
+        /// The layer (-1: the base layer) fades to the state of that name hash at its next evaluation, as Play starts it.
+        /// </summary>
+        public void CrossFade(int stateHash, float transitionDuration, int layer, float normalizedTime)
+        {
+            layer = Mathf.Max(layer, 0);
+            int state = StateIndex(layer, stateHash);
+            if (state >= 0)
+            {
+                ref var job = ref AnimatorStateInstancePool.GetInstance(AnimatorIndex);
+                job.layerComponents.ElementAt(layer).CrossFade(job.controller, state, transitionDuration, normalizedTime);
+            }
+        }
+
+        internal bool HasState(int layer, int stateHash) => StateIndex(layer, stateHash) >= 0;
+
+        // The state's index in the layer of the main state's controller; -1 when there is none.
+        private int StateIndex(int layer, int stateHash)
+        {
+            if (AnimatorIndex < 0 || layer >= GetLayerCount())
+            {
+                return -1;
+            }
+            var states = AnimatorStateInstancePool.GetInstance(AnimatorIndex).controller.layers[layer].states;
             for (var i = 0; i < states.Length; i++)
             {
                 if (states[i].nameHash == stateHash)
                 {
-                    job.layerComponents.ElementAt(layer).Play(job.controller, i, stateTime, false);
-                    return;
+                    return i;
                 }
             }
+            return -1;
         }
-
-
-        public void CrossFade(int stateHash, float transitionDuration, int layer, float normalizedTime) { }
 
 
 
@@ -176,47 +328,62 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         /// <summary>
         /// The frequency is a short, so values above 32767 cannot be passed.
         /// </summary>
-        public void SetUpdateFrequency(short feq) { }
+        public void SetUpdateFrequency(short feq) { if (IsValid) dotsavatar.SetUpdateFrequency(feq); }
 
 
-        public void SetMesh(int avatarIdx, int lodIdx, int subIndex, Mesh newMesh) { }
-        public Mesh GetMesh(int avatarIdx, int lodIdx, int subIndex) => default;
+        public void SetMesh(int avatarIdx, int lodIdx, int subIndex, Mesh newMesh) { if (IsValid) dotsavatar.SetMesh(avatarIdx, lodIdx, subIndex, newMesh); }
+        public Mesh GetMesh(int avatarIdx, int lodIdx, int subIndex) => IsValid ? dotsavatar.GetMesh(avatarIdx, lodIdx, subIndex) : null;
         public void ReplaceAvatar(List<List<string>> dots_meshes) { }
 
-        public void SetMaterial(int avatarIdx, int lodIdx, int subIndex, Material newMaterial) { }
-        public Material GetMaterial(int avatarIdx, int lodIdx, int subIndex) => default;
+        public void SetMaterial(int avatarIdx, int lodIdx, int subIndex, Material newMaterial) { if (IsValid) dotsavatar.SetMaterial(avatarIdx, lodIdx, subIndex, newMaterial); }
+        public Material GetMaterial(int avatarIdx, int lodIdx, int subIndex) => IsValid ? dotsavatar.GetMaterial(avatarIdx, lodIdx, subIndex) : null;
 
-        public void SetRenderLayerMask(int layermask) { }
-        public int GetRenderLayerMask() => default;
+        public void SetRenderLayerMask(int layermask) { if (IsValid) dotsavatar.renderLayerMask = layermask; }
+        public int GetRenderLayerMask() => IsValid ? dotsavatar.renderLayerMask : 0;
 
-        public void EnableShadow(bool enable, int lodlevel) { }
+        public void EnableShadow(bool enable, int lodlevel)
+        {
+            if (IsValid)
+            {
+                dotsavatar.shadowLods = enable ? dotsavatar.shadowLods | 1u << lodlevel : dotsavatar.shadowLods & ~(1u << lodlevel);
+            }
+        }
 
 
-        public bool HasShadow(int lodlevel) => default;
+        public bool HasShadow(int lodlevel) => IsValid && (dotsavatar.shadowLods >> lodlevel & 1) != 0;
 
-        private void BuildRawLODInfo() { }
+        // The local sizes as the avatar's assets give them, before SetLodLocalSize.
+        private void BuildRawLODInfo()
+        {
+            _rawlodlocalsize = new float[GetAvatarCount()];
+            for (int i = 0; i < _rawlodlocalsize.Length; i++)
+            {
+                _rawlodlocalsize[i] = GetLodLcoalSize(i);
+            }
+        }
 
-        public int GetCurrentLodLevel(int avatarIdx) => default;
+        public int GetCurrentLodLevel(int avatarIdx) => IsValid ? dotsavatar.GetLodLevel(avatarIdx) : 0;
 
-        public int GetLodCount(int avatarIdx) => default;
+        public int GetLodCount(int avatarIdx) => IsValid ? dotsavatar.GetAvatarMesh(avatarIdx).lodMeshLength : 0;
 
-        public Vector3 GetLodLocalPoint(int avatarIdx) => default;
+        public Vector3 GetLodLocalPoint(int avatarIdx) => IsValid ? dotsavatar.GetAvatarMesh(avatarIdx).localPoint : default;
 
-        public void SetLodLocalPoint(int avatarIdx, Vector3 localPoint) { }
+        public void SetLodLocalPoint(int avatarIdx, Vector3 localPoint) { if (IsValid) dotsavatar.GetAvatarMesh(avatarIdx).localPoint = localPoint; }
 
-        public float GetLodLcoalSize(int avatarIdx) => default;
+        public float GetLodLcoalSize(int avatarIdx) => IsValid ? dotsavatar.GetAvatarMesh(avatarIdx).localSize : 0f;
 
-        public float GetRawLodLocalSize(int avatarIdx) => default;
+        public float GetRawLodLocalSize(int avatarIdx) => _rawlodlocalsize != null && avatarIdx < _rawlodlocalsize.Length ? _rawlodlocalsize[avatarIdx] : 0f;
 
-        public void SetLodLocalSize(int avatarIdx, float size) { }
+        // The LOD distances follow the size (and the transition heights) from the next frame.
+        public void SetLodLocalSize(int avatarIdx, float size) { if (IsValid) dotsavatar.GetAvatarMesh(avatarIdx).localSize = size; }
 
-        public float GetscreenRelativeTransitionHeights(int avatarIdx, int lodlevel) => default;
+        public float GetscreenRelativeTransitionHeights(int avatarIdx, int lodlevel) => IsValid ? dotsavatar.GetLodMesh(avatarIdx, lodlevel).screenRelativeTransitionHeight : 0f;
 
-        public void SetscreenRelativeTransitionHeights(int avatarIdx, int lodlevel, float srh) { }
+        public void SetscreenRelativeTransitionHeights(int avatarIdx, int lodlevel, float srh) { if (IsValid) dotsavatar.GetLodMesh(avatarIdx, lodlevel).screenRelativeTransitionHeight = srh; }
 
-        public int GetAvatarCount() => default;
+        public int GetAvatarCount() => IsValid && dotsavatar.AvatarMeshList.IsCreated ? dotsavatar.AvatarMeshList.Length : 0;
 
-        public int GetSubCount(int avatarIdx, int lodIdx) => default;
+        public int GetSubCount(int avatarIdx, int lodIdx) => IsValid ? dotsavatar.GetLodMesh(avatarIdx, lodIdx).skinMeshIndexLength : 0;
 
         /// <summary>
         /// The main state's animator instance; -1 while there is none.
@@ -250,7 +417,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
 
         public int GetLayerIndex(string layerName) => default;
 
-        public int GetLayerNameHash(int layer) => default;
+        public int GetLayerNameHash(int layer) { int hash = 0; if (AnimatorIndex >= 0) AnimatorStateInstancePool.GetLayerNameHash(AnimatorIndex, layer, out hash); return hash; }
 
         /// <summary>
         /// The Conditional attribute makes the compiler drop every call to this method unless the
@@ -353,7 +520,8 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         void ProcessSingleDestroyRequest(DotsDestroyRequest destroyRequest) { destroyRequest.dotsAvatar?.Dispose(); }
 
 
-        public void SwitchCamera(Camera newCamera) { }
+        // The camera the avatars are culled and given LOD levels against.
+        public void SwitchCamera(Camera newCamera) { AnimationDots.DotsAvatar.SwitchCamera(newCamera); }
 
 
     }
