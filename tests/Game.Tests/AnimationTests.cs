@@ -100,12 +100,13 @@ namespace Game.Tests
             ik.Mid = lower;
             ik.Tip = wrist;
             ik.Target = target;
-            ik.AttachTarget = target;
             ik.Hint = new GameObject("hint").transform;
             ik.Config = new TwoBoneIKConfig { maskweight = 1f, targetPositionWeight = 1f };
             ik.MaskJoints = new[] { new MaskJointConfig { Joint = upper, weight = 1f }, new MaskJointConfig { Joint = lower, weight = 1f } };
             PlayerAnimationController anim = rootGo.AddComponent<PlayerAnimationController>();
             anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            anim.AttchBone2Handle("arm", target);
+            var logged = AnimationDotsTests.LoggedExceptions();
             for (int i = 0; i < 2; i++) EngineLoop.Step();                 // the controller's graph runs the IK job
             Assert.True((wrist.position - target.position).magnitude < 1e-3f, "wrist at " + wrist.position);
 
@@ -118,6 +119,7 @@ namespace Game.Tests
             target.position = new Vector3(-1f, 1f, 0f);
             for (int i = 0; i < 2; i++) EngineLoop.Step();
             Assert.True((wrist.position - new Vector3(0.5f, 1.5f, 0f)).magnitude < 1e-3f, "wrist at " + wrist.position);
+            Assert.Empty(logged);
             PlayableGraph graph = PlayableGraph.Create();
 
             ik.MaskJoints[1].weight = 0f;

@@ -92,9 +92,10 @@ namespace DraveNia.XDAnimation
 
         }
 
+        // The facade's AttachHandle and the serialized AttachTarget that Update reads are one handle.
         public Transform AttachHandle
         {
-            get;set;
+            get => AttachTarget; set => AttachTarget = value;
         }
 
         /// <summary>
