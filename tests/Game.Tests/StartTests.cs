@@ -150,6 +150,8 @@ namespace Game.Tests
             Assert.Equal($"{GameLauncherTip.content19}1 {GameLauncherTip.content20}1", LoadingView().info_txt.text);
             Assert.Equal(1f, LoadingView().load_slider.value);
             Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            // The finish callback hands on the whole update's size: the DLL's bytes and the resource's.
+            Assert.Equal(12.0, ((MonoScriptDriverImpl)Services.Get<IMonoScriptDriver>()).size);
             var machine = (RENRELOR.GameState.StateMachine)typeof(GameApp).GetField("machine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
             Assert.True(machine.GetCurStateId() >= (int)GameState.HotfixState);
 

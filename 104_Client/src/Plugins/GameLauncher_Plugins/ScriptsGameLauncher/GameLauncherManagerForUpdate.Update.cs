@@ -163,10 +163,10 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
 
         public IEnumerator DownloadFiles(string downLoadUrl, List<PatchInfo> updateRes)
         {
-            _totalSize = 0;
+            double listSize = 0;
             _downloadSize = 0;
             _downloadedCount = 0;
-            foreach (var patch in updateRes) _totalSize += patch.size;
+            foreach (var patch in updateRes) listSize += patch.size;
 
             foreach (var patch in updateRes)
             {
@@ -190,14 +190,15 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                     File.WriteAllBytes(patch.path, data);
                     _downloadSize += data.Length;
                     _downloadedCount++;
+                    Debug.Log($"#### 已下载 {patch.fileName} ({data.Length} bytes)");
                 }
                 nowProgress = (float)_downloadedCount / updateRes.Count;
                 UpdateProgress($"{GameLauncherTip.content23}{_downloadedCount}/{updateRes.Count}", nowProgress);
-                Debug.Log($"#### 已下载 {patch.fileName} ({_downloadSize} bytes)");
             }
 
-            // The lists carry no sizes: the total is what arrived.
-            _totalSize = Math.Max(_totalSize, _downloadSize);
+            // The lists carry no sizes: each half (DLLs, then resources) adds what arrived to the
+            // update's total.
+            _totalSize += Math.Max(listSize, _downloadSize);
             if (_currentUpdateStatus < UpdateStatus.CheckRes) _monoCount = _downloadedCount; else _resCount = _downloadedCount;
             SaveLocalHotFixConfig();
             HotFixEnd();
