@@ -1,9 +1,10 @@
 // Stand-in for the engine's player loop and object registry: runs the [RuntimeInitializeOnLoadMethod] methods once, then frames (Start, FixedUpdate,
-// Update, coroutines, LateUpdate, canvas rebuild, OnGUI, end of frame, destroys), sends MonoBehaviour messages by name, and resets between runs.
+// Update, coroutines, work posted to the main thread's context, LateUpdate, canvas rebuild, OnGUI, end of frame, destroys), sends MonoBehaviour messages by name, and resets between runs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -18,6 +19,8 @@ namespace UnityEngine
         // Assets made at run time (textures, meshes), found by Resources.FindObjectsOfTypeAll while they live.
         private static readonly List<WeakReference<Object>> s_Assets = new List<WeakReference<Object>>();
         private static bool s_LoadMethodsRun;
+        // The main thread's context: continuations and async void exceptions posted to it run in the frame.
+        private static readonly UnitySynchronizationContext s_Context = new UnitySynchronizationContext();
 
         /// <summary>
         /// Runs frames until maxFrames have run (no limit when maxFrames &lt;= 0) or Application.Quit is called,
@@ -37,8 +40,22 @@ namespace UnityEngine
             return frames;
         }
 
-        /// <summary>One frame.</summary>
+        /// <summary>One frame, run with the main thread's context as the thread's own.</summary>
         public static void Step()
+        {
+            SynchronizationContext outer = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(s_Context);
+            try
+            {
+                Frame();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(outer);
+            }
+        }
+
+        private static void Frame()
         {
             if (!s_LoadMethodsRun)
             {
@@ -75,6 +92,7 @@ namespace UnityEngine
             CallStarted("Update");
             CoroutineScheduler.ProcessInvokes();
             CoroutineScheduler.Process(CoroutineWait.NextFrame);
+            s_Context.ExecuteTasks();
             CallStarted("LateUpdate");
             // Rendering: the canvases rebuild their dirty graphics, then the IMGUI pass (an event a run feeds lasts one frame).
             Profiling.Profiler.BeginSample("Gfx.PresentFrame");
@@ -91,7 +109,7 @@ namespace UnityEngine
             s_Scriptables.RemoveAll(so => so.m_Destroyed);
         }
 
-        /// <summary>Forgets every object (without messages), coroutine, pending destroy, the clock, Application state, PlayerPrefs in memory and shader globals.</summary>
+        /// <summary>Forgets every object (without messages), coroutine, posted work, pending destroy, the clock, Application state, PlayerPrefs in memory and shader globals.</summary>
         public static void Reset()
         {
             foreach (GameObject go in s_GameObjects)
@@ -107,6 +125,7 @@ namespace UnityEngine
             lock (s_Assets) s_Assets.Clear();
             s_Suspend = 0;
             CoroutineScheduler.Reset();
+            s_Context.Clear();
             Time.Reset();
             Application.Reset();
             PlayerPrefs.Reset();

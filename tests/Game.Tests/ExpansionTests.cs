@@ -87,7 +87,8 @@ namespace Game.Tests
         }
 
         // J30: MemoryDebugger takes a memory snapshot and posts the record (id, table, the
-        // snapshots) to the address its settings name: a listener on this machine.
+        // snapshots) to the address its settings name: a listener on this machine; a failed post
+        // is logged.
         [Fact]
         public void MemoryDebuggerPostsItsRecordToTheSettingsAddress()
         {
@@ -118,6 +119,20 @@ namespace Game.Tests
             Assert.Equal("memory", (string)record["tableName"]);
             Assert.Equal("frame1", (string)record["records"][0]["key"]);
             Assert.NotNull(record["records"][0]["reservedMemory"]);
+
+            // With the listener gone a post made in a frame throws in its async void: the engine
+            // logs it in a later frame and the loop goes on.
+            listener.Stop();
+            var logged = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) logged.Add(condition); };
+            new GameObject("debugger2").AddComponent<MemoryDebugger>().Invoke("GetMemory", 0f);
+            for (int i = 0; i < 200 && logged.Count == 0; i++)
+            {
+                EngineLoop.Step();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Contains("HttpRequestException", Assert.Single(logged));
+            EngineLoop.Step();
             RuntimeLogSettings.instance.infoLevel = InfoLevel.None;
         }
 
