@@ -107,7 +107,8 @@ namespace Player
         }
 
         /// <summary>
-        /// The state GameApp's machine is in, whether StartUp.Init ran and the script engine is up.
+        /// The state GameApp's machine is in, whether StartUp.Init ran, whether the script engine is
+        /// up and enabled, and whether the scripts handed it their engine.
         /// </summary>
         public static string WhereStopped(GameApp app)
         {
@@ -117,12 +118,14 @@ namespace Player
             var name = Enum.IsDefined(typeof(GameState), id) ? ((GameState)id).ToString() : id.ToString();
             var host = ScriptEngineImpl.Instance.Host;
             var engine = app.GetScriptEngine();
+            var scripts = typeof(ScriptEngineImpl).GetField("_monoScriptEngine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ScriptEngineImpl.Instance);
             return $"state {name}; StartUp.Init {(StartUp.Running ? "ran" : "not reached")}; script engine "
                 + (host == null ? "not started" : $"up ({host.GetType().Name})"
-                    + (engine != null && engine.enabled && engine.gameObject.activeInHierarchy ? ", ticked by the engine each frame" : ", not ticked"));
+                    + (engine != null && engine.enabled && engine.gameObject.activeInHierarchy ? ", enabled" : ", not enabled")
+                    + (scripts != null ? ", script-side engine handed over" : ", no script-side engine handed over"));
         }
 
-        private static void CopyStreamingAssets()
+        public static void CopyStreamingAssets()
         {
             var source = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
             var target = Application.streamingAssetsPath;

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using HotfixServer;
 using Il2CppInterop.Runtime;
+using MonoGame;
+using MonoGame.ScriptFramework;
 using RENRELOR.Unity.Game;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -22,12 +25,22 @@ namespace Game.Tests
         public void LauncherSavesTheServerListsDownloadsUnzipsAndLaunchesTheGame()
         {
             EngineLoop.Reset();
+            ScriptEngineImpl.SetCurrent(null);
+            var exceptions = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Exception) exceptions.Add(condition); };
             string builds = Path.Combine(Path.GetTempPath(), "hotfix_builds_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(builds, "7"));
-            File.WriteAllText(Path.Combine(builds, "7", "Data_Scripts_Dll7.bytes"), "dll 7");
-            File.WriteAllText(Path.Combine(builds, "7", "Data_Scripts_Map7.bytes"), "map 7");
+            Directory.CreateDirectory(Path.Combine(builds, "2001"));
+            File.WriteAllText(Path.Combine(builds, "2001", "Data_Scripts_Dll2001.bytes"), "dll 2001");
+            File.WriteAllText(Path.Combine(builds, "2001", "Data_Scripts_Map2001.bytes"), "map 2001");
+            foreach (var file in Directory.GetFiles(Path.Combine(builds, "2001"))) File.SetLastWriteTimeUtc(file, new DateTime(2020, 1, 1));
+            // An older download of a later build, stamped with its (later) build time.
             string scripts = Application.persistentDataPath + "/dll/GameRes/Scripts/";
             if (Directory.Exists(scripts)) Directory.Delete(scripts, true);
+            Directory.CreateDirectory(scripts);
+            File.WriteAllText(scripts + "Data_Scripts_Dll3007.bytes", "dll 3007");
+            File.SetLastWriteTimeUtc(scripts + "Data_Scripts_Dll3007.bytes", new DateTime(2024, 1, 1));
+            // What the app ships: the start-up root the launched game loads.
+            Player.FirstScene.CopyStreamingAssets();
             using var server = HotfixStandInServer.Start(builds, 0);
 
             var launcher = new GameObject("LocalHotFix").AddComponent<HotFixLauncher>();
@@ -41,27 +54,37 @@ namespace Game.Tests
             EngineLoop.Step();
 
             launcher.ServerInfo.text = server.Host;
-            launcher.DllFilter.text = "Dll7";
+            launcher.DllFilter.text = "Dll2001";
             launcher.SaveServerHost();
             for (int i = 0; i < 3; i++) EngineLoop.Step();
             Assert.Equal(server.Host, PlayerPrefs.GetString("HOT_FIX_SERVER"));
-            Assert.Equal("Data_Scripts_Dll7.bytes", launcher.DllDropdown.options[launcher.DllDropdown.value].text);
+            Assert.Equal("Data_Scripts_Dll2001.bytes", launcher.DllDropdown.options[launcher.DllDropdown.value].text);
 
             launcher.UpdateMonoDlls();
             for (int i = 0; i < 5; i++) EngineLoop.Step();
-            Assert.Equal("dll 7", File.ReadAllText(scripts + "Data_Scripts_Dll7.bytes"));
-            Assert.Equal("map 7", File.ReadAllText(scripts + "Data_Scripts_Map7.bytes"));
+            Assert.Equal("dll 2001", File.ReadAllText(scripts + "Data_Scripts_Dll2001.bytes"));
+            Assert.Equal("map 2001", File.ReadAllText(scripts + "Data_Scripts_Map2001.bytes"));
             Assert.Contains("读取本地dll成功", launcher.LogText.text);
 
-            // The launch hands the chosen build on where the start looks for its patch scripts;
-            // the launched GameApp starts in a scene without the start scene's extra light.
+            // The dropdown shows the build just downloaded: the launch hands it on where the start
+            // looks for its patch scripts, and the launched game starts in a scene without the
+            // start scene's extra light; its script engine loads the chosen build.
+            Assert.Equal("Data_Scripts_Dll2001.bytes", launcher.DllDropdown.options[launcher.DllDropdown.value].text);
             RENRELOR.Common.EditorApplication.scenarioCode = RENRELOR.Common.ScenarioCode.None;
             launcher.EnterGameLaunch();
-            Assert.NotNull(UnityEngine.Object.FindObjectOfType<GameApp>());
+            var app = UnityEngine.Object.FindObjectOfType<GameApp>();
+            Assert.NotNull(app);
             Assert.EndsWith("ResManager.DotsGameLaunch已完成", launcher.LogText.text);
-            Assert.Equal("dll 7", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "XDScriptsABRefactory.dll")));
             EngineLoop.Step();
             Assert.Equal(RENRELOR.Common.ScenarioCode.Init, RENRELOR.Common.EditorApplication.scenarioCode);
+            EngineLoop.Run(30);
+            var engine = app.GetScriptEngine();
+            Assert.True(engine.isActiveAndEnabled);
+            Assert.IsType<MonoHost>(ScriptEngineImpl.Instance.Host);
+            Assert.Equal("dll 2001", File.ReadAllText(Path.Combine(engine.monoAppRootPath, engine.monoAssemblyPath)));
+            Assert.NotEqual(IntPtr.Zero, ScriptEngineImpl.Instance.Host.GetFunctionPointer("XDScriptsABRefactory", "MonoGameAutoGen", "ICallHotfixSupport", "icall_351F0D46", null));
+            Assert.Empty(exceptions);
+            ScriptEngineImpl.SetCurrent(null);
             Directory.Delete(builds, true);
         }
 
