@@ -574,6 +574,8 @@ namespace AnimationDots
 	        localToWorld.c1 = localToWorldMat.GetColumn(1);
 	        localToWorld.c2 = localToWorldMat.GetColumn(2);
 	        localToWorld.c3 = localToWorldMat.GetColumn(3);
+	        var scale = localToWorldMat.lossyScale;
+	        maxScaleValue = GetLargestAreaScale(scale.x, scale.y, scale.z);
 	        UpdateLodThresolds();
         }
         

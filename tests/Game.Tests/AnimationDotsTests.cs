@@ -358,7 +358,8 @@ namespace Game.Tests
 
         // J22/J25: XDDotsAvatars in the visibility/LOD pass, run by the manager against the main
         // camera (at the origin, looking down +z): at 5, 20 and 50 they take LOD 0, 1 and 2 from
-        // the avatar's screen heights, one behind the camera is culled and not drawn; a socket
+        // the avatar's screen heights, one twice as big at 20 looks as big as one at 10 and takes
+        // LOD 0, one behind the camera is culled and not drawn; a socket
         // named after a bone follows it while its avatar moves.
         [Fact]
         public void DotsAvatarsTakeLodByDistanceCullBehindTheCameraAndCarrySockets()
@@ -369,7 +370,7 @@ namespace Game.Tests
             new GameObject("scripts").AddComponent<DotsScriptHost>();
             new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
             var socket = new GameObject("bone2").transform;
-            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar Make(float z)
+            RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatar Make(float z, float scale = 1f)
             {
                 var go = new GameObject("npc");
                 go.transform.position = new Vector3(0f, 0f, z);
@@ -378,7 +379,7 @@ namespace Game.Tests
                 avatar.dots_avatar = "dots/avatar";
                 avatar.dots_controller = "dots/crowd";
                 avatar.dots_localrotation = Quaternion.identity;
-                avatar.dots_localscale = Vector3.one;
+                avatar.dots_localscale = Vector3.one * scale;
                 if (z == 5f)
                 {
                     socket.SetParent(go.transform, false);
@@ -387,13 +388,14 @@ namespace Game.Tests
                 avatar.Init();
                 return avatar;
             }
-            var avatars = new[] { Make(5f), Make(20f), Make(50f), Make(-5f) };
+            var avatars = new[] { Make(5f), Make(20f), Make(50f), Make(-5f), Make(20f, 2f) };
             avatars[0].SetMesh(0, 0, 0, new Mesh());                       // drawn at LOD 0
             avatars[0].SetMaterial(0, 0, 0, new Material(Shader.Find("Standard")));
             for (int f = 0; f < 3; f++)
                 EngineLoop.Step();
 
             Assert.Equal(new[] { 0, 1, 2 }, avatars.Take(3).Select(a => a.GetCurrentLodLevel(0)));
+            Assert.Equal(0, avatars[4].GetCurrentLodLevel(0));
             Assert.True(avatars.Take(3).All(a => a.DotsAvatarInstance.IsVisible() && !a.DotsAvatarInstance.propertyBlock.isEmpty));
             Assert.False(avatars[3].DotsAvatarInstance.IsVisible());
             Assert.True(avatars[3].DotsAvatarInstance.propertyBlock.isEmpty);       // never drawn
