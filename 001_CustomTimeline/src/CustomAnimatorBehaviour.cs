@@ -35,7 +35,7 @@ public class CustomAnimatorBehaviour : PlayableBehaviour
         }
         // Playhead already past the clip start (forward) or inside it while scrubbing back: mark
         // played without firing, so a jump into the clip never applies the parameter.
-        if ((playable.GetTime() > double.Epsilon && info.deltaTime > 0) || (playable.GetTime() > 0 && info.deltaTime < 0))
+        if ((playable.GetTime() - info.deltaTime * info.effectiveSpeed > double.Epsilon && info.deltaTime > 0) || (playable.GetTime() > 0 && info.deltaTime < 0))
         {
             clipPlayed = true;
             return;
