@@ -41,8 +41,8 @@ public class DialogueMixerBehaviour : PlayableBehaviour
             for (int i = 0; i < playable.GetInputCount(); ++i)
             {
                 DialogueBehaviour inputBehaviour = ((ScriptPlayable<DialogueBehaviour>)playable.GetInput(i)).GetBehaviour();
-                // Mixer time, not clip time, gates every window below.
-                var currentTime = playable.GetTime();
+                // Clip time, not mixer time, gates every window below.
+                var currentTime = playable.GetInput(i).GetTime();
                 if (!pauseScheduleds.ContainsKey(inputBehaviour.instanceId))
                 {
                     pauseScheduleds.Add(inputBehaviour.instanceId, false);
