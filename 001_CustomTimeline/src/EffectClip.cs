@@ -40,10 +40,10 @@ public class EffectClip : ExposedClip
         }
         else
         {
-            // Editor path requires a GameObject binding; a null binding throws at
-            // GetComponentInChildren.
+            // Editor path uses the GameObject binding; a null binding leaves the clip without a
+            // target.
             var go = ((PlayableDirector)graph.GetResolver()).GetGenericBinding(this) as GameObject;
-            var stateMachine = go.GetComponentInChildren<EffectStateMachine>();
+            var stateMachine = go != null ? go.GetComponentInChildren<EffectStateMachine>() : null;
             ScriptPlayable<EffectBehaviour> scriptPlayable = ScriptPlayable<EffectBehaviour>.Create(graph, template);
             EffectBehaviour behaviour = scriptPlayable.GetBehaviour();
             behaviour.effectId = effectId;
