@@ -37,7 +37,7 @@ namespace CustomTimeline.NPC
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
         {
-            var collbackDirector = playerData as PlayableDirector;
+            var collbackDirector = playable.GetGraph().GetResolver() as PlayableDirector;
             double currentTime = collbackDirector.time;
             // No count check, so added inputs lack map entries and the lookup throws.
             int inputCount = playable.GetInputCount();
