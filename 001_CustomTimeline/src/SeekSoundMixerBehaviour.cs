@@ -49,7 +49,7 @@ namespace CustomTimeline
                 
                 // Fraction of the clip elapsed, e.g. start 2s, duration 4s, time 3s gives 0.25; a
                 // zero duration divides by zero.
-                float percent = (float)((currentTime - (float)clipStarts[input.instanceId]) / inputPlayable.GetDuration());
+                float percent = (float)(inputPlayable.GetTime() / inputPlayable.GetDuration());
                 
                 // 片段播放的时候开始seek
                 if (inputWeight > 0)
