@@ -37,9 +37,8 @@ namespace CustomTimeline
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
         {
-            // The track binds a GameObject, so this cast yields null unless playerData is a
-            // PlayableDirector, and the next line then throws.
-            var collbackDirector = playerData as PlayableDirector;
+            // The track binds a GameObject, so the director is taken from the graph's resolver.
+            var collbackDirector = playable.GetGraph().GetResolver() as PlayableDirector;
             double currentTime = collbackDirector.time;
             int inputCount = playable.GetInputCount();
             
@@ -63,7 +62,7 @@ namespace CustomTimeline
                 // Edge trigger: fires only on the false-to-true transition of the play status.
                 if (!clipPlayeds[input.instanceId] && currentPlayStatus)
                 {
-                    TriggerSignal(playerData, input,
+                    TriggerSignal(collbackDirector, input,
                         (float)clipStarts[input.instanceId],
                         (float)inputPlayable.GetDuration());
                 }
