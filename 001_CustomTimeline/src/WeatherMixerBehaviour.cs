@@ -51,6 +51,7 @@ namespace CustomTimeline
                     continue;
 
                 // Unlike the signal mixer, no weight check, but zero weights are already skipped.
+                clipStarts[input.instanceId] = currentTime - inputPlayable.GetTime();
                 bool currentPlayStatus = currentTime > (float)clipStarts[input.instanceId];
 
                 if (!clipPlayeds[input.instanceId] && currentPlayStatus)
