@@ -202,6 +202,7 @@ public class XDGTracker : Il2CppSystem.Object
 	static XDGTracker()
 	{
 		Il2CppClassPointerStore<XDGTracker>.NativeClassPtr = IL2CPP.GetIl2CppClass("RENRELOR.SDK.Common.dll", "RENRELOR.SDK.Common", "XDGTracker");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XDGTracker>.NativeClassPtr);
 		NativeFieldInfoPtr_platformWrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XDGTracker>.NativeClassPtr, "platformWrapper");
 		NativeMethodInfoPtr_LogCommonEvent_Public_Static_String_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XDGTracker>.NativeClassPtr, 100663370);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XDGTracker>.NativeClassPtr, 100663371);
