@@ -40,6 +40,10 @@ namespace RENRELOR.GameState {
                 return;
 
             var record = this.stateDic[id];
+            if (this.cur != 0 && this.cur == id) {
+                record?.OnExit();
+                this.cur = 0;
+            }
             record?.OnDestroy();
 
             this.stateDic.Remove(id);
