@@ -67,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// attribute.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=10")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 10)]
 	public struct ValueTypeNPrivateSealed0
 	{
         /// <summary>
@@ -86,7 +86,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 16 bytes, resolved the same way as the 10-byte one.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
 	public struct ValueTypeNPrivateSealed1
 	{
         static ValueTypeNPrivateSealed1()
@@ -99,7 +99,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 20 bytes. Three of the static fields below use this type.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=20")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 20)]
 	public struct ValueTypeNPrivateSealed2
 	{
         static ValueTypeNPrivateSealed2()
@@ -112,7 +112,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 24 bytes, used by a single field.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 24)]
 	public struct ValueTypeNPrivateSealed3
 	{
         static ValueTypeNPrivateSealed3()
@@ -125,7 +125,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 28 bytes, used by two fields.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=28")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 28)]
 	public struct ValueTypeNPrivateSealed4
 	{
         static ValueTypeNPrivateSealed4()
@@ -138,7 +138,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 36 bytes, used by a single field.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=36")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 36)]
 	public struct ValueTypeNPrivateSealed5
 	{
         static ValueTypeNPrivateSealed5()
@@ -152,7 +152,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// of them.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 40)]
 	public struct ValueTypeNPrivateSealed6
 	{
         static ValueTypeNPrivateSealed6()
@@ -165,7 +165,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 44 bytes, used by a single field.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=44")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 44)]
 	public struct ValueTypeNPrivateSealed7
 	{
         static ValueTypeNPrivateSealed7()
@@ -178,7 +178,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Native blob type of 52 bytes, used by two fields.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=52")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 52)]
 	public struct ValueTypeNPrivateSealed8
 	{
         static ValueTypeNPrivateSealed8()
