@@ -58,14 +58,14 @@ namespace MonoGame.ScriptFramework
             lodGroup.RecalculateBounds();
         }
         /// <summary>
-        /// Works on a clone's LOD data, disables every renderer outside level 0, and writes the
+        /// Works on source's LOD data, disables every renderer outside level 0, and writes the
         /// rebuilt levels back onto source. Renderers with several materials become one child per
         /// material under a new "m" object beneath root.
         /// </summary>
         public static void MergeLODGroup(LODGroup source, Transform root)
         {
             var clonelgs = GameObject.Instantiate(source);
-            var tLods = clonelgs.GetLODs();
+            var tLods = source.GetLODs();
             // Stops at i > 0, so level 0 renderers stay enabled.
             for (int i = tLods.Length - 1; i > 0; i--)
             {
@@ -106,10 +106,10 @@ namespace MonoGame.ScriptFramework
                         skin.sharedMesh = GameObject.Instantiate((renderer as SkinnedMeshRenderer).sharedMesh);
                         skin.rootBone = (renderer as SkinnedMeshRenderer).rootBone;
 
-                        // Only the MeshRenderer joins the level; one renderer with 3 materials
+                        // Only the new SkinnedMeshRenderer joins the level; one renderer with 3 materials
                         // becomes 3 entries.
-                        mr.sharedMaterial = renderer.sharedMaterials[k];
-                        replaceRenderers.Add(mr);
+                        skin.sharedMaterial = renderer.sharedMaterials[k];
+                        replaceRenderers.Add(skin);
                     }
                     // Destroy is deferred to frame end, so the renderer array being walked stays
                     // valid during the loop.
@@ -118,8 +118,7 @@ namespace MonoGame.ScriptFramework
                 tLods[i].renderers = replaceRenderers.ToArray();
             }
             source.SetLODs(tLods);
-            // The clone is only a source of LOD data and is removed once source holds the new
-            // levels.
+            // The clone is removed once source holds the new levels.
             GameObject.Destroy(clonelgs.gameObject);
         }
         /// <summary>
@@ -129,7 +128,7 @@ namespace MonoGame.ScriptFramework
         public static void SplitLODGroup(LODGroup source, Transform root)
         {
             var clonelgs = GameObject.Instantiate(source);
-            var tLods = clonelgs.GetLODs();
+            var tLods = source.GetLODs();
             for (int i = 0; i < tLods.Length; i++)
             {
                 var lod = tLods[i];
@@ -157,8 +156,8 @@ namespace MonoGame.ScriptFramework
                         skin.sharedMesh = GameObject.Instantiate((renderer as SkinnedMeshRenderer).sharedMesh);
                         skin.rootBone = (renderer as SkinnedMeshRenderer).rootBone;
 
-                        mr.sharedMaterial = renderer.sharedMaterials[k];
-                        replaceRenderers.Add(mr);
+                        skin.sharedMaterial = renderer.sharedMaterials[k];
+                        replaceRenderers.Add(skin);
                     }
                     GameObject.Destroy(renderer.gameObject);
                     j++;
