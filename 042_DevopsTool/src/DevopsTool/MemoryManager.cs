@@ -27,7 +27,7 @@ namespace DevopsTool
     {
 
         /// <summary>
-        /// Keyed by node name. Lazily created in GetMedianPss and cleared after a successful
+        /// Keyed by node name. Lazily created in GetMedianPss or GetUsedPssMemory and cleared after a successful
         /// upload.
         /// </summary>
         private static Dictionary<String, MemoryInfo> _memoryInfos;
