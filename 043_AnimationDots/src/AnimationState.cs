@@ -487,7 +487,7 @@ namespace AnimationDots
                         case TransitionSourceType.BlendTree1D:
                             var blendTree1D = BlendTree1D.AllBlendTrees[layerComponents[i].dstBlendTreeIndex];
                             ConvertBlendTreeToAnimatorControllerMotion(hlodClips.Ptr, (AnimationToProcessComponent*)this.animations.Ptr() + layerComponents[i].dstStateMotionStartIndex,
-                                (blendTree1D.motionEndIndex - blendTree1D.motionStartIndex) * 2);
+                                blendTree1D.motionEndIndex - blendTree1D.motionStartIndex);
                             break;
                         case TransitionSourceType.BlendTree2DSimpleDirectional:
                         case TransitionSourceType.BlendTree2DFreeformDirectional:
