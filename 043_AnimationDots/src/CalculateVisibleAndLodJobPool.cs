@@ -28,10 +28,10 @@ namespace AnimationDots
 			//Thread Dynamic asignment instance
 			var i = this.indexPool[index];
 
-			// A negative entry falls back to job 0; other entries are mapped through
+			// A negative entry is skipped; other entries are mapped through
 			// taskToJobIndex.
 			if (i < 0)
-				pool[0].Execute();
+				return;
 			else
 				pool[mainThreadData.p->taskToJobIndex.p[i]].Execute();
 		}
