@@ -146,7 +146,7 @@ namespace AnimationDots
                 fs = new FileStream(ddname, FileMode.Open, FileAccess.Read);
             }
 
-            BinaryReader reader = new BinaryReader(fs);
+            using BinaryReader reader = new BinaryReader(fs);
             // Only the first Int32 of the file is consumed.
             noSkinnedMesh.bindSocketIndex = reader.ReadInt32();
             
@@ -218,12 +218,13 @@ namespace AnimationDots
                 fs = new FileStream(ddname, FileMode.Open, FileAccess.Read);
             }
 
-            BinaryReader reader = new BinaryReader(fs);
+            using BinaryReader reader = new BinaryReader(fs);
             // The file starts with a mesh count, followed by that many records read back to back.
             int meshCount = reader.ReadInt32();
             skinnedMesh = new SkinnedMeshBoneData();
             for (int meshIndex = 0; meshIndex < meshCount; ++meshIndex)
             {
+                skinnedMesh.Dispose();
                 skinnedMesh.Read(reader);
             }
 
@@ -410,13 +411,14 @@ namespace AnimationDots
             
             var hashName = RigDefinitionBakerComponent.GetHashCode(assetPath);
 
-            // Finds a live slot owned by this avatar; hashName is not used in the match. With no
+            // Finds a live slot owned by this avatar with the same asset hash. With no
             // match the loop ends at index == Length and Add is called.
             for (index = 0; index < instanceIndexPool.Length; ++index)
             {
                 if (instanceIndexPool[index] <= 0) continue;
                 var mm = noSkinedMeshList[index];
                 if (mm.instanceId != avatar.GetInstanceID()) continue;
+                if (mm.hashCode != hashName) continue;
                 break;
             }
 
@@ -467,15 +469,16 @@ namespace AnimationDots
                 AddRef(index);
             }
             
-            return new MeshMat() { Item = index, Mesh = noSkinedMeshList[index].noSkinnedMesh.bindSocketIndex };
+            return new MeshMat() { Item = index, Mesh = noSkinedMeshList[meshMat.Item].noSkinnedMesh.bindSocketIndex };
         }
 
         public void AddRef(int index) => instanceIndexPool[index]++;
         public void DecRef(int index)
         {
-            // A live slot is disposed and freed in one call whatever its count; a free slot is
+            // A live slot is disposed and freed when its count drops to 0; a free slot is
             // left as it is.
             if(instanceIndexPool[index].Equals(0)) return;
+            if(--instanceIndexPool[index] > 0) return;
             
             noSkinedMeshList[index].Dispose();
             instanceIndexPool[index] = 0;
@@ -501,7 +504,7 @@ namespace AnimationDots
             var meshData = noSkinedMeshList[index];
             meshData.ReadMeshData(assetPath);
             meshData.instanceId = avatar.GetInstanceID();
-            meshData.hashCode = avatar.assetPathHash;
+            meshData.hashCode = RigDefinitionBakerComponent.GetHashCode(assetPath);
             UnityEngine.Assertions.Assert.AreNotEqual(meshData.noSkinnedMesh.bakedMeshIndex, 0);
             // meshData is a copy of the list entry, so the loaded data is kept only by writing it
             // back.
@@ -572,6 +575,7 @@ namespace AnimationDots
                 if (instanceIndexPool[index] <= 0) continue;
                 var mm = skinedMeshList[index];
                 if (mm.instanceId != avatar.GetInstanceID()) continue;
+                if (mm.hashCode != hashName) continue;
                 break;
             }
 
@@ -619,13 +623,14 @@ namespace AnimationDots
                 AddRef(index);
             }
 
-            return new MeshMat() { Item = index, Mesh = skinedMeshList[index].skinnedMesh.bindSlotIndex};
+            return new MeshMat() { Item = index, Mesh = skinedMeshList[meshMat.Item].skinnedMesh.bindSlotIndex};
         }
 
         public void AddRef(int index) => instanceIndexPool[index]++;
         public void DecRef(int index)
         {
             if(instanceIndexPool[index].Equals(0)) return;
+            if(--instanceIndexPool[index] > 0) return;
             
             skinedMeshList[index].Dispose();
             instanceIndexPool[index] = 0;
@@ -649,7 +654,7 @@ namespace AnimationDots
             var meshData = skinedMeshList[index];
             meshData.ReadSkinnedMeshData(ref rigComponent, assetPath);
             meshData.instanceId = avatar.GetInstanceID();
-            meshData.hashCode = avatar.assetPathHash;
+            meshData.hashCode = RigDefinitionBakerComponent.GetHashCode(assetPath);
             UnityEngine.Assertions.Assert.AreNotEqual(meshData.skinnedMesh.bindSlotIndex, 0);
             // The copy must be written back or the loaded bones are lost.
             skinedMeshList[index] = meshData;
