@@ -41,7 +41,7 @@ namespace AnimationDots
             }
 
             // Bone texture
-            boneTexture = new Texture2D(reservedLength, 1, DefaultFormat.HDR, TextureCreationFlags.None);
+            boneTexture = new Texture2D(reservedLength * 4, 1, GraphicsFormat.R32G32B32A32_SFloat, TextureCreationFlags.None);
             boneTexture.filterMode = FilterMode.Point;
             boneTexture.LoadRawTextureData((System.IntPtr)cachedPixelData.Ptr, cachedPixelData.Length * UnsafeUtility.SizeOf<float4x4>());
             // In play mode the texture stays readable because SyncGPUData reloads its raw data
@@ -126,9 +126,9 @@ namespace AnimationDots
             {
                 var buffer = boundBuffers[i];
 
-                // Turns the write offset into a normalized coordinate at a texel centre. For width
-                // 12 and offset 3: 3/12 + 1/24 ≈ 0.292.
-                var offset = ((float)*buffer.bufferOffset / buffer.boneTexture.width) + 1.0f / (buffer.boneTexture.width * 2);
+                // Turns the write offset into a normalized coordinate at a texel centre. Each matrix
+                // spans 4 texels, so for width 48 and offset 3: 12/48 + 1/96 ≈ 0.260.
+                var offset = ((float)*buffer.bufferOffset * 4 / buffer.boneTexture.width) + 1.0f / (buffer.boneTexture.width * 2);
                 if (pageId != i)
                 {
                     // Pages other than the one being drawn are pushed outside the 0..1 range.

@@ -28,6 +28,11 @@ namespace UnityEngine
         {
         }
 
+        public Texture2D(int width, int height, UnityEngine.Experimental.Rendering.GraphicsFormat format, UnityEngine.Experimental.Rendering.TextureCreationFlags flags)
+            : this(width, height, format == UnityEngine.Experimental.Rendering.GraphicsFormat.R32G32B32A32_SFloat ? TextureFormat.RGBAFloat : TextureFormat.RGBA32, false)
+        {
+        }
+
         public FilterMode filterMode { get; set; }
 
         public void LoadRawTextureData(IntPtr data, int size)

@@ -5,6 +5,7 @@ namespace UnityEngine.Experimental.Rendering
     {
         None = 0,
         R8G8B8A8_SRGB = 8,
-        R8G8B8A8_UNorm = 4
+        R8G8B8A8_UNorm = 4,
+        R32G32B32A32_SFloat = 52
     }
 }
