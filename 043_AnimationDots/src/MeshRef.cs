@@ -60,6 +60,7 @@ namespace AnimationDots
                         {
                             matIdList.RemoveAtSwapBack(index1);
                             referenceList.RemoveAtSwapBack(index1);
+                            --index1;
                             break;
                         }
                         break;
