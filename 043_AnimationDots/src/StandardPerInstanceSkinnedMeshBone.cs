@@ -7,8 +7,8 @@ using Unity.Mathematics;
 namespace AnimationDots
 {
     /// <summary>
-    /// One page of skin matrices held in a GPU buffer. skinMatricesCPUBuffer is the array returned
-    /// by BeginWrite, and *bufferOffset counts the matrices written.
+    /// One page of skin matrices held in a GPU buffer. skinMatricesCPUBuffer is a persistent CPU-side
+    /// copy of the page, and *bufferOffset counts the matrices written.
     /// </summary>
     public unsafe class StandardBoundBuffer : System.IDisposable
     {
@@ -29,13 +29,15 @@ namespace AnimationDots
             skinMatricesGPUBuffer = gfxBuffer;
 
             // skinMatricesCPUBuffer
-            skinMatricesCPUBuffer = skinMatricesGPUBuffer.BeginWrite<float4x4>(0, reservedBoneLength);
+            skinMatricesCPUBuffer = new NativeArray<float4x4>(reservedBoneLength, Allocator.Persistent);
             for (int i = 0; i < reservedBoneLength; i++)
             {
                 // Every slot starts as identity, so bones that are never written stay
                 // untransformed.
                 skinMatricesCPUBuffer[i] = float4x4.identity;
             }
+            var gpuData = skinMatricesGPUBuffer.BeginWrite<float4x4>(0, reservedBoneLength);
+            gpuData.CopyFrom(skinMatricesCPUBuffer);
             skinMatricesGPUBuffer.EndWrite<float4x4>(reservedBoneLength);
         }
 
@@ -45,6 +47,11 @@ namespace AnimationDots
             {
                 UnsafeUtility.Free(bufferOffset, Allocator.Persistent);
                 bufferOffset = null;
+            }
+
+            if (skinMatricesCPUBuffer.IsCreated)
+            {
+                skinMatricesCPUBuffer.Dispose();
             }
 
             if (skinMatricesGPUBuffer != null)
