@@ -7,9 +7,10 @@ public class AndroidStudioMemoryTouchPoint : StandaloneInputModule
     {
         Input.simulateMouseWithTouches = false;
 
-        // Drops cached pointer state, so GetPointerData below creates a fresh left-button entry on
-        // every call.
-        m_PointerData.Clear();
+        // Drops cached pointer state on a press, so GetPointerData below creates a fresh left-button entry
+        // for each new press; a release reuses the entry left by its press.
+        if (pressed)
+            m_PointerData.Clear();
 
         PointerEventData pointerData;
         GetPointerData(kMouseLeftId, out pointerData, true);
