@@ -12,13 +12,20 @@ public class LayerCullingTool : MonoBehaviour
     {
         Camera cam = GetComponent<Camera>();
         var distances = new float[32];
-        distances[0] = 1000; //Character
-        distances[1] = 1000; //CharacterFx
-        distances[2] = 1000; //CrossFloor
-        distances[3] = 1000; //CrossFx
-        distances[4] = 1000; //GroundBase
-        distances[5] = 1000; //Sky
-        distances[6] = 1000; //Weapon
+        SetDistance(distances, "Character", 1000); //Character
+        SetDistance(distances, "CharacterFx", 1000); //CharacterFx
+        SetDistance(distances, "CrossFloor", 1000); //CrossFloor
+        SetDistance(distances, "CrossFx", 1000); //CrossFx
+        SetDistance(distances, "GroundBase", 1000); //GroundBase
+        SetDistance(distances, "Sky", 1000); //Sky
+        SetDistance(distances, "Weapon", 1000); //Weapon
         cam.layerCullDistances = distances;
+    }
+
+    private static void SetDistance(float[] distances, string layerName, float distance)
+    {
+        int layer = LayerMask.NameToLayer(layerName);
+        if (layer >= 0)
+            distances[layer] = distance;
     }
 }
