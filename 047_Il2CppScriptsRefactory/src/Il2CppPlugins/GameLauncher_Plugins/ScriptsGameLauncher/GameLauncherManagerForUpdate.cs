@@ -42,7 +42,8 @@ namespace Il2CppPlugins.GameLauncher_Plugins.ScriptsGameLauncher
         }
         public virtual void Plugins_GameLauncher_Plugins_ScriptsGameLauncher_IHotFix_Init(Il2CppSystem.Action finishCallback)
         {
-            StartCoroutine(((IEnumerator)Init(null)).WrapToIl2Cpp());
+            Il2CppSystem.Action<string, string, string, int, double> innerCallback = new System.Action<string, string, string, int, double>((arg0, arg1, arg2, arg3, arg4) => finishCallback?.Invoke());
+            StartCoroutine(((IEnumerator)Init(innerCallback)).WrapToIl2Cpp());
         }
         public virtual void SetVersionInfo(string versionInfo)
         {
