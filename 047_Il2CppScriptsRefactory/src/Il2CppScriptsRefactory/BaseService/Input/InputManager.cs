@@ -91,11 +91,11 @@ public partial class InputManager : MonoBehaviour
                         _RegisterButtonValueAction(wrap.inputEvent, wrap.action);
                         break;
                     default:
-                        // Any wrap whose controlType is not Button, Vector2 or ButtonValue ends
-                        // the whole registration here, so later wraps in the array get no action
-                        // hookup and no event-list entry. Its joystick and touch flags were
+                        // Any wrap whose controlType is not Button, Vector2 or ButtonValue is
+                        // skipped here and gets no action hookup and no event-list entry; later
+                        // wraps are still registered. Its joystick and touch flags were
                         // already set above.
-                        return;
+                        continue;
                 }
 
                 // One wrap can list several event ids, and one id can collect several wraps; lists
