@@ -241,11 +241,11 @@ namespace Il2CppAnimationDots
         {
             IntPtr exc;
             IntPtr* args = stackalloc IntPtr[2];
-            // Both ref arguments are passed as native object pointers, so the native method sees
-            // and may change the objects these wrappers refer to. The ref locals themselves are
+            // Both ref arguments are passed as pointers to their boxed data, so the native method
+            // sees and may change the structs these wrappers hold. The ref locals themselves are
             // never reassigned here.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(remapBoneIndices);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(remapBoneIndices));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeRigBoneNoSkinnedMeshBoneRemapIndices_Public_Void_byref_RigDefinitionBakerComponent_byref_UnsafeList_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
