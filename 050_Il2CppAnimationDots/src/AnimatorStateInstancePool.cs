@@ -149,7 +149,7 @@ public class AnimatorStateInstancePool : Il2CppSystem.Object
 		System.IntPtr zero = System.IntPtr.Zero;
 		void** ptr = stackalloc void*[1]
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)calculateAnimatorStateJob).ToPointer()
+			(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)calculateAnimatorStateJob))
 		};
 		// The argument array holds one pointer, which matches the one-parameter native signature.
 		// Adding parameters means growing the stackalloc to match.
