@@ -408,9 +408,9 @@ namespace Il2CppAnimationDots
         public unsafe void ReorderRemapBoneIndices(ref RigDefinitionBakerComponent rigComponent){
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            // Although declared ref, only the object pointer of the component is passed. Changes
-            // the native side makes to the argument are not copied back into the managed variable.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
+            // Declared ref, so the unboxed payload of the component is passed. Changes the native
+            // side makes to the argument land in the boxed struct the managed proxy wraps.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
             Invoke(NativeMethodInfoPtr_ReorderRemapBoneIndices, self, (void**)args);
         }
 
@@ -419,9 +419,9 @@ namespace Il2CppAnimationDots
         public unsafe AvatarMesh AddAvatarMesh(ref AvatarData avatarData){
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            // The argument is passed as an object pointer, and the returned AvatarMesh is copied
+            // The argument is passed by reference, and the returned AvatarMesh is copied
             // out of its box. The caller gets a value copy, not a view onto native storage.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(avatarData);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(avatarData));
             IntPtr result = Invoke(NativeMethodInfoPtr_AddAvatarMesh, self, (void**)args);
             return *(AvatarMesh*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -441,9 +441,9 @@ namespace Il2CppAnimationDots
         public unsafe void InitSkeleton(RigDefinitionBakerComponent rigComponent){
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            // This overload passes the unboxed payload, a pointer to the struct data, whereas
-            // ReorderRemapBoneIndices passes the object pointer. The two conventions must not be
-            // swapped, or the native side reads the wrong memory.
+            // This overload passes the unboxed payload, a pointer to the struct data, as
+            // ReorderRemapBoneIndices does. Passing the object pointer instead would make the
+            // native side read the wrong memory.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
             Invoke(NativeMethodInfoPtr_InitSkeleton_Rig, self, (void**)args);
         }
