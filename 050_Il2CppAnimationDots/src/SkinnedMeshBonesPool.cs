@@ -136,7 +136,7 @@ namespace Il2CppAnimationDots
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(avatar);
             // The rig component is passed by pointer as a ref argument, and it must not be null.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
             // The managed string is copied into a new native string for each call.
             args[2] = IL2CPP.ManagedStringToIl2Cpp(assetPath);
             IntPtr exception;
@@ -154,7 +154,7 @@ namespace Il2CppAnimationDots
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(avatar);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
             args[2] = IL2CPP.ManagedStringToIl2Cpp(assetPath);
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Internal_Int32_DotsAvatar_byref_RigDefinitionBakerComponent_String_0, self, (void**)args, out exception);
