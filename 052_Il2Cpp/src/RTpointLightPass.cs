@@ -466,9 +466,9 @@ public class RTpointLightPass : ScriptableRenderPass
 		nint exception = default;
 		nint* args = stackalloc nint[2];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-		// The NotNull form is used for the ref struct argument, so its address, not a copy,
+		// The ref struct argument is unboxed, so its data address, not a copy,
 		// reaches the native side. Changes made by the native method are visible to the caller.
-		args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCameraSetup_Public_Virtual_Void_CommandBuffer_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
