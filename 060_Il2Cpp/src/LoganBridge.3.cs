@@ -11,7 +11,7 @@ using UnityEngine.Networking;
 
 namespace Il2Cpp
 {
-    public class LoganBridge : MonoBehaviour
+    public partial class LoganBridge : MonoBehaviour
     {
         public static LoganBridge Instance;
         public List<Action> _callbackQueue = new List<Action>(); // 执行队列
