@@ -135,7 +135,10 @@ public partial class LoganBridge : MonoBehaviour
 
         try
         {
-            File.Move(filePath, tempFilePath);
+            if (!File.Exists(tempFilePath))
+            {
+                File.Move(filePath, tempFilePath);
+            }
         }
         catch (Exception e)
         {
