@@ -20,13 +20,35 @@ namespace Il2CppMonoGame.ScriptFramework
   public static class CameraExport
   {
     /// <summary>
-    /// These handles are read by the methods below but are never assigned in this class, so every
-    /// call passes a zero method handle.
+    /// These handles are read by the methods below and are resolved in the static constructor.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_AddCameraStack_Public_Static_Void_UniversalAdditionalCameraData_Camera_0;
     private static readonly IntPtr NativeMethodInfoPtr_RemoveCameraStack_Public_Static_Void_UniversalAdditionalCameraData_Camera_0;
     private static readonly IntPtr NativeMethodInfoPtr_ClearCameraStack_Public_Static_Void_UniversalAdditionalCameraData_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetCameraStacks_Public_Static_List_1_Camera_UniversalAdditionalCameraData_0;
+
+    static CameraExport()
+    {
+      IntPtr nativeClassPtr = CameraExport.FindNativeClass("MonoGame.ScriptFramework", "CameraExport");
+      IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+      CameraExport.NativeMethodInfoPtr_AddCameraStack_Public_Static_Void_UniversalAdditionalCameraData_Camera_0 = IL2CPP.il2cpp_class_get_method_from_name(nativeClassPtr, "AddCameraStack", 2);
+      CameraExport.NativeMethodInfoPtr_RemoveCameraStack_Public_Static_Void_UniversalAdditionalCameraData_Camera_0 = IL2CPP.il2cpp_class_get_method_from_name(nativeClassPtr, "RemoveCameraStack", 2);
+      CameraExport.NativeMethodInfoPtr_ClearCameraStack_Public_Static_Void_UniversalAdditionalCameraData_0 = IL2CPP.il2cpp_class_get_method_from_name(nativeClassPtr, "ClearCameraStack", 1);
+      CameraExport.NativeMethodInfoPtr_GetCameraStacks_Public_Static_List_1_Camera_UniversalAdditionalCameraData_0 = IL2CPP.il2cpp_class_get_method_from_name(nativeClassPtr, "GetCameraStacks", 1);
+    }
+
+    private static unsafe IntPtr FindNativeClass(string namespaze, string name)
+    {
+      uint count = 0;
+      IntPtr* assemblies = IL2CPP.il2cpp_domain_get_assemblies(IL2CPP.il2cpp_domain_get(), ref count);
+      for (uint i = 0; i < count; ++i)
+      {
+        IntPtr klass = IL2CPP.il2cpp_class_from_name(IL2CPP.il2cpp_assembly_get_image(assemblies[i]), namespaze, name);
+        if (klass != IntPtr.Zero)
+          return klass;
+      }
+      return IntPtr.Zero;
+    }
 
     /// <summary>
     /// This method is used in game code, use linter \ rider reference search to find where.
