@@ -217,9 +217,9 @@ public class DynamicScriptableRenderPass : Il2CppSystem.Object
 			System.IntPtr ex;
 			var ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-			// The by-ref struct is passed as the pointer of its boxed wrapper, and that must not
-			// be null, so an empty renderingData wrapper throws here.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			// The by-ref struct is passed as the address of the data inside its boxed wrapper, and
+			// that wrapper must not be null, so an empty renderingData wrapper throws here.
+			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 			// The call is dispatched through the object's own virtual slot, so an override in a
 			// native subclass runs instead of this base implementation.
 			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCameraSetup_Public_Virtual_Void_CommandBuffer_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
