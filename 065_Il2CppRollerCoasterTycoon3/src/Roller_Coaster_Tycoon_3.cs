@@ -92,9 +92,9 @@ namespace Il2CppRoller_Coaster_Tycoon_3
             nint* args = stackalloc nint[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(colliderRoot);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(standard);
-            // The description is passed as a boxed object pointer, so a null wrapper throws before
-            // the native call runs, while the two other arguments may be null.
-            args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(description);
+            // The description is passed as a pointer to its unboxed struct data, so a null wrapper
+            // throws before the native call runs, while the two other arguments may be null.
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateBoxColliders_Public_Static_Void_GameObject_TrackStandardModel_byref_TrackDescription_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
