@@ -143,8 +143,8 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol {
 		}
 
 		/// <summary>
-		/// Has a getter only. To change the value, write pushDisabled_ below, which changes the
-		/// native field directly.
+		/// Setting the value goes through the native setter, which also records that the field
+		/// was set.
 		/// </summary>
 		public bool PushDisabled {
 			[global::Il2CppInterop.Common.Attributes.CallerCount(6), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 475908, RefRangeEnd = 475914, XrefRangeStart = 475904, XrefRangeEnd = 475908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -156,6 +156,14 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol {
 				// The native call returns a boxed bool, so it is unboxed here. A null result would
 				// make this dereference fail.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+			}
+			set {
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* args = stackalloc nint[1];
+				args[0] = (nint)(&value);
+				nint exception;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PushDisabled, thisPtr, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
