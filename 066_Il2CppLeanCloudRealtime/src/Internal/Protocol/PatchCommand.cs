@@ -193,7 +193,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
         }
 
         /// <summary>
-        /// Only a getter is exposed, even though the setter's handle is resolved.
+        /// Both accessors forward to the native getter and setter.
         /// </summary>
         public unsafe long LastPatchTime
         {
@@ -208,6 +208,14 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol
                 // This step must come after the exception check, since a failed call gives no
                 // valid box.
                 return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                void** ptr = stackalloc void*[1];
+                *ptr = &value;
+                IL2CPP.il2cpp_runtime_invoke(Il2CppLeanCloud.Realtime.Internal.Protocol.PatchCommand.NativeMethodInfoPtr_set_LastPatchTime_Public_set_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
