@@ -41,6 +41,7 @@ namespace Il2CppLeanCloud.Realtime.Internal.Protocol {
       topics_ = other.topics_.Clone();
       subtopics_ = other.subtopics_.Clone();
       results_ = other.results_ != null ? other.results_.Clone() : null;
+      _unknownFields = UnknownFieldSet.MergeFrom(null, other._unknownFields);
     }
 
     public PubsubCommand Clone() {
