@@ -16,5 +16,13 @@ namespace Il2CppSystem.Net.Http
         public int StatusCode { get; set; }
 
         public HttpContent Content { get; set; }
+
+        /// <summary>Throws for a status outside 2xx, as HttpResponseMessage.EnsureSuccessStatusCode does.</summary>
+        public HttpResponseMessage EnsureSuccessStatusCode()
+        {
+            if (StatusCode < 200 || StatusCode > 299)
+                throw new System.Net.Http.HttpRequestException("Response status code does not indicate success: " + StatusCode + ".");
+            return this;
+        }
     }
 }

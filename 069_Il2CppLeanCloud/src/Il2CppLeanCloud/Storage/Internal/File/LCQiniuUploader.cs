@@ -124,6 +124,7 @@ namespace Il2CppLeanCloud.Storage.Internal.File
                     // this block and the rest may still hold the previous block's data.
                     _request.Content = new ByteArrayContent(buffer, 0, size);
                     HttpResponseMessage _response = client.SendAsync(_request).Result;
+                    _response.EnsureSuccessStatusCode();
                     string result = _response.Content.ReadAsStringAsync().Result;
                     var part = System.Text.Json.JsonSerializer.Deserialize<QiniuPart>(result, LCUtils.NamingJsonSerializerOptions);
                     // Reported bytes assume every earlier block was full, which holds because only
@@ -153,6 +154,7 @@ namespace Il2CppLeanCloud.Storage.Internal.File
                 HttpRequestMessage _request = new HttpRequestMessage(HttpMethod.Post, $"mkfile/{stream.Length}/key/{encodedObjectName}");
                 _request.Content = new StringContent(body);
                 HttpResponseMessage _response = client.SendAsync(_request).Result;
+                _response.EnsureSuccessStatusCode();
                 string result = _response.Content.ReadAsStringAsync().Result;
             }));
         }
