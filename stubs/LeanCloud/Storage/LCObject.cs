@@ -39,10 +39,14 @@ namespace LeanCloud.Storage
             return ObjectId == null ? basePath : basePath + "/" + ObjectId;
         }
 
-        public async Task<LCObject> Save()
+        /// <summary>fetchWhenSave asks for the saved fields back; a query saves only where it matches (the REST "where").</summary>
+        public async Task<LCObject> Save(bool fetchWhenSave = false, LCQuery<LCObject> query = null)
         {
             HttpMethod method = ObjectId == null ? HttpMethod.Post : HttpMethod.Put;
-            Dictionary<string, object> answer = await LCCore.HttpClient.Request<Dictionary<string, object>>(method, SavePath(), null, serverData.CustomPropertyDict).ConfigureAwait(false);
+            var queryParams = new Dictionary<string, string>();
+            if (fetchWhenSave) queryParams["fetchWhenSave"] = "true";
+            if (query != null) queryParams["where"] = LeanCloud.Common.LCJson.Encode(query.BuildWhere());
+            Dictionary<string, object> answer = await LCCore.HttpClient.Request<Dictionary<string, object>>(method, SavePath(), queryParams, serverData.CustomPropertyDict).ConfigureAwait(false);
             serverData.Merge(answer);
             return this;
         }

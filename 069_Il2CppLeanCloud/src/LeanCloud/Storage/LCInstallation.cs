@@ -43,15 +43,18 @@ namespace LeanCloud.Storage
         }
 
         /// <summary>
-        /// Both parameters are accepted but ignored; the base save runs with its defaults.
+        /// Both parameters are passed on to the base save.
         /// </summary>
         public async Task<LCObject> Save(bool fetchWhenSave = false, LCQuery<LCObject> query = null)
         {
-            await base.Save();
+            await base.Save(fetchWhenSave, query);
 
-            // Writes the static current installation's server data, not necessarily this
-            // instance's.
-            await SaveToLocal();
+            // Writes the static current installation's server data, when one is loaded, not
+            // necessarily this instance's.
+            if (currentInstallation != null)
+            {
+                await SaveToLocal();
+            }
 
             return this;
         }
