@@ -28,6 +28,7 @@ namespace Vuplex.WebView {
             get {
                 return _material;
             } set {
+                _material = value;
                 var renderer = GetComponent<Renderer>();
                 if (value == null) {
                     // A null value restores the default material rather than leaving the renderer
