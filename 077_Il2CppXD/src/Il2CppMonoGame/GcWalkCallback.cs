@@ -28,9 +28,10 @@ public sealed class GcWalkCallback : Il2CppSystem.MulticastDelegate
 
 	static GcWalkCallback()
 	{
-		// Unlike the other wrappers, the class init call is not made here before the method
+		// Like the other wrappers, the class init call is made here before the method
 		// lookups.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<GcWalkCallback>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("RENRELOR.DaltaBex.XMonoRuntime.dll", "MonoGame", "GcWalkCallback");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<GcWalkCallback>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GcWalkCallback>.NativeClassPtr, 100663388);
 		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IntPtr_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GcWalkCallback>.NativeClassPtr, 100663389);
 		NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_String_Int32_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GcWalkCallback>.NativeClassPtr, 100663390);
