@@ -22,7 +22,7 @@ namespace Il2CppXD.SDK.Common.PC.Internal
             var request = new HttpRequestMessage {
                 Method = method,
                 RequestUri = new System.Uri(_BuildUrl(path, queryParams)),
-                Content = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8)
+                Content = data == null ? null : new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json")
             };
             if (headers != null)
             foreach (var header in headers)
