@@ -154,7 +154,14 @@ namespace RENRELOR.SDK.Common.PC.Internal
                     var logs = new List<string>();
                     while (LogQueue.TryDequeue(out string log)) logs.Add(log);
                     // 追加写入文件
-                    File.AppendAllText(_logFilePath, string.Join("\n", logs) + "\n", Encoding.UTF8);
+                    try
+                    {
+                        File.AppendAllText(_logFilePath, string.Join("\n", logs) + "\n", Encoding.UTF8);
+                    }
+                    catch (System.Exception)
+                    {
+                        // A failed append drops this batch; later messages are still written.
+                    }
                     _isWriting = false;
                 }
             });
