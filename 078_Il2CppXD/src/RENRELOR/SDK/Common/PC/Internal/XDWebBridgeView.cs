@@ -199,7 +199,7 @@ namespace RENRELOR.SDK.Common.PC.Internal
 			if (bean.visible.GetValueOrDefault(defaultValue: true))
 			{
 				navigationView.SetActive(true);
-				navigationTitle.color = ParseColor($"#{bean.titleColor:X2}");
+				navigationTitle.color = ParseColor($"#{bean.titleColor & 0xFFFFFF:X6}");
 				// A light title colour gets the dark bar icons and a dark one the light icons, so
 				// they contrast with the bar.
 				if (text == "light")
