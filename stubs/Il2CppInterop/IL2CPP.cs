@@ -125,5 +125,19 @@ namespace Il2CppInterop.Runtime
         }
 
         public static long il2cpp_array_length(IntPtr array) => array == IntPtr.Zero ? 0 : *(long*)(array + 24);
+
+        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string, int), IntPtr> MethodsByName = new System.Collections.Generic.Dictionary<(IntPtr, string, int), IntPtr>();
+
+        /// <summary>One handle per class, name and argument count; no class gives no method.</summary>
+        public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, int argsCount)
+        {
+            if (klass == IntPtr.Zero) return IntPtr.Zero;
+            lock (MethodsByName)
+            {
+                if (!MethodsByName.TryGetValue((klass, name, argsCount), out IntPtr method))
+                    MethodsByName[(klass, name, argsCount)] = method = NativeHost.Alloc(16);
+                return method;
+            }
+        }
     }
 }

@@ -11,6 +11,12 @@ namespace Il2CppDraveNia.XDExpansion
     {
         private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Static_Boolean_MeshBoneData_0;
 
+        static MeshBoneDataExtension()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("XDExpansion.dll", "DraveNia.XDExpansion", "MeshBoneDataExtension");
+            MeshBoneDataExtension.NativeMethodInfoPtr_IsValid_Public_Static_Boolean_MeshBoneData_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "IsValid", 1);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1189851, RefRangeEnd = 1189852, XrefRangeStart = 1189845, XrefRangeEnd = 1189851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe bool IsValid(this MeshBoneData data)
