@@ -16,6 +16,13 @@ public static class MeshHideBakeDataExtension
 {
 	private static readonly nint NativeMethodInfoPtr_IsValid_Public_Static_Boolean_MeshHideBakeData_0;
 
+	static MeshHideBakeDataExtension()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("XDExpansion.dll", "DraveNia.XDExpansion", "MeshHideBakeDataExtension");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_IsValid_Public_Static_Boolean_MeshHideBakeData_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "IsValid", 1);
+	}
+
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 1189865, RefRangeEnd = 1189869, XrefRangeStart = 1189861, XrefRangeEnd = 1189865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static bool IsValid(this MeshHideBakeData data)
