@@ -72,7 +72,7 @@ namespace Cinder
         }
 
         /// <summary>
-        /// Both outputs are always left at their defaults. A missing key is logged as an error, and
+        /// Both outputs are left at their defaults unless the name is found. A missing key is logged as an error, and
         /// any exception, such as a null loadName, is logged as a warning.
         /// </summary>
         public void GetInfo(string loadName, out string bundleName, out string loadPath)
@@ -87,6 +87,9 @@ namespace Cinder
                     Debug.LogError(loadName + " Not In NameMap");
                     return;
                 }
+
+                bundleName = loadNameInfo.BundleName;
+                loadPath = loadNameInfo.LoadPath;
             }
             catch (Exception ex) {
                 Debug.LogWarning("GetInfo Error " + ex);
