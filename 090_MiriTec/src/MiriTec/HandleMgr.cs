@@ -100,7 +100,7 @@ namespace MiriTec
         }
 
         /// <summary>
-        /// Removes both map entries and frees the slot. A handle with an empty refPath is ignored
+        /// Removes the map entries that point at this slot and frees the slot. A handle with an empty refPath is ignored
         /// entirely, so its slot stays taken.
         /// </summary>
         public void ReturnHandle(AssetHandle handle)
@@ -113,8 +113,10 @@ namespace MiriTec
 
             Int32 key = GetAssetHashKeyByName(handle.name);
 
-            _name_Index_Dict.Remove(handle.name.refPath);
-            _hash_Index_Dict.Remove(key);
+            if (_name_Index_Dict.TryGetValue(handle.name.refPath, out int nameIndex) && nameIndex == handle.cachedIndex)
+                _name_Index_Dict.Remove(handle.name.refPath);
+            if (_hash_Index_Dict.TryGetValue(key, out int hashIndex) && hashIndex == handle.cachedIndex)
+                _hash_Index_Dict.Remove(key);
             XDebug.Log("HandleMgr.ReturnHandle assetrelease  -   " + handle.name.refPath);
 
             // Returning a slot twice replaces it with a fresh handle of the same index. The free
