@@ -137,7 +137,7 @@ public static unsafe class LocalCacheManagerICallExport {
                     returnTokenSet.Buffer = host.GetMonoSpeicalAddr(_handle_texture2D, 14, _bufferMaxLen);
                     if (!returnTokenSet_ref.IsNull) {
                         // Data is copied into host memory while the pinned list is still alive;
-                        // without a host the ArrayRef below points into the pooled list instead.
+                        // without a host the ArrayRef below points into a pinned static buffer instead.
                         HostExportHelper.MemoryCopyUnSafe_byte(((byte*)returnTokenSet.Buffer.ToPointer()), returnTokenSet_ref.Buffer16, returnTokenSet_ref.Length);
                     }
                     returnTokenSet.Length = returnTokenSet_ref.Length;
@@ -145,7 +145,7 @@ public static unsafe class LocalCacheManagerICallExport {
                     // can read back the array.
                     host.SetAbiType(_handle_texture2D, 14, 3, returnTokenSet_ref.Length);
                 } else {
-                    returnTokenSet = returnTokenSet_ref;
+                    returnTokenSet = CopyTokensPinned(returnTokenSet_bf);
                 }
                 ListPool<int>.Release(returnTokenSet_bf);
                 break;
@@ -173,7 +173,7 @@ public static unsafe class LocalCacheManagerICallExport {
                     returnTokenSet.Length = returnTokenSet_ref.Length;
                     host.SetAbiType(_handle_texture2D, 14, 3, returnTokenSet_ref.Length);
                 } else {
-                    returnTokenSet = returnTokenSet_ref;
+                    returnTokenSet = CopyTokensPinned(returnTokenSet_bf);
                 }
                 ListPool<int>.Release(returnTokenSet_bf);
                 break;
@@ -201,7 +201,7 @@ public static unsafe class LocalCacheManagerICallExport {
                     returnTokenSet.Length = returnTokenSet_ref.Length;
                     host.SetAbiType(_handle_texture2D, 14, 3, returnTokenSet_ref.Length);
                 } else {
-                    returnTokenSet = returnTokenSet_ref;
+                    returnTokenSet = CopyTokensPinned(returnTokenSet_bf);
                 }
                 ListPool<int>.Release(returnTokenSet_bf);
                 break;
@@ -253,5 +253,23 @@ public static unsafe class LocalCacheManagerICallExport {
             string objectID_local = objectID_ref.AsString();
             LocalCacheManager.UseCacheTexture(objectID_local, w, h, textureEnum);
         }
+    }
+    
+    private static int[] _tokenBufferPinned;
+    
+    // Copies the IDs into a buffer on the pinned heap so the returned ArrayRef stays valid until the next call.
+    private static MonoShared.ArrayRef CopyTokensPinned(List<int> list) {
+        MonoShared.ArrayRef result = default;
+        if (list.Count == 0) {
+            return result;
+        }
+        if (_tokenBufferPinned == null || _tokenBufferPinned.Length < list.Count) {
+            _tokenBufferPinned = GC.AllocateArray<int>(list.Count, pinned: true);
+        }
+        list.CopyTo(_tokenBufferPinned);
+        fixed (int* p = &_tokenBufferPinned[0]) {
+            result.Setup(p, list.Count * 4);
+        }
+        return result;
     }
 }
