@@ -116,10 +116,10 @@ namespace MonoGameAutoGen.ICallExports_Client_SDKManager_DorroVan {
         static ulong icall_7354DB1F(ulong _handle__self) {
             System.Console.WriteLine($"Unity2Mono Calling DorroVan->get_Environment Delegate");
             object @_self = (object)MonoObjectFromHandle(_handle__self);
-            // The enum value is boxed as object here and unboxed to ulong on the next line for the
+            // The enum value is boxed as object here and converted to ulong on the next line for the
             // return slot.
             object _result = DorroVan.Environment;
-            ulong _rresult = (ulong)_result;
+            ulong _rresult = (ulong)Convert.ToInt64(_result);
             return _rresult;
         }
         [MonoPInvokeCallback(typeof(PrototypeDelegates.Action_ulong_ulong))]
