@@ -33,7 +33,7 @@ public static class GUIEventDispatcherICallExport
     }
     /// <summary>
     /// Registers a mouse exit callback on the dispatcher. If the handle has no live object, the
-    /// cast gives null and the call throws after the log.
+    /// error is logged and the call returns.
     /// </summary>
     [MonoPInvokeCallback(typeof(MPV))]
     private static void icall_9CA9E241(ulong _handle__self, ulong _handle_action)
@@ -43,6 +43,7 @@ public static class GUIEventDispatcherICallExport
         if (null == _self)
         {
             DebugUtility.LogError(LogGroup.Mono, "[InternalCall Error] - GUIEventDispatcher.OnMouseExit void 的self无效ObjectId-{0} ", _selfObjectId);
+            return;
         }
 
         // The callback is weak, so it does not keep the script function alive.
@@ -63,6 +64,7 @@ public static class GUIEventDispatcherICallExport
         if (null == _self)
         {
             DebugUtility.LogError(LogGroup.Mono, "[InternalCall Error] - GUIEventDispatcher.OnPress void 的self无效ObjectId-{0} ", _selfObjectId);
+            return;
         }
 
         var action = WeakDelegateFactory.Create<global::System.Action<System.Boolean>>(_handle_action, false);
