@@ -26,11 +26,18 @@ namespace MonoGameAutoGen.ICallExports_MonoGame_ScriptFramework
         {
             // The name arrives as a pointer and byte length, not a terminated string, so the
             // length bounds the read.
-            var mono_name = Marshal.PtrToStringAnsi(name.Ptr, name.Length);
+            String mono_name = null;
             try
             {
+                mono_name = name.Length == 0 ? String.Empty : Marshal.PtrToStringAnsi(name.Ptr, name.Length);
                 Int32 __ret__ = UnityEngine.LayerMask.NameToLayer(mono_name);
                 return __ret__;
+            }
+            catch (Exception ex)
+            {
+                MonoErrorUtility.SetException(ex);
+                // Same result the engine gives for a name with no layer.
+                return -1;
             }
             finally
             {
