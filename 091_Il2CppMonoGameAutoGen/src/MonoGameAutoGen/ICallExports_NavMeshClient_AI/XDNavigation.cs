@@ -427,7 +427,7 @@ public static  class ApplicationUtilityMemoryExportsICallExport
             return __result;
         }
     }
-    [MonoPInvokeCallback(typeof(HostApi.CallICallAction_1))]
+    [MonoPInvokeCallback(typeof(HostApi.CallICallAction_0))]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static  void icall_B200B371()
     {
@@ -444,7 +444,7 @@ public static  class ApplicationUtilityMemoryExportsICallExport
         host.RegisterICall(assetClass,"icall_6177AA74",icall_6177AA74,"ReturnPtr_1");
         host.RegisterICall(assetClass,"icall_6CD902D0",icall_6CD902D0,"ReturnInt64_1");
         host.RegisterICall(assetClass,"icall_4924BF93",icall_4924BF93,"ReturnPtr_1");
-        host.RegisterICall(assetClass,"icall_B200B371",icall_B200B371,"Action_1");
+        host.RegisterICall(assetClass,"icall_B200B371",icall_B200B371,"Action_0");
     }
 }
 /// <summary>
