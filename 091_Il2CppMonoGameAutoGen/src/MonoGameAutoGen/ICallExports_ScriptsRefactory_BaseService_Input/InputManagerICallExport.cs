@@ -251,7 +251,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Input
             host.RegisterICall(
                 assemblyName,
                 "XFrame.Modules.Experimental.Input.InputManager/icall_9AC8DE31",
-                typeof(InputManager).GetMethod("remove_Move_Patch_9AC8DE31", BindingFlags.Static | BindingFlags.Public)
+                typeof(InputManager).GetMethod("remove_TouchRight_Patch_9AC8DE31", BindingFlags.Static | BindingFlags.Public)
             );
 
             host.RegisterICall(
