@@ -21,6 +21,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem
     /// </summary>
     public static class RENRAZOSqliteICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         /// <summary>
         /// The native name of each call is the class prefix plus the method name, and the exported
         /// symbol is the assembly name and class prefix with dots and "::" turned into underscores,
@@ -33,7 +35,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem
             // a suffix of F881E19C becomes the symbol "Game_Core_A_B__F881E19C" (two underscores,
             // because the prefix already ends in one).
             var iCallFuncPrefix = $"{assemblyName.Replace('.', '_')}_{icallClassPrefix.Replace("::", "_").Replace('.', '_')}";
-            // Each delegate is kept in a local only while registering, and the function pointer
+            // Each delegate is kept in a static field once registered, and the function pointer
             // refers to that delegate, so its lifetime has to outlive any native call through the
             // pointer.
             var fn_1 = new Delegate_F881E19C(icall_F881E19C);
@@ -59,6 +61,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_ResSystem
             var fn_7 = new Delegate_D7DE8C1(icall_D7DE8C1);
             var fnPtr_7 = Marshal.GetFunctionPointerForDelegate(fn_7);
             host.AddInternalCallV1($"{icallClassPrefix}GetBoolFieldIndex", fnPtr_7, $"{iCallFuncPrefix}_D7DE8C1");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3, fn_4, fn_5, fn_6, fn_7 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_F881E19C))]
