@@ -56,7 +56,7 @@ public static class AnimationClipICallExport
     private static int icall_88E70FE(ulong _handle__self)
     {
         if (!new GameObjectRef(_handle__self).TryGetManagedObject<AnimationClip>(out var managed__self)) return default;
-        return managed__self.frameRate;
+        return (int)managed__self.frameRate;
     }
     
     [MonoPInvokeCallback(typeof(Action<ulong, int>))]
