@@ -155,7 +155,7 @@ public static unsafe class ComputeBufferICallExport
         // entry point starts this way.
         var _self = NativeHost.FromHandle2<ComputeBuffer>(_handle__self);
         int retValue = (int)_self.mode;
-        return 0;
+        return retValue;
     }
 
     [MonoPInvokeCallback(typeof(delegate* unmanaged[Cdecl]<ulong, int>))]
@@ -163,7 +163,7 @@ public static unsafe class ComputeBufferICallExport
     {
         var _self = NativeHost.FromHandle2<ComputeBuffer>(_handle__self);
         int retValue = _self.stride;
-        return 0;
+        return retValue;
     }
 
     [MonoPInvokeCallback(
@@ -199,7 +199,7 @@ public static unsafe class ComputeBufferICallExport
     {
         var _self = NativeHost.FromHandle2<ComputeBuffer>(_handle__self);
         bool retValue = _self.IsValid();
-        return false;
+        return retValue;
     }
 
     [MonoPInvokeCallback(
@@ -235,7 +235,7 @@ public static unsafe class ComputeBufferICallExport
     {
         var _self = NativeHost.FromHandle2<ComputeBuffer>(_handle__self);
         nint retValue = _self.GetNativeBufferPtr();
-        return 0;
+        return retValue;
     }
 
     [MonoPInvokeCallback(typeof(delegate* unmanaged[Cdecl]<int, int, ulong>))]
