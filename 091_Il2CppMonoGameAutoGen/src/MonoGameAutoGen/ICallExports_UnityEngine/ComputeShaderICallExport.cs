@@ -397,7 +397,7 @@ public static unsafe class ComputeShaderICallExport
         // The name is read into a managed string before the kernel lookup.
         string _name = name.Query<string>();
         int retValue = _self.FindKernel(_name);
-        return 0;
+        return retValue;
     }
 
     [MonoPInvokeCallback(typeof(delegate* unmanaged[Cdecl]<ulong, ArrayRef*, bool>))]
@@ -406,7 +406,7 @@ public static unsafe class ComputeShaderICallExport
         var _self = NativeHost.FromHandle2<ComputeShader>(_handle__self);
         string _name = name.Query<string>();
         bool retValue = _self.HasKernel(_name);
-        return false;
+        return retValue;
     }
 
     [MonoPInvokeCallback(
@@ -687,6 +687,7 @@ public static unsafe class ComputeShaderICallExport
     )
     {
         var _self = NativeHost.FromHandle2<ComputeShader>(_handle__self);
+        _self.SetFloats(nameID, values.Query<float[]>());
     }
 
     [MonoPInvokeCallback(
@@ -711,6 +712,7 @@ public static unsafe class ComputeShaderICallExport
     )
     {
         var _self = NativeHost.FromHandle2<ComputeShader>(_handle__self);
+        _self.SetInts(nameID, values.Query<int[]>());
     }
 
     [MonoPInvokeCallback(
