@@ -34,9 +34,9 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
 			XDebug.Log("ICallExports_UnityEngine_Font.cs: " + assemblyName + " UnityEngine::UnityEngine.Font::get_characterInfo");
 			host.RegisterICall("UnityEngine", "UnityEngine.Font", "get_characterInfo", new XIcall(icall_FE21F7A0));
 			XDebug.Log("ICallExports_UnityEngine_Font.cs: " + assemblyName + " UnityEngine::UnityEngine.Font::Internal_CreateFont");
-			host.RegisterICall("UnityEngine", "UnityEngine.Font", "Internal_CreateFont", new XIcall(icall_690DD1C7));
+			host.RegisterICall("UnityEngine", "UnityEngine.Font", "Internal_CreateFont", new XIcall(icall_FC9530CE));
 			XDebug.Log("ICallExports_UnityEngine_Font.cs: " + assemblyName + " UnityEngine::UnityEngine.Font::Internal_CreateDynamicFont");
-			host.RegisterICall("UnityEngine", "UnityEngine.Font", "Internal_CreateDynamicFont", new XIcall(icall_FC9530CE));
+			host.RegisterICall("UnityEngine", "UnityEngine.Font", "Internal_CreateDynamicFont", new XIcall(icall_690DD1C7));
 			XDebug.Log("ICallExports_UnityEngine_Font.cs: " + assemblyName + " UnityEngine::UnityEngine.Font::HasCharacter");
 			host.RegisterICall("UnityEngine", "UnityEngine.Font", "HasCharacter", new XIcall(icall_AB326137));
 			XDebug.Log("ICallExports_UnityEngine_Font.cs: " + assemblyName + " UnityEngine::UnityEngine.Font::Internal_GetCharacterInfo");
@@ -110,7 +110,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
 		}
 
 		/// <summary>
-		/// Registered as Internal_CreateFont but builds an OS font by name, returning the new
+		/// Registered as Internal_CreateDynamicFont and builds an OS font by name, returning the new
 		/// handle directly.
 		/// </summary>
 		[MonoPInvokeCallback]
