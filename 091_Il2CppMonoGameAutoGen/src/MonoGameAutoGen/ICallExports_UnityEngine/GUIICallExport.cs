@@ -33,8 +33,8 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
 			XDebug.Log("ICallExports_UnityEngine_GUI.cs: " + assemblyName + " UnityEngine::UnityEngine.GUI::INTERNAL_CALL_DrawTexture");
 			host.RegisterICall("UnityEngine", "UnityEngine.GUI", "INTERNAL_CALL_DrawTexture", new XIcall(icall_BFBAA47F));
 			XDebug.Log("ICallExports_UnityEngine_GUI.cs: " + assemblyName + " UnityEngine::UnityEngine.GUI::INTERNAL_CALL_DrawTextureSent");
-			// DrawTextureSent shares the DrawTexture callback.
-			host.RegisterICall("UnityEngine", "UnityEngine.GUI", "INTERNAL_CALL_DrawTextureSent", new XIcall(icall_BFBAA47F));
+			// DrawTextureSent takes text, so it uses its own callback.
+			host.RegisterICall("UnityEngine", "UnityEngine.GUI", "INTERNAL_CALL_DrawTextureSent", new XIcall(icall_7EB7FDE2));
 			XDebug.Log("ICallExports_UnityEngine_GUI.cs: " + assemblyName + " UnityEngine::UnityEngine.GUI::DoButton");
 			host.RegisterICall("UnityEngine", "UnityEngine.GUI", "DoButton", new XIcall(icall_D42B8BFA));
 			XDebug.Log("ICallExports_UnityEngine_GUI.cs: " + assemblyName + " UnityEngine::UnityEngine.GUI::INTERNAL_CALL_DoModalWindow");
@@ -131,14 +131,14 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
 		{
 			string text2 = CommonUtility.ZeroString(text);
 			XDebug.Log($"GUI.Window rect ({position.x},{position.y},{position.width},{position.height}) text \"{text2}\"");
-			// A title like "Log id: 7" opens window 7 titled "Log "; the text after "id: " must
-			// parse as an int or int.Parse throws.
+			// A title like "Log id: 7" opens window 7 titled "Log "; if the text after "id: " does
+			// not parse as an int, the whole title is used with id 0.
 			int num = text2.IndexOf("id: ");
-			if (num >= 0)
+			int num2;
+			if (num >= 0 && int.TryParse(text2.Substring(num + 4), out num2))
 			{
 				string text3 = text2.Substring(num + 4);
 				XDebug.Log("id : " + text3);
-				int num2 = int.Parse(text3);
 				string text4 = text2.Substring(0, num);
 				XDebug.Log("String: " + text4);
 				GUIContent content = new GUIContent(text4);
