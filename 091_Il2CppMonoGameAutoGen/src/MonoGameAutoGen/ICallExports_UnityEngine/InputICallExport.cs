@@ -37,7 +37,7 @@ public static partial class InputICallExport
     public static void Register(IDotnetHost host, string assemblyName)
     {
 
-        // The mouse position is registered under the get_mousePosition_Injected name while its
+        // The mouse position is registered under the get_mousePosition name while its
         // callback returns the Vector2 directly.
         SafeRegister(host, "bool UnityEngine.Input::get_imeIsSelected()", PointerHelper.GetNativeFunctionPointer((icall_3B420157)));
         SafeRegister(host, "void UnityEngine.Input::set_imeIsSelected(System.Boolean)", PointerHelper.GetNativeFunctionPointer((icall_3B4202CB)));
@@ -45,7 +45,7 @@ public static partial class InputICallExport
         SafeRegister(host, "UnityEngine.Vector3 UnityEngine.Input::get_acceleration()", PointerHelper.GetNativeFunctionPointer((icall_F21D7211)));
         // The callback returns a Vector2, so whatever depth component the engine reports for the
         // mouse position is not passed back.
-        SafeRegister(host, "UnityEngine.Vector2 UnityEngine.Input::get_mousePosition_Injected()", PointerHelper.GetNativeFunctionPointer((icall_2C38E9B7)));
+        SafeRegister(host, "UnityEngine.Vector2 UnityEngine.Input::get_mousePosition()", PointerHelper.GetNativeFunctionPointer((icall_2C38E9B7)));
         SafeRegister(host, "int UnityEngine.Input::get_touchCount()", PointerHelper.GetNativeFunctionPointer((icall_22046581)));
         SafeRegister(host, "bool UnityEngine.Input::get_multiTouchEnabled()", PointerHelper.GetNativeFunctionPointer((icall_C0C5A604)));
         SafeRegister(host, "void UnityEngine.Input::set_multiTouchEnabled(System.Boolean)", PointerHelper.GetNativeFunctionPointer((icall_C0C5A778)));
