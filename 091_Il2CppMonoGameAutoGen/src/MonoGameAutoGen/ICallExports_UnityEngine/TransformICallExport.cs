@@ -146,8 +146,8 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine
 			DelegateHelper.RegisterICallDelegate<ICall_VoidHandle_InVectorRef_Float>(
 				host, assemblyName, "UnityEngine.Transform::RotateAround_Injected", icall_A1C0C069);
 
-			DelegateHelper.RegisterICallDelegate<ICall_VoidHandle_InVectorRef_InVectorRef_Float>(
-				host, assemblyName, "UnityEngine.Transform::RotateAroundInternal_Injected", icall_CDC91ED0);
+			DelegateHelper.RegisterICallDelegate<ICall_VoidHandle_InVectorRef_Float>(
+				host, assemblyName, "UnityEngine.Transform::RotateAroundInternal_Injected", icall_A1C0C069);
 
 			DelegateHelper.RegisterICallDelegate<ICall_VoidHandle_Handle_InVectorRef>(
 				host, assemblyName, "UnityEngine.Transform::LookAt_Internal", icall_C290D43A);
