@@ -97,7 +97,7 @@ namespace MonoGameAutoGen.ICallExports_UnityEngine_Playables {
         internal static extern ulong UnityEngine_Playables_PlayableDirector_get_playableAsset(ulong _handle__self);
 
         // void UnityEngine.Playables.PlayableDirector::set_playableAsset(intptr,intptr)
-        [MonoPInvokeCallback(typeof(MonoGame.Core.IcallDelegates.VoidIntPtrLongIntPtrDelegate))]
+        [MonoPInvokeCallback(typeof(MonoGame.Core.IcallDelegates.VoidIntPtrLongIntPtrLongDelegate))]
         private static void icall_D9344671(ulong _handle__self, ulong _handle_value) { UnityEngine_Playables_PlayableDirector_set_playableAsset(_handle__self, _handle_value); }
         /// <summary>
         /// Both the director and the asset are passed as native handles.
