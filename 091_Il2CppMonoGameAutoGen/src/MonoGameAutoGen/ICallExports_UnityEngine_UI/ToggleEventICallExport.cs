@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using AOT;
 using RENRELOR.DaltaBex.XMonoRuntime;
 using static RENRELOR.DaltaBex.XMonoRuntime.MonoMethodHelper;
@@ -31,7 +33,7 @@ public static class ToggleEventICallExport
         RuntimeMethodHandle _method_handle2 = host.RegisterMethodParameterCallback(classHandler, 5, "Invoke", 1, out var method2);
         unsafe
         {
-            delegate* unmanaged[Cdecl]<ulong, bool, void> ptr2 = &icall_F0FA6E00;
+            delegate* unmanaged[Cdecl]<ulong, bool, void> ptr2 = (delegate* unmanaged[Cdecl]<ulong, bool, void>)(delegate* unmanaged[Cdecl]<ulong, byte, void>)&icall_F0FA6E00_Entry;
             host.RegisterMethodCallback(_method_handle2, ptr2);
         }
         // The constructor is registered as a return callback with no instance argument, since no
@@ -45,11 +47,13 @@ public static class ToggleEventICallExport
     }
 
     [MonoPInvokeCallback(typeof(MonoPInvokeCallbackDelegate))]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
     private static void icall_9CA9E241(ulong _handle__self, ulong _handle_call)
     {
     }
 
     [MonoPInvokeCallback(typeof(MonoPInvokeCallbackDelegate))]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
     private static void icall_73BDFC60(ulong _handle__self, ulong _handle_call)
     {
     }
@@ -59,7 +63,14 @@ public static class ToggleEventICallExport
     {
     }
 
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
+    private static void icall_F0FA6E00_Entry(ulong _handle__self, byte arg0)
+    {
+        icall_F0FA6E00(_handle__self, arg0 != 0);
+    }
+
     [MonoPInvokeCallback(typeof(MonoPInvokeCallbackDelegate))]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
     private static ulong icall_898A3523()
     {
         return 0uL;
