@@ -134,13 +134,14 @@ namespace MonoGameAutoGen.ICallExports_XD_SDK_Share
         }
 
         /// <summary>
-        /// The handle parameter is never read, because qqzone_url is fetched as a static member.
+        /// The handle parameter gives the instance that qqzone_url is read from.
         /// </summary>
         [MonoPInvokeCallback(typeof(MiriTec.UnityArrayRef_ObjectRef))]
         private static UnityArrayRef icall_C64E981C(UInt64 _handle_data)
         {
-            // qqzone_url is read from the type and not from an instance.
-            var __result = WebPageData.qqzone_url;
+            // qqzone_url is read from the instance behind the handle.
+            var _self = MonoUtils.UnsafeAccessObject<WebPageData>(_handle_data);
+            var __result = _self.qqzone_url;
             return __result?.ToUnityArrayRef() ?? UnityArrayRef.Invalid;
         }
 
