@@ -262,7 +262,7 @@ public static class TimeOfDayICallExport
         // The type and member string must match the script-side declaration exactly, including its
         // namespace. Here the namespace is MonoGame.Weather, not the TimeOfDay sub-namespace used
         // above.
-        host.AddInternalCall(assemblyName, "MonoGame.Weather.TDQualityLevel::SetQualityLevel", Delegate.CreateDelegate(typeof(SetQualityLevelDelegate), null, typeof(
+        host.AddInternalCall(assemblyName, "MonoGame.Weather.TDQualityLevel::SetQualityLevel", Delegate.CreateDelegate(typeof(TDSetQualityLevelDelegate), null, typeof(
                     TimeOfDayICallExport).GetMethod(nameof(icall_6A27FA79), (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)) ?? throw
                     new NullReferenceException()) ?? throw new NullReferenceException());
         host.AddInternalCall(assemblyName, "MonoGame.Weather.TimeOfDay.WeatherProperties.IWeatherProperty::SetTOD", Delegate.CreateDelegate(typeof(SetTODDelegate), null, typeof(
@@ -1031,7 +1031,9 @@ public static class TimeOfDayICallExport
     /// The handle resolves to a TDQualityLevel, and the quality level is passed through as a plain
     /// int.
     /// </summary>
-    [MonoPInvokeCallback(typeof(SetQualityLevelDelegate))]
+    private delegate void TDSetQualityLevelDelegate(ulong _handle__self, int qualityLevel);
+
+    [MonoPInvokeCallback(typeof(TDSetQualityLevelDelegate))]
     private static void icall_6A27FA79(ulong _handle__self, int qualityLevel)
     {
         var _self = ObjectCache.Get<TDQualityLevel>(_handle__self);
