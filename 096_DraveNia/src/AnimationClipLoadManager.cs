@@ -54,11 +54,16 @@ public class AnimationClipLoadManager : MonoBehaviour
             if (aniData != null)
             {
                 // Both the sprite's name and the requested key are stamped, so either can later be
-                // released; if the sprite name is already tracked, the key is not added.
+                // released; if the sprite name is already tracked, both are refreshed.
                 if (!clipdict.ContainsKey(aniData.name))
                 {
                     clipdict.Add(aniData.name, Time.frameCount);
 
+                    clipdict[key] = Time.frameCount;
+                }
+                else
+                {
+                    clipdict[aniData.name] = Time.frameCount;
                     clipdict[key] = Time.frameCount;
                 }
             }
