@@ -40,9 +40,11 @@ namespace DraveNia.AnimXFX
             {
                 VfxGameObject vfxGameObject = vfxSignal.vfxGameObjects[i];
 
-                // Uses Equals, which VfxGameObject does not override in the code shown, so this is
-                // a reference comparison.
-                var index = vfxGameObjects.FindIndex(x => vfxGameObject.Equals(x));
+                // Compares object, location and hash by value, so copies of the same entry match.
+                var index = vfxGameObjects.FindIndex(x => x != null &&
+                                                          x.gameObject == vfxGameObject.gameObject &&
+                                                          x.attachedLocation == vfxGameObject.attachedLocation &&
+                                                          x.GetHashCode() == vfxGameObject.GetHashCode());
                 if (index < 0)
                 {
                     //需新添加的
