@@ -277,9 +277,9 @@ namespace DraveNia.Expansion
 
                 DeviceProfileObject deviceProfile = new DeviceProfileObject(elements[titles["Profile name"]].Trim()); // 用这行的设备名构造对象
                 List<DeviceMatchingRule> deviceMatchingRules = new List<DeviceMatchingRule>();
+                DeviceMatchingRule rule = new DeviceMatchingRule();
                 for (int j = 0; j < deviceMatchingRuleCount; ++j) // 对DeviceMatchingRule的每个字段
                 {
-                    DeviceMatchingRule rule = new DeviceMatchingRule();
 
                     string[] subRules = elements[titles["Matching Rule" + j]].Trim().Split(splitChars);
                     if (subRules.Length == 1)
@@ -355,7 +355,11 @@ namespace DraveNia.Expansion
                             break;
                     }
 
-                    deviceMatchingRules.Add(rule);
+                    if (rule.matchingString != null)
+                    {
+                        deviceMatchingRules.Add(rule);
+                        rule = new DeviceMatchingRule();
+                    }
                 }
                 deviceProfile.deviceMatchingRules = deviceMatchingRules;
 
