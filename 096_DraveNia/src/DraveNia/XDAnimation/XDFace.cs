@@ -76,7 +76,7 @@ namespace DraveNia.XDAnimation
 
 		void Update()
 		{
-			if(null != Eye_Renderer)
+			if(null != Eye_Renderer && null != eyemeshes)
 			{
 				if (_EyesBallOffsetX != EyesBallOffsetX || _EyesBallOffsetY != EyesBallOffsetY || _EyesFrame != EyesFrame)
 				{
@@ -104,7 +104,7 @@ namespace DraveNia.XDAnimation
 				}
 			}
 
-			if (Mouth_Renderer != null)
+			if (Mouth_Renderer != null && mouthmeshes != null)
 			{
 				if(_MouthFrame != MouthFrame)
 				{
@@ -121,7 +121,7 @@ namespace DraveNia.XDAnimation
 
 			}
 
-			if (Brow_Renderer != null)
+			if (Brow_Renderer != null && browmeshes != null)
 			{
 				//BrowFrame
 				if (_BrowsFrame != BrowsFrame)
@@ -205,7 +205,7 @@ namespace DraveNia.XDAnimation
 				string matName = mat.name;
 
 				//<= điều kiện chặn
-				if (0 == string.Compare(matName, "_XD_Face_mouth_0_Mat(Instance)")
+				if (0 == string.Compare(matName, "_XD_Face_mouth_0_Mat (Instance)")
 					|| 0 == string.Compare(matName, "_XD_Face_mouth_0_Mat(Clone)"))
 				{
 					// This material still counted toward minMouth and maxMouth above, but it keeps
