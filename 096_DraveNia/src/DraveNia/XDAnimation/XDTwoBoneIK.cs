@@ -123,8 +123,11 @@ namespace DraveNia.XDAnimation
             job.targetPositionWeight = Config.targetPositionWeight;
             job.targetRotationWeight = Config.targetRotationWeight;
 
-            // Hint is read without a null check here although IsValid does not require it.
-            job.hintPosition = Hint.position;
+            // Hint is optional, since IsValid does not require it, so it is read only when set.
+            if (Hint != null)
+            {
+                job.hintPosition = Hint.position;
+            }
             job.hintWeight = Config.hintWeight;
 
             job.maskWeight = Config.maskweight;
@@ -160,7 +163,7 @@ namespace DraveNia.XDAnimation
 
                 if (Target != null)
                 {
-                    job.targetRotation = AttachTarget.rotation;
+                    job.targetRotation = AttachTarget != null ? AttachTarget.rotation : Target.rotation;
                     job.targetPosition = Target.position;
                     playable.SetJobData(job);
                 }
