@@ -37,13 +37,13 @@ namespace RENRELOR.UI
                 // base Image.
                 overrideSprite = RENRELOR.UI.XDGrass.Instance.ScaleBlack;
             }
-            Vector4 v = overrideSprite != null ? DataUtility.GetInnerUV(overrideSprite) : Vector4.zero;
+            Vector4 v = overrideSprite != null ? DataUtility.GetOuterUV(overrideSprite) : Vector4.zero;
             Vector4 padding = overrideSprite != null ? DataUtility.GetPadding(overrideSprite) : Vector4.zero;
             Vector2 spriteSize = overrideSprite != null ? new Vector2(overrideSprite.rect.width, overrideSprite.rect.height) : Vector2.zero;
             Rect r = GetPixelAdjustedRect();
             int spriteW = Mathf.RoundToInt(spriteSize.x);
             int spriteH = Mathf.RoundToInt(spriteSize.y);
-            // Padding divided by size gives the inner part in 0..1, used as the UVs of the quad.
+            // Padding divided by size gives the inner part in 0..1; the quad's UVs come from the sprite's outer UV.
             Vector4 drawingDimensions = new Vector4(padding.x / spriteW, padding.y / spriteH, (spriteW - padding.z) / spriteW, (spriteH - padding.w) / spriteH);
 
             var color32 = color;
@@ -52,10 +52,10 @@ namespace RENRELOR.UI
             float cellX = pos.x;
             float cellY = pos.y;
 
-            vh.AddVert(new Vector3(cellX * len - 0, -cellY * len + 0), color32, new Vector2(drawingDimensions.x, drawingDimensions.y));
-            vh.AddVert(new Vector3(cellX * len + len - 0, -cellY * len + 0), color32, new Vector2(drawingDimensions.z, drawingDimensions.y));
-            vh.AddVert(new Vector3(cellX * len + len - 0, -cellY * len + len + 0), color32, new Vector2(drawingDimensions.z, drawingDimensions.w));
-            vh.AddVert(new Vector3(cellX * len - 0, -cellY * len + len + 0), color32, new Vector2(drawingDimensions.x, drawingDimensions.w));
+            vh.AddVert(new Vector3(cellX * len - 0, -cellY * len + 0), color32, new Vector2(v.x, v.y));
+            vh.AddVert(new Vector3(cellX * len + len - 0, -cellY * len + 0), color32, new Vector2(v.z, v.y));
+            vh.AddVert(new Vector3(cellX * len + len - 0, -cellY * len + len + 0), color32, new Vector2(v.z, v.w));
+            vh.AddVert(new Vector3(cellX * len - 0, -cellY * len + len + 0), color32, new Vector2(v.x, v.w));
 
             // The vertex helper was cleared first, so the four vertices are indices 0..3.
             vh.AddTriangle(0, 1, 2);
