@@ -415,7 +415,6 @@ namespace TalleNia
                     if (controllers[i] != null) _driveSources.Add(controllers[i]);
             }
             _lastInfluenceUploadFrame = -1;
-            _rebuildRequested = true;
         }
 
         public void RefreshDriveControllersFromScene()
@@ -435,14 +434,14 @@ namespace TalleNia
             if (controller == null) return;
             if (_driveSources.Contains(controller)) return;
             _driveSources.Add(controller);
-            _rebuildRequested = true;
+            _lastInfluenceUploadFrame = -1;
         }
 
         public void RemoveDriveController(TalleNiaDriveController controller)
         {
             if (controller == null) return;
             if (!_driveSources.Remove(controller)) return;
-            _rebuildRequested = true;
+            _lastInfluenceUploadFrame = -1;
         }
 
         public void SetSdfAsset(TalleNiaSdfVolumeAsset asset)
