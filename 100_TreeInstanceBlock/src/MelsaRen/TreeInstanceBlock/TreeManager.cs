@@ -150,6 +150,8 @@ namespace MelsaRen.TreeInstanceBlock
                             layer.Metas[j].isEnabled = status;
                         }
 
+                        meta.isEnabled = status;
+
                         // track something that is culled by distance
                         if (!status)
                         {
