@@ -27,11 +27,11 @@ public class TreeResourceBakeBound : MonoBehaviour
     private static string m_DynamicSceneBoundFileName;
 
     /// <summary>
-    /// The isDynamic argument is not read; the static bake path is always returned.
+    /// Returns the dynamic bake path when isDynamic is set, otherwise the static bake path.
     /// </summary>
     public static string GetSceneBoundInfoFilePath(bool isDynamic=false)
 			{
-				return m_ResourceBakeFilePath;
+				return isDynamic ? m_DynamicResourceBakeFilePath : m_ResourceBakeFilePath;
 			}
 
     public static int GetSceneBoundFileId()
