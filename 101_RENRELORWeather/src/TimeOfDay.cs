@@ -173,7 +173,7 @@ namespace RENRELOR.Weather
 		{
 			// The normalized transition time is scaled by the default curve's duration, and the
 			// result is passed on as the blend factor.
-			float lerp = transitonNormalizeTime * propertyCurve.defaultCurve.duration;
+			float lerp = Mathf.Clamp01(transitonNormalizeTime * propertyCurve.defaultCurve.duration);
 			this.WeatherTransition(curWeather, nextWeather, propertyCurve, this.time, lerp, ref this.mainLight, ref this.m_SunTransform, ref this.m_MoonTransform, ref this.rotateSkyMesh, ref this.skyMatBakes);
 			Transform[] array = this.rotateSkyMesh;
 			for (int i = 0; i < array.Length; i++)
@@ -378,7 +378,7 @@ namespace RENRELOR.Weather
 			this.perUpdate++;
 			// Bounds are pushed to the fog material once every 3 calls. The rain height-map pass
 			// in RenderPostProcessing reads the same counter, so both run on the same frames.
-			if (this.perUpdate % 3 == 0)
+			if (this.perUpdate % 3 == 0 && this.FogMat)
 			{
 				this.FogMat.SetVector("_Bounds", this.bounds.extents);
 			}
