@@ -73,12 +73,12 @@ namespace RENRELOR.Weather
         public Texture Texture;
 
         /// <summary>
-        /// Always evaluates curve, whatever floatPropertyType says, so a Constant property's slider
-        /// value is not returned here and curve must be assigned.
+        /// Returns slider for a Constant property; otherwise evaluates curve, which must then
+        /// be assigned.
         /// </summary>
         public float GetFloatOutput(float timeOfDay)
         {
-            return curve.Evaluate(timeOfDay);
+            return floatPropertyType == WeatherOutputFloatType.Constant ? slider : curve.Evaluate(timeOfDay);
         }
 
         /// <summary>
