@@ -60,9 +60,9 @@ namespace RENRELOR.Weather
         // Check Over Object
         public void ResizeList(int newCount)
         {
-            // preCount is the override object's count rather than the current curve list length,
-            // so the removal loop assumes both lists are the same length.
-            int preCount = overrideObject.customPropertyList.Count;
+            // preCount is the current curve list length,
+            // so the removal loop only touches indices that exist.
+            int preCount = propertyCurveList.Count;
 
             if(newCount > preCount)
             {
