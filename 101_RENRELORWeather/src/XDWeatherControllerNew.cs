@@ -133,7 +133,8 @@ namespace RENRELOR.Weather
                 time         = 0.0f;
             }
 
-            curve = switchCurve;
+            if (switchCurve != null)
+                curve = switchCurve;
         }
 
         public void SetTimeNormalize(float time)
@@ -247,17 +248,17 @@ namespace RENRELOR.Weather
             {
                 sceneGIControl = giLoader.deferControl;
             }
-            else if (timeHour >= 5.5 || timeHour <7)
+            else if (timeHour >= 5.5 && timeHour <7)
             {
                 sceneGIControl = (200f - giLoader.deferControl)*(7.0f-timeHour)/(7.0f-5.5f)+giLoader.deferControl;
             }
-            else if (timeHour >= 7 || timeHour <17)
+            else if (timeHour >= 7 && timeHour <17)
             {
                 sceneGIControl = 200f;
             }
             else
             {
-                sceneGIControl =(timeHour-17.0f)/(18.0f-17.0f)*(200.0f-giLoader.deferControl) +200.0f ;
+                sceneGIControl =(18.0f-timeHour)/(18.0f-17.0f)*(200.0f-giLoader.deferControl) +giLoader.deferControl ;
             }
             foreach(Material mat in giLoader.Materials)
                 mat.SetFloat(scene_gi_control_inv, 1/(sceneGIControl+1));
