@@ -57,13 +57,13 @@ public class InstanceTerrain : MonoBehaviour
 		Terrain component = GetComponent<Terrain>();
 		component.terrainData.wavingGrassTint = Color.white;
 		Material materialTemplate = component.materialTemplate;
+		uboBuffer = null;
 		BindMaterialUBO(materialTemplate);
 		terrainData = new Vector3(data.originX, data.originY, data.size);
 		baseTex = null;
 		heightTex = null;
 		currTex2D = null;
 		isLoading = false;
-		uboBuffer = null;
 		// -1 keeps UpdateControlMap from writing the buffer until Launch sets it to 0.
 		bufferState = -1;
 	}
@@ -77,9 +77,12 @@ public class InstanceTerrain : MonoBehaviour
 	{
 		// Re-enabling forces a rewrite. OnDisable released the buffer, so it is bound again here.
 		bufferState = -1;
-		if (uboBuffer != null && !(GetComponent<Terrain>().materialTemplate == null))
+		if (uboBuffer == null && !(GetComponent<Terrain>().materialTemplate == null))
 		{
 			BindMaterialUBO(GetComponent<Terrain>().materialTemplate);
+		}
+		if (uboBuffer != null && !(GetComponent<Terrain>().materialTemplate == null))
+		{
 			if (terrain != null)
 			{
 				terrain.WriteToBuffer(uboBuffer);
@@ -208,9 +211,9 @@ public class InstanceTerrain : MonoBehaviour
 			// Picks the vertical neighbour on the side nearer the view point, using the 128
 			// half-cell mark. It gives (-1,-1) when none is wanted or the neighbour is already
 			// current.
-			Vector2Int vector2Int3 = ((num3 > 128f && vector2Int2 != currXY && launchData != null) ? new Vector2Int(data.index.y * 16 + num2, data.index.x * 16 + num4 - 1) : ((!(num3 < 128f) || vector2Int2 == currXY || launchData == null) ? new Vector2Int(-1, -1) : new Vector2Int(data.index.y * 16 + num2, data.index.x * 16 + num4 + 1)));
+			Vector2Int vector2Int3 = ((num3 - (float)num4 * 256f > 128f && vector2Int2 != currXY && launchData != null) ? new Vector2Int(data.index.y * 16 + num2, data.index.x * 16 + num4 - 1) : ((!(num3 - (float)num4 * 256f < 128f) || vector2Int2 == currXY || launchData == null) ? new Vector2Int(-1, -1) : new Vector2Int(data.index.y * 16 + num2, data.index.x * 16 + num4 + 1)));
 			Vector2Int vector2Int4 = new Vector2Int(data.index.y * 16 + num2 + 1, data.index.x * 16 + num4);
-			Vector2Int vector2Int5 = ((num > 128f && vector2Int4 != currXY && launchData != null) ? new Vector2Int(data.index.y * 16 + num2 - 1, data.index.x * 16 + num4) : ((!(num < 128f) || vector2Int4 == currXY || launchData == null) ? new Vector2Int(-1, -1) : new Vector2Int(data.index.y * 16 + num2 + 1, data.index.x * 16 + num4)));
+			Vector2Int vector2Int5 = ((num - (float)num2 * 256f > 128f && vector2Int4 != currXY && launchData != null) ? new Vector2Int(data.index.y * 16 + num2 - 1, data.index.x * 16 + num4) : ((!(num - (float)num2 * 256f < 128f) || vector2Int4 == currXY || launchData == null) ? new Vector2Int(-1, -1) : new Vector2Int(data.index.y * 16 + num2 + 1, data.index.x * 16 + num4)));
 			// Releases the previous splat map before textures are set again.
 			if (currTex2D != null)
 			{
@@ -219,35 +222,35 @@ public class InstanceTerrain : MonoBehaviour
 			}
 			if (data.baseTexMap != null)
 			{
-				// currXY is still the cell from before the move here. On the first run after
-				// enable it is (-1,-1).
-				SetTexture2D(data.baseTexMap[currXY.y, currXY.x], 0, 0);
+				// currXY is still the cell from before the move here, so the new cell is used.
+				// On the first run after enable currXY is (-1,-1).
+				SetTexture2D(data.baseTexMap[vector2Int.y, vector2Int.x], 0, 0);
 			}
 			if (data.maskTexMap != null)
 			{
-				SetTexture2D(data.maskTexMap[currXY.y, currXY.x], 1, 0);
+				SetTexture2D(data.maskTexMap[vector2Int.y, vector2Int.x], 1, 0);
 			}
 			if (data.heightMapMap != null)
 			{
-				SetTexture2D(data.heightMapMap[currXY.y, currXY.x], 2, 0);
+				SetTexture2D(data.heightMapMap[vector2Int.y, vector2Int.x], 2, 0);
 			}
-			// Bounds use the array's total Length, not the length of each dimension.
-			if (data.baseTexMap != null && vector2Int2.x >= 0 && vector2Int2.x < data.baseTexMap.Length && vector2Int2.y >= 0 && vector2Int2.y < data.baseTexMap.Length)
+			// Each check uses the length of its own dimension.
+			if (data.baseTexMap != null && vector2Int2.x >= 0 && vector2Int2.x < data.baseTexMap.GetLength(1) && vector2Int2.y >= 0 && vector2Int2.y < data.baseTexMap.GetLength(0))
 			{
 				isLoading = true;
 				launchData.LoadTexture(this, vector2Int2.y, vector2Int2.x, 0);
 			}
-			if (data.heightMapMap != null && vector2Int3.x >= 0 && vector2Int3.x < data.heightMapMap.Length && vector2Int3.y >= 0 && vector2Int3.y < data.heightMapMap.Length)
+			if (data.heightMapMap != null && vector2Int3.x >= 0 && vector2Int3.x < data.heightMapMap.GetLength(1) && vector2Int3.y >= 0 && vector2Int3.y < data.heightMapMap.GetLength(0))
 			{
 				isLoading = true;
 				launchData.LoadTexture(this, vector2Int3.y, vector2Int3.x, 1);
 			}
-			if (data.maskTexMap != null && vector2Int4.x >= 0 && vector2Int4.x < data.maskTexMap.Length && vector2Int4.y >= 0 && vector2Int4.y < data.maskTexMap.Length)
+			if (data.maskTexMap != null && vector2Int4.x >= 0 && vector2Int4.x < data.maskTexMap.GetLength(1) && vector2Int4.y >= 0 && vector2Int4.y < data.maskTexMap.GetLength(0))
 			{
 				isLoading = true;
 				launchData.LoadTexture(this, vector2Int4.y, vector2Int4.x, 2);
 			}
-			if (data.baseTexMap != null && vector2Int5.x >= 0 && vector2Int5.x < data.baseTexMap.Length && vector2Int5.y >= 0 && vector2Int5.y < data.baseTexMap.Length)
+			if (data.baseTexMap != null && vector2Int5.x >= 0 && vector2Int5.x < data.baseTexMap.GetLength(1) && vector2Int5.y >= 0 && vector2Int5.y < data.baseTexMap.GetLength(0))
 			{
 				isLoading = true;
 				launchData.LoadTexture(this, vector2Int5.y, vector2Int5.x, 0);
