@@ -33,6 +33,10 @@ public class PrefabQualityLoader : MonoBehaviour
 	{
 		previous = new GameObject[loadItems.Length];
 		indices = new int[loadItems.Length];
+		for (int i = 0; i < indices.Length; i++)
+		{
+			indices[i] = NoLoad;
+		}
 	}
 
 	private void OnEnable()
@@ -64,6 +68,13 @@ public class PrefabQualityLoader : MonoBehaviour
 			{
 				continue;
 			}
+			if (quality == NoLoad)
+			{
+				Unload(previous[i]);
+				previous[i] = EmptyPlaceholder;
+				indices[i] = NoLoad;
+				continue;
+			}
 			int[] array = loadItem.qualitySpec;
 			// qualitySpec is scanned in order. The first entry at or above quality is chosen, so
 			// it should be ascending.
@@ -77,6 +88,7 @@ public class PrefabQualityLoader : MonoBehaviour
 						// Copied so the callback fills this item's slot.
 						int n = i;
 						Unload(previous[i]);
+						previous[i] = EmptyPlaceholder;
 						MonoBehaviourSingleton<ResManager>.Instance.LoadSceneRes<GameObject>(MonoBehaviourSingleton<SceneMapManager>.Instance.sceneName, loadItem.type, loadItem.subtype, (GameObject go) => {
 							// Only these named prefabs are parented under this object. All others
 							// spawn at the scene root.
