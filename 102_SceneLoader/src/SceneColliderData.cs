@@ -341,7 +341,7 @@ public class SceneColliderData : MonoBehaviour
                 vector = xdCollider.transform.localPosition;
                 zero = xdCollider.transform.localRotation;
                 zero2 = xdCollider.transform.localScale;
-                vector = (rot * vector);
+                vector = (rot * Vector3.Scale(scale, vector));
                 zero = (rot * zero);
                 zero2 = (Vector3.Scale(scale, zero2));
                 vector = (pos + vector);
@@ -416,9 +416,10 @@ public class SceneColliderData : MonoBehaviour
             {
                 if (!(xdCollider == null))
                 {
-                    // Frees the rigidbody's matrix. The collider objects themselves are left in
-                    // place.
+                    // Frees the rigidbody's matrix, then destroys the parentless collider objects.
                     xdCollider.rigidbody.DestroyMatrix();
+                    Destroy(xdCollider.rigidbody.gameObject);
+                    Destroy(xdCollider.gameObject);
                 }
             }
         }
