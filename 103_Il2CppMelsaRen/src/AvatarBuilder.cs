@@ -381,8 +381,8 @@ public class AvatarBuilder : MonoBehaviour
                 case 3:
                 case 4:
                 case 5:
-                    // Top and shoe lists therefore need at least six entries, because index 5 is
-                    // read.
+                    // Top and shoe lookups use index 5, or the last entry when the list is
+                    // shorter.
                     rnd = 5;
                     break;
                 default:
@@ -456,7 +456,7 @@ public class AvatarBuilder : MonoBehaviour
             if (top.Count > 0)
             {
                 
-                var prefab = top[rnd];
+                var prefab = top[Mathf.Min(rnd, top.Count - 1)];
                 
                 var top1 = Instantiate(prefab, bonesmapping.position, bonesmapping.rotation);
                 // With several avatars, only the top of the last one spawned is kept here.
@@ -482,7 +482,7 @@ public class AvatarBuilder : MonoBehaviour
             // shoes
             if (shoes.Count > 0)
             {
-                var prefab = shoes[rnd];
+                var prefab = shoes[Mathf.Min(rnd, shoes.Count - 1)];
 
                 var shoes1 = Instantiate(prefab, bonesmapping.position, bonesmapping.rotation);
                 shoes1.transform.localScale = bonesmapping.scale;
