@@ -81,7 +81,7 @@ namespace MelsaRen.HLODNew
                 }
             }
 
-            if (nodeList == null || nodeList.Count == 0)
+            if ((nodeList == null || nodeList.Count == 0) && metaverseScene != null)
             {
                 HLODBrgManager.Instance.Init();
                 sceneName = metaverseScene.m_SceneDisplayName;
@@ -120,7 +120,7 @@ namespace MelsaRen.HLODNew
                 }
             }
 #endif
-            if (isBRG)
+            if (isBRG && nodeList != null)
             {
                 HlodClassManager.Instance.RefreshNodeList();
                 for (var index = 0; index < nodeList.Count; index++)
