@@ -101,7 +101,8 @@ namespace MelsaRen.HLODNew
 					// axis by cellSize, floored; e.g. start (0,0,0), cellSize (64,64,64), camera
 					// (130,-5,70) gives (2,-1,1). Floor keeps negative offsets in the cell below
 					// rather than rounding toward zero.
-					Vector3Int vector3Int = Vector3Int.FloorToInt((Camera.main.transform.position - this.sceneBoundStartPosition) / this.cellSize);
+					Vector3 cellOffset = Camera.main.transform.position - this.sceneBoundStartPosition;
+					Vector3Int vector3Int = Vector3Int.FloorToInt(new Vector3(cellOffset.x / this.cellSize.x, cellOffset.y / this.cellSize.y, cellOffset.z / this.cellSize.z));
 					// needLoadID keeps the unclamped cell, so it can lie outside the scene bounds
 					// while currentCellID cannot.
 					this.needLoadID = vector3Int;
