@@ -184,6 +184,12 @@ namespace MelsaRen
                 string text4 = xdRenderer.m_lightingTextureFileDir + fileName;
                 byte[] data = XDGrassRenderSystemManager.ReadStreamingAssetFile(text4);
                 Texture2D tex = xDGrassRenderData.grassTex;
+                if (null == tex)
+                {
+                    tex = new Texture2D(2, 2);
+                    xDGrassRenderData.grassTex = tex;
+                }
+                tex.LoadImage(data);
                 if (!PathLoader.GetTextureSrgb(text4, XdResGroup.Grass))
                 {
                     TextureUtils.SetTexture2DLinear(tex);
