@@ -59,8 +59,9 @@ public class ParticleCheck : MonoBehaviour {
 
     private void CaptureAllParticles()
     {
-        // Only active particle systems are found; children are then searched again, so one system
-        // can be recorded more than once.
+        // Only active particle systems are found; each one is recorded once from its own object.
+        allpp.Clear();
+        System.Array.Clear(allparticles, 0, allparticles.Length);
         var particles = FindObjectsOfType<ParticleSystem>();
 
         foreach(var p in particles)
@@ -69,12 +70,12 @@ public class ParticleCheck : MonoBehaviour {
                 continue;
             var trans = p.transform;
             
-            foreach(var t in trans)
+            foreach(var t in new[] { trans })
             {
                 var ts =  ((Transform)t).gameObject;
                 if (!ts.activeInHierarchy)
                     continue;
-                var particlesystem = ts.GetComponentsInChildren<ParticleSystem>();
+                var particlesystem = ts.GetComponents<ParticleSystem>();
                 foreach(var pp in particlesystem)
                 {
                     if (pp == null)
@@ -82,7 +83,7 @@ public class ParticleCheck : MonoBehaviour {
                     var parentPath = "";
                     if (pp.transform.parent != null)
                     {
-                        parentPath = GetParentPath(pp.transform);
+                        parentPath = GetParentPath(pp.transform.parent);
                         int n = parentPath.LastIndexOf('/');
                         if (n > 0)
                         {
@@ -97,9 +98,14 @@ public class ParticleCheck : MonoBehaviour {
 
                     if (pp.isPlaying)
                     {
-                        // Slots are picked by sibling index and store the outer system p; an index
-                        // of 100 or more overflows the fixed array.
-                        allparticles[pp.transform.GetSiblingIndex()] = p;
+                        // Each playing system takes the next free slot; the array grows when full.
+                        int slot = System.Array.IndexOf(allparticles, null);
+                        if (slot < 0)
+                        {
+                            slot = allparticles.Length;
+                            System.Array.Resize(ref allparticles, slot + 1);
+                        }
+                        allparticles[slot] = pp;
 
 
                     }
@@ -126,15 +132,15 @@ public class ParticleCheck : MonoBehaviour {
                     t2.pathinscene = parentPath + ",";
                             
                         
-                    // The space comes from the outer system p rather than pp, and any other space
+                    // The space comes from the recorded system pp, and any other space
                     // adds no suffix.
-                    if (p.main.simulationSpace == ParticleSystemSimulationSpace.Local)
+                    if (pp.main.simulationSpace == ParticleSystemSimulationSpace.Local)
                         t2.pathinscene += "Target";
                     else
-                    if (p.main.simulationSpace == ParticleSystemSimulationSpace.World)
+                    if (pp.main.simulationSpace == ParticleSystemSimulationSpace.World)
                         t2.pathinscene += "World";
                     else
-                    if (p.main.simulationSpace == ParticleSystemSimulationSpace.Custom)
+                    if (pp.main.simulationSpace == ParticleSystemSimulationSpace.Custom)
                         t2.pathinscene += "Custom";
                         
                         
