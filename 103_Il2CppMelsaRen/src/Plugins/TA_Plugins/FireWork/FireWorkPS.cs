@@ -210,14 +210,16 @@ namespace Plugins.TA_Plugins.FireWork
                         {
                             if (isInstance)
                             {
+                                // Only direct children holding a ParticleSystem are copied.
+                                if (_particleSystem.transform.parent != transform) continue;
                                 _particleSystem.gameObject.SetActive(true);
-                                // Uses child i of this transform, so the i-th found ParticleSystem
-                                // is assumed to match the i-th direct child. A root ParticleSystem
-                                // shifts that order, and i can pass the child count.
-                                var obj = Instantiate(transform.GetChild(i));
+                                // Copies the child that owns this ParticleSystem, parented to the effect.
+                                var obj = Instantiate(_particleSystem.transform, transform);
                                 obj.transform.localPosition                 = Vector3.zero;
                                 obj.transform.localRotation                 = Quaternion.identity;
                                 obj.localScale                              = Vector3.one;
+                                // Placed at the effect, then left free so the next PlayInstance does not copy it again.
+                                obj.SetParent(null);
                                 obj.gameObject.SetActive(true);
                                 // Copies live 3 seconds whatever their particle duration.
                                 Destroy(obj.gameObject, 3);
@@ -235,9 +237,9 @@ namespace Plugins.TA_Plugins.FireWork
             foreach (var c in others)
             {
                 c.enabled                   = true;
-                // Activates the animator's parent, so every animator needs a parent; one on a root
-                // object would throw here.
-                c.gameObject.transform.parent.gameObject.SetActive(true);
+                // Activates the animator's parent when it has one.
+                if (c.gameObject.transform.parent != null)
+                    c.gameObject.transform.parent.gameObject.SetActive(true);
                 
                 // Restarts from time 0 only when layer 0 has a state named "Take 001".
                 if (c.HasState(0, Animator.StringToHash("Take 001")))
