@@ -237,14 +237,14 @@ public class RENDER_OVERLOAD : MonoBehaviour
     }
 
     /// <summary>
-    /// Reads every slot up to Capacity, in ms. The returned mean drops samples above 18 ms or below
+    /// Reads every filled slot, in ms. The returned mean drops samples above 18 ms or below
     /// 0, and is 0 when none remain. The unfiltered mean is only logged.
     /// </summary>
     double GetAvg(ProfilerRecorder recorder)
     {
         var samples = new List<double>(Mathf.Min(SampleCount, recorder.Capacity));
 
-        var samplesCount = recorder.Capacity;
+        var samplesCount = recorder.Count;
 
         var samplesCountall = recorder.Count;
 
