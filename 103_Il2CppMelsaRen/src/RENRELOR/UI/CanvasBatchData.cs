@@ -70,17 +70,29 @@ namespace RENRELOR.UI
                 }
 
                 // A graphic that matches the current batch's keys joins it only if its bounds
-                // overlap a graphic already in that batch; otherwise its batchId is left unchanged
-                // and it is in no batch's list.
+                // overlap a graphic already in that batch; otherwise it opens a new batch with
+                // the same keys.
                 BatchData last = batchDatas[batchDatas.Count - 1];
+                bool joined = false;
                 foreach (var g in last.graphicDatas)
                 {
                     if (g.bounds.Intersects(gd.bounds))
                     {
                         gd.batchId = last.id;
                         last.graphicDatas.Add(gd);
+                        joined = true;
                         break;
                     }
+                }
+                if (!joined)
+                {
+                    BatchData nb = new BatchData();
+                    nb.id = batchDatas.Count;
+                    nb.graphicDatas.Add(gd);
+                    nb.maskId = maskId;
+                    nb.rectMaskId = rectMaskId;
+                    batchDatas.Add(nb);
+                    gd.batchId = nb.id;
                 }
             }
         }
