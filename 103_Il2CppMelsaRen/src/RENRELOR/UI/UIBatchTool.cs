@@ -98,11 +98,14 @@ namespace RENRELOR.UI
                         Transform t = ts.Pop();
                         for (int i = 0; i < t.childCount; i++)
                         {
-                            ts.Push(t.GetChild(i));
+                            // A nested canvas with data of its own is packed there, not here too.
+                            Canvas nested = t.GetChild(i).GetComponent<Canvas>();
+                            if (nested == null || EmojiListRefenrence.SkipCanvas(nested))
+                                ts.Push(t.GetChild(i));
                         }
-                        // Each node gets maskId -1 and rectMaskId 0, because the updated values
-                        // from pack are not passed down to children.
-                        pack(t, -1, 0, c, -1);
+                        // Each node gets the maskId and rectMaskId inherited from its ancestors.
+                        inheritedMaskIds(t, out int maskId, out int rectMaskId);
+                        pack(t, maskId, rectMaskId, c, -1);
                     }
                 }
                 foreach (var kv in canvasBatchDic)
@@ -115,7 +118,7 @@ namespace RENRELOR.UI
 
         /// <summary>
         /// Adds graphics under one transform to existing data without clearing it; addData skips
-        /// only an instance that is already listed, so a fresh walk can add duplicates. Needs
+        /// a graphic that is already listed. Needs
         /// canvasBatchDic to be set first.
         /// </summary>
         public void BuildBatch(Transform target)
@@ -156,7 +159,8 @@ namespace RENRELOR.UI
                 {
                     ts.Push(t.GetChild(i));
                 }
-                pack(t, -1, 0, rootCanvas, -1);
+                inheritedMaskIds(t, out int maskId, out int rectMaskId);
+                pack(t, maskId, rectMaskId, rootCanvas, -1);
             }
             cbd.Build();
         }
@@ -285,7 +289,8 @@ namespace RENRELOR.UI
                     continue;
                 }
             }
-            pack(target, -1, 0, rootCanvas, -1);
+            inheritedMaskIds(target, out int targetMaskId, out int targetRectMaskId);
+            pack(target, targetMaskId, targetRectMaskId, rootCanvas, -1);
             cbd.Build();
             Debug.LogError("Rebatch Done");
         }
@@ -408,8 +413,8 @@ namespace RENRELOR.UI
                 gd = new GraphicData();
                 gd.id = t.GetInstanceID();
                 gd.hierarchy = -t.GetSiblingIndex();
-                gd.materialId = t.GetComponent<Image>().material.GetInstanceID();
-                gd.textureId = t.GetComponent<Image>().mainTexture.GetInstanceID();
+                gd.materialId = mask.GetComponent<Graphic>().material.GetInstanceID();
+                gd.textureId = mask.GetComponent<Graphic>().mainTexture.GetInstanceID();
                 gd.maskId = maskId;
                 gd.rectMaskId = rectMaskId;
                 var transform = t.GetComponent<RectTransform>();
@@ -452,9 +457,25 @@ namespace RENRELOR.UI
 
         void addData(GraphicData gd)
         {
-            if (!canvasBatchDic[gd.canvas].graphicDatas.Contains(gd))
+            if (!canvasBatchDic[gd.canvas].graphicDatas.Exists(g => g.graphic == gd.graphic))
             {
                 canvasBatchDic[gd.canvas].AddData(gd);
+            }
+        }
+
+        /// <summary>
+        /// The nearest Mask (its transform id) and RectMask2D (its own id) above t, or -1 and 0.
+        /// </summary>
+        void inheritedMaskIds(Transform t, out int maskId, out int rectMaskId)
+        {
+            maskId = -1;
+            rectMaskId = 0;
+            for (Transform p = t.parent; p != null; p = p.parent)
+            {
+                if (maskId == -1 && p.GetComponent<Mask>() != null)
+                    maskId = p.GetInstanceID();
+                if (rectMaskId == 0 && p.TryGetComponent(out RectMask2D rm2d))
+                    rectMaskId = rm2d.GetInstanceID();
             }
         }
 
