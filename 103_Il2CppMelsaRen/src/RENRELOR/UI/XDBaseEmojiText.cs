@@ -164,11 +164,10 @@ namespace RENRELOR.UI
             string content = "";
             var vertexHelper = ListPool<UIVertex>.Get();
 
-            for (var i = 0; i != text.Length; i++)
+            for (var i = 0; images != null && i < images.Count; i++)
             {
-                // The guard i == images[i].index lets an image through only when its character
-                // index matches its position in the list.
-                if (images != null && i >= 0 && i< images.Count && i == images[i].index)
+                // Each image is drawn when its character index lies within the text.
+                if (images[i].index >= 0 && images[i].index < text.Length)
                 {
                     // Needs a character after the '@'; an image index on the last character makes
                     // index+1 go out of range.
@@ -216,9 +215,8 @@ namespace RENRELOR.UI
                             vertex.normal = Vector3.back;
                             vertex.tangent = new Vector4(1, 0, 0, -1);
                             vertex.uv0 = uvs[2];
-                            // vertex is new here, so vertex.position.x is 0 and this x is only
-                            // size minus 1.
-                            vertex.position = new Vector2(vertex.position.x + images[i].size - 1, postemp.y);
+                            // This x is postemp.x plus size minus 1.
+                            vertex.position = new Vector2(postemp.x + images[i].size - 1, postemp.y);
                             vertexHelper.Add(vertex);
 
                             vertex = new UIVertex();
