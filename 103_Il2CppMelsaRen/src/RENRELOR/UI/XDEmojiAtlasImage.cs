@@ -21,15 +21,14 @@ public class XDEmojiAtlasImage : XDBaseInlineImage
 
     protected override void OnPopulateMesh(VertexHelper vh)
     {
-        // With no list, the mesh from the previous pass is left in place.
+        // With no list, the mesh is left empty.
+        vh.Clear();
         if (this.list == null)
         {
             return;
         }
 
-        // Two triangles are added per item even when it was skipped or had several positions, so
-        // the indices can run ahead of the vertices.
-        vh.Clear();
+        // Two triangles are added for each position drawn.
 
         int index = 0;
         for (int k = 0; k < this.list.Count; k++)
@@ -68,6 +67,7 @@ public class XDEmojiAtlasImage : XDBaseInlineImage
 
                 for (int i = 0; i < list[k].position.Count; i++)
                 {
+                    var position = list[k].position[i];
                     UIVertex vt = UIVertex.simpleVert;
                     vt.color = Color.white;
                     vt.uv0 = font.uv[0];
@@ -127,6 +127,7 @@ public class XDEmojiAtlasImage : XDBaseInlineImage
 
                 for (int i = 0; i < list[k].position.Count; i++)
                 {
+                    var position = list[k].position[i];
                     UIVertex vt = UIVertex.simpleVert;
                     vt.color = Color.white;
                     // The UV order 0,2,3,1 is not the same as the atlas branch's 0,1,2,3.
@@ -155,9 +156,12 @@ public class XDEmojiAtlasImage : XDBaseInlineImage
                 }
             }
 
-            vh.AddTriangle(index, index + 1, index + 2);
-            vh.AddTriangle(index + 2, index + 3, index);
-            index += 4;
+            for (int i = 0; i < list[k].position.Count; i++)
+            {
+                vh.AddTriangle(index, index + 1, index + 2);
+                vh.AddTriangle(index + 2, index + 3, index);
+                index += 4;
+            }
         }
     }
 
