@@ -133,15 +133,15 @@ public class XDScreenSpaceAmbientOcclusion : ScriptableRendererFeature
 		{
 			get
 			{
-				// This field is reached through the instance address plus offset, like the other
-				// instance fields.
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_SSAOTextureID);
-				return *(int*)(void*)value;
+				// This field is static, so the runtime copies its value out like the other
+				// static fields.
+				int value = default(int);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_SSAOTextureID, &value);
+				return value;
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_SSAOTextureID);
-				*(int*)(void*)value2 = value;
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_SSAOTextureID, &value);
 			}
 		}
 
