@@ -97,6 +97,8 @@ namespace Client.BaseService.LocalCache
             /// </summary>
             public void Restore()
             {
+                if (this.used <= 0)
+                    return;
                 this.used--;
                 if (this.used == 0)
                 {
@@ -322,15 +324,15 @@ namespace Client.BaseService.LocalCache
 
                 var val = new Texture2DCache();
 
-                val.Init(null,objectId,w,h);
-                val.Save(tex);
-
                 var save_dir = DirectoryUtil.GetDirectory(base._directoryPath);//保存的目录
 
                 // The file name has the form "time___0___objectId___w___h.xd". DealFile relies on
                 // fields 2, 3 and 4 of this pattern when it rebuilds the index at startup.
                 var tkey = $"{Time.realtimeSinceStartup:F}___{0}___{objectId}___{w:D}___{h:D}.{".xd"}";
                 var path = save_dir + tkey;//保存路径
+
+                val.Init(path,objectId,w,h);
+                val.Save(tex);
 
                 File.WriteAllBytes(path,tex.XDCompression());
 
