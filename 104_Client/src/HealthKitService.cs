@@ -140,11 +140,9 @@ public static class HealthKitService
 #if UNITY_IOS && !UNITY_EDITOR
 				HealthKitService.healthKit_setNativeCallback(HealthKitService._healthKitCallbackInstance);
 #endif
-				if (!HealthKitService._isAuthorizationInProgress || !HealthKitService._isStepCountInProgress || !HealthKitService._isSleepSamplesInProgress)
+				if (!HealthKitService._isAuthorizationInProgress)
 				{
 					HealthKitService._isAuthorizationInProgress = true;
-					HealthKitService._isStepCountInProgress = true;
-					HealthKitService._isSleepSamplesInProgress = true;
 					string[] array = new string[]
 					{
 						"HKQuantityTypeIdentifierStepCount",
