@@ -21,10 +21,9 @@ namespace NatSuite.Recorders.Inputs {
         /// <param name="recorder">Recorder for receiving texture frames.</param>
         public TextureInput (IMediaRecorder recorder) {
             this.recorder = recorder;
-            // In linear projects the buffer uses BGRA32 with linear sampling; otherwise it uses
-            // ARGB32.
+            // The buffer uses BGRA32 in both color spaces; linear projects also use linear sampling.
             var isLinear = QualitySettings.activeColorSpace == ColorSpace.Linear;
-            var textureFormat = isLinear ? TextureFormat.BGRA32 : TextureFormat.ARGB32;
+            var textureFormat = TextureFormat.BGRA32;
             // The buffer takes the recorder's frame size.
             this.readbackBuffer = new Texture2D(recorder.frameSize.width, recorder.frameSize.height, textureFormat, false, isLinear);
         }
