@@ -139,8 +139,14 @@ public class UIVideoPlayerController : MonoBehaviour
             return;
 
         // 实时更新视频画面到目标尺寸
-        this._renderTexture.width = (int)_rectTransform.rect.width;
-        this._renderTexture.height = (int)_rectTransform.rect.height;
+        int width = (int)_rectTransform.rect.width;
+        int height = (int)_rectTransform.rect.height;
+        if (this._renderTexture != null && (this._renderTexture.width != width || this._renderTexture.height != height))
+        {
+            this._renderTexture.Release();
+            this._renderTexture.width = width;
+            this._renderTexture.height = height;
+        }
     }
 
     void OnDestroy()
