@@ -49,7 +49,7 @@ private bool rightMousePressed;
         }
 
         // 初始旋转值应与当前相机旋转一致
-        xRotation = transform.eulerAngles.x;
+        xRotation = Mathf.DeltaAngle(0f, transform.eulerAngles.x);
         yRotation = transform.eulerAngles.y;
         targetXRotation = xRotation;
         targetYRotation = yRotation;
@@ -146,7 +146,7 @@ private bool rightMousePressed;
                 right.Normalize();
 
                 Vector2 delta = touch.deltaPosition / 15;
-                moveInput = (forward * delta.y + right * delta.x).normalized * moveSpeed * 5f;
+                moveInput = (forward * delta.y + right * delta.x).normalized * 5f;
             }
             else
             {
