@@ -91,9 +91,9 @@ namespace Il2CppAnimationDots
         {
             // Static method, so the instance argument passed to the invoke below is zero.
             nint exception;
-            // One argument slot holds the native object pointer for the job.
+            // One argument slot holds a pointer to the job's struct data.
             nint* elem0 = stackalloc nint[1];
-            *elem0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(makeAbsoluateTransformJob);
+            *elem0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(makeAbsoluateTransformJob));
             // The callee receives a pointer, but nothing is copied back into the managed ref
             // argument afterwards.
             nint returnThatCantBeUsedBecauseIl2CppIsABrokenPieceOfShit = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_MakeAbsoluateTransformJob_0, (nint)0, (void**)elem0, out exception);
