@@ -243,7 +243,7 @@ public class CullingAndLodInstancePool : Object {
         // A one-slot argument array on the stack, since the native method takes exactly one
         // parameter; it is freed when this method returns.
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(calculateVisibleAndLodJob);
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(calculateVisibleAndLodJob));
         // Static call, so the instance pointer is IntPtr.Zero and only the argument array is
         // passed.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CalculateVisibleAndLodJob_0, IntPtr.Zero, ptr, out exc);
