@@ -75,7 +75,7 @@ public class CombineLocalTransformInstancePool : Il2CppSystem.Object
         nint exc = default;
         // Room for exactly one argument pointer; adding parameters needs a larger buffer.
         var __stack_args_ptr = stackalloc nint[1];
-        *__stack_args_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(lastCombineLocalJob);
+        *__stack_args_ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lastCombineLocalJob));
         // Static method, so the instance pointer is zero.
         nint ret = IL2CPP.il2cpp_runtime_invoke(CombineLocalTransformInstancePool.NativeMethodInfoPtr_GetInstanceIndex_Public_Static_Int32_byref_CombineLocalTransformJob_0, System.IntPtr.Zero, (void**) __stack_args_ptr, out exc);
         
