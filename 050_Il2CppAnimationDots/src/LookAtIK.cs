@@ -105,9 +105,9 @@ namespace Il2CppAnimationDots
             // One slot per by-ref argument, in the native signature's order: rig bones, local
             // transforms, world transforms.
             var __params = stackalloc nint[3];
-            *__params = IL2CPP.Il2CppObjectBaseToPtrNotNull(rigBones);
-            *(__params + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(localBoneTransforms);
-            *(__params + 2) = IL2CPP.Il2CppObjectBaseToPtrNotNull(worldBoneTransforms);
+            *__params = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigBones));
+            *(__params + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(localBoneTransforms));
+            *(__params + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(worldBoneTransforms));
             // The receiver is unboxed because the native Solve is an instance method on a value
             // type and expects a pointer to the raw struct data, not to the boxed object.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Solve_Public_Void_byref_UnsafeList_1_RigBoneInfo_byref_NativeArrayPtr_1_BoneTransform_byref_NativeArrayPtr_1_BoneTransform_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out ret);
