@@ -88,7 +88,7 @@ public sealed class AnimationStream : Il2CppSystem.ValueType
 
 	/// <summary>
 	/// Static native method, so the instance argument is IntPtr.Zero. Each ref argument is passed
-	/// as the pointer of its boxed wrapper, in declared parameter order. A null argument throws
+	/// as a pointer to its boxed struct data, in declared parameter order. A null argument throws
 	/// before the native call is made.
 	/// </summary>
 	[CallerCount(2)]
@@ -97,9 +97,9 @@ public sealed class AnimationStream : Il2CppSystem.ValueType
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[3];
-		(*intPtr2) = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(rigBones);
-		intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(localTransforms);
-		intPtr2[2] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(worldTransforms);
+		(*intPtr2) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rigBones));
+		intPtr2[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(localTransforms));
+		intPtr2[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(worldTransforms));
 		// The native exception is written into intPtr. It must be checked before the result is
 		// wrapped, or a failed call would produce a wrapper over an invalid pointer.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_AnimationStream_byref_UnsafeList_1_RigBoneInfo_byref_NativeArrayPtr_1_BoneTransform_byref_NativeArrayPtr_1_BoneTransform_0, IntPtr.Zero, intPtr2, out intPtr);
