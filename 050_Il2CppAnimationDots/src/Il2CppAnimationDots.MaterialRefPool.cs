@@ -131,7 +131,7 @@ namespace Il2CppAnimationDots
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Argument slots must keep the native parameter order: names first, then materials.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(matNameList);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(matNameList));
             // The material list is optional and null passes zero, while the name list uses the
             // non-null conversion and throws on null.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(matList);
