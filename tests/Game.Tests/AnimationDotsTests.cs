@@ -108,6 +108,10 @@ namespace Game.Tests
             Assert.Equal(2f, p.y, 3);
             Assert.Equal(0f, p.z, 3);
             Assert.Equal(1f, page.skinMatricesCPUBuffer[4].c0.x);        // slots past the written ones stay identity
+            var glesPage = new AnimationDots.GlesBoundBuffer();           // the GLES page: each matrix is 4 RGBA float texels of 16 bytes
+            glesPage.Initialize(8);
+            Assert.Equal(glesPage.boneTexture.width * 16, glesPage.boneTexture.GetRawTextureData().Length);
+            glesPage.Dispose();
 
             // Look-at IK on a five-bone chain up the y axis: the body bones turn part way, the head all the way.
             var rig = new UnsafeList<AnimationDots.RigBoneInfo>(5, Allocator.Persistent);
