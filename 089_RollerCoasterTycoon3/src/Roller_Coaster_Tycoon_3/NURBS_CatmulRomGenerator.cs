@@ -149,7 +149,7 @@ namespace Roller_Coaster_Tycoon_3
                     // 第i个track_elem，左截点和右截点都是mid + (end - start) /2
                     DVector3 cur = CTest6.trackPointWorld[i + 9]; 
                     trackLegs[i] = new TrackSection.TrackLeg(cur,
-                        (cur - CTest6.trackPointWorld[i] + CTest6.trackPointWorld[i + 6]) / 2);
+                        cur + (CTest6.trackPointWorld[i + 6] - CTest6.trackPointWorld[i]) / 2);
                 }
 
                 // 创建Section
