@@ -93,11 +93,11 @@ namespace Roller_Coaster_Tycoon_3
             // must hold at least 16 points.
             for (int index = 0; index < 7; ++index)
             {
-                // Each leg is anchored at point index+9. Its second vector is half of (cur −
-                // point[index] + point[index+6]).
+                // Each leg is anchored at point index+9. Its second vector is cur plus half of
+                // (point[index+6] − point[index]).
                 DVector3 cur = CTest6.trackPointWorld[index + 9]; 
                 trackLegs[index] = new TrackSection.TrackLeg(cur,
-                    (cur - CTest6.trackPointWorld[index] + CTest6.trackPointWorld[index + 6]) / 2);
+                    cur + (CTest6.trackPointWorld[index + 6] - CTest6.trackPointWorld[index]) / 2);
             }
             
             // 创建
