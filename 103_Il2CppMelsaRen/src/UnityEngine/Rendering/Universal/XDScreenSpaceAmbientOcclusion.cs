@@ -213,7 +213,7 @@ public class XDScreenSpaceAmbientOcclusion : ScriptableRendererFeature
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(cmd);
 			// The rendering data is passed as a pointer, so it must not be null.
-			array[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 			IntPtr exc = default(IntPtr);
 			// The method is resolved on the object's runtime class, so an override in a native
 			// subclass is the one that runs.
@@ -339,7 +339,7 @@ public class XDScreenSpaceAmbientOcclusion : ScriptableRendererFeature
 		// Slot order is the renderer, then the rendering data, matching the native signature.
 		IntPtr* array = stackalloc IntPtr[2];
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+		array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 		IntPtr exc;
 		// Any exception thrown natively while adding passes comes back through exc and is raised
 		// on the next line.
