@@ -66,9 +66,9 @@ namespace Il2CppRoller_Coaster_Tycoon_3
         {
             unsafe
             {
-                // The by-ref parameter is passed as the object pointer itself. A null description
-                // throws here, before the native call.
-                var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(description);
+                // The by-ref parameter is passed as the address of its unboxed struct data. A null
+                // description throws here, before the native call.
+                var __arg1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
                 // The argument array holds one slot, matching the single native parameter.
                 IntPtr* __args = stackalloc IntPtr[1] { __arg1 };
                 IntPtr exception = default;
