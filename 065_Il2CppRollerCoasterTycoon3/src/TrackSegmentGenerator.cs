@@ -171,9 +171,9 @@ public class TrackSegmentGenerator : global::UnityEngine.MonoBehaviour
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr num = default(global::System.IntPtr);
         // The native method takes the description by reference, so the argument slot holds the
-        // address of a pointer, not the pointer itself.
+        // address of its unboxed struct data, not the boxed object pointer.
         global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
-        *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(description);
+        *intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
         global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadSection_Protected_Virtual_New_Void_byref_TrackDescription_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
