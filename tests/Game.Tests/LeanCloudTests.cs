@@ -95,6 +95,9 @@ namespace Game.Tests
             Assert.NotNull(installation.ObjectId);
             Assert.Contains("deviceToken", Sent("POST", "/1.1/installations").Text);
             Assert.True(File.Exists(Path.Combine(LCCore.PersistencePath, LCInstallation.DEVICE_DATA + ".json")));
+
+            await installation.Save(fetchWhenSave: true);
+            Assert.Equal("?fetchWhenSave=true", Sent("PUT", "/1.1/installations/" + installation.ObjectId).Query);
         }
 
         [Fact]
@@ -121,6 +124,10 @@ namespace Game.Tests
             qiniu.Upload(null).Wait();
             Assert.Equal("UpToken up-token", Sent("POST", "/qiniu/mkblk/1").Headers["Authorization"]);
             Assert.Contains(server.Requests, r => r.Method == "POST" && r.Path.StartsWith("/qiniu/mkfile/10/key/"));
+
+            // An upload host that answers with an error status fails the upload.
+            var failing = new Il2CppLeanCloud.Storage.Internal.File.LCQiniuUploader(server.Url + "/nowhere/", "up-token", "bucket", "lost.dat", new Il2CppSystem.IO.MemoryStream(content));
+            Assert.ThrowsAny<Exception>(() => failing.Upload(null).Wait());
         }
 
         [Fact]
