@@ -208,6 +208,17 @@ namespace Game.Tests
             Assert.False(a.IsDispose);
             Assert.NotSame(a, ReusableObjectPool<PooledThing>.Instance.Pop());
         }
+
+        [Fact]
+        public void ReturningASecondHandleOfTheSameNameKeepsTheFirstFindable()
+        {
+            var asset = new GameObject("dup");
+            AssetHandle first = HandleMgr.Get().CacheToNewHandle("Assets/Dup.prefab", 1, null, asset);
+            AssetHandle second = HandleMgr.Get().CacheToNewHandle("Assets/Dup.prefab", 1, null, asset);
+            HandleMgr.Get().ReturnHandle(second);
+            Assert.Same(first, HandleMgr.Get().TryGetLoadedObject("Assets/Dup.prefab"));
+        }
+
         [Fact]
         public void SceneResLoaderAndScenesGoThroughResManager()
         {
