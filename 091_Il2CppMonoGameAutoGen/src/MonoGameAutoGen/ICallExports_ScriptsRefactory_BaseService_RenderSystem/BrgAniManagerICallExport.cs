@@ -20,6 +20,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_RenderSystem
     /// </summary>
     public static class BrgAniManagerICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.BaseService.RenderSystem.BrgAniManager::";
@@ -42,6 +44,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_RenderSystem
             var fn_6 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_6 = Marshal.GetFunctionPointerForDelegate(fn_6);
             host.AddInternalCallV1($"{icallClassPrefix}GetAnimationMatrixManager", fnPtr_6, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3, fn_4, fn_5, fn_6 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_FE83F966))]
