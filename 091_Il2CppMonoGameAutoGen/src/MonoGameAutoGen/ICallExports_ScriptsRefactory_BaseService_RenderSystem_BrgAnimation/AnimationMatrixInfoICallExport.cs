@@ -20,6 +20,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_RenderSystem
     /// </summary>
     public static class AnimationMatrixInfoICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.BaseService.RenderSystem.BrgAnimation.AnimationMatrixInfo::";
@@ -54,6 +56,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_RenderSystem
             var fn_10 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_10 = Marshal.GetFunctionPointerForDelegate(fn_10);
             host.AddInternalCallV1($"{icallClassPrefix}GetAnimationMatrixInfo", fnPtr_10, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3, fn_4, fn_5, fn_6, fn_7, fn_8, fn_9, fn_10 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_16502070))]
