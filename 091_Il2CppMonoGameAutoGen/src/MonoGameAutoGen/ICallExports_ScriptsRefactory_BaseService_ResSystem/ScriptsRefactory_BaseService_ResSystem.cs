@@ -20,6 +20,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSystem
     /// </summary>
     public static class ResInfoICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.BaseService.ResSystem.ResInfo::";
@@ -51,6 +53,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSystem
             var fn_9 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_9 = Marshal.GetFunctionPointerForDelegate(fn_9);
             host.AddInternalCallV1($"{icallClassPrefix}GetResInfo", fnPtr_9, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3, fn_4, fn_5, fn_6, fn_7, fn_8, fn_9 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_6711580))]
@@ -123,6 +126,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSystem
     /// </summary>
     public static class ResIndexICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.BaseService.ResSystem.ResIndex::";
@@ -166,6 +171,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_ResSystem
             var fn_13 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_13 = Marshal.GetFunctionPointerForDelegate(fn_13);
             host.AddInternalCallV1($"{icallClassPrefix}GetResIndex", fnPtr_13, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3, fn_4, fn_5, fn_6, fn_7, fn_8, fn_9, fn_10, fn_11, fn_12, fn_13 };
         }
 
         /// <summary>
