@@ -20,6 +20,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Upload
     /// </summary>
     public static class UploadManagerICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.BaseService.Upload.UploadManager::";
@@ -30,6 +32,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Upload
             var fn_2 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_2 = Marshal.GetFunctionPointerForDelegate(fn_2);
             host.AddInternalCallV1($"{icallClassPrefix}GetUploadManager", fnPtr_2, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_AAFF39C9))]
