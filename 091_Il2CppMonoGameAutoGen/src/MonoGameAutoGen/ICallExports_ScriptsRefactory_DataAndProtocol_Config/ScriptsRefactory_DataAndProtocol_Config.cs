@@ -21,6 +21,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Config
     /// </summary>
     public static class CurveLibraryICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.DataAndProtocol.Config.CurveLibrary::";
@@ -31,6 +33,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Config
             var fn_2 = new Delegate_898A3523(icall_898A3523);
             var fnPtr_2 = Marshal.GetFunctionPointerForDelegate(fn_2);
             host.AddInternalCallV1($"{icallClassPrefix}GetStandardCurveConfig", fnPtr_2, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_AD776D81))]
@@ -58,6 +61,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Config
     /// </summary>
     public static class StandardCurveConfigICallExport
     {
+        private static Delegate[] s_registeredDelegates;
+
         public static void Register(IDotnetHost host, string assemblyName)
         {
             string icallClassPrefix = "ScriptsRefactory.DataAndProtocol.Config.StandardCurveConfig::";
@@ -73,6 +78,7 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_DataAndProtocol_Config
             // This reuses the same wrapper suffix as the accessors in other classes, and it stays
             // distinct only because the class prefix differs.
             host.AddInternalCallV1($"{icallClassPrefix}GetStandardCurveConfig", fnPtr_3, $"{iCallFuncPrefix}_898A3523");
+            s_registeredDelegates = new Delegate[] { fn_1, fn_2, fn_3 };
         }
 
         [AOT.MonoPInvokeCallback(typeof(Delegate_1CE924D))]
