@@ -52,6 +52,11 @@ namespace Game.Tests
             settings.IsSpecialRendering = false;
             Assert.Equal(1080, Screen.height);
             Assert.Equal(1920, Screen.width);
+
+            // A rule laid out over its source, compare and match columns is one rule.
+            DeviceProfileManager.instance.LoadDeviceProfilesFromCsvString("Profile name,Matching Rule0,Matching Rule1,Matching Rule2,Scheme Profile,Other\n"
+                + "Desktop,SOURCE=DEVICE_TYPE,COMPARE=EQUAL,MATCH=Desktop,1|Vulkan=0,\n");
+            Assert.Equal(1, DeviceProfileManager.instance.GetRenderingQuality(out scheme));
         }
 
         // J29: LocalizationManager loads the text and font tables of a language, returns texts by
