@@ -69,6 +69,12 @@ namespace Game.Tests
             Assert.Same(rainy, controller.curWeather);
             Assert.Equal(0f, Shader.GetGlobalVector("_FogColor").x, 3);
             Assert.Equal(0.9f, Shader.GetGlobalFloat("_FogDensity"), 3);
+
+            // A switch given no curve of its own blends through the controller's curve.
+            controller.SetWeather(sunny, 10f);
+            controller.SetTimeNormalize(0.5f);
+            EngineLoop.Run(40);
+            Assert.Equal(0.5f, Shader.GetGlobalFloat("_FogDensity"), 3);
         }
 
         [Fact]
