@@ -123,6 +123,7 @@ namespace Game.Tests
             PlayableGraph graph = PlayableGraph.Create();
 
             ik.MaskJoints[1].weight = 0f;
+            ik.Hint = null;                                                 // the hint is optional
             upper.localRotation = Quaternion.identity;
             lower.localRotation = Quaternion.identity;
             var masked = (AnimationScriptPlayable)ik.GetPlayable(animator, ref graph);
