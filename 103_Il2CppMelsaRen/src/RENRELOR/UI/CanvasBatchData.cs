@@ -48,6 +48,7 @@ namespace RENRELOR.UI
             int textureId = -1;
             // Starting every key at -1 means the first graphic always opens batch 0.
             int rectMaskId = -1; //0 means no mask
+            batchDatas.Clear();
 
             foreach (var gd in graphicDatas)
             {
