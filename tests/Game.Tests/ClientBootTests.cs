@@ -147,6 +147,11 @@ namespace Game.Tests
             LocalCacheManager.SaveTexture(picture, "a", 8, 8, LocalCacheManager.TextureEnum.Head);
             Assert.True(LocalCacheManager.GetCache("a", 8, 8, out Texture2D found, LocalCacheManager.TextureEnum.Head));
             Assert.Equal(8, found.width);
+            // With every use given back the picture leaves memory; the next lookup reads its file.
+            LocalCacheManager.RestoreTexture("a", 8, 8, LocalCacheManager.TextureEnum.Head);
+            LocalCacheManager.RestoreTexture("a", 8, 8, LocalCacheManager.TextureEnum.Head);
+            Assert.True(LocalCacheManager.GetCache("a", 8, 8, out Texture2D fromFile, LocalCacheManager.TextureEnum.Head));
+            Assert.Equal(8, fromFile.width);
 
             LocalCacheManager.SaveTexture(picture, "b", 4, 4, LocalCacheManager.TextureEnum.Head);
             Assert.False(LocalCacheManager.GetCache("a", 8, 8, out _, LocalCacheManager.TextureEnum.Head));
