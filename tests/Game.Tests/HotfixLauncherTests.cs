@@ -101,7 +101,9 @@ namespace Game.Tests
 
             var sceneMenu = new GameObject("MenuController").AddComponent<MenuController>();
             sceneMenu.isSceneMoveMode = true;
-            var camera = new GameObject("FreeFly").AddComponent<FPSCameraController>();
+            var freeFly = new GameObject("FreeFly");
+            freeFly.transform.rotation = Quaternion.Euler(-10f, 0f, 0f); // pitched up: eulerAngles.x reads 350
+            var camera = freeFly.AddComponent<FPSCameraController>();
             try
             {
                 Input.SetTouches(new Touch { m_Type = (int)TouchType.Direct, m_PositionDelta = new Vector2(0, 30) });
@@ -115,6 +117,7 @@ namespace Game.Tests
                 Input.SetTouches();
                 for (int i = 0; i < 60; i++) EngineLoop.Step();
                 Assert.InRange(camera.transform.eulerAngles.y, 5f, 10.5f);
+                Assert.InRange(camera.transform.eulerAngles.x, 349f, 351f);
             }
             finally
             {
