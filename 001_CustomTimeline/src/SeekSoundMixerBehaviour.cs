@@ -31,7 +31,7 @@ namespace CustomTimeline
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
         {
-            var collbackDirector = playerData as PlayableDirector;
+            var collbackDirector = playable.GetGraph().GetResolver() as PlayableDirector;
             double currentTime = collbackDirector.time;
             int inputCount = playable.GetInputCount();
             
@@ -56,7 +56,7 @@ namespace CustomTimeline
                 {
                     // Called each weighted frame, so the seek is repeated continuously while
                     // scrubbing or playing.
-                    OnSeekSound(playerData, input, percent);
+                    OnSeekSound(collbackDirector, input, percent);
                 }
             }
         }
