@@ -36,7 +36,7 @@ namespace CustomTimeline
 
         public override void ProcessFrame(Playable playable, FrameData info, object playerData)
         {
-            var collbackDirector = playerData as PlayableDirector;
+            var collbackDirector = playable.GetGraph().GetResolver() as PlayableDirector;
             double currentTime = collbackDirector.time;
             // No rebuild on count change here, so a newly added clip throws KeyNotFoundException.
             int inputCount = playable.GetInputCount();
@@ -58,7 +58,7 @@ namespace CustomTimeline
                 {
                     // Start is passed so the server can tell clips at the very start of the
                     // timeline.
-                    TriggerSignal(playerData, input, (float)clipStarts[input.instanceId], (float)inputPlayable.GetDuration());
+                    TriggerSignal(collbackDirector, input, (float)clipStarts[input.instanceId], (float)inputPlayable.GetDuration());
                 }
 
                 clipPlayeds[input.instanceId] = currentPlayStatus;
