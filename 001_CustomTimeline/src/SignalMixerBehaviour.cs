@@ -55,6 +55,7 @@ namespace CustomTimeline
                 if (inputWeight == 0)
                     continue;
 
+                clipStarts[input.instanceId] = currentTime - inputPlayable.GetTime();
                 // 连续相同片段的间隙帧,也算为播放了,否则会导致连续点击音效播不出来 
                 bool currentPlayStatus = inputWeight > 0
                     && currentTime > (float)clipStarts[input.instanceId];
