@@ -15,7 +15,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Opaque fixed-size struct holding a static array's initial data; it declares no fields, so
 	/// only its native class pointer is bound here.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 76)]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=76")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -25,7 +25,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 104)]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=104")]
 	public struct ValueTypeNPrivateSealed1
 	{
