@@ -14,7 +14,7 @@ namespace Il2Cpp;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 24)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
 	public struct ValueTypeNPrivateSealedUnique
 	{
