@@ -54,7 +54,7 @@ namespace Il2Cpp
 
         // Il2Cpp.<PrivateImplementationDetails>.__StaticArrayInitTypeSize=24
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 24)]
         public struct ValueTypeNPrivateSealedUnique
         {
             /// <summary>
