@@ -100,6 +100,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void DialogueLineLaterOnTheTimelineShowsWhenReached()
+        {
+            var (director, timeline) = Director();
+            var track = timeline.CreateTrack<DialogueTrack>("dialogue");
+            var line = Clip<DialogueClip>(track, 1, 1, out _);
+            line.speaker = 3;
+            line.dialogueId = 3003;
+            line.soundEvent = "";
+            director.SetGenericBinding(track, director);
+            var shownAt = new List<double>();
+            EventEmitter.AddListener(EventType.PlotTextChange, args => { if ((int)args[0] == 3003) shownAt.Add(director.time); });
+
+            director.Play();
+            Frames(45);
+
+            Assert.NotEmpty(shownAt);
+            Assert.InRange(shownAt[0], 1.1, 1.5);
+        }
+
+        [Fact]
         public void SignalSoundAndWeatherClipsCallTheirServices()
         {
             var (director, timeline) = Director();
@@ -194,10 +214,20 @@ namespace Game.Tests
             mood.controllerParam = "Mood";
             mood.controllerParamValue = "3";
             director.SetGenericBinding(custom, moody);
+            // A clip the playhead reaches by playing fires too.
+            var calm = new GameObject("npc10").AddComponent<Animator>();
+            calm.gameObject.AddComponent<AnimatorParameter>();
+            var later = timeline.CreateTrack<CustomAnimatorTrack>("custom later");
+            var settle = Clip<CustomAnimatorClip>(later, 0.1, 0.3, out _);
+            settle.parameterType = AnimatorParameterType.IntType;
+            settle.controllerParam = "Mood";
+            settle.controllerParamValue = "5";
+            director.SetGenericBinding(later, calm);
 
             director.Play();
             Assert.Equal(3, moody.GetInteger("Mood"));
             Frames(12);
+            Assert.Equal(5, calm.GetInteger("Mood"));
             Assert.True(npcAnimator.GetBool("Wave"));
             Assert.True(shown.gameObject.activeSelf);
             Frames(10);
