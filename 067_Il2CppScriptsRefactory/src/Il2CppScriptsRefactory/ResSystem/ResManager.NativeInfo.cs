@@ -6,7 +6,7 @@ namespace Il2CppScriptsRefactory.ResSystem
 {
     /// <summary>
     /// Field and method handles the static constructor in ResManager.cs fills, and the closed generic
-    /// method handles of the generic calls in ResManager.2.cs.
+    /// method handles of the generic calls in ResManager.LoadMethods.cs.
     /// </summary>
     public abstract partial class ResManager
     {
