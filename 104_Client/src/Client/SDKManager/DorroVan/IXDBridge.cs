@@ -227,7 +227,7 @@ namespace Client.SDKManager.DorroVan
             long reportReasonId, string reportReason, Dictionary<string, string> reasonInfo, string reportDescription, 
             List<string> evidences, Dictionary<string, string> extras, Action<ReportResult> resultCallback);
 
-        // Members the facade (DorroVan.2.cs) calls in this form.
+        // Members the facade (DorroVan.Facade.cs) calls in this form.
         void Init(XDBridgeConfig config);
         void SetShowSwitchAccount(bool show);
         void OpenUserCenter(int langType);
