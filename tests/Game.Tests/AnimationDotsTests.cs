@@ -12,7 +12,7 @@ namespace Game.Tests
     [Collection("EngineLoop")]
     public class AnimationDotsTests
     {
-        // J22 (partial): 043 is not in yet; this checks the 050 wrappers on the IL2CPP host stand-in
+        // The 050 wrappers on the IL2CPP host stand-in
         // and the unmanaged list and math stand-ins the pools and jobs rest on.
         [Fact]
         public void DotsWrappersAndNativeListsWork()
@@ -41,7 +41,7 @@ namespace Game.Tests
             Assert.Equal(0f, p.z, 3);
         }
 
-        // J22 (the part of it 043 holds): a transition read from bytes made for it, skin matrices
+        // A transition read from bytes made for it, skin matrices
         // of two instances made from their world bone transforms through the skinning job pool
         // into one page of the GPU bone upload buffer, and look-at IK over a bone chain.
         [Fact]
@@ -275,7 +275,7 @@ namespace Game.Tests
             void LateUpdate() => RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.LateUpdate();
         }
 
-        // J22: three XDDotsAvatars of two rigs (two tall, one small), made from the assets, animate,
+        // Three XDDotsAvatars of two rigs (two tall, one small), made from the assets, animate,
         // skin and upload over frames through the DOTS avatar manager, their bones sampled from the
         // clips of their states; with time scale 0 they stand still; one given back is freed at the
         // manager's next frame end, the others go on, and the next one made takes a free id.
@@ -360,7 +360,7 @@ namespace Game.Tests
             RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
         }
 
-        // J22/J25: XDDotsAvatars in the visibility/LOD pass, run by the manager against the main
+        // XDDotsAvatars in the visibility/LOD pass, run by the manager against the main
         // camera (at the origin, looking down +z): at 5, 20 and 50 they take LOD 0, 1 and 2 from
         // the avatar's screen heights, one twice as big at 20 looks as big as one at 10 and takes
         // LOD 0, one behind the camera is culled and not drawn; a socket
@@ -419,7 +419,7 @@ namespace Game.Tests
             RENRAZO.EngineSystem.AnimationSystem.XDDotsAvatarManager.Instance.UnInit();
         }
 
-        // J22: an animator controller read from bytes made for it (Idle -> Move on Speed > 0.5, Move a
+        // An animator controller read from bytes made for it (Idle -> Move on Speed > 0.5, Move a
         // 1D blend tree on Speed, Any State -> Jump on a trigger, Jump -> Move at its exit time),
         // evaluated for three instances over frames through the state instance pool.
         [Fact]
@@ -477,7 +477,7 @@ namespace Game.Tests
             Assert.Equal(0f, Weight(jumper, 3));
         }
 
-        // J22: bone transforms made absolute through the absolute-transform instance pool, with the
+        // Bone transforms made absolute through the absolute-transform instance pool, with the
         // look-at IK of the shared IK jobs applied first: the chain's world positions follow from the
         // local ones and the head turns to the target.
         [Fact]
@@ -550,7 +550,7 @@ namespace Game.Tests
             Assert.Equal(body.x, math.mul(world[1].rotation, new float3(0f, 0f, 1f)).x, 3);   // the next frame turns it as far, no further
         }
 
-        // J22: visibility and LOD chosen from a camera through the culling-and-LOD instance pool:
+        // Visibility and LOD chosen from a camera through the culling-and-LOD instance pool:
         // four instances in front of, far in front of and behind a camera looking down +z.
         [Fact]
         public unsafe void CullingPoolPicksVisibilityAndLodFromTheCamera()

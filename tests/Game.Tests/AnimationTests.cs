@@ -30,7 +30,7 @@ namespace Game.Tests
             return (rootGo, animator, ta, tb, tc);
         }
 
-        // J24: XDLookAt, given to a PlayerAnimationController, builds its two-bone IK job on the
+        // XDLookAt, given to a PlayerAnimationController, builds its two-bone IK job on the
         // animator; an evaluation of the controller's graph bends the shoulder-elbow-hand chain so the hand reaches the look-at target (plus the forward offset).
         // Through the controller the look-at is enabled, and LookPos eases the aim over frames onto
         // the line to the point, its look-at distance (shoulder to elbow) from where it was.
@@ -82,7 +82,7 @@ namespace Game.Tests
             Assert.Contains(typeof(Il2CppDraveNia.XDAnimation.LookAtJob), typeof(RENRELOR.Unity.Game.GameApp).Assembly.GetTypes());
         }
 
-        // J24: XDTwoBoneIK's job, run by the PlayerAnimationController that finds it, bends
+        // XDTwoBoneIK's job, run by the PlayerAnimationController that finds it, bends
         // root-mid-tip so the tip reaches its target, which it follows while EnableBoneController
         // has it on; a mask joint
         // weight of zero keeps that joint's animated pose.
@@ -139,7 +139,7 @@ namespace Game.Tests
             return clip;
         }
 
-        // J24: XDMaskAimMixer's job, run by the PlayerAnimationController above it, blends each mask joint toward its bind-pose rotation by the
+        // XDMaskAimMixer's job, run by the PlayerAnimationController above it, blends each mask joint toward its bind-pose rotation by the
         // weight it opens with (opening speed times the evaluated time); disabled, it leaves the pose.
         [Fact]
         public void MaskAimMixerBlendsMaskJointsByOpeningWeight()
@@ -170,7 +170,7 @@ namespace Game.Tests
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
         }
 
-        // J24: XDFace pushes a changed mouth/brow frame into its renderers' materials and the eye
+        // XDFace pushes a changed mouth/brow frame into its renderers' materials and the eye
         // frame and eyeball offset into the eye renderers' property blocks, once per change.
         [Fact]
         public void FaceAppliesFramesToItsRenderers()
@@ -210,7 +210,7 @@ namespace Game.Tests
             Assert.Equal(0, mouth.sharedMaterial.GetInt("_BlendLayer"));
         }
 
-        // J25: PlayerAnimationController builds its XDAnimation over the Animator; it plays a clip by
+        // PlayerAnimationController builds its XDAnimation over the Animator; it plays a clip by
         // name (an unknown one is refused), cross-fades into another and reports both states while
         // the fade runs, then the new state alone; AnimFeq 2 evaluates every second frame.
         [Fact]
@@ -244,7 +244,7 @@ namespace Game.Tests
             Assert.Equal(1.5f, speed);
         }
 
-        // J23: an AnimationController runs its AnimXFX asset: when the animator enters the state the
+        // An AnimationController runs its AnimXFX asset: when the animator enters the state the
         // asset lists, the state's signals play at their times in the clip: the sound event is
         // posted, the VfxEventPlayer spawns its effect, then the stop signals end the sound and
         // destroy the effect. Another state plays no signals; a looping clip plays them on each pass.
@@ -326,7 +326,7 @@ namespace Game.Tests
             Assert.Equal(AkSoundEngine.GetIDFromString("Play_Cast"), AkSoundEngine.PostedEvents[2]);
         }
 
-        // J25: an AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the
+        // An AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the
         // avatar's DOTS instance has the controller's layer, a parameter set through the controller
         // is read back and drives the Idle -> Move transition over frames; the controller plays
         // Jump, cross-fades to Move (over half of Jump's 0.8 s) and weights the layer; UnInit gives

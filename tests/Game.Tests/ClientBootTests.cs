@@ -15,7 +15,7 @@ namespace Game.Tests
     [Collection("EngineLoop")]
     public class ClientBootTests
     {
-        // J05: the start's boot component: StartUp.Init makes the works root, ticks its cells and marks the start running.
+        // The start's boot component: StartUp.Init makes the works root, ticks its cells and marks the start running.
         [Fact]
         public void StartUpInitBootsTheWorksRoot()
         {
@@ -35,7 +35,7 @@ namespace Game.Tests
             startUp.Update_new();
         }
 
-        // J15: engine settings on a GameObject: GlobalConfigBehaviour fills GlobalConfig; SpecCubeRender turns off without a URP asset.
+        // Engine settings on a GameObject: GlobalConfigBehaviour fills GlobalConfig; SpecCubeRender turns off without a URP asset.
         [Fact]
         public void GlobalConfigAndSpecCubeRenderRunOnAGameObject()
         {
@@ -56,7 +56,7 @@ namespace Game.Tests
             Assert.False(spec.enabled);
         }
 
-        // J15: StartupInitShader reads the startup scene's properties into the CloseLightMap SpecCubeRender and the indirect light map switch.
+        // StartupInitShader reads the startup scene's properties into the CloseLightMap SpecCubeRender and the indirect light map switch.
         [Fact]
         public void StartupInitShaderAppliesTheStartupSceneProperty()
         {
@@ -88,7 +88,7 @@ namespace Game.Tests
             Assert.Equal(0.6f, DynamicGI.indirectScale);
         }
 
-        // J15: DistantLod switches to the LOD the camera distance picks and hides the one shown before.
+        // DistantLod switches to the LOD the camera distance picks and hides the one shown before.
         [Fact]
         public void DistantLodShowsOneLodForTheCameraDistance()
         {
@@ -116,7 +116,7 @@ namespace Game.Tests
             Assert.Equal(new[] { true, false, false }, System.Array.ConvertAll(lod.lods, l => l.activeSelf));
         }
 
-        // J15: BlurOptimized captures its camera's scene, downsampled, and gives none while disabled.
+        // BlurOptimized captures its camera's scene, downsampled, and gives none while disabled.
         [Fact]
         public void BlurOptimizedCapturesTheSceneDownsampled()
         {
@@ -134,7 +134,7 @@ namespace Game.Tests
             Assert.Null(Rendering.BlurOptimized.GetBlurSceneCapture());
         }
 
-        // J09: the texture cache stores and finds a picture, evicts by capacity, and finds it again from disk after a restart.
+        // The texture cache stores and finds a picture, evicts by capacity, and finds it again from disk after a restart.
         [Fact]
         public void LocalTextureCacheEvictsByCapacityAndReindexesFromDisk()
         {
@@ -163,7 +163,7 @@ namespace Game.Tests
             Assert.Equal(8, reloaded.height);
         }
 
-        // J10: a screenshot is taken and saved, and a camera recording runs on the recorder stand-in and comes back as a file.
+        // A screenshot is taken and saved, and a camera recording runs on the recorder stand-in and comes back as a file.
         [Fact]
         public void ScreenCaptureAndCameraRecordingRun()
         {
@@ -197,7 +197,7 @@ namespace Game.Tests
             public void OnLoaded(UnityEngine.Object obj) { loaded = obj; calls++; }
         }
 
-        // J14: DownloadManager shares one download between callers of the same url and hands each the texture once.
+        // DownloadManager shares one download between callers of the same url and hands each the texture once.
         [Fact]
         public void DownloadManagerSharesOneDownloadPerUrl()
         {
@@ -224,7 +224,7 @@ namespace Game.Tests
             Assert.Equal(0, cancelled.calls);
         }
 
-        // J14: crash reports go to the SDK with the player's ids, and the report-log switch stops custom reports.
+        // Crash reports go to the SDK with the player's ids, and the report-log switch stops custom reports.
         [Fact]
         public void ThemisReportsCustomExceptionsWhileTheSwitchIsOn()
         {
@@ -242,7 +242,7 @@ namespace Game.Tests
             XDLayerSwitchWrapper.GetInstance().reportLogOn = true;
         }
 
-        // J14: EncryptUtil encrypts with the key and IV the build config gives (AES-CBC); HealthKit answers "not supported" off iOS.
+        // EncryptUtil encrypts with the key and IV the build config gives (AES-CBC); HealthKit answers "not supported" off iOS.
         [Fact]
         public void EncryptUtilUsesTheBuildConfigKeyAndHealthKitIsOffHere()
         {
@@ -265,7 +265,7 @@ namespace Game.Tests
 {
     public class LRUPoolTests
     {
-        // J09 (the pool under the texture cache): stores, finds, and evicts the least recently used by capacity.
+        // Stores, finds, and evicts the least recently used by capacity.
         [Fact]
         public void LRUPoolEvictsTheLeastRecentlyUsed()
         {

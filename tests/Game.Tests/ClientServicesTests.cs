@@ -55,7 +55,7 @@ namespace Game.Tests
             return manager;
         }
 
-        // J08: a key, a stick and a screen touch fed through the Input System become game input events.
+        // A key, a stick and a screen touch fed through the Input System become game input events.
         [Fact]
         public void KeyStickAndTouchBecomeGameInputEvents()
         {
@@ -149,7 +149,7 @@ namespace Game.Tests
             return rect;
         }
 
-        // J11: the widgets build their meshes when the canvas updates in the frame.
+        // The widgets build their meshes when the canvas updates in the frame.
         [Fact]
         public void WidgetsBuildTheirMeshes()
         {
@@ -190,7 +190,7 @@ namespace Game.Tests
             Assert.Equal(12, markMesh.triangles.Length);
         }
 
-        // J11: the graphics rebuilt in one canvas update share one vertex helper; two sliders and a mesh nothing draws into each build only their own.
+        // The graphics rebuilt in one canvas update share one vertex helper; two sliders and a mesh nothing draws into each build only their own.
         [Fact]
         public void SlidersAndUnsubscribedMeshBuildOnlyTheirOwnVertices()
         {
@@ -300,7 +300,7 @@ namespace Game.Tests
             }
         }
 
-        // J13 (audio): a 3D audio source makes one emitter per point and posts its enter event.
+        // A 3D audio source makes one emitter per point and posts its enter event.
         [Fact]
         public void AudioSource3DMakesEmittersAndPostsEvents()
         {
@@ -360,7 +360,7 @@ namespace Game.Tests
             return counts.ToArray();
         }
 
-        // J12: items added to the BRG manager share one batch; hidden and deactivated ones are culled from it, removed ones leave it.
+        // Items added to the BRG manager share one batch; hidden and deactivated ones are culled from it, removed ones leave it.
         [Fact]
         public void BrgManagerAddsCullsAndRemovesInstances()
         {
@@ -416,7 +416,7 @@ namespace Game.Tests
             }
         }
 
-        // J12: with no box handed in, a by-mesh instance's box is its mesh's bounds moved and turned by its matrix.
+        // With no box handed in, a by-mesh instance's box is its mesh's bounds moved and turned by its matrix.
         [Fact]
         public void BrgByMeshBoxIsTheMeshBoundsAtItsMatrix()
         {
@@ -451,7 +451,7 @@ namespace Game.Tests
             }
         }
 
-        // J13 (sky): the sky controller registers itself, advances its time from a timestamp and hides the sky object.
+        // The sky controller registers itself, advances its time from a timestamp and hides the sky object.
         [Fact]
         public void SkyControllerTakesTimeAndHidesTheSky()
         {
@@ -481,7 +481,7 @@ namespace Game.Tests
             Assert.True(go.activeSelf);
         }
 
-        // J11: a 3D particle effect under the UI root is moved and scaled from UI units to the screen when first enabled.
+        // A 3D particle effect under the UI root is moved and scaled from UI units to the screen when first enabled.
         [Fact]
         public void UIParticle3DFitsItsUIRootOnce()
         {

@@ -13,7 +13,7 @@ namespace Game.Tests
     {
         private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
-        // J51: Client.dll wrappers of each kind are made on the IL2CPP host stand-in, their fields
+        // Client.dll wrappers of each kind are made on the IL2CPP host stand-in, their fields
         // written and read back, and their calls reach the host.
         [Fact]
         public void ClientWrappersKeepTheirFieldsAndCallTheHost()

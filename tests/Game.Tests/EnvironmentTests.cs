@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J35 tree category toggles, J36 weather and J37 fish flocking (issue 14).</summary>
+    /// <summary>Tree category toggles, weather and fish flocking.</summary>
     [Collection("EngineLoop")]
     public class EnvironmentTests : IDisposable
     {

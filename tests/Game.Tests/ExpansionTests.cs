@@ -11,7 +11,7 @@ namespace Game.Tests
     [Collection("EngineLoop")]
     public class ExpansionTests
     {
-        // J27: device profiles load from a CSV made for it; the first row whose matching rule
+        // Device profiles load from a CSV made for it; the first row whose matching rule
         // fits this device (a desktop) gives the rendering tier and scheme.
         [Fact]
         public void DeviceProfileCsvPicksTheMatchingTier()
@@ -59,7 +59,7 @@ namespace Game.Tests
             Assert.Equal(1, DeviceProfileManager.instance.GetRenderingQuality(out scheme));
         }
 
-        // J29: LocalizationManager loads the text and font tables of a language, returns texts by
+        // LocalizationManager loads the text and font tables of a language, returns texts by
         // id and by key, and switches language (telling the registered listener).
         [Fact]
         public void LocalizationLoadsTablesAndSwitchesLanguage()
@@ -91,7 +91,7 @@ namespace Game.Tests
             manager.UnInit();
         }
 
-        // J30: MemoryDebugger takes a memory snapshot and posts the record (id, table, the
+        // MemoryDebugger takes a memory snapshot and posts the record (id, table, the
         // snapshots) to the address its settings name: a listener on this machine; a failed post
         // is logged.
         [Fact]
@@ -141,7 +141,7 @@ namespace Game.Tests
             RuntimeLogSettings.instance.infoLevel = InfoLevel.None;
         }
 
-        // J30: the pool spawns from its factory only when every item is in use, and a released
+        // The pool spawns from its factory only when every item is in use, and a released
         // item is handed out again; the outline material pool shares one material per key.
         [Fact]
         public void ObjectPoolSpawnsAndRecycles()
@@ -202,7 +202,7 @@ namespace Game.Tests
             public void ApplyCharacterLod(int lodId) => this.lodId = lodId;
         }
 
-        // J27: the priority manager scores each registered agent by its squared distance to the
+        // The priority manager scores each registered agent by its squared distance to the
         // target against the score lines, applies the score, hands out LOD ids, and scores again
         // as agents move.
         [Fact]
@@ -238,7 +238,7 @@ namespace Game.Tests
             Assert.Equal(Constants.NullScoreLineIndex, near.ScoreLineIndex);
         }
 
-        // J28: the atlas manager copies a sprite into a cell of its dynamic atlas once and hands
+        // The atlas manager copies a sprite into a cell of its dynamic atlas once and hands
         // the atlas sprite out again; a dynamic image given the source sprite draws the atlas copy.
         [Fact]
         public void DynamicAtlasPacksSpritesForImages()

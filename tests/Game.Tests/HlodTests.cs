@@ -65,7 +65,7 @@ namespace Game.Tests
             File.WriteAllBytes(_dataFile, XDHLODTool.GetBytes(new BrgFile { brgData = brgData, meshdata = mesh }));
         }
 
-        // J49 HLOD: RunTimeHLOD loads HLOD.bytes, adds its batches (with their instance matrices) to the BRG, and
+        // HLOD: RunTimeHLOD loads HLOD.bytes, adds its batches (with their instance matrices) to the BRG, and
         // hides the house's own renderer and collider once the camera is beyond the node's switch distance.
         [Fact]
         public void RunTimeHlodAddsItsBatchesAndSwitchesTheNodeByDistance()

@@ -15,7 +15,7 @@ using HotFixLauncher = LocalHotFix.Mono.LocalHotFix;
 namespace Game.Tests
 {
     /// <summary>
-    /// The local hot-fix launcher (J50) against the hot-fix server stand-in, and the LookDev tools
+    /// The local hot-fix launcher against the hot-fix server stand-in, and the LookDev tools
     /// that come with it (scene menu, free-fly camera).
     /// </summary>
     [Collection("EngineLoop")]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J38-J40: baked GI day/night, the fake GI bake, height fog and scene quality on the engine stand-in; their wrappers on the host.</summary>
+    /// <summary>Baked GI day/night, the fake GI bake, height fog and scene quality on the engine stand-in; their wrappers on the host.</summary>
     [Collection("EngineLoop")]
     public class LightingTests : IDisposable
     {

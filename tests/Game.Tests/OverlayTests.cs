@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J42: 044's developer tools (LodTool, the LocalModeTool overlay).</summary>
+    /// <summary>044's developer tools (LodTool, the LocalModeTool overlay).</summary>
     [Collection("EngineLoop")]
     public class OverlayTests : System.IDisposable
     {

@@ -54,7 +54,7 @@ namespace Game.Tests
             public override bool keepWaiting => Waiting;
         }
 
-        // J17: the script engine registers the exports through the typeRegister component's type,
+        // The script engine registers the exports through the typeRegister component's type,
         // and the script runtime then calls a handler by its pointer.
         [Fact]
         public unsafe void RegisterAllBindsExportsAndHandlersWorkThroughTheirPointers()
@@ -100,7 +100,7 @@ namespace Game.Tests
             return host;
         }
 
-        // J17: on the Mono host, RegisterAll (as the script engine calls it) binds the Transform and Input exports; the
+        // On the Mono host, RegisterAll (as the script engine calls it) binds the Transform and Input exports; the
         // runtime calls each handler by the pointer registered under its name, and the handler works on the
         // engine's objects; a bad handle is reported to the script side instead of unwinding.
         [Fact]
@@ -153,7 +153,7 @@ namespace Game.Tests
             }
         }
 
-        // J17: script-side Time reads the engine's clock frame by frame (a time scale set from the script side scales
+        // Script-side Time reads the engine's clock frame by frame (a time scale set from the script side scales
         // deltaTime but not unscaledTime, each bound to its own member), and a texture made from the script side is a
         // real engine texture behind its handle.
         [Fact]
@@ -205,7 +205,7 @@ namespace Game.Tests
             EngineLoop.Reset();
         }
 
-        // J17: the dictionary enumerator hands the script side each key and value.
+        // The dictionary enumerator hands the script side each key and value.
         [Fact]
         public void DictionaryEnumeratorWrapperYieldsEachPair()
         {
@@ -216,7 +216,7 @@ namespace Game.Tests
             Assert.Equal("en", pairs["lang"]);
         }
 
-        // J17: the 041 export helpers answer from their input: a look rotation turns forward onto the direction, a ray
+        // The 041 export helpers answer from their input: a look rotation turns forward onto the direction, a ray
         // (the form the physics facade has no overload of) hits the collider in front, a slider listener gets the value.
         [Fact]
         public void ExportHelpersAnswerFromTheirInput()
@@ -255,7 +255,7 @@ namespace Game.Tests
 
         private static ulong ScriptMoonPhase() => 7;
 
-        // J17: a hot-fix export binds each member to the stub the host resolves in the script assembly.
+        // A hot-fix export binds each member to the stub the host resolves in the script assembly.
         [Fact]
         public unsafe void HotfixExportsBindMembersToTheScriptSideStubs()
         {
@@ -269,7 +269,7 @@ namespace Game.Tests
             Assert.Contains("RENRELOR.DaltaBex.XSound.SoundBanksInfo::HasMediaRefForEvent(System.UInt32)", host.InternalCalls.Keys);
         }
 
-        // J54: every wrapper class of the bridge resolves its class on the IL2CPP host stand-in.
+        // Every wrapper class of the bridge resolves its class on the IL2CPP host stand-in.
         [Fact]
         public void BridgeWrappersResolveTheirClassesOnTheHost()
         {
@@ -299,7 +299,7 @@ namespace Game.Tests
             Il2CppMonoGame.TypeRegister.RegisterAll(null, "Unity2Mono");
         }
 
-        // J54: a delegate wrapper stored in an import's static field comes back from the host.
+        // A delegate wrapper stored in an import's static field comes back from the host.
         [Fact]
         public void DelegateImportStaticFieldRoundTripsThroughTheHost()
         {
@@ -311,7 +311,7 @@ namespace Game.Tests
             Assert.Null(Wrapper_EventHandler._globalDelegate);
         }
 
-        // J17: the script side looks its objects up by handle after the table has dropped a collected one.
+        // The script side looks its objects up by handle after the table has dropped a collected one.
         [Fact]
         public void WeakTableFindsEveryLiveHandleAfterACollectedOneIsScannedOut()
         {
@@ -333,7 +333,7 @@ namespace Game.Tests
             foreach (var h in handles) h.Free();
         }
 
-        // J17: SetLODs with renderers enabled leaves levels without renderers alone; disabled, it clears empty ones.
+        // SetLODs with renderers enabled leaves levels without renderers alone; disabled, it clears empty ones.
         [Fact]
         public void LODExportsSetLODsAppliesHeightsAndClearsEmptyRenderersOnlyWhenDisabled()
         {
@@ -352,7 +352,7 @@ namespace Game.Tests
             EngineLoop.Reset();
         }
 
-        // J17: a lighting value from the script side is applied once; the same value again is reported as already set.
+        // A lighting value from the script side is applied once; the same value again is reported as already set.
         [Fact]
         public void RenderExportAppliesAnEnvironmentValueOnlyWhenItChanges()
         {

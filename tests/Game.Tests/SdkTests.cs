@@ -22,7 +22,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J52: the SDK wrappers on the host stand-in, and the SDK source on the stand-in back-ends.</summary>
+    /// <summary>The SDK wrappers on the host stand-in, and the SDK source on the stand-in back-ends.</summary>
     public class SdkTests : IDisposable
     {
         private readonly SdkStandInServer server = new SdkStandInServer().Start();

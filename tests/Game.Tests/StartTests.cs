@@ -16,8 +16,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The start (J01), the service locator (J02), the plot service (J03), the hot-update launcher
-    /// (J04) and the screenshot callback (J06).
+    /// The start, the service locator, the plot service, the hot-update launcher
+    /// and the screenshot callback.
     /// </summary>
     [Collection("EngineLoop")]
     public class StartTests

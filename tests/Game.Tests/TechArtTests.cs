@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J49: 103's tech-art plug-ins (timeline material/particle tracks, firework, grass, Bezier maths, particle review).</summary>
+    /// <summary>103's tech-art plug-ins (timeline material/particle tracks, firework, grass, Bezier maths, particle review).</summary>
     [Collection("EngineLoop")]
     public class TechArtTests : IDisposable
     {

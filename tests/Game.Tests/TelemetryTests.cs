@@ -63,7 +63,7 @@ namespace Game.Tests
             return map != null && map.Contains(node);
         }
 
-        // J41: with automation on, ModuleMonitor finds StartUp and times each load node StartUp's manifest holds.
+        // With automation on, ModuleMonitor finds StartUp and times each load node StartUp's manifest holds.
         [Fact]
         public void ModuleMonitorTimesTheLoadNodesStartUpReports()
         {

@@ -13,7 +13,7 @@ using EventType = CustomTimeline.EventType;
 
 namespace Game.Tests
 {
-    /// <summary>J18-J21: 001's tracks, clips and markers played by the PlayableDirector stand-in; 049's wrappers on the host.</summary>
+    /// <summary>001's tracks, clips and markers played by the PlayableDirector stand-in; 049's wrappers on the host.</summary>
     [Collection("EngineLoop")]
     public class TimelineTests : IDisposable
     {

@@ -11,7 +11,7 @@ using Grid = Roller_Coaster_Tycoon_3.Grid;
 namespace Game.Tests
 {
     /// <summary>
-    /// The roller-coaster track editor (J48): the free-fly camera and the building panel.
+    /// The roller-coaster track editor: the free-fly camera and the building panel.
     /// </summary>
     [Collection("EngineLoop")]
     public class TrackEditorTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>J32 world streaming, J33 physics facade and J34 navigation (issue 13).</summary>
+    /// <summary>World streaming, physics facade and navigation.</summary>
     [Collection("EngineLoop")]
     public class WorldTests : IDisposable
     {
