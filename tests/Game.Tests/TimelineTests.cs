@@ -139,7 +139,10 @@ namespace Game.Tests
             spring.month = 4;
             spring.day = 10;
             spring.hour = 14;
-            foreach (var t in timeline.GetOutputTracks()) director.SetGenericBinding(t, director);
+            // The signal and sound tracks bind a GameObject, as their tracks declare; the weather track binds none.
+            var stage = new GameObject("stage");
+            director.SetGenericBinding(signals, stage);
+            director.SetGenericBinding(sounds, stage);
 
             var triggered = new List<(string type, string args, float start, float duration)>();
             plot.SetTriggerSignalCallback((id, go, start, duration, type, args) => triggered.Add((type, args, start, duration)));
@@ -198,7 +201,7 @@ namespace Game.Tests
             wave.parameterType = AnimatorParameterType.BoolType;
             wave.controllerParam = "Wave";
             wave.controllerParamValue = "true";
-            director.SetGenericBinding(anims, director);
+            director.SetGenericBinding(anims, npc);                        // the track binds a GameObject
 
             var shown = new GameObject("npc8").AddComponent<Animator>();
             shown.gameObject.SetActive(false);
