@@ -129,10 +129,10 @@ namespace AnimationDots
 			bitExecutor = ((shadow ? 1U : 0U) << 3) | ~(1U << 3);
             var layerMaskhashSet2 = layerMaskhashSet & bitExecutor;
 
-            // Both results are written to the same element, so the second write replaces the
-            // first.
+            // Both results are written to the same element, so the second write carries the
+            // first's bits as well.
             avatarLodLevels[lodLevel] = renderingLayerMaskhashSet2;
-            avatarLodLevels[lodLevel] = layerMaskhashSet2;
+            avatarLodLevels[lodLevel] = layerMaskhashSet2 & renderingLayerMaskhashSet2.requireLod;
         }
         
         public bool HasShadow(int lodLevel)
