@@ -89,14 +89,15 @@ namespace AnimationDots
         public static void RemoveInstanceIdAtSwapBack(int index)
 		{
 			// All per-instance arrays must be removed at the same index in the same way to stay
-			// aligned. coefficientsArray uses Remove, not swap-back.
+			// aligned. coefficientsArray, an UnsafeListPtr, is swapped back by hand.
 			boundsArray.RemoveAtSwapBack(index);
 			visibles.RemoveAtSwapBack(index);	            //isVisible
 			worldBounds.RemoveAtSwapBack(index);
 			flags.RemoveAtSwapBack(index);
 			positionArray.RemoveAtSwapBack(index);			//mesh position
 			lastTetIndexArray.RemoveAtSwapBack(index);
-			coefficientsArray.Remove(index);			//coefficientsArray
+			coefficientsArray[index] = coefficientsArray[coefficientsArray.Length - 1];			//coefficientsArray
+			coefficientsArray.Length--;
 			vertexAreaScaleArray.RemoveAtSwapBack(index); //vertex Area buffer
 		}
 
