@@ -111,14 +111,16 @@ namespace AnimationDots
             if (socketHash == 0)
                 return false;
 
-            var parentBind = socketObjects.Ptr[bind.parentSocketIndex];
-            var parentSlot = slotObjects.Ptr[bind.parentSlotIndex];
+            // A socket without a parent (-1) reads a default parent, whose hash is 0.
+            var parentSocketIndex = bind.parentSocketIndex;
+            var parentBind = parentSocketIndex < 0 ? default : socketObjects.Ptr[parentSocketIndex];
+            var parentSlot = bind.parentSlotIndex < 0 ? default : slotObjects.Ptr[bind.parentSlotIndex];
             var parentBindSocketHash = GetSocketHashAtIndex(in parentBind, bind.parentSocketIndex);
             var parentSlotSocketHash = GetSocketHashAtIndex(ref parentSlot, bind.parentSlotIndex);
             bind.parentSocketIndex = -1;
             bind.parentSlotIndex = -1;
             UpdateTargetTransformFlagAtIndex(socketIndex, bind.socketType, new SocketTypeInfo { socketType = SocketType.Transform, transform = null });
-            UpdateTargetTransformFlagAtIndex(bind.parentSocketIndex, parentBind.socketType, new SocketTypeInfo { socketType = SocketType.Transform, transform = null });
+            UpdateTargetTransformFlagAtIndex(parentSocketIndex, parentBind.socketType, new SocketTypeInfo { socketType = SocketType.Transform, transform = null });
             UpdateTargetBindTransformAtSocketHash(socketHash, parentBind.socketType, null);
             UpdateTargetBindTransformAtSocketHash(parentBindSocketHash, parentSlot.socketType, null);
             UpdateTargetBindTransformAtSocketHash(parentSlotSocketHash, parentSlot.socketType, null);
