@@ -587,6 +587,58 @@ namespace Game.Tests
             Assert.False(Visible(2));                                    // behind the camera
             Assert.True(Visible(3));
             Assert.Equal(2, Lod(3));
+
+            // Removing a slot moves the last slot into it in every per-slot array: the probe
+            // coefficients stay with the position.
+            var last = AnimationDots.CullingAndLodInstancePool.GetInstance(slot[3]);
+            int n = last.positionArray.Length;
+            for (int i = 0; i < n; i++)
+            {
+                last.positionArray[i] = new Vector3(i, 0f, 0f);
+                last.coefficientsArray[i] = new float4(i);
+            }
+            AnimationDots.CullingAndLodInstancePool.RemoveInstanceIdAtSwapBack(slot[0]);
+            Assert.Equal(n - 1f, last.positionArray[slot[0]].x);
+            Assert.Equal(n - 1f, last.coefficientsArray[slot[0]].x);
+        }
+
+        // EnableShadow clears the two shadow bits (2 and 3) of a LOD entry when shadows are off,
+        // and keeps the entry's other bits.
+        [Fact]
+        public void EnableShadowUpdatesBothShadowBitsOfTheLodEntry()
+        {
+            var levels = new UnsafeList<AnimationDots.OptimizeAvatar>(1, Allocator.Persistent);
+            levels.Add(new AnimationDots.OptimizeAvatar { offset0 = 4, requireLod = 0b1111 });
+            var job = new AnimationDots.CalculateVisibleAndLodJob { avatarLodLevels = AnimationDots.NativeArrayPtr<AnimationDots.OptimizeAvatar>.Create(levels) };
+
+            job.EnableShadow(false, 0);
+
+            Assert.Equal((ushort)0b0011, levels[0].requireLod);
+            Assert.Equal((ushort)4, levels[0].offset0);
+        }
+
+        // DisableSocket on a socket bound to a parent socket turns both back into transform
+        // sockets whose bones write their pose; the socket no longer names a parent.
+        [Fact]
+        public unsafe void DisableSocketReleasesTheSocketAndItsParent()
+        {
+            var sockets = new UnsafeList<AnimationDots.BindInfo>(2, Allocator.Persistent);
+            sockets.Add(new AnimationDots.BindInfo { boneIndex = 0, slotHashValue = 11, socketType = AnimationDots.SocketType.Bone, parentSocketIndex = -1, parentSlotIndex = -1 });
+            sockets.Add(new AnimationDots.BindInfo { boneIndex = 1, slotHashValue = 22, socketType = AnimationDots.SocketType.Bone, parentSocketIndex = 0, parentSlotIndex = 0 });
+            var slots = new UnsafeList<AnimationDots.SlotInfo>(1, Allocator.Persistent);
+            slots.Add(default);
+            var boneFlags = new UnsafeList<ulong>(2, Allocator.Persistent);
+            boneFlags.Add(0);
+            boneFlags.Add(0);
+            var job = new AnimationDots.MakeAbsoluateTransformJob { socketObjects = sockets, slotObjects = slots, boneTransformFlagsArr = AnimationDots.NativeArrayPtr<ulong>.Create(boneFlags) };
+
+            Assert.True(job.DisableSocket(1));
+
+            Assert.Equal(-1, sockets[1].parentSocketIndex);
+            Assert.Equal(AnimationDots.SocketType.Transform, sockets[1].socketType);
+            Assert.Equal(AnimationDots.SocketType.Transform, sockets[0].socketType);
+            Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[0]);
+            Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[1]);
         }
     }
 }
