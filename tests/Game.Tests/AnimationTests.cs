@@ -324,6 +324,12 @@ namespace Game.Tests
             Assert.Equal(2, AkSoundEngine.PostedEvents.Count);
             EngineLoop.Step();                                               // 0.467 s
             Assert.Equal(AkSoundEngine.GetIDFromString("Play_Cast"), AkSoundEngine.PostedEvents[2]);
+
+            // A stop-sound model made without its signal logs the empty signal when it begins.
+            var errors = new List<string>();
+            Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Error) errors.Add(condition); };
+            new StopAudioSignalModel(null, hero, null).OnBegin();
+            Assert.Single(errors, e => e.Contains("StopAudioSignal"));
         }
 
         // An AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the

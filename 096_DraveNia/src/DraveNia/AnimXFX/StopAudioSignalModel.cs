@@ -31,17 +31,17 @@ namespace DraveNia.AnimXFX
         public override void OnBegin()
         {
             // 播放一次后，不在播放
-            if(m_Signal.isPlayOnce && callCount > 0)
+            if(m_Signal?.isPlayOnce == true && callCount > 0)
             {
                 return;
-            }else if(m_Signal.isPlayOnce){
+            }else if(m_Signal?.isPlayOnce == true){
                 callCount ++;
             }
 
             // Only logs; the callback is still invoked afterwards.
             if (signal == null)
             {
-                Debug.LogError("打了空的StopAudioSignal，请及时删除, "+m_Signal.time);
+                Debug.LogError("打了空的StopAudioSignal，请及时删除, "+m_Signal?.time);
             }
             callback?.Invoke(m_Signal);
         }
