@@ -277,6 +277,16 @@ namespace Game.Tests
             Assert.Same(icon, image.sprite);
             Assert.Same(packed, image.overrideSprite);
 
+            // An image whose sprite was set in the editor draws the atlas copy once it is enabled.
+            var editedGo = new GameObject("edited", typeof(RectTransform));
+            editedGo.SetActive(false);
+            var edited = editedGo.AddComponent<XDDynamicImage>();
+            typeof(XDDynamicImage).GetField("atlasAsset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(edited, asset);
+            ((UnityEngine.UI.Image)edited).sprite = icon;
+            editedGo.SetActive(true);
+            Assert.Same(icon, edited.sprite);
+            Assert.Same(packed, edited.overrideSprite);
+
             XDAtlasManager.ClearAll();
             Assert.False(XDAtlasManager.IsAtlas(packed));
         }

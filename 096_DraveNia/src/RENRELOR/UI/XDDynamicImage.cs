@@ -25,7 +25,8 @@ namespace RENRELOR.UI
                 {
                     var sourceImage = sprite;
                     // Writing the value back goes through the new setter below; it returns early
-                    // when the reference is unchanged.
+                    // when the reference is unchanged, so the field is cleared first.
+                    m_Sprite = null;
                     sprite = sourceImage;
                     tempSprite = sourceImage;
                 }
