@@ -148,7 +148,7 @@ namespace Il2CppDraveNia.AnimXFX
 		{
 			// The class pointer must be set before any field or method lookup below, since each
 			// lookup is made against it.
-			Il2CppClassPointerStore<Signal>.NativeClassPtr = IL2CPP.GetIl2CppClass("RalroVel.dll", "DraveNia.AnimXFX", "Signal");
+			Il2CppClassPointerStore<Signal>.NativeClassPtr = IL2CPP.GetIl2CppClass("XDExpansion.dll", "DraveNia.AnimXFX", "Signal");
 			// Runs the native static initializer so that static state is ready before any member
 			// is used.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Signal>.NativeClassPtr);
