@@ -35,5 +35,12 @@ namespace Il2CppAnimationDots
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_ConvertIntPtr_Public_Static_NativeArrayPtr_1_Int32_NativeArray_1_Int32_0;
+
+        static NativeArrayExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("DotsAnimation.Runtime.dll", "AnimationDots", "NativeArrayExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeArrayExtensions.NativeMethodInfoPtr_ConvertIntPtr_Public_Static_NativeArrayPtr_1_Int32_NativeArray_1_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "ConvertIntPtr", 1);
+        }
     }
 }
