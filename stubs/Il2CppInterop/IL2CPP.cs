@@ -27,9 +27,11 @@ namespace Il2CppInterop.Runtime
         {
         }
 
-        /// <summary>The host holds no method bodies: every call returns null and raises nothing.</summary>
+        /// <summary>The host holds no method bodies: every call returns null and raises nothing. A zero
+        /// method handle, one never resolved, the native runtime reads through and crashes; here it throws.</summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
+            if (method == IntPtr.Zero) throw new NullReferenceException("il2cpp_runtime_invoke: zero method handle");
             exc = IntPtr.Zero;
             return IntPtr.Zero;
         }

@@ -32,6 +32,10 @@ namespace Game.Tests
             Assert.Equal(9, list[0]);
             list.Resize(20, NativeArrayOptions.ClearMemory);
             Assert.Equal(0, list[19]);
+            // The static extension wrapper resolves its native method, so the call reaches the host;
+            // no element is above 100, so none goes.
+            Il2CppAnimationDots.UnsafeListExtensions.RemoveIf(ref list, (Func<int, bool>)(v => v > 100));
+            Assert.Equal(20, list.Length);
             list.Dispose();
             Assert.False(list.IsCreated);
 
