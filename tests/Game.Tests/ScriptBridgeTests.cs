@@ -297,6 +297,13 @@ namespace Game.Tests
             }
             // The wrapper's RegisterAll forwards to the native method, which the host runs without a body.
             Il2CppMonoGame.TypeRegister.RegisterAll(null, "Unity2Mono");
+
+            // So do 062's particle-system exports, once they resolve their methods; the host answers the defaults.
+            EngineLoop.Reset();
+            var particles = new GameObject("fx").AddComponent<ParticleSystem>();
+            Assert.False(Il2CppMono.MonoGame.ScriptFramework.Core.ParticleSystemExports.GetParticleSystemMainLoop(particles));
+            Assert.Equal(0f, Il2CppMono.MonoGame.ScriptFramework.Core.ParticleSystemExports.GetParticleSystemMainDuration(particles));
+            EngineLoop.Reset();
         }
 
         // A delegate wrapper stored in an import's static field comes back from the host.

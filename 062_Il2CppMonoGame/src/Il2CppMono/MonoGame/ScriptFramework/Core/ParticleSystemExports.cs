@@ -11,8 +11,8 @@ using Il2CppSystem.Collections;
 namespace Il2CppMono.MonoGame.ScriptFramework.Core;
 
 /// <summary>
-/// Extension wrappers over native static methods; these method-info pointers have no static
-/// constructor assigning them here, so every call passes whatever value these fields hold.
+/// Extension wrappers over native static methods; the static constructor resolves their
+/// method-info pointers.
 /// </summary>
 public static class ParticleSystemExports
 {
@@ -21,6 +21,15 @@ public static class ParticleSystemExports
     private static readonly System.IntPtr NativeMethodInfoPtr_GetParticleSystemMainLoop_Public_Static_Boolean_ParticleSystem_0;
 
     private static readonly System.IntPtr NativeMethodInfoPtr_GetParticleSystemMainDuration_Public_Static_Single_ParticleSystem_0;
+
+    static ParticleSystemExports()
+    {
+        System.IntPtr classPtr = IL2CPP.GetIl2CppClass("Mono.dll", "Mono.MonoGame.ScriptFramework.Core", "ParticleSystemExports");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SetParticleSystemMainLoop_Public_Static_Void_ParticleSystem_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "SetParticleSystemMainLoop", 2);
+        NativeMethodInfoPtr_GetParticleSystemMainLoop_Public_Static_Boolean_ParticleSystem_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "GetParticleSystemMainLoop", 1);
+        NativeMethodInfoPtr_GetParticleSystemMainDuration_Public_Static_Single_ParticleSystem_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "GetParticleSystemMainDuration", 1);
+    }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 208195, RefRangeEnd = 208196, XrefRangeStart = 208193, XrefRangeEnd = 208195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
