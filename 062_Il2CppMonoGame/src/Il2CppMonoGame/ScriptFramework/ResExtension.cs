@@ -102,10 +102,18 @@ namespace Il2CppMonoGame.ScriptFramework
   public static class TextAssetExport
   {
     /// <summary>
-    /// Not set anywhere in this class, so GetDataSpan invokes with whatever value this field holds.
+    /// Resolved in the static constructor by token, since both overloads share one name.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_GetDataSpan_Public_Static_UnityArrayRef_TextAsset_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetDataSpan_Public_Static_UnityArrayRef_DownloadHandler_0;
+
+    static TextAssetExport()
+    {
+      IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Mono.dll", "MonoGame.ScriptFramework", nameof (TextAssetExport));
+      IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+      TextAssetExport.NativeMethodInfoPtr_GetDataSpan_Public_Static_UnityArrayRef_TextAsset_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663891);
+      TextAssetExport.NativeMethodInfoPtr_GetDataSpan_Public_Static_UnityArrayRef_DownloadHandler_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663892);
+    }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeEnd = 219284, RefRangeStart = 219283, XrefRangeStart = 219272, XrefRangeEnd = 219283, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
