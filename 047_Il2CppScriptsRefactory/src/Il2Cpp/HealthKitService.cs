@@ -25,6 +25,9 @@ namespace Il2Cpp
 
         [System.Runtime.InteropServices.DllImport("__Internal")]
         private static extern void querySleepSamplesTimestamps(double startDateMs, double endDateMs);
+
+        [System.Runtime.InteropServices.DllImport("__Internal")]
+        private static extern void healthKit_setNativeCallback(NativeHealthDataCallback callback);
 #endif
         public static event Action<string, bool> OnAuthorizationCompleted;
         public static event Action<string, bool> OnStepCountCompleted;
@@ -66,6 +69,7 @@ namespace Il2Cpp
 
             _healthKitCallbackInstance = OnHealthKitNativeCallback;
             try {
+                healthKit_setNativeCallback(_healthKitCallbackInstance);
                 requestHealthKitAuthorization(readTypeIDs, readTypeIDs.Length, shareTypeIDs, shareTypeIDs.Length);
             } catch (Exception ex) {
                 _isAuthorizationInProgress = false;
@@ -94,6 +98,7 @@ namespace Il2Cpp
 
             _healthKitCallbackInstance = OnHealthKitNativeCallback;
             try {
+                healthKit_setNativeCallback(_healthKitCallbackInstance);
                 queryStepCountForDateTimestamp((double)dateTimestamp);
             } catch (Exception ex) {
                 _isStepCountInProgress = false;
@@ -123,6 +128,7 @@ namespace Il2Cpp
 
             _healthKitCallbackInstance = OnHealthKitNativeCallback;
             try {
+                healthKit_setNativeCallback(_healthKitCallbackInstance);
                 querySleepSamplesTimestamps((double)startDateTimestamp, (double)endDateTimestamp);
             } catch (Exception ex) {
                 _isSleepSamplesInProgress = false;
@@ -136,6 +142,7 @@ namespace Il2Cpp
 #endif
         }
 
+        [AOT.MonoPInvokeCallback(typeof(NativeHealthDataCallback))]
         private static void OnHealthKitNativeCallback(string resultJsonOrErrorJson, bool success, int callbackType) {
             Action action = () => {
                 if (callbackType == 0) { // 授权
