@@ -135,9 +135,9 @@ namespace Il2CppAnimationDots
             // parameter. Its length must equal the native parameter count, because the runtime
             // reads exactly that many slots.
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // The instance argument is IntPtr.Zero because the target is static. The final out
             // value receives any native exception object.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlendTree1DCurrentMotions_Public_Static_NativeList_1_MotionIndexAndWeight_byref_Controller_byref_Motion_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
@@ -155,9 +155,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // Static call, so there is no instance pointer. Argument slots are consumed in order:
             // controller, motion, parameters.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlendTree2DSimpleDirectionalCurrentMotions_Public_Static_NativeList_1_MotionIndexAndWeight_byref_Controller_byref_Motion_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
@@ -172,9 +172,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // The slot order must stay controller, motion, parameters. The native method reads the
             // slots positionally, with no names.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlendTree2DFreeformCartesianCurrentMotions_Public_Static_NativeList_1_MotionIndexAndWeight_byref_Controller_byref_Motion_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
@@ -188,9 +188,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // Static invoke with a null instance. The exception check below must stay directly
             // after it.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlendTree2DFreeformDirectionalCurrentMotions_Public_Static_NativeList_1_MotionIndexAndWeight_byref_Controller_byref_Motion_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
@@ -206,9 +206,9 @@ namespace Il2CppAnimationDots
             // Four slots, one for each native parameter, clip list first.
             nint* args = stackalloc nint[4];
             *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(hlodClipList));
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sb);
-            *(nint*)((nuint)args + (nuint)3 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sb));
+            *(nint*)((nuint)args + (nuint)3 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // The call order is the same as in the other wrappers. Only the method handle and the
             // argument count differ.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateStateDuration_Public_Static_Single_NativePtr_1_HoldClipList_byref_Controller_byref_State_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
@@ -224,9 +224,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(tb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(tb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // The invoke result is not used, because the native method returns void.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTriggers_Public_Static_Void_byref_Controller_byref_Transition_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
             // Exception propagation is the only way this wrapper reports failure.
@@ -239,9 +239,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(tb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(tb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // The controller, transition and parameter list occupy slots 0 to 2, in that order.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTransitionEnterConditions_Public_Static_Boolean_byref_Controller_byref_Transition_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -256,9 +256,9 @@ namespace Il2CppAnimationDots
         {
             nint ret;
             nint* args = stackalloc nint[3];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c);
-            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb);
-            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams);
+            *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            *(nint*)((nuint)args + (nuint)1 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(mb));
+            *(nint*)((nuint)args + (nuint)2 * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeParams));
             // Static invoke with a null instance pointer, the same as every other call in this
             // class.
             var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlendTreeDirectCurrentMotions_Public_Static_NativeList_1_MotionIndexAndWeight_byref_Controller_byref_Motion_byref_UnsafeList_1_Parameter_0, IntPtr.Zero, (void**)args, out ret);

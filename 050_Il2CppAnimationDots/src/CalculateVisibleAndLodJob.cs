@@ -503,7 +503,7 @@ namespace Il2CppAnimationDots
         {
             // The list argument goes through the NotNull conversion, so a list wrapper without a
             // native object throws here. The avatar, in contrast, may be null.
-            IntPtr** __args = stackalloc IntPtr*[2] { (IntPtr*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(avatar), (IntPtr*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(newAvatarMeshList) };
+            IntPtr** __args = stackalloc IntPtr*[2] { (IntPtr*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(avatar), (IntPtr*)(IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(newAvatarMeshList)) };
             // The native method takes the list by reference, so it may modify that list object as
             // well as the job.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAvatarMeshList_Public_Void_DotsAvatar_byref_UnsafeList_1_AvatarMesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void **) __args, out var ___expMem);

@@ -41,7 +41,7 @@ public sealed unsafe class SkinnedMeshBones : global::Il2CppSystem.ValueType
     // Throws on a null or collected wrapper before any native memory is touched.
     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
-    args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
+    args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
     args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(assetPath);
     // The type is a value type, so the instance pointer is the unboxed payload, not the boxed
     // object header the wrapper holds.
@@ -61,10 +61,10 @@ public sealed unsafe class SkinnedMeshBones : global::Il2CppSystem.ValueType
   {
     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
-    args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent);
-    // Both arguments are declared by reference, yet each is passed as the object pointer its
-    // wrapper holds, in the same way for both.
-    args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(boneToSkinnedMeshBoneRemap);
+    args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(rigComponent));
+    // Both arguments are declared by reference, so each is passed as a pointer to its unboxed
+    // struct data, in the same way for both.
+    args[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(boneToSkinnedMeshBoneRemap));
     // Runs on the unboxed payload so that writes by the native method land in this boxed instance
     // rather than in a temporary copy.
     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAnimationDots.SkinnedMeshBones.NativeMethodInfoPtr_MergeRigBoneSkinnedMeshBoneRemapIndices_Public_Void_byref_RigDefinitionBakerComponent_byref_UnsafeList_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out var exc);

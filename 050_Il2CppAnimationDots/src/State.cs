@@ -191,7 +191,7 @@ namespace Il2CppAnimationDots
             IntPtr num = default(IntPtr);
             // Unlike reader and hashSetPtr, this argument uses the NotNull conversion, so a
             // missing list throws here instead of reaching native code.
-            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) anyStateTransitions) };
+            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) anyStateTransitions)) };
             // The native parameter is by reference, so the routine may grow or reallocate the list
             // it receives.
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAnyStateTransitions_Public_Void_byref_UnsafeList_1_Transition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) ptr, out num);

@@ -160,7 +160,7 @@ public sealed class UnsafeListPtr<T> : Il2CppSystem.ValueType where T : new()
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		void* intPtr = stackalloc byte[1 * sizeof(nint)];
-		*(nint*)intPtr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(other);
+		*(nint*)intPtr = (nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_byref_NativeArray_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
