@@ -371,7 +371,7 @@ public class ShaderVariants : ScriptableObject
 	public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass17_0_PDM_0(ref ShaderVariants.__c__DisplayClass17_0 A_0)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(A_0));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass17_0_PDM_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}

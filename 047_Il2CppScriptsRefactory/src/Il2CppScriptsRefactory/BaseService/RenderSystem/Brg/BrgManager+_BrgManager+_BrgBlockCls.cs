@@ -58,7 +58,7 @@ namespace Il2CppScriptsRefactory.BaseService.RenderSystem.Brg
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception;
                     var @params = stackalloc IntPtr[1];
-                    *(IntPtr*)@params = IL2CPP.Il2CppObjectBaseToPtrNotNull(props);
+                    *(IntPtr*)@params = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(props));
                     // The native side receives the argument by reference and may change the array
                     // held by props.
                     IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProp_Public_Void_byref_Nullable_1_NativeArray_1_BrgProp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exception);

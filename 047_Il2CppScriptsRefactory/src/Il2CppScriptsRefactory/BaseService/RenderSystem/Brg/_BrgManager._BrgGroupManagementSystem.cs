@@ -106,8 +106,8 @@ public abstract partial class BrgManager : Il2CppSystem.Object
                 nint* args = stackalloc nint[2];
                 // Both spans must be non-null objects, since the not-null pointer helper throws on
                 // a null argument before the call is made.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(brgProps1);
-                args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(brgProps2);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(brgProps1));
+                args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(brgProps2));
                 // The method is static, so zero is passed as the instance pointer.
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativeProps_Public_Static_Nullable_1_NativeArray_1_BrgProp_byref_Span_1_BrgProp_byref_Span_1_BrgProp_0, (nint)0, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
