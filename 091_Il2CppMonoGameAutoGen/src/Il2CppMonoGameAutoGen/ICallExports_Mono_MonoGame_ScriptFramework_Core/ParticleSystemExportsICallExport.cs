@@ -48,7 +48,7 @@ public abstract class ParticleSystemExportsICallExport : Il2CppSystem.Object
         // assemblyName.
         nint* ptr = stackalloc nint[(int)checked(unchecked((uint)sizeof(nint)) * 2u)];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *(nint*)((byte*)ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static call with a zero instance pointer; a native exception is reported through exc
         // rather than thrown here.
         IL2CPP.il2cpp_runtime_invoke(ParticleSystemExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);

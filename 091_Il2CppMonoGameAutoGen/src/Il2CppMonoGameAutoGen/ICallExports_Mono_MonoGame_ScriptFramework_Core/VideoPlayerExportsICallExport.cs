@@ -48,7 +48,7 @@ public abstract class VideoPlayerExportsICallExport : Il2CppSystem.Object
         // Argument array holds the host and the converted assembly name, in that order.
         nint* ptr = stackalloc nint[(int)checked(unchecked((uint)sizeof(nint)) * 2u)];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *(nint*)((byte*)ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         IL2CPP.il2cpp_runtime_invoke(VideoPlayerExportsICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -122,7 +122,7 @@ public abstract class XDGrassRendererICallExport : Il2CppSystem.Object
         // the two used.
         nint* ptr = stackalloc nint[(int)checked(unchecked((uint)sizeof(nint)) * 2u)];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
-        *(ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
+        *(nint*)((byte*)ptr + checked(unchecked((uint)sizeof(nint)) * 1u)) = IL2CPP.ManagedStringToIl2Cpp(assemblyName);
         // Static method, so the instance pointer is zero. Argument order must match the native
         // signature: host first, then the name.
         IL2CPP.il2cpp_runtime_invoke(XDGrassRendererICallExport.NativeMethodInfoPtr_Register_Public_Static_Void_IDotnetHost_String_0, IntPtr.Zero, (void**)ptr, out exc);
