@@ -150,9 +150,11 @@ PendingCommand.ObjectLookupTable.Resolve(_handle_item) as game.physics.BoxCollid
             // Turns each handle in the array into a collider data object, or null for handle 0.
             var array_managed = array.Map(_handle => _handle == 0 ? default :
 PendingCommand.ObjectLookupTable.Resolve(_handle) as game.physics.BoxColliderData);
-            // The copy goes into the newly mapped managed array. The shown code does not write the
-            // copied elements back into the caller's handle array.
+            // The copy goes into the newly mapped managed array; the copied slots then go back into
+            // the caller's handle array as handles, 0 for null.
             __self.CopyTo(array_managed);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = 0; i < __self.Count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]
@@ -163,6 +165,8 @@ PendingCommand.ObjectLookupTable.Resolve(_handle) as game.physics.BoxColliderDat
             // All three numbers are passed through unchecked. For example, index 1, arrayIndex 4,
             // count 2 copies elements 1 and 2 into slots 4 and 5.
             __self.CopyTo(index, array_managed, arrayIndex, count);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = arrayIndex; i < arrayIndex + count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]
@@ -171,6 +175,8 @@ PendingCommand.ObjectLookupTable.Resolve(_handle) as game.physics.BoxColliderDat
             var array_managed = array.Map(_handle => _handle == 0 ? default :
 PendingCommand.ObjectLookupTable.Resolve(_handle) as game.physics.BoxColliderData);
             __self.CopyTo(array_managed, arrayIndex);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = arrayIndex; i < arrayIndex + __self.Count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]

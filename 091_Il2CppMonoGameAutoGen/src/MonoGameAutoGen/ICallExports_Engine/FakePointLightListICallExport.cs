@@ -160,9 +160,11 @@ PendingCommand.ObjectLookupTable.Resolve(_handle_item) as game.engine.FakePointL
             // zero-handle rule as single arguments.
             var array_managed = array.Map(_handle => _handle == 0 ? default :
 PendingCommand.ObjectLookupTable.Resolve(_handle) as game.engine.FakePointLight);
-            // The copy writes into the mapped managed array, not into the caller's handle array,
-            // so the shown code does not send the copied elements back to the script side.
+            // The copy writes into the mapped managed array; the copied slots then go back into the
+            // caller's handle array as handles, 0 for null.
             __self.CopyTo(array_managed);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = 0; i < __self.Count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]
@@ -174,6 +176,8 @@ PendingCommand.ObjectLookupTable.Resolve(_handle) as game.engine.FakePointLight)
             // example, index 2, arrayIndex 0, count 3 copies elements 2, 3 and 4 into slots 0, 1
             // and 2.
             __self.CopyTo(index, array_managed, arrayIndex, count);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = arrayIndex; i < arrayIndex + count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]
@@ -182,6 +186,8 @@ PendingCommand.ObjectLookupTable.Resolve(_handle) as game.engine.FakePointLight)
             var array_managed = array.Map(_handle => _handle == 0 ? default :
 PendingCommand.ObjectLookupTable.Resolve(_handle) as game.engine.FakePointLight);
             __self.CopyTo(array_managed, arrayIndex);
+            var array_handles = array.ToSpan<ulong>();
+            for (int i = arrayIndex; i < arrayIndex + __self.Count; i++) array_handles[i] = array_managed[i] == null ? 0 : array_managed[i].NativeHandle;
         }
 
         [MonoPInvokeCallback(typeof(CodegenCallbackHandler))]
