@@ -42,8 +42,8 @@ namespace MonoGameAutoGen.ICallExports_PrefabTemplate
         }
 
         /// <summary>
-        /// This is the single-component overload. It is registered under the same name "_DoCleanUI"
-        /// as the list overload.
+        /// This is the single-component overload. It is registered as "_DoCleanUI" like the list
+        /// overload, with its own parameter list.
         /// </summary>
         private delegate void delegate_DoCleanUI1(ulong _handle_component);
         private static delegate_DoCleanUI1 delegate_DoCleanUI1_handler;
@@ -55,12 +55,13 @@ namespace MonoGameAutoGen.ICallExports_PrefabTemplate
         }
 
         /// <summary>
-        /// Both overloads are bound by name alone, so the host has to tell them apart by signature.
+        /// Both overloads are bound by name with their parameter lists, so the host tells them apart
+        /// by signature.
         /// </summary>
         public static void Register(IDotnetHost host, string assemblyName)
         {
-            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner).Assembly.GetType("MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner"), "_DoCleanUI", Marshal.GetFunctionPointerForDelegate(delegate_DoCleanUI_handler = icall_41BA9537));
-            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner).Assembly.GetType("MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner"), "_DoCleanUI", Marshal.GetFunctionPointerForDelegate(delegate_DoCleanUI1_handler = icall_8244A317));
+            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner).Assembly.GetType("MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner"), "_DoCleanUI(System.Collections.Generic.List`1<UnityEngine.Component>)", Marshal.GetFunctionPointerForDelegate(delegate_DoCleanUI_handler = icall_41BA9537));
+            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner).Assembly.GetType("MonoGameAutoGen.Scripts.PrefabTemplate.DependencyCleaner"), "_DoCleanUI(UnityEngine.Component)", Marshal.GetFunctionPointerForDelegate(delegate_DoCleanUI1_handler = icall_8244A317));
         }
     }
 }

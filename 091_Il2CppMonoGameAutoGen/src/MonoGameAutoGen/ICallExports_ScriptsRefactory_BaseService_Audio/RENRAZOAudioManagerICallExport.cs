@@ -185,8 +185,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
 
         /// <summary>
         /// This is a second PostAudioEvent overload, keyed by name instead of by id. Both overloads
-        /// are registered under the same name "PostAudioEvent", so the host has to tell them apart
-        /// by signature.
+        /// are registered as "PostAudioEvent" with their parameter lists, so the host tells them
+        /// apart by signature.
         /// </summary>
         private delegate uint delegatePostAudioEventName([In ]ref MonoShared.ArrayRef eventName, ulong _handle_go);
         private static delegatePostAudioEventName delegatePostAudioEventName_handler;
@@ -305,8 +305,8 @@ namespace MonoGameAutoGen.ICallExports_ScriptsRefactory_BaseService_Audio
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "PostRTPCValue", Marshal.GetFunctionPointerForDelegate(delegatePostRTPCValue_handler = icall_640DF1E2));
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "SetSwitch", Marshal.GetFunctionPointerForDelegate(delegateSetSwitch_handler = icall_89282560));
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "SetSwitchGlobal", Marshal.GetFunctionPointerForDelegate(delegateSetSwitchGlobal_handler = icall_5997C557));
-            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "PostAudioEvent", Marshal.GetFunctionPointerForDelegate(delegatePostAudioEvent_handler = icall_268AA51D));
-            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "PostAudioEvent", Marshal.GetFunctionPointerForDelegate(delegatePostAudioEventName_handler = icall_85D78C14));
+            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "PostAudioEvent(System.UInt32,UnityEngine.GameObject)", Marshal.GetFunctionPointerForDelegate(delegatePostAudioEvent_handler = icall_268AA51D));
+            host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "PostAudioEvent(System.String,UnityEngine.GameObject)", Marshal.GetFunctionPointerForDelegate(delegatePostAudioEventName_handler = icall_85D78C14));
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "isPlaying", Marshal.GetFunctionPointerForDelegate(delegateisPlaying_handler = icall_10997144));
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "SeekOnEvent", Marshal.GetFunctionPointerForDelegate(delegateSeekOnEvent_handler = icall_E48EC853));
             host.RegisterMethod(typeof(MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager).Assembly.GetType("MonoGameAutoGen.Scripts.BaseService.Audio.XDEAudioManager"), "op_Explicit", Marshal.GetFunctionPointerForDelegate(delegateop_Explicit_handler = icall_7AFE561C));
