@@ -1,3 +1,4 @@
+using System.Linq;
 using RENRELOR.BaseFramework;
 using UnityEngine;
 using UnityEngine.Playables;
@@ -67,8 +68,8 @@ public class MarkerReceiver : MonoBehaviour, INotificationReceiver
             else if (notification is JumpMarker)
             {
                 bool flag = false;
-                // Searches only the first root object of the scene for receivers.
-                MarkerReceiver[] componentsInChildren = playableDirector.gameObject.scene.GetRootGameObjects()[0].GetComponentsInChildren<MarkerReceiver>();
+                // Searches every root object of the scene for receivers.
+                MarkerReceiver[] componentsInChildren = playableDirector.gameObject.scene.GetRootGameObjects().SelectMany(root => root.GetComponentsInChildren<MarkerReceiver>()).ToArray();
                 foreach (MarkerReceiver receiver in componentsInChildren)
                 {
                     if (receiver.playableDirector.state == PlayState.Playing)

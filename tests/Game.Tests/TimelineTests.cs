@@ -287,6 +287,7 @@ namespace Game.Tests
         [Fact]
         public void MarkersReachTheReceiverAndJumpTheDirector()
         {
+            new GameObject("stage");                                        // the director is not the scene's first root
             var (director, timeline) = Director();
             var receiver = director.gameObject.AddComponent<MarkerReceiver>();
             timeline.CreateMarkerTrack();
