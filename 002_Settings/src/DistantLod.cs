@@ -63,8 +63,8 @@ public class DistantLod : MonoBehaviour
 		cancel.Cancel();
 		cancel.Dispose();
 		cancel = null;
-		// Keeps the last chosen index on disable.
-		lastVisible = layer;
+		// OnEnable hides every LOD, so none counts as shown until the next update picks one.
+		lastVisible = -1;
 	}
 
 	private async UniTaskVoid Loop()

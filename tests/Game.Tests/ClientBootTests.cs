@@ -114,6 +114,11 @@ namespace Game.Tests
             cameraObject.transform.position = new Vector3(0f, 0f, 20f);
             EngineLoop.Run(2);
             Assert.Equal(new[] { true, false, false }, System.Array.ConvertAll(lod.lods, l => l.activeSelf));
+            // Disabled and enabled again, it picks a LOD afresh.
+            go.SetActive(false);
+            go.SetActive(true);
+            EngineLoop.Run(2);
+            Assert.Equal(new[] { true, false, false }, System.Array.ConvertAll(lod.lods, l => l.activeSelf));
         }
 
         // BlurOptimized captures its camera's scene, downsampled, and gives none while disabled.
