@@ -416,7 +416,7 @@ namespace Game.Tests
             }
         }
 
-        // With no box handed in, a by-mesh instance's box is its mesh's bounds moved and turned by its matrix.
+        // With no box (nor transform) handed in, a by-mesh instance's box is its mesh's bounds moved and turned by its matrix.
         [Fact]
         public void BrgByMeshBoxIsTheMeshBoundsAtItsMatrix()
         {
@@ -426,7 +426,7 @@ namespace Game.Tests
             var mesh = new Mesh { vertices = new[] { new Vector3(-1f, 0f, -2f), new Vector3(1f, 3f, 2f) } };
             mesh.RecalculateBounds();
             var meshData = new Brg.MeshData(new[] { new Material(Shader.Find("Standard")) }, new[] { mesh }, new[] { 100f },
-                true, true, new GameObject("rock").transform);
+                true, true);
             var config = ScriptableObject.CreateInstance<Client.BaseService.OneLayerMeshDataConfig>();
             config.SetOneEntityLayerMeshData(new Client.BaseService.OneEntityLayerMeshData
             {

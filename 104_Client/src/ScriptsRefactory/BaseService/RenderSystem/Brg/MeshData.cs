@@ -42,7 +42,7 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 			meshInfo.lodDist = lods;
 			meshInfo.SetShadowMask(receiveShadow, shadowCasting);
 			// Unlike the renderer constructor, this one does not fall back to a transform of its
-			// own, so the caller must pass a non-null transform.
+			// own: without one the location keeps the identity matrix.
 			transforms = new MeshLocation[] { new MeshLocation(transform, colorIndex, transformindex) };
 		}
 		

@@ -46,13 +46,14 @@ namespace ScriptsRefactory.BaseService.RenderSystem.Brg
 
 		private void _Init(Transform trans) {
 			// For a RectTransform only the local position, rotation and scale go into the matrix,
-			// whereas any other transform stores its full local-to-world matrix.
+			// whereas any other transform stores its full local-to-world matrix; without a transform
+			// the matrix is the identity.
 			if (trans is RectTransform) {
 				var rectTransform = (RectTransform)trans;
 				var matrix = Matrix4x4.TRS((Vector3)rectTransform.localPosition, rectTransform.localRotation, rectTransform.localScale);
 				this.matrix = new MatrixCls { matrix = matrix };
 			} else {
-				this.matrix = new MatrixCls { matrix = trans.localToWorldMatrix };
+				this.matrix = new MatrixCls { matrix = trans != null ? trans.localToWorldMatrix : Matrix4x4.identity };
 			}
 			this.transform = trans;
 		}
