@@ -242,9 +242,8 @@ public class GameLauncherUILoadingView : MonoBehaviour
         
         // Paths outside the editor shortcut are always joined as streaming assets root + "/" +
         // path.
-        string filePath = Application.platform == RuntimePlatform.Android
-            ? "file://" + Application.streamingAssetsPath
-            : Application.streamingAssetsPath;
+        // On Android the root is already a "jar:file://" URL.
+        string filePath = Application.streamingAssetsPath;
 
         return filePath + "/" + path;
     }

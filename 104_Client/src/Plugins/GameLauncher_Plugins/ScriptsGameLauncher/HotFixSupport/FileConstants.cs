@@ -21,7 +21,7 @@ namespace HotFix
 
         public static string PlatName => FileUtility.GetPlatformName();
         public static string PersistentDataPath => Application.persistentDataPath;
-        public static string StreamingAssetsPath => "file://" + Application.streamingAssetsPath + "/";
+        public static string StreamingAssetsPath => (Application.platform == RuntimePlatform.Android ? "" : "file://") + Application.streamingAssetsPath + "/";
         public static string StreamingAssetsDllPath => Application.streamingAssetsPath + "/Dlls/";
         public static string DllHotFixUrl => CustomPlayerPrefs.GetString(QualityConfig.LATEST_VERSIONURL_KEY);
     }
