@@ -145,7 +145,7 @@ public class LookDev_AnimatorAnimation : MonoBehaviour
 
                     // 获取各个部件的动画组件
                     var animationComponent_face = instancesprite_face.transform.Find("AnimationController").GetComponent<AnimationController>();
-                    animationComponent_face.configObj = instantiatedSkeleton;
+                    animationComponent_face.configObj = Instantiate(instantiatedSkeleton); // 克隆骨骼，清理时只销毁副本
                     animationComponent_face.globalAvatarIndex = globalAvatarIndex++; // 分配编号
 
                     break;
