@@ -219,6 +219,9 @@ public class LookDev_AnimatorAnimation : MonoBehaviour
                     if (maskTransform == null)
                     {
                         Debug.LogError("Error: Avatar '" + avatar.name + "' does not have a Mesh or Mask child.");
+                        batchAvatars.Remove(avatar);
+                        Destroy(avatar);
+                        Destroy(instantiatedBone);
                         continue; // 如果没有找到 Mesh 或 Mask，跳过该 Avatar
                     }
                     else
