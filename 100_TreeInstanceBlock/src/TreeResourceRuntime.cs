@@ -138,10 +138,6 @@ public class TreeResourceRuntime : MonoBehaviour
             }
 
         }
-     
-            // The whole cell's resource count is subtracted again after the per-resource
-            // decrements, so m_loadingResCount can drop below zero.
-            this.m_loadingResCount -= (handle.m_MatResIndexList.Count + handle.m_MeshResIndexList.Count);
 
             // Keyed by cell ID; UnLoadCellData releases the counts and the entry together.
             this.m_LoadedCellLoadData[handle.m_UnityCellID] = handle;

@@ -225,6 +225,7 @@ namespace Game.Tests
             Assert.Equal("upload", Field<Array>(runtime, "m_ResDataLoad").GetValue(0).ToString());
             Assert.Equal(1, Field<int[]>(runtime, "m_matCnt")[0]);
             Assert.Equal(1, Field<int[]>(runtime, "m_meshCnt")[0]);
+            Assert.Equal(0, Field<int>(runtime, "m_loadingResCount"));
             Assert.Same(res.m_Material, Field<Material[]>(runtime, "m_matInstances")[0]);
             Assert.Equal(new List<Material> { res.m_Material }, fog.m_DynamicPlantMat);
             var brg = (UnityEngine.Rendering.BatchRendererGroup)typeof(TreeLoad).GetField("m_BatchRendererGroup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(loader);
