@@ -99,6 +99,15 @@ namespace Game.Tests
             camera.transform.position = new Vector3(-95f, 0f, -5f);
             EngineLoop.Run(1);
             Assert.Equal(grid, fired);
+
+            // Disabled, the root lets its cells go; enabled again, it loads them and fires the event anew.
+            root.enabled = false;
+            Assert.Empty(loader.Loaded);
+            fired = default;
+            root.enabled = true;
+            EngineLoop.Run(2);
+            Assert.Equal(9, loader.Loaded.Count);
+            Assert.Equal(grid, fired);
         }
 
         private static void Write(string bundle, string json) => File.WriteAllText(Path.Combine(Application.streamingAssetsPath, bundle), json);

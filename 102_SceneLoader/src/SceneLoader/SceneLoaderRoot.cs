@@ -582,8 +582,8 @@ namespace SceneLoader
 
         void Update()
         {
-            // Layers are built lazily on the first Update so that configs assigned after Awake are
-            // still used.
+            // Layers are built lazily on the first Update (and again after a disable released
+            // them) so that configs assigned after Awake are still used.
             if (layers == null && configs != null)
             {
                 layers = new LoadLayer[configs.Length];
@@ -609,12 +609,17 @@ namespace SceneLoader
 
         void Start()
         {
-            // Only one root is tracked as instance; a newer root's Start replaces it, and
-            // disabling any root clears it.
+            // Only one root is tracked as instance; a newer root's Start replaces it,
+            // disabling any root clears it and enabling it again sets it back.
             instance = this;
             // A camera set in MainCamera before Start takes priority over Camera.main; the choice
             // is fixed from then on.
             mainCamera = MainCamera == null ? Camera.main : MainCamera;
+        }
+
+        void OnEnable()
+        {
+            instance = this;
         }
 
         void OnDisable()
@@ -625,6 +630,7 @@ namespace SceneLoader
                 return;
             for (int i = 0; i < configs.Length; ++i)
                 layers[i].Release();
+            layers = null;
         }
 
 
