@@ -41,8 +41,9 @@ public class ControllerBase : MonoBehaviour
             animator.keepAnimatorControllerStateOnDisable = true;
             animator.updateMode = AnimatorUpdateMode.Fixed;
             animator.cullingMode = AnimatorCullingMode.CullCompletely;
-            // This runs only when feq == 1, so the expression is always false.
-            animator.animatePhysics = feq>=2;
+            // The legacy flag mirrors updateMode (false means Normal), so it is set to agree with
+            // the Fixed mode above.
+            animator.animatePhysics = feq>=1;
         }
 
     }
