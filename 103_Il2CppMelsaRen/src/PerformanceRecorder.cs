@@ -372,8 +372,8 @@ public class PerformanceRecorder : MonoBehaviour
     }
 
     /// <summary>
-    /// Deletes any existing file first, so each call leaves only a header plus this call's rows.
-    /// File.ReadAllText never returns null here, so the delete is governed only by File.Exists.
+    /// Appends this call's rows to the rows already in the file; only an empty file is deleted
+    /// first, so that it gets its header.
     /// </summary>
     void SaveToCSV(string csvfile, string timetag)
     {
@@ -382,7 +382,7 @@ public class PerformanceRecorder : MonoBehaviour
             return;
         }
 
-        if (File.Exists(CSVFile) && File.ReadAllText(CSVFile) != null)
+        if (File.Exists(CSVFile) && String.IsNullOrEmpty(File.ReadAllText(CSVFile)))
         {
             File.Delete(CSVFile);
         }

@@ -76,6 +76,11 @@ namespace Game.Tests
                 Assert.Equal("Avatarfirst,,,,,,,,,,,,,,", lines[2]);
                 // fps comes from the measured present time of the frame before.
                 Assert.True(double.IsFinite(double.Parse(lines[1].Split(',')[5])), lines[1]);
+
+                // The next snapshot's rows follow the first ones.
+                for (int i = 0; i < 1200 && File.ReadAllLines(csv).Length == 3; i++) EngineLoop.Step();
+                Assert.Equal(lines, File.ReadAllLines(csv)[..3]);
+                Assert.StartsWith("Avatarnpc,", File.ReadAllLines(csv)[3]);
             }
             finally
             {
