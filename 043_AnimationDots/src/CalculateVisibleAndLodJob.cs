@@ -121,18 +121,17 @@ namespace AnimationDots
 			// Bit 2 and bit 3 of the LOD entry are cleared and then set again from the shadow
 			// flag.
 			var renderingLayerMaskhashSet = this.avatarLodLevels[lodLevel] & ~(1U << 2);
-			var layerMaskhashSet = this.avatarLodLevels[lodLevel] & ~(1U << 3);
-			// Example: shadow true gives (1 << 2) | ~(1 << 2), which is all ones, so the AND keeps
-			// bit 2 as it was cleared above.
-			var bitExecutor = ((shadow ? 1U : 0U) << 2) | ~(1U << 2);
-			var renderingLayerMaskhashSet2 = renderingLayerMaskhashSet & bitExecutor;
-			bitExecutor = ((shadow ? 1U : 0U) << 3) | ~(1U << 3);
-            var layerMaskhashSet2 = layerMaskhashSet & bitExecutor;
+			var layerMaskhashSet = renderingLayerMaskhashSet & ~(1U << 3);
+			// Example: shadow true ORs in 1 << 2 and then 1 << 3, so both bits end set.
+			var bitExecutor = (shadow ? 1U : 0U) << 2;
+			var renderingLayerMaskhashSet2 = layerMaskhashSet | bitExecutor;
+			bitExecutor = (shadow ? 1U : 0U) << 3;
+            var layerMaskhashSet2 = renderingLayerMaskhashSet2 | bitExecutor;
 
             // Both results are written to the same element, so the second write carries the
             // first's bits as well.
             avatarLodLevels[lodLevel] = renderingLayerMaskhashSet2;
-            avatarLodLevels[lodLevel] = layerMaskhashSet2 & renderingLayerMaskhashSet2.requireLod;
+            avatarLodLevels[lodLevel] = layerMaskhashSet2;
         }
         
         public bool HasShadow(int lodLevel)

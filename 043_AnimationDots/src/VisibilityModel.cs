@@ -199,6 +199,12 @@ namespace AnimationDots
             a.requireLod = (ushort)(a.requireLod & mask);
             return a;
         }
+
+        public static OptimizeAvatar operator |(OptimizeAvatar a, uint bits)
+        {
+            a.requireLod = (ushort)(a.requireLod | bits);
+            return a;
+        }
     }
 
     public partial struct MeshRef

@@ -607,7 +607,7 @@ namespace Game.Tests
         }
 
         // EnableShadow clears the two shadow bits (2 and 3) of a LOD entry when shadows are off,
-        // and keeps the entry's other bits.
+        // sets them again when they are on, and keeps the entry's other bits.
         [Fact]
         public void EnableShadowUpdatesBothShadowBitsOfTheLodEntry()
         {
@@ -619,6 +619,8 @@ namespace Game.Tests
 
             Assert.Equal((ushort)0b0011, levels[0].requireLod);
             Assert.Equal((ushort)4, levels[0].offset0);
+            job.EnableShadow(true, 0);
+            Assert.Equal((ushort)0b1111, levels[0].requireLod);
         }
 
         // DisableSocket on a socket bound to a parent socket turns both back into transform
