@@ -104,7 +104,7 @@ namespace AnimationDots
             for (int i = affectedBones.Length - 1; i >= 3; i--)
             {
                 var localPosition = rigBones[affectedBones[i].boneId].translation;
-                var worldPosition = math.mul(worldBoneTransforms[0].AsFloat4x4(), new float4(localPosition, 1));
+                var worldPosition = math.mul(worldBoneTransforms[rigBones[affectedBones[i].boneId].parentIndex].AsFloat4x4(), new float4(localPosition, 1));
                 
                 var aimDirection = math.normalize(math.lerp(forwardVector, target - worldPosition.xyz, affectedBones[i].weight));
 #if UNITY_EDITOR

@@ -137,9 +137,11 @@ namespace Game.Tests
             float3 bodyForward = math.mul(worldBones[1].rotation, new float3(0f, 0f, 1f));
             float3 headForward = math.mul(worldBones[4].rotation, new float3(0f, 0f, 1f));
             Assert.InRange(bodyForward.x, 0.1f, 0.5f);                   // turned part way toward the target
-            Assert.Equal(0.7071f, headForward.x, 3);                      // the head faces the target from (0, 1, 0)
-            Assert.Equal(0f, headForward.y, 3);
-            Assert.Equal(0.7071f, headForward.z, 3);
+            Assert.InRange(worldBones[4].position.y, 3.9f, 4f);          // the head stays one up from its parent, bone 3
+            float3 toTarget = math.normalize(ik.target - worldBones[4].position);
+            Assert.Equal(toTarget.x, headForward.x, 3);                   // the head faces the target from there
+            Assert.Equal(toTarget.y, headForward.y, 3);
+            Assert.Equal(toTarget.z, headForward.z, 3);
         }
 
         // Controller bytes as the readers take them: a transition (fields, a condition block of one
@@ -546,8 +548,9 @@ namespace Game.Tests
             Assert.InRange(world[4].position.y, 3.9f, 4f);               // the IK leans the chain a little
             float3 head = math.mul(world[4].rotation, new float3(0f, 0f, 1f));
             float3 body = math.mul(world[1].rotation, new float3(0f, 0f, 1f));
-            Assert.Equal(0.7071f, head.x, 3);                            // from (2, 1, 0) to the target (5, 1, 3)
-            Assert.Equal(0.7071f, head.z, 3);
+            float3 toTarget = math.normalize(new float3(5f, 1f, 3f) - world[4].position);
+            Assert.Equal(toTarget.x, head.x, 3);                         // from the head to the target (5, 1, 3)
+            Assert.Equal(toTarget.z, head.z, 3);
             Assert.InRange(body.x, 0.1f, 0.6f);                          // the body turns part way
 
             AnimationDots.AbsolateTransformInstancePool.Schedule(default).Complete();
