@@ -146,7 +146,7 @@ namespace AnimationDots
             var hash = GenerateHashFromString(bind.parentName.ConvertUnsafeStr());
             var hash2 = GenerateHashFromString(slot.name.ConvertUnsafeStr());
             // Parent links are resolved from name hashes, so they stay -1 when no bone socket has
-            // a matching slot name.
+            // a matching slot name; a slot index of -1 then reads a default slot, whose hash is 0.
             bind.parentSocketIndex = GetSocketIndex(hash);
             bind.parentSlotIndex = GetSlotIndex(hash2);
             for (var i = 0; i < socketObjects.Length; i++)
@@ -157,7 +157,7 @@ namespace AnimationDots
                     continue;
 
                 var targetBind = socketObjects.Ptr[i];
-                var targetSlot = slotObjects.Ptr[bind.parentSlotIndex];
+                var targetSlot = bind.parentSlotIndex < 0 ? default : slotObjects.Ptr[bind.parentSlotIndex];
                 var targetSlotSocketHash = GetSocketHashAtIndex(ref targetSlot, bind.parentSlotIndex);
                 UpdateTargetTransformFlagAtIndex(socketIndex, bind.socketType, new SocketTypeInfo { socketType = targetBind.socketType, transform = bind.socketObject.Transform });
                 UpdateTargetTransformFlagAtIndex(bind.parentSocketIndex, targetBind.socketType, new SocketTypeInfo { socketType = bind.socketType, transform = targetBind.socketObject.Transform });
