@@ -350,8 +350,9 @@ namespace Il2CppRENRAZO.Physics
             }
                 
 
+            // A null root (a GameObject without a parent) stands for the world.
             UnityEngine.Matrix4x4 worldToLocalMatrix =
-                    rootTransform.worldToLocalMatrix * transform.localToWorldMatrix;
+                    (rootTransform != null ? rootTransform.worldToLocalMatrix : UnityEngine.Matrix4x4.identity) * transform.localToWorldMatrix;
             SetLocalTransform(worldToLocalMatrix);
         }
 

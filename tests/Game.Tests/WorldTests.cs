@@ -243,6 +243,9 @@ namespace Game.Tests
             Assert.True(PhysicsManager.Raycast(Vector3.zero, Vector3.back, out XDRaycastHit hit, 100f, 1 << 8));
             Assert.Equal(id, hit.xdCollider);
             Assert.Equal(8, PhysicsManager.GetColliderLayer(id));
+            var xd = Il2CppRENRAZO.Physics.XDCollider.IndexToCollider[id];
+            xd.ApplyGameObjectTransform();                                // its own GameObject has no parent
+            Assert.Equal(-10f, xd.GetLocalTransform().MultiplyPoint(Vector3.zero).z, 3);
 
             PhysicsManager.EnableCollider(id, false);
             Assert.False(PhysicsManager.Raycast(Vector3.zero, Vector3.back, 100f, 1 << 8));
