@@ -335,11 +335,12 @@ namespace AnimationDots
             var hash = GenerateHashFromString(socketObject.parentName.ConvertUnsafeStr());
             // Records visited socket hashes so that a cycle in parent links ends the walk.
             var hashToBool = new UnsafeParallelHashMap<long, bool>(socketObject.slotIndex, Allocator.TempJob);
-            var parentIndex = GetSocketIndex(hash);
+            var parentIndex = max(GetSocketIndex(hash), 0);
             ref var parentBindSocket = ref socketObjects.Ptr[parentIndex];
             ref var root = ref worldBoneTransforms.GetPtr()[socketObject.boneIndex];
 
-            // Parent index 0 ends the walk, so socket 0 works as the root.
+            // Parent index 0 ends the walk, and no parent (-1) counts as 0, so socket 0 works as
+            // the root.
             while (parentIndex != 0)
             {
                 var socketHash = GetSocketHashAtIndex(in parentBindSocket, parentIndex);
@@ -362,8 +363,8 @@ namespace AnimationDots
                 }
 
                 hashToBool[socketHash] = true;
-                parentIndex = parentBindSocket.parentSocketIndex;
-                parentBindSocket = ref socketObjects.Ptr[parentBindSocket.parentSocketIndex];
+                parentIndex = max(parentBindSocket.parentSocketIndex, 0);
+                parentBindSocket = ref socketObjects.Ptr[parentIndex];
             }
 
             hashToBool.Dispose();
