@@ -330,6 +330,21 @@ namespace Game.Tests
             Application.logMessageReceived += (condition, stack, type) => { if (type == LogType.Error) errors.Add(condition); };
             new StopAudioSignalModel(null, hero, null).OnBegin();
             Assert.Single(errors, e => e.Contains("StopAudioSignal"));
+
+            // A controller initialised twice and given back is no longer held by the signals' static event.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            WeakReference Spent()
+            {
+                var spentController = new AnimXFXController(null);
+                spentController.Init(xfx, null);
+                spentController.Init(xfx, null);
+                spentController.UnInit();
+                return new WeakReference(spentController);
+            }
+            WeakReference spent = Spent();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.False(spent.IsAlive);
         }
 
         // An AnimationController over an XDDotsAvatar plays a dots controller (InitDots): the

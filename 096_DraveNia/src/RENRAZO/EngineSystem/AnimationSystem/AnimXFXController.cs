@@ -21,6 +21,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         private int m_currentHash;
         private int m_nextHash;
         private Action<Signal> runtimeListener;
+        private Action<AnimXFXSignal, Signal> signalStatusHandler;
 
 
         public AnimXFXController(IXDAnimation xdAnimation)
@@ -76,9 +77,10 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                     animXFXStatesDic.Add(clipHash, state);
                 }
             }
-            // This handler is added on every Init and never removed, so repeated calls stack
-            // handlers on the static event.
-            AnimXFXSignal.SignalStatus +=(_, _)=> 
+            // One handler per controller on the static event: a repeated Init replaces it and
+            // UnInit removes it.
+            AnimXFXSignal.SignalStatus -= signalStatusHandler;
+            signalStatusHandler = (_, _)=> 
             {
                 foreach (var item in animXFXStatesDic)
                 {
@@ -86,6 +88,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                     animXFXState.playFinishActive = true;
                 }
             };
+            AnimXFXSignal.SignalStatus += signalStatusHandler;
 
             m_ShouldUpdate = animXFXStatesDic.Count > 0;
         }
@@ -93,6 +96,7 @@ namespace RENRAZO.EngineSystem.AnimationSystem
         public void UnInit()
         {
             animXFXStatesDic.Clear();
+            AnimXFXSignal.SignalStatus -= signalStatusHandler;
             m_ShouldUpdate = false;
         }
 
