@@ -140,7 +140,7 @@ namespace Game.Tests
         }
 
         // XDMaskAimMixer's job, run by the PlayerAnimationController above it, blends each mask joint toward its bind-pose rotation by the
-        // weight it opens with (opening speed times the evaluated time); disabled, it leaves the pose.
+        // weight it opens with (its config's mask weight plus opening speed times the evaluated time); disabled, it leaves the pose.
         [Fact]
         public void MaskAimMixerBlendsMaskJointsByOpeningWeight()
         {
@@ -153,7 +153,7 @@ namespace Game.Tests
             mixer.MaskJoints = new[] { new MaskJointConfig { Joint = lower, BindPoseRotation = bindPose } };
             mixer.Joint = lower;
             mixer.LockJoint = wrist;
-            mixer.Config = new MaskAimConfig { openingSpeed = 1f };
+            mixer.Config = new MaskAimConfig { maskweight = 0.25f, openingSpeed = 1f };
             aimGo.transform.SetParent(rootGo.transform, false);
             aimGo.SetActive(true);
 
@@ -166,7 +166,7 @@ namespace Game.Tests
 
             anim.EnableBoneController("aim", true);
             for (int i = 0; i < 15; i++) EngineLoop.Step();
-            Assert.Equal(45f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
+            Assert.Equal(67.5f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
         }
 

@@ -179,6 +179,7 @@ namespace DraveNia.XDAnimation
 					jobData.angleOffset = this.Config.angleOffset;
 					jobData.openingSpeed = this.Config.openingSpeed;
 					jobData.closingSpeed = this.Config.closingSpeed;
+					jobData.maskweight = this.Config.maskweight;
 					jobData.aimweight = this.Config.aimWeight;
 					jobData.weightFactor = 1f;
 					jobData.maskjoints = this.joints;
