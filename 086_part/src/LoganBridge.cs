@@ -749,10 +749,8 @@ public class LoganBridge : MonoBehaviour
         {
             Debug.LogError("Log was not initialized correctly.");
             // When init has not succeeded, this writes through the uninitialised path, which only
-            // logs an error. It then sets localInitSuccess to true, so later writes reach the
-            // native writer whether or not Win_InitLogan ever returned 0.
+            // logs an error; localInitSuccess stays false until Win_InitLogan returns 0.
             async_win_writeLog("no init", 0);
-            localInitSuccess = true;
         }
 
         string directoryPath = win_logan_root;

@@ -155,6 +155,16 @@ namespace Game.Tests
             string datedCopy = Path.Combine(root, $"{threeDays:yyyy}{threeDays.Month:D2}{threeDays.Day:D2}");
             File.WriteAllText(datedCopy, "three days\n");
 
+            // Before init, a logged line is refused and does not reach the native writer.
+            var errors = new System.Collections.Generic.List<string>();
+            Application.LogCallback onError = (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+            Application.logMessageReceived += onError;
+            new GameObject("logan_obj").AddComponent<LoganBridge>();
+            LoganBridge.Log("before init");
+            Application.logMessageReceived -= onError;
+            Assert.Contains("Log was not initialized correctly.", errors);
+            Assert.DoesNotContain(errors, e => e.StartsWith("Win_WriteLog"));
+
             LoganBridge.InitLogan("app", "http://localhost/", "u1", "0123456789abcdef", "0123456789abcdef", 10 * 1024 * 1024, "dev");
             LoganBridge.Log("hello logan");
             LoganBridge.FlushLogs();
