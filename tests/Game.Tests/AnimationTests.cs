@@ -331,6 +331,26 @@ namespace Game.Tests
             new StopAudioSignalModel(null, hero, null).OnBegin();
             Assert.Single(errors, e => e.Contains("StopAudioSignal"));
 
+            // Another character's clip end signal (time 1 of 1) ends only its own state: this hero stays in Cast.
+            var end = ScriptableObject.CreateInstance<EventSignal>();
+            end.time = 1.0;
+            var endTrack = ScriptableObject.CreateInstance<SignalTrack>();
+            endTrack.signals.Add(end);
+            var spin = ScriptableObject.CreateInstance<AnimXFXStateAsset>();
+            spin.stateName = "Spin";
+            spin.duration = 1.0;
+            spin.tracks.Add(endTrack);
+            var spinXfx = ScriptableObject.CreateInstance<AnimXFXPrefabAsset>();
+            typeof(AnimXFXPrefabAsset).GetField("m_AnimXfxAssets", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(spinXfx, new List<AnimXFXStateAsset> { spin });
+            var other = new GameObject("other");
+            other.AddComponent<Animator>();
+            AnimationController otherAnim = other.AddComponent<AnimationController>();
+            otherAnim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Spin", 1f, true) } }, null, null, spinXfx, null);
+            otherAnim.SetAnimUpdateFrequence(1);
+            for (int i = 0; i < 32; i++) EngineLoop.Step();
+            Assert.True(anim.GetCurrentAnimatorStateInfo(0).IsName("Cast"));
+
             // A controller initialised twice and given back is no longer held by the signals' static event.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             WeakReference Spent()

@@ -78,14 +78,15 @@ namespace RENRAZO.EngineSystem.AnimationSystem
                 }
             }
             // One handler per controller on the static event: a repeated Init replaces it and
-            // UnInit removes it.
+            // UnInit removes it. Only the state holding the signal that reported is flagged.
             AnimXFXSignal.SignalStatus -= signalStatusHandler;
-            signalStatusHandler = (_, _)=> 
+            signalStatusHandler = (sender, _)=> 
             {
                 foreach (var item in animXFXStatesDic)
                 {
                     var animXFXState = item.Value;
-                    animXFXState.playFinishActive = true;
+                    if (animXFXState.AnimXFXSignals.Contains(sender))
+                        animXFXState.playFinishActive = true;
                 }
             };
             AnimXFXSignal.SignalStatus += signalStatusHandler;
