@@ -337,7 +337,7 @@ namespace AnimationDots
             var hashToBool = new UnsafeParallelHashMap<long, bool>(socketObject.slotIndex, Allocator.TempJob);
             var parentIndex = max(GetSocketIndex(hash), 0);
             ref var parentBindSocket = ref socketObjects.Ptr[parentIndex];
-            ref var root = ref worldBoneTransforms.GetPtr()[socketObject.boneIndex];
+            var root = worldBoneTransforms.GetPtr()[socketObject.boneIndex];
 
             // Parent index 0 ends the walk, and no parent (-1) counts as 0, so socket 0 works as
             // the root.
@@ -377,7 +377,7 @@ namespace AnimationDots
                 return socketObject.matrix;
 
             ref var parentBindSocketId = ref socketObjects.Ptr[parentIndex];
-            root = ref worldBoneTransforms.GetPtr()[parentBindSocketId.boneIndex];
+            root = worldBoneTransforms.GetPtr()[parentBindSocketId.boneIndex];
             socketObject.matrix = mul(float4x4.TRS(root.position, root.rotation, root.scale), socketObject.matrix);
             // Each axis column is divided by the bone scale, e.g. a scale of 2 halves that column.
             socketObject.matrix.c0 *= 1f / socketBoneScale.boneScale.x;

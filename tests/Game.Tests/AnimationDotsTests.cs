@@ -649,5 +649,31 @@ namespace Game.Tests
             Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[0]);
             Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[1]);
         }
+
+        // GetSocketMatrix of a socket parented to another bone socket leaves the shared world
+        // bone poses as they are, and its rotation is the bone's world rotation times the socket's.
+        [Fact]
+        public unsafe void GetSocketMatrixLeavesTheWorldBonePoses()
+        {
+            var sockets = new UnsafeList<AnimationDots.BindInfo>(3, Allocator.Persistent);
+            var slots = new UnsafeList<AnimationDots.SlotInfo>(3, Allocator.Persistent);
+            var world = new UnsafeList<AnimationDots.BoneTransform>(3, Allocator.Persistent);
+            var boneFlags = new UnsafeList<ulong>(3, Allocator.Persistent);
+            for (int i = 0; i < 3; i++)
+            {
+                sockets.Add(new AnimationDots.BindInfo { boneIndex = i, slotIndex = i, socketType = AnimationDots.SocketType.Bone, localRotation = quaternion.AxisAngle(new float3(0f, 1f, 0f), 1f), parentName = new FixedString512Bytes(i == 1 ? "hand" : ""), parentSocketIndex = i == 2 ? 0 : -1 });
+                slots.Add(new AnimationDots.SlotInfo { name = new FixedString512Bytes(i == 2 ? "hand" : "s" + i) });
+                world.Add(new AnimationDots.BoneTransform { position = new float3(0f, i, 0f), rotation = quaternion.AxisAngle(new float3(1f, 0f, 0f), 1f), scale = 2f });
+                boneFlags.Add(0);
+            }
+            var job = new AnimationDots.MakeAbsoluateTransformJob { socketObjects = sockets, slotObjects = slots, boneTransformFlagsArr = AnimationDots.NativeArrayPtr<ulong>.Create(boneFlags), worldBoneTransforms = AnimationDots.NativeArrayPtr<AnimationDots.BoneTransform>.Create(world) };
+
+            var m = job.GetSocketMatrix(1);
+
+            Assert.Equal(1f, world[1].position.y);
+            Assert.Equal(2f, world[1].scale.x);
+            float3 z = math.mul(math.mul(quaternion.AxisAngle(new float3(1f, 0f, 0f), 1f), quaternion.AxisAngle(new float3(0f, 1f, 0f), 1f)), new float3(0f, 0f, 1f));
+            Assert.Equal(z.y, m.c2.y, 4);
+        }
     }
 }
