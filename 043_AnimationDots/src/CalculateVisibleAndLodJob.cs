@@ -274,7 +274,8 @@ namespace AnimationDots
 			streamingBoundsArray[indexArray[0]] = worldBound;
 			
 			positionArray[indexArray[0]] = positionList;
-			this.lastTetIndexArray[indexArray[0]] = newLastTetIndex;
+			if (newLastTetIndex >= 0)
+				this.lastTetIndexArray[indexArray[0]] = newLastTetIndex;
 		
 			vertexAreaScaleArray[indexArray[0]] = vertexAreaScaleNeedChecking;	
 

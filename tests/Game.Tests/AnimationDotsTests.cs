@@ -582,9 +582,12 @@ namespace Game.Tests
                 AnimationDots.CullingAndLodInstancePool.Update(slot[i], Matrix4x4.TRS(new Vector3(0f, 0f, z[i]), Quaternion.identity, Vector3.one));
             }
 
+            var probeIndices = AnimationDots.CullingAndLodInstancePool.GetInstance(slot[0]).lastTetIndexArray;
+            probeIndices[slot[0]] = 7;
             AnimationDots.CullingAndLodInstancePool.BeginFrame();
             AnimationDots.CullingAndLodInstancePool.Schedule().Complete();
 
+            Assert.Equal(7, probeIndices[slot[0]]);                     // no new probe data (-1): the probe index is kept
             bool Visible(int i) => AnimationDots.CullingAndLodInstancePool.IndexToVisibility(slot[i]).IsVisible;
             int Lod(int i) => AnimationDots.CullingAndLodInstancePool.GetInstance(slot[i]).GetLodLevel(i);
             Assert.True(Visible(0));
