@@ -514,8 +514,8 @@ namespace AnimationDots
         {
 		   var avatarIndex = avatar.InstanceIndex;
 
-		   // Returns early only when the avatar has no meshes and its slot does not exist.
-		   if(avatar.AvatarMeshList.Length == 0 && (!this.avatarMeshList.IsCreated  || this.GetAvatarCount() - 1 < avatarIndex))
+		   // Returns early when the avatar has no meshes, or the list is not created or has no slot for it.
+		   if(avatar.AvatarMeshList.Length == 0 || (!this.avatarMeshList.IsCreated  || this.GetAvatarCount() - 1 < avatarIndex))
 			   return;
 
 		   var adjustLodJob = new AdjustLodJobAttribute();

@@ -629,6 +629,21 @@ namespace Game.Tests
             Assert.Equal((ushort)0b1111, levels[0].requireLod);
         }
 
+        // AdjustLod for an avatar with a mesh whose LOD list is not made yet returns and leaves
+        // the avatar's LOD level.
+        [Fact]
+        public void AdjustLodSkipsAnAvatarWithoutItsLodList()
+        {
+            var avatar = new AnimationDots.DotsAvatar { lodLevel = 2 };
+            AnimationDots.DotsAvatar.gDotsAvatarList.Remove(avatar);
+            avatar.AvatarMeshList = new UnsafeList<AnimationDots.AvatarMesh>(1, Allocator.Persistent);
+            avatar.AvatarMeshList.Add(default);
+
+            new AnimationDots.CalculateVisibleAndLodJob().AdjustLod(avatar);
+
+            Assert.Equal(2, avatar.lodLevel);
+        }
+
         // DisableSocket on a socket bound to a parent socket turns both back into transform
         // sockets whose bones write their pose; the socket no longer names a parent.
         [Fact]
