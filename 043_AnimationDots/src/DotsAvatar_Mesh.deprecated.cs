@@ -260,9 +260,9 @@ namespace AnimationDots
                     }
                         
                     int idxInRig = skinnedMeshBone.localIndex = rigComponent.bakedBoneHashes.IndexOf(boneHash);
-                    // Only indices above 0 count as found. A bone at rig index 0 gets -1 and a
-                    // warning, just like a missing bone.
-                    if (idxInRig > 0)
+                    // Any index from 0 up counts as found. A missing bone (IndexOf gives -1) gets -1
+                    // and a warning.
+                    if (idxInRig >= 0)
                     {
                         // The value is stored as i + 1 so that 0 means no skinned bone. For
                         // example, skinned bone 0 found at rig index 5 gives remap[5] = 1.
