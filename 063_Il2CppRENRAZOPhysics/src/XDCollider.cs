@@ -301,11 +301,10 @@ namespace Il2CppRENRAZO.Physics
                     UnityEngine.Quaternion.identity,
                     UnityEngine.Vector3.one);
 
-            // Unity matrices multiply right to left, so a point goes through transform_p first, is
-            // then offset by m_localCenter, and is then scaled. Because the scale is applied last,
-            // the center offset is scaled too; a center of (0,1,0) with a size of (2,2,2) at unit
-            // scale ends up at (0,2,0).
-            return scale_t_m * selfc * transform_p;
+            // Unity matrices multiply right to left, so a point is scaled first, then offset by
+            // m_localCenter, and then goes through transform_p. The center is not scaled by the
+            // size; a center of (0,1,0) with a size of (2,2,2) at unit scale stays at (0,1,0).
+            return transform_p * selfc * scale_t_m;
         }
 
         /// <summary>

@@ -256,6 +256,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void XDColliderLocalTransformScalesTheShapeThenPlacesItAtItsCenterAndTransform()
+        {
+            int id = PhysicsManager.AddBoxCollider(new Bounds(Vector3.up, Vector3.one * 2f), Matrix4x4.TRS(new Vector3(0f, 0f, -10f), Quaternion.identity, Vector3.one), 0);
+            var xd = Il2CppRENRAZO.Physics.XDCollider.IndexToCollider[id];
+            xd.ApplyGameObjectTransform();
+            Assert.Equal(new Vector3(0f, 1f, -10f), xd.GetLocalTransform().MultiplyPoint(Vector3.zero));
+            Assert.Equal(new Vector3(1f, 2f, -9f), xd.GetLocalTransform().MultiplyPoint(Vector3.one * 0.5f));
+        }
+
+        [Fact]
         public void CharacterControllerStopsAtAWall()
         {
             Box(new Vector3(0f, 1f, 5f), new Vector3(10f, 4f, 1f));
