@@ -174,10 +174,14 @@ namespace Il2CppRENRAZO.Physics
             this.collider = collider;
             m_gameObject = collider.gameObject;
             bounds = collider.bounds;
-            // These values come from world-space bounds, not from the collider's local center and
-            // size as the other constructor uses.
-            m_localCenter = collider.bounds.center;
-            m_localSize = collider.bounds.size;
+            // The center is the world-space bounds' center taken back into the collider's local
+            // space; the size is the collider's own, laid out as the other constructor lays it out,
+            // and a collider of another shape takes its world-space size back into local space.
+            m_localCenter = collider.transform.InverseTransformPoint(collider.bounds.center);
+            m_localSize = collider is UnityEngine.BoxCollider box ? box.size
+                : collider is UnityEngine.SphereCollider sphere ? sphere.radius * 2f * UnityEngine.Vector3.one
+                : collider is UnityEngine.CapsuleCollider capsule ? new UnityEngine.Vector3(capsule.radius * 2f, capsule.height, capsule.radius * 2f)
+                : collider.transform.InverseTransformVector(collider.bounds.size);
             // The index comes from a static counter that is never reset, so indices stay unique
             // after ClearColliders. Dictionary.Add throws on a duplicate key, so wrapping the same
             // GameObject twice fails here.

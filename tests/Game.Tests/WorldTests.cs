@@ -266,6 +266,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void XDColliderWrappingAPlacedScaledBoxKeepsItsLocalCenterAndSize()
+        {
+            BoxCollider box = Box(new Vector3(0f, 0f, 10f), new Vector3(4f, 4f, 1f));
+            box.transform.localScale = new Vector3(2f, 1f, 1f);
+            var xd = Il2CppRENRAZO.Physics.XDCollider.GetColliderFromIGameObject(box.gameObject);
+            Assert.Equal(Vector3.zero, xd.center);
+            Assert.Equal(new Vector3(4f, 4f, 1f), xd.size);
+        }
+
+        [Fact]
         public void CharacterControllerStopsAtAWall()
         {
             Box(new Vector3(0f, 1f, 5f), new Vector3(10f, 4f, 1f));
