@@ -206,6 +206,18 @@ namespace Game.Tests
             Assert.Equal("pc", server.Requests.Last(r => r.Path == "/event/v2").Headers["X-Client"]);
         }
 
+        [Fact]
+        public async Task AnalyticsHandlerFollowsARelativeRedirectAndReturnsOneWithoutLocation()
+        {
+            server.Map("GET", "/event", r => SdkStandInServer.Response.Redirect(302, "/event/v2"));
+            server.Map("GET", "/event/v2", r => SdkStandInServer.Response.Json(200, "{\"ok\":true}"));
+            server.Map("GET", "/gone", r => SdkStandInServer.Response.Json(302, ""));
+            var http = new HttpClient(new MessageHandler { AllowAutoRedirect = false });
+
+            Assert.Equal("{\"ok\":true}", await http.GetStringAsync(server.Url + "/event"));
+            Assert.Equal(HttpStatusCode.Redirect, (await http.GetAsync(server.Url + "/gone")).StatusCode);
+        }
+
         private sealed class ListenerAuth : RENRELOR.SDK.Common.PC.Internal.WebAuth
         {
             public static Task<Dictionary<string, object>> Listen(Dictionary<string, object> query, List<HttpListener> servers)

@@ -33,8 +33,13 @@ namespace FenroVio.TapDB.Standalone.Internal
                     LogUtil.Warn("HTTP_REQUEST MessageHandler : [ response statusCode " + response.StatusCode + " , reach MAX_RETRY_TIMES : " + MAX_RETRY_TIMES + " ]");
                     return response;
                 }
-                // Location may be relative or absent; it is used as given.
-                HttpRequestMessage generateNewRequest = GenerateNewRequest(request, response.Headers.Location);
+                // A redirect without a Location is returned as is; a relative one is taken against
+                // the request's address.
+                if (response.Headers.Location == null)
+                {
+                    return response;
+                }
+                HttpRequestMessage generateNewRequest = GenerateNewRequest(request, new Uri(request.RequestUri, response.Headers.Location));
                 request = generateNewRequest;
                 retry++;
             }
