@@ -231,7 +231,7 @@ public static unsafe class ComputeShaderICallExport
         );
         NativeHost.SetUnmanagedFunctionPointer(
             icall,
-            (delegate* unmanaged[Cdecl]<ulong, ArrayRef*, ArrayRef*, void>)(&icall_5FD689F8)
+            (delegate* unmanaged[Cdecl]<ulong, int, ArrayRef*, ulong, int, void>)(&icall_5FD689F8)
         );
         // This signature text appears a second time here, so the same slot is resolved again and
         // set to a different entry point. The later assignment is the one left in place.
@@ -666,15 +666,19 @@ public static unsafe class ComputeShaderICallExport
     }
 
     [MonoPInvokeCallback(
-        typeof(delegate* unmanaged[Cdecl]<ulong, ArrayRef*, ArrayRef*, void>)
+        typeof(delegate* unmanaged[Cdecl]<ulong, int, ArrayRef*, ulong, int, void>)
     )]
     private static void icall_5FD689F8(
         ulong _handle__self,
+        int kernelIndex,
         [In] ref ArrayRef name,
-        [In] ref ArrayRef values
+        ulong _handle_texture,
+        int mipLevel
     )
     {
         var _self = NativeHost.FromHandle2<ComputeShader>(_handle__self);
+        var texture = NativeHost.FromHandle2<Texture>(_handle_texture);
+        _self.SetTexture(kernelIndex, name.Query<string>(), texture, mipLevel);
     }
 
     [MonoPInvokeCallback(
