@@ -168,6 +168,13 @@ namespace Game.Tests
             for (int i = 0; i < 15; i++) EngineLoop.Step();
             Assert.Equal(67.5f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
             Assert.True(Quaternion.Angle(upper.localRotation, Quaternion.identity) < 0.01f);
+
+            // Left enabled, the mixer's job built anew by a later Init blends from the start.
+            anim.UnInit();
+            lower.localRotation = Quaternion.identity;
+            anim.Init(new RuntimeAnimatorController { animationClips = new[] { Clip("Idle", 1f, true) } }, null, null, null, null);
+            for (int i = 0; i < 15; i++) EngineLoop.Step();
+            Assert.Equal(67.5f, Quaternion.Angle(lower.localRotation, Quaternion.identity), 1);
         }
 
         // XDFace pushes a changed mouth/brow frame into its renderers' materials and the eye

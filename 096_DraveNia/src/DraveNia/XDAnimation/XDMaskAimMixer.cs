@@ -182,6 +182,7 @@ namespace DraveNia.XDAnimation
 					jobData.maskweight = this.Config.maskweight;
 					jobData.aimweight = this.Config.aimWeight;
 					jobData.weightFactor = 1f;
+					jobData.enable = this.Enable;
 					jobData.maskjoints = this.joints;
 					jobData.masktargetRotations = this.targetRotations;
 					this.playable.SetJobData<MaskAimMixerJob>(jobData);
