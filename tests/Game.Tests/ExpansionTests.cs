@@ -290,5 +290,35 @@ namespace Game.Tests
             XDAtlasManager.ClearAll();
             Assert.False(XDAtlasManager.IsAtlas(packed));
         }
+
+        // A sweep of a dynamic atlas keeps the cells asked for since the sweep before and blanks
+        // and frees the others.
+        [Fact]
+        public void DynamicAtlasSweepFreesUnusedCells()
+        {
+            EngineLoop.Reset();
+            new GameObject("atlas").AddComponent<XDAtlasManager>();
+            var asset = ScriptableObject.CreateInstance<XDAtlasAsset>();
+            asset.id = "pair";
+            asset.cellWidth = asset.cellHeight = asset.atlasHeight = 32;
+            asset.atlasWidth = 64;                                          // two cells side by side
+            XDAtlasManager.CreateAtlas(asset);
+            var source = new Texture2D(32, 32, TextureFormat.RGBA32, false) { name = "gem" };
+            for (int y = 0; y < 32; y++)
+                for (int x = 0; x < 32; x++)
+                    source.SetPixel(x, y, Color.red);
+            Sprite a = Sprite.Create(source, new Rect(0f, 0f, 32f, 32f), Vector2.zero);
+            Sprite b = Sprite.Create(source, new Rect(0f, 0f, 32f, 32f), Vector2.zero);
+
+            Sprite packedA = XDAtlasManager.GetOrAdd("pair", a);
+            XDAtlasManager.GetOrAdd("pair", b);
+            XDAtlasManager.RemoveUnUsed("pair");                            // both asked for: both kept
+            Assert.Equal(Color.red, packedA.texture.GetPixel(10, 10));
+            XDAtlasManager.GetOrAdd("pair", b);
+            XDAtlasManager.RemoveUnUsed("pair");                            // a not asked for since: blanked
+            Assert.Equal(new Color(0f, 0f, 0f, 0f), packedA.texture.GetPixel(10, 10));
+            Assert.Equal(Color.red, packedA.texture.GetPixel(40, 10));
+            XDAtlasManager.ClearAll();
+        }
     }
 }

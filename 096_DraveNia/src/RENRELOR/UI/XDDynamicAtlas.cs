@@ -189,13 +189,20 @@ namespace RENRELOR.UI
             XDAtlasRect atlasRect = newSpriteDic[hashCode];
         }
         /// <summary>
-        /// A cell of newSpriteDic with a count of 0 would be marked free and cleared to transparent;
-        /// the others move to spriteDic, and all counts restart at zero. GetSprite counts each use
-        /// and Remove gives none back, so every cell here has a count and none is freed; new cells
-        /// come from cursorIndex alone (getFreeAtlasRect has no caller), so a full atlas stays full.
+        /// Cells of spriteDic, kept by the last sweep and not asked for since, are marked free and
+        /// cleared to transparent, as is a cell of newSpriteDic with a count of 0; the others of
+        /// newSpriteDic move to spriteDic, and all counts restart at zero. GetOrAdd counts each use
+        /// and Remove gives none back, so every cell of newSpriteDic has a count; new cells come from
+        /// cursorIndex alone (getFreeAtlasRect has no caller), so a full atlas stays full.
         /// </summary>
         public void RemoveUnUsed()//格子满了之后,移除没有用到的格子重新合图
         {
+            foreach (XDAtlasRect unused in spriteDic.Values)
+            {
+                unused.free = true;
+                XDTexturePool.CopyTextureFast(texture, (int)(unused.x * width), (int)(unused.y * height), (int)(cellWidth), (int)(cellHeight), XDExpansion.NoobSpriteRef.TransparentTexture, 0, 0);
+            }
+            spriteDic.Clear();
             var it = newSpriteDic.GetEnumerator();
             while (it.MoveNext())
             {
@@ -209,7 +216,6 @@ namespace RENRELOR.UI
                 }
                 else
                 {
-                    // Add throws if spriteDic already holds this key from an earlier sweep.
                     spriteDic.Add(index, rect);
                 }
                 rect.count = 0;//对象为0
