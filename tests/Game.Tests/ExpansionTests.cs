@@ -292,7 +292,7 @@ namespace Game.Tests
         }
 
         // A sweep of a dynamic atlas keeps the cells asked for since the sweep before and blanks
-        // and frees the others.
+        // and frees the others, which the full atlas hands out again.
         [Fact]
         public void DynamicAtlasSweepFreesUnusedCells()
         {
@@ -318,6 +318,11 @@ namespace Game.Tests
             XDAtlasManager.RemoveUnUsed("pair");                            // a not asked for since: blanked
             Assert.Equal(new Color(0f, 0f, 0f, 0f), packedA.texture.GetPixel(10, 10));
             Assert.Equal(Color.red, packedA.texture.GetPixel(40, 10));
+            Sprite c = Sprite.Create(source, new Rect(0f, 0f, 32f, 32f), Vector2.zero);
+            Sprite packedC = XDAtlasManager.GetOrAdd("pair", c);             // full: takes a's freed cell
+            Assert.NotNull(packedC);
+            Assert.Equal(packedA.rect, packedC.rect);
+            Assert.Equal(Color.red, packedC.texture.GetPixel(10, 10));
             XDAtlasManager.ClearAll();
         }
     }

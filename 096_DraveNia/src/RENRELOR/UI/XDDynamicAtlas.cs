@@ -4,7 +4,8 @@ using UnityEngine;
 namespace RENRELOR.UI
 {
     /// <summary>
-    /// One texture split into equal cells, filled in order by cursorIndex. Cells in newSpriteDic
+    /// One texture split into equal cells, filled in order by cursorIndex, then from the cells a
+    /// sweep freed. Cells in newSpriteDic
     /// were used since the last sweep; spriteDic holds cells kept by a sweep.
     /// </summary>
     public class XDDynamicAtlas
@@ -131,14 +132,15 @@ namespace RENRELOR.UI
                 }
 
 
-                // When full, a sweep runs for next time but this call still returns null.
-                if (cursorIndex >= rectList.Count)//格子不够
+                // When full, a cell freed by a sweep is taken; with none free, a sweep runs for next
+                // time but this call still returns null.
+                if (cursorIndex >= rectList.Count && (atlasRect = getFreeAtlasRect()) == null)//格子不够
                 {
                     Debug.LogErrorFormat("cursorIndex >= rectList.Count;再加就超出格子啦");
                     RemoveUnUsed();
                     return null;
                 }
-                else
+                else if (atlasRect == null)
                 {
                     atlasRect = rectList[cursorIndex];
                     cursorIndex++;
@@ -192,8 +194,8 @@ namespace RENRELOR.UI
         /// Cells of spriteDic, kept by the last sweep and not asked for since, are marked free and
         /// cleared to transparent, as is a cell of newSpriteDic with a count of 0; the others of
         /// newSpriteDic move to spriteDic, and all counts restart at zero. GetOrAdd counts each use
-        /// and Remove gives none back, so every cell of newSpriteDic has a count; new cells come from
-        /// cursorIndex alone (getFreeAtlasRect has no caller), so a full atlas stays full.
+        /// and Remove gives none back, so every cell of newSpriteDic has a count. New cells come from
+        /// cursorIndex, and once it has passed the last cell, from the cells freed here.
         /// </summary>
         public void RemoveUnUsed()//格子满了之后,移除没有用到的格子重新合图
         {
