@@ -292,7 +292,8 @@ namespace Game.Tests
         }
 
         // A sweep of a dynamic atlas keeps the cells asked for since the sweep before and blanks
-        // and frees the others, which the full atlas hands out again.
+        // and frees the others, which the full atlas hands out again, as it does the cell of an
+        // atlas sprite that was destroyed.
         [Fact]
         public void DynamicAtlasSweepFreesUnusedCells()
         {
@@ -311,7 +312,7 @@ namespace Game.Tests
             Sprite b = Sprite.Create(source, new Rect(0f, 0f, 32f, 32f), Vector2.zero);
 
             Sprite packedA = XDAtlasManager.GetOrAdd("pair", a);
-            XDAtlasManager.GetOrAdd("pair", b);
+            Sprite packedB = XDAtlasManager.GetOrAdd("pair", b);
             XDAtlasManager.RemoveUnUsed("pair");                            // both asked for: both kept
             Assert.Equal(Color.red, packedA.texture.GetPixel(10, 10));
             XDAtlasManager.GetOrAdd("pair", b);
@@ -323,6 +324,14 @@ namespace Game.Tests
             Assert.NotNull(packedC);
             Assert.Equal(packedA.rect, packedC.rect);
             Assert.Equal(Color.red, packedC.texture.GetPixel(10, 10));
+            // b's atlas sprite destroyed, b goes into a cell once more and is handed out from it after.
+            UnityEngine.Object.Destroy(packedB);
+            EngineLoop.Step();
+            Sprite again = XDAtlasManager.GetOrAdd("pair", b);
+            Assert.True(again != null, "b got no live sprite");
+            Assert.Same(again, XDAtlasManager.GetOrAdd("pair", b));
+            XDAtlasManager.RemoveUnUsed("pair");                            // b asked for: its new cell kept
+            Assert.Equal(Color.red, again.texture.GetPixel(40, 10));
             XDAtlasManager.ClearAll();
         }
     }

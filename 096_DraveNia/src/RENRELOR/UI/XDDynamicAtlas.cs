@@ -95,10 +95,13 @@ namespace RENRELOR.UI
 
             bool find = spriteDic.TryGetValue(hashCode, out atlasRect) || newSpriteDic.TryGetValue(hashCode, out atlasRect);
 
-            // A cached cell whose sprite object was destroyed is treated as absent and gets a new
-            // cell.
-            if (atlasRect != null && atlasRect.sprite != null && atlasRect.sprite.IsDestroyed())
+            // A cached cell whose sprite object was destroyed (it then equals null, so the test is
+            // on the reference) is freed and dropped from both tables, and the source gets a new cell.
+            if (atlasRect != null && (object)atlasRect.sprite != null && atlasRect.sprite.IsDestroyed())
             {
+                atlasRect.free = true;
+                spriteDic.Remove(hashCode);
+                newSpriteDic.Remove(hashCode);
                 atlasRect = null;
             }
 
