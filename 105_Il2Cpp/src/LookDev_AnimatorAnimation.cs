@@ -111,7 +111,7 @@ public class LookDev_AnimatorAnimation : MonoBehaviour
 
             if (referenceTransform != null)
             {
-                var spritelibrary = instancehair.transform.Find("Mesh").GetComponent<UnitySpriteLibrary>();
+                var spritelibrary = (instancehair.transform.Find("Mesh") ?? instancehair.transform.Find("Mask")).GetComponent<UnitySpriteLibrary>();
                 spritelibrary.skelroot = instantiatedSkeleton;
             }
             else
