@@ -215,7 +215,7 @@ public class RENDER_OBJECTS : MonoBehaviour
     }
 
     /// <summary>
-    /// Replaces each Animator's controller with a new override controller. The base clip or its
+    /// Gives each Animator an override controller, reusing the one it already holds. The base clip or its
     /// "_Add"/"_Mul" variant is mapped to the override asset's target clip.
     /// </summary>
     public void PlayAnimation(AvatarConfig config)
@@ -227,9 +227,13 @@ public class RENDER_OBJECTS : MonoBehaviour
             if (animator == null)
                 continue;
 
-            AnimatorOverrideController animatorOver = new AnimatorOverrideController();
-            animatorOver.runtimeAnimatorController = animator.runtimeAnimatorController;
-            animator.runtimeAnimatorController = animatorOver;
+            AnimatorOverrideController animatorOver = animator.runtimeAnimatorController as AnimatorOverrideController;
+            if (animatorOver == null)
+            {
+                animatorOver = new AnimatorOverrideController();
+                animatorOver.runtimeAnimatorController = animator.runtimeAnimatorController;
+                animator.runtimeAnimatorController = animatorOver;
+            }
 
             List<KeyValuePair<AnimationClip, AnimationClip>> overrides = new List<KeyValuePair<AnimationClip, AnimationClip>>(animatorOver.animationClips.Length);
 

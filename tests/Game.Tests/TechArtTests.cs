@@ -385,6 +385,10 @@ namespace Game.Tests
             Assert.Same(mesh, avatar.GetComponentInChildren<SkinnedMeshRenderer>().sharedMesh);
             var controller = Assert.IsType<AnimatorOverrideController>(avatar.GetComponent<Animator>().runtimeAnimatorController);
             Assert.Same(run, controller["walk"]);
+            // The next avatar's PlayAnimation keeps this override controller rather than wrapping it again.
+            tool.PlayAnimation(config);
+            Assert.Same(controller, avatar.GetComponent<Animator>().runtimeAnimatorController);
+            Assert.Same(run, controller["walk"]);
         }
         [Fact]
         public void GrassDebugOutlinesTheAssetTerrainAndLevelsAroundTheCentre()
