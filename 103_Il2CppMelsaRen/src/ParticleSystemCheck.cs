@@ -166,9 +166,8 @@ public class ParticleCheck : MonoBehaviour {
         review1 += @"1" + "\n";
 
         review1 += @"##### Tag2 - One Segment Count. Don't change this #### " + "\n";
-        // The count is 1 + the array length, which is 101 with the default array whatever the
-        // number of filled slots.
-        review1 += (System.Convert.ToInt32(1 + allparticles.Length)).ToString() + "\n";
+        // The count is 1 + the number of filled slots, one per TAG_PARTICLE block below.
+        review1 += (System.Convert.ToInt32(1 + System.Array.FindAll(allparticles, ps => ps != null).Length)).ToString() + "\n";
 
 
         review1 += @"#########################################################################" + "\n";

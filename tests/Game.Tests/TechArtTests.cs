@@ -243,6 +243,7 @@ namespace Game.Tests
             }
 
             var review = File.ReadAllText(Path.Combine(dir, "REVIEW", "particles.txt"));
+            Assert.Contains("Segment Count. Don't change this #### \n2\n", review);
             Assert.Contains("PLAY_EFFECT", review);
             Assert.Contains(",fx_root,Target", review);
             Assert.Contains("TAG_PARTICLE\n###############Path\nfx_root", review);
