@@ -342,8 +342,8 @@ public class ParticleCheck : MonoBehaviour {
         if (GUILayout.Button("CaputreAllEffects"))
         {
             CaptureAllParticles();
-            // The array has a fixed length, so this check is false with the default field value.
-            if (allparticles.Length == 0)
+            // No playing system was captured when every slot is empty.
+            if (System.Array.FindAll(allparticles, ps => ps != null).Length == 0)
                 review1 = "Cant found any particles at runtime stage!!!Please Capture the frame keenly!!!";
 
              // Relative path; the REVIEW folder has to exist or WriteAllText throws.

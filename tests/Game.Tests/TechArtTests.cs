@@ -247,6 +247,12 @@ namespace Game.Tests
             Assert.Contains("PLAY_EFFECT", review);
             Assert.Contains(",fx_root,Target", review);
             Assert.Contains("TAG_PARTICLE\n###############Path\nfx_root", review);
+
+            // With nothing playing, the capture writes its warning instead of an empty review.
+            sparks.Stop();
+            Directory.SetCurrentDirectory(dir);
+            try { GUI.Press("CaputreAllEffects"); EngineLoop.Step(); } finally { Directory.SetCurrentDirectory(cwd); }
+            Assert.StartsWith("Cant found any particles", File.ReadAllText(Path.Combine(dir, "REVIEW", "particles.txt")));
         }
         private static RectTransform UiNode(string name, Transform parent, Vector2 position, Vector2 size)
         {
