@@ -173,9 +173,9 @@ namespace ScriptsRefactory.BaseService.Input
 }
 
 /// <summary>
-/// Hands the callback to the next event on the right stick stack and invokes it with the current
-/// ThirdJoyStick value. The listener argument is not matched: whatever callback is stored for the
-/// event is popped.
+/// Hands the stick back to the next event on the right stick stack, whose own callback gets the
+/// current ThirdJoyStick value. The listener argument is not matched: whatever callback is stored
+/// for the event is popped.
 /// </summary>
 public void UnRegisterThirdJoystickListener(uint ThirdJoyStick, Action<bool,Vector2> listener)
 {

@@ -567,10 +567,8 @@ namespace  ScriptsRefactory.BaseService.Input
 
                         if (_RightJoystickStack.Count>0)
                         {
-                            // The popped event's callback is moved to the new top event and then
-                            // resent the live stick value. That callback was already released
-                            // above.
-                            _joystickActions[_RightJoystickStack.Peek()] = _joystickActions[@event];
+                            // The new top event keeps its own callback, which is resent the live
+                            // stick value.
                             _joystickActions.Remove(@event);
                             if (_joystickActions.TryGetValue(_RightJoystickStack.Peek(), out var topListeners))
                             {
@@ -616,7 +614,6 @@ namespace  ScriptsRefactory.BaseService.Input
 
                         if (_leftJoystickStack.Count>0)
                         {
-                            _joystickActions[_leftJoystickStack.Peek()] = _joystickActions[@event];
                             _joystickActions.Remove(@event);
                             if (_joystickActions.TryGetValue(_leftJoystickStack.Peek(), out var topListeners))
                             {
