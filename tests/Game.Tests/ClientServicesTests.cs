@@ -111,20 +111,21 @@ namespace Game.Tests
             Assert.True(float.IsNaN(mover.values[3].x));
         }
 
-        // Popping a third stick owner hands the stick back to the owner below it, with that owner's own callback.
+        // Popping a third stick owner, on top or below it, leaves the stick to the next owner, with that owner's own callback.
         [Fact]
         public void PoppedStickOwnerLeavesTheOthersTheirCallbacks()
         {
             EngineLoop.Reset();
             var manager = MakeInputManager();
             var got = new List<string>();
-            for (uint id = 901; id <= 902; id++)
+            for (uint id = 901; id <= 903; id++)
             {
                 var owner = id;
                 manager.RegisterThirdJoystickListener(owner, (bool press, Vector2 v) => got.Add(owner + ":" + press));
             }
             manager.UnRegisterThirdJoystickListener(902, null);
-            Assert.Equal(new[] { "902:False", "901:True" }, got);
+            manager.UnRegisterThirdJoystickListener(903, null);
+            Assert.Equal(new[] { "902:False", "903:True", "903:False", "901:True" }, got);
         }
 
         // Listeners that are disabled Behaviours are refused; a disabled action raises nothing.

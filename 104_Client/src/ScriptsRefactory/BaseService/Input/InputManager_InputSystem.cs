@@ -560,9 +560,8 @@ namespace  ScriptsRefactory.BaseService.Input
                     {
                         listeners.Invoke(false,Vector2.zero);
                         
-                        // _PopJoyStack can only pop in place when the event is on top. In any
-                        // other case it changes only a local copy.
-                        _PopJoyStack(_RightJoystickStack,@event);
+                        // _PopJoyStack removes the event from wherever it sits in the stack.
+                        _PopJoyStack(ref _RightJoystickStack,@event);
                         
 
                         if (_RightJoystickStack.Count>0)
@@ -609,7 +608,7 @@ namespace  ScriptsRefactory.BaseService.Input
                     {
                         listeners.Invoke(false,Vector2.zero);
                         
-                        _PopJoyStack(_leftJoystickStack,@event);
+                        _PopJoyStack(ref _leftJoystickStack,@event);
                         
 
                         if (_leftJoystickStack.Count>0)
@@ -675,7 +674,7 @@ namespace  ScriptsRefactory.BaseService.Input
                 }
                 events.Push(@event);
             }
-            private void _PopJoyStack(Stack<uint> events, uint @event)
+            private void _PopJoyStack(ref Stack<uint> events, uint @event)
             {
                 if (events.Count > 0)
                 {
@@ -685,14 +684,15 @@ namespace  ScriptsRefactory.BaseService.Input
                             events.Pop();
                         else
                         {
-                            // Moves the event to the end of the array and builds a new stack from
-                            // it. Because this assignment only changes the parameter, the caller's
-                            // stack stays the same.
+                            // Lays the stack out bottom first and moves the event up to the end one
+                            // step at a time, so the others keep their order, then rebuilds the
+                            // caller's stack from it with the event on top and pops that.
                             var arr = events.ToArray();
-                            for (int i = arr.Length - 1; i >= 0 ; i--)
+                            Array.Reverse(arr);
+                            for (int i = 0; i < arr.Length - 1 ; i++)
                             {
                                 if (arr[i] == @event)
-                                    arr.Swap(i,arr.Length-1);
+                                    arr.Swap(i,i+1);
                             }
                             events = new Stack<uint>(arr);
                             events.Pop(); 
@@ -738,7 +738,7 @@ namespace  ScriptsRefactory.BaseService.Input
                         _joystickActions[@event] = listeners;
                     }
 
-                    // Unlike _PopJoyStack, this rebuilds the field itself, so removing from the
+                    // Like _PopJoyStack, this rebuilds the field itself, so removing from the
                     // middle of the stack does take effect.
                     if (_leftJoystickStack.TryPeek(out var head))
                     {
