@@ -126,6 +126,20 @@ namespace Game.Tests
             manager.UnRegisterThirdJoystickListener(902, null);
             manager.UnRegisterThirdJoystickListener(903, null);
             Assert.Equal(new[] { "902:False", "903:True", "903:False", "901:True" }, got);
+
+            // The left stick's owners too: dropping the middle one leaves the stick, released, to the last one.
+            got.Clear();
+            JsonUtility.FromJsonOverwrite("{\"_wraps\":[]}", manager);
+            var left = new List<Action<bool, Vector2>>();
+            for (uint id = 911; id <= 913; id++)
+            {
+                var owner = id;
+                left.Add((bool press, Vector2 v) => got.Add(owner + ":" + press));
+                manager.RegisterLeftJoystickListener(owner, left[^1]);
+            }
+            manager.UnRegisterLeftJoystickListener(912, left[1]);
+            EngineLoop.Run(1);
+            Assert.Equal(new[] { "913:False" }, got);
         }
 
         // Listeners that are disabled Behaviours are refused; a disabled action raises nothing.

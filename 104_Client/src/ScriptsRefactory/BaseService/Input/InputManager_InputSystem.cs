@@ -748,14 +748,16 @@ namespace  ScriptsRefactory.BaseService.Input
                         }
                         else
                         {
-                            // ToArray lists the top of the stack first, and new Stack pushes array
-                            // items in order, so the rebuilt stack is reversed. The last array
-                            // item, now the matched event, ends up on top and is popped.
+                            // ToArray lists the top of the stack first and new Stack pushes array
+                            // items in order, so the array is turned bottom first. The matched
+                            // event moves up to its end one step at a time, keeping the others in
+                            // order, and so ends up on top and is popped.
                             var arr = _leftJoystickStack.ToArray();
-                            for (int i = arr.Length - 1; i >= 0 ; i--)
+                            Array.Reverse(arr);
+                            for (int i = 0; i < arr.Length - 1 ; i++)
                             {
                                 if (arr[i] == @event)
-                                    arr.Swap(i,arr.Length-1);
+                                    arr.Swap(i,i+1);
                             }
                             _leftJoystickStack = new Stack<uint>(arr);
                             _leftJoystickStack.Pop();
