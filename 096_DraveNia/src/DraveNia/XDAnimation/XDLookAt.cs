@@ -180,6 +180,7 @@ namespace DraveNia.XDAnimation
 					jobData.targetRotationWeight = this.runtimeLookAtConfig.targetRotationWeight;
 					jobData.hintweight = this.runtimeLookAtConfig.hintweight;
 					jobData.weightFactor = 1f;
+					jobData.enable = this.isEnable;
 					// The subtraction inside the magnitude cancels transform.position, leaving the
 					// length of the configured offset; e.g. offset length 0.5 along Up gives
 					// forward+refPos minus (hintPos + 0.5 up).
