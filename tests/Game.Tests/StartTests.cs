@@ -217,6 +217,27 @@ namespace Game.Tests
             Directory.Delete(cdn, true);
         }
 
+        /// <summary>
+        /// A scene whose loading view is hidden: the update found is still downloaded and the
+        /// check ends.
+        /// </summary>
+        [Fact]
+        public void LauncherWithTheLoadingViewHiddenStillDownloadsAndEnds()
+        {
+            var cdn = NewCdn(out var url);
+            using var server = GameCdn.CdnServer.Start(cdn, new Uri(url).Port);
+            ServeDll(cdn, url, "patched", 2, resVersion: 1);
+            ShipBase(url, null);
+
+            BuildScene();
+            LoadingView().gameObject.SetActive(false);
+            EngineLoop.Run(60);
+            Assert.Equal("patched", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Dlls", "Standalone", "Client.dll")));
+            Assert.Equal(1, RENRELOR.Common.EditorApplication.isHotfixEnd);
+            RENRELOR.Common.EditorApplication.isHotfixEnd = 0;
+            Directory.Delete(cdn, true);
+        }
+
         private static string Md5(string text) => Convert.ToHexString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(text))).ToLowerInvariant();
 
         private static string ResList(string md5) => $"{{\"Assets\":[{{\"file\":\"ui.bundle\",\"md5\":\"{md5}\",\"BundleName\":\"ui\",\"ProvideToMethodClassName\":\"HotFixRes\"}}]}}";

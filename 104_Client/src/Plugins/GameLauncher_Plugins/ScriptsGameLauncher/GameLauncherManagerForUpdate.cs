@@ -1349,6 +1349,8 @@ namespace Plugins.GameLauncher_Plugins.ScriptsGameLauncher
                     this.CheckHotFixNeedRebootServer,
                     uniTaskCancelToken);
             }
+            else
+                BundlesPackageDownLoadTool.CheckBundlesFileIntegrityAsync(updateRes, QualityConfig.AesKeyString, true, null, this.CheckHotFixNeedRebootServer, this.GetCancellationTokenOnDestroy());
         }
 
         /// <summary>
