@@ -111,6 +111,25 @@ namespace Game.Tests
             Assert.True(float.IsNaN(mover.values[3].x));
         }
 
+        // A Vector2 action with an interface listener: its joystick callback sees the press, then the release.
+        [Fact]
+        public void Vector2ActionReleaseReachesTheJoystickCallback()
+        {
+            EngineLoop.Reset();
+            var asset = ScriptableObject.CreateInstance<InputActionAsset>();
+            asset.AddActionMap("Player").AddAction("Jump", expectedControlType: "Dpad").AddBinding("<Gamepad>/dpad");
+            var manager = MakeInputManager(asset);
+            var jumper = new GameObject("jumper").AddComponent<TouchListener>();
+            jumper.log = new List<string>();
+            manager.RegisterJumpListener(EventDefine.Jump, jumper);
+            var pad = new List<(bool, Vector2)>();
+            manager.RegisterLeftJoystickListener(EventDefine.Jump, (bool press, Vector2 v) => pad.Add((press, v)));
+            var feed = new InputTestFixture();
+            feed.Set("<Gamepad>/dpad", Vector2.up);
+            feed.Set("<Gamepad>/dpad", Vector2.zero);
+            Assert.Equal(new[] { (true, Vector2.up), (false, Vector2.zero) }, pad);
+        }
+
         // Popping a third stick owner, on top or below it, leaves the stick to the next owner, with that owner's own callback.
         [Fact]
         public void PoppedStickOwnerLeavesTheOthersTheirCallbacks()

@@ -222,9 +222,9 @@ namespace  ScriptsRefactory.BaseService.Input
                      if (_inputEvents.ContainsKey(tInputEvent))
                      {
 
-                         // On cancel the joystick callback receives isPress true, while the
-                         // Action<bool> callback receives false.
-                         _InvokeJoystickAction(tInputEvent, true, evt.ReadValue<Vector2>());
+                         // On cancel the joystick callback, like the Action<bool> callback,
+                         // receives false.
+                         _InvokeJoystickAction(tInputEvent, false, evt.ReadValue<Vector2>());
                          _InvokeAction(tInputEvent, false);
                      }
 
