@@ -411,9 +411,8 @@ namespace AnimationDots
 
             if (newAvatarMeshList.IsCreated)
             {
-                // The loop bound comes from the old list's entry, but the writes go to the new
-                // list, so the new entry must be at least as long.
-                for (var i = 0; i < avatarMeshList[avatarIndex].meshAndSockets.Length; ++i)
+                // Each of the new entry's mesh slots is numbered with the avatar and its index.
+                for (var i = 0; i < newAvatarMeshList[avatarIndex].meshAndSockets.Length; ++i)
                 {
                     ref var meshAndSocket = ref newAvatarMeshList.ElementAt(avatarIndex).meshAndSockets[i];
                     meshAndSocket.AvatarMeshIndex = avatarIndex;

@@ -644,6 +644,36 @@ namespace Game.Tests
             Assert.Equal(2, avatar.lodLevel);
         }
 
+        // SetAvatarMeshList with a new entry of one mesh slot where the old entry had three
+        // numbers that one slot and leaves the next avatar's slots, which follow it in memory.
+        [Fact]
+        public unsafe void SetAvatarMeshListNumbersOnlyTheNewEntrysMeshSlots()
+        {
+            var avatar = new AnimationDots.DotsAvatar();
+            AnimationDots.DotsAvatar.gDotsAvatarList.Remove(avatar);
+            var oldSlots = new UnsafeList<AnimationDots.AvatarMeshSocket>(3, Allocator.Persistent, NativeArrayOptions.ClearMemory) { Length = 3 };
+            var oldList = new UnsafeList<AnimationDots.AvatarMesh>(1, Allocator.Persistent);
+            oldList.Add(new AnimationDots.AvatarMesh { meshAndSockets = new AnimationDots.AvatarMeshSocketList { Ptr = oldSlots.Ptr, Length = 3 } });
+            var newSlots = new UnsafeList<AnimationDots.AvatarMeshSocket>(3, Allocator.Persistent);
+            newSlots.Add(new AnimationDots.AvatarMeshSocket { AvatarMeshIndex = -1, MeshIndex = -1 });
+            newSlots.Add(new AnimationDots.AvatarMeshSocket { AvatarMeshIndex = 1, MeshIndex = 0 });
+            newSlots.Add(new AnimationDots.AvatarMeshSocket { AvatarMeshIndex = 1, MeshIndex = 1 });
+            var newList = new UnsafeList<AnimationDots.AvatarMesh>(2, Allocator.Persistent);
+            newList.Add(new AnimationDots.AvatarMesh { meshAndSockets = new AnimationDots.AvatarMeshSocketList { Ptr = newSlots.Ptr, Length = 1 } });
+            newList.Add(new AnimationDots.AvatarMesh { meshAndSockets = new AnimationDots.AvatarMeshSocketList { Ptr = newSlots.Ptr + 1, Length = 2 } });
+            var levels = new UnsafeList<AnimationDots.OptimizeAvatar>(1, Allocator.Persistent);
+            levels.Add(default);
+            var job = new AnimationDots.CalculateVisibleAndLodJob { avatarMeshList = oldList, avatarLodLevels = AnimationDots.NativeArrayPtr<AnimationDots.OptimizeAvatar>.Create(levels) };
+
+            job.SetAvatarMeshList(avatar, ref newList);
+
+            Assert.Equal(0, newSlots[0].AvatarMeshIndex);
+            Assert.Equal(0, newSlots[0].MeshIndex);
+            Assert.Equal(1, newSlots[1].AvatarMeshIndex);
+            Assert.Equal(1, newSlots[2].AvatarMeshIndex);
+            Assert.Equal(1, newSlots[2].MeshIndex);
+        }
+
         // DisableSocket on a socket bound to a parent socket turns both back into transform
         // sockets whose bones write their pose; the socket no longer names a parent.
         [Fact]
