@@ -367,9 +367,8 @@ namespace AnimationDots
             {
                 var trackerIndex = meshAndSocket.anitorBonesIndex[j];	
                 var tracker = adjustLodInstances.Array.p->m_Array->Ptr[trackerIndex];
-                // Sockets are looked up by loop index in both loops, so both index lists share the
-                // start of mSocketList.
-                var socket = avatar.mSocketList[j] as Socket;
+                // The animator-bone sockets follow the bone-transform sockets in mSocketList.
+                var socket = avatar.mSocketList[meshAndSocket.boneTransformIndex.Length + j] as Socket;
                 
                 if (socket && tracker.isValid)
                 {     
@@ -401,7 +400,7 @@ namespace AnimationDots
                 var tracker = adjustLodInstances.Array.p->m_Array->Ptr[trackerIndex];
                 
                 if (tracker.isValid)
-                    meshAndSocket.worldMatrix.p[tracker.GetMatrixIndex() + 2] = (float4x4)((avatar.mSocketList[j] as Socket)?.AssignMatrix() ?? default);
+                    meshAndSocket.worldMatrix.p[tracker.GetMatrixIndex() + 2] = (float4x4)((avatar.mSocketList[meshAndSocket.boneTransformIndex.Length + j] as Socket)?.AssignMatrix() ?? default);
             }
         }
         

@@ -644,6 +644,47 @@ namespace Game.Tests
             Assert.Equal(2, avatar.lodLevel);
         }
 
+        // An avatar with one bone-transform socket and one animator-bone socket after it in its
+        // socket list: AddMeshSocket stores each socket's matrix at its own tracker's slot, and
+        // RemoveMeshSocket hands each socket its own stored matrix back.
+        [Fact]
+        public unsafe void MeshSocketsKeepAnimatorSocketsApartFromBoneTransformSockets()
+        {
+            var avatar = new AnimationDots.DotsAvatar();
+            AnimationDots.DotsAvatar.gDotsAvatarList.Remove(avatar);
+            var boneSocket = new GameObject("bone socket").AddComponent<AnimationDots.Socket>();
+            var animatorSocket = new GameObject("animator socket").AddComponent<AnimationDots.Socket>();
+            boneSocket.matrix = Matrix4x4.Translate(new Vector3(1f, 0f, 0f));
+            animatorSocket.matrix = Matrix4x4.Translate(new Vector3(2f, 0f, 0f));
+            avatar.mSocketList.Add(boneSocket);
+            avatar.mSocketList.Add(animatorSocket);
+            var trackers = new UnsafeList<AnimationDots.LodTracker>(2, Allocator.Persistent);
+            trackers.Add(new AnimationDots.LodTracker { isValid = true, matrixIndex = 0 });
+            trackers.Add(new AnimationDots.LodTracker { isValid = true, matrixIndex = 1 });
+            var trackerArray = AnimationDots.NativePtr<AnimationDots.LodTrackerArray>.Create();
+            trackerArray.Ptr->m_Array = &trackers;
+            var matrices = new UnsafeList<float4x4>(4, Allocator.Persistent, NativeArrayOptions.ClearMemory) { Length = 4 };
+            var meshAndSockets = new UnsafeList<AnimationDots.MeshSockets>(1, Allocator.Persistent, NativeArrayOptions.ClearMemory) { Length = 1 };
+            meshAndSockets.ElementAt(0).worldMatrix.SetUnsafePtr(matrices.Ptr);
+            meshAndSockets.ElementAt(0).boneTransformIndex = new UnsafeList<int>(1, Allocator.Persistent);
+            meshAndSockets.ElementAt(0).boneTransformIndex.Add(0);
+            meshAndSockets.ElementAt(0).anitorBonesIndex = new UnsafeList<int>(1, Allocator.Persistent);
+            meshAndSockets.ElementAt(0).anitorBonesIndex.Add(1);
+            var job = new AnimationDots.CalculateVisibleAndLodJob { meshAndSockets = AnimationDots.NativeArrayPtr<AnimationDots.MeshSockets>.Create(meshAndSockets), adjustLodInstances = new AnimationDots.FastFreeQueue<int> { Array = trackerArray } };
+
+            job.AddMeshSocket(0, avatar);
+
+            Assert.Equal(1f, matrices[2].c3.x);                          // the bone-transform tracker's slot
+            Assert.Equal(2f, matrices[3].c3.x);                          // the animator-bone tracker's slot
+
+            matrices[2] = (float4x4)Matrix4x4.Translate(new Vector3(3f, 0f, 0f));
+            matrices[3] = (float4x4)Matrix4x4.Translate(new Vector3(4f, 0f, 0f));
+            job.RemoveMeshSocket(0, avatar);
+
+            Assert.Equal(3f, boneSocket.matrix.m03);
+            Assert.Equal(4f, animatorSocket.matrix.m03);
+        }
+
         // SetAvatarMeshList with a new entry of one mesh slot where the old entry had three
         // numbers that one slot and leaves the next avatar's slots, which follow it in memory.
         [Fact]
