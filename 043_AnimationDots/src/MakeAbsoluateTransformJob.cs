@@ -286,6 +286,10 @@ namespace AnimationDots
                     continue;
 
                 socketObjects.RemoveAtSwapBack(i);
+                socketTransforms.RemoveAtSwapBack(i);
+                slotObjects.RemoveAtSwapBack(i);
+                socketReferences.RemoveAtSwapBack(i);
+                i--;
             }
 
             for (var i = 0; i < socketObjects.Length - 1; i++)
@@ -303,6 +307,7 @@ namespace AnimationDots
                 socketTransforms.RemoveAtSwapBack(i);
                 slotObjects.RemoveAtSwapBack(i);
                 socketReferences.RemoveAtSwapBack(i);
+                i--;
             }
         }
 

@@ -739,6 +739,53 @@ namespace Game.Tests
             Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[1]);
         }
 
+        // Dispose over sockets at the given local positions (rotation (0.5, 0.5, 0.5, 0.5), scale
+        // 1); socket k has native transform k + 1, slot "k" and reference k.
+        static AnimationDots.MakeAbsoluateTransformJob DisposeJob(params float3[] positions)
+        {
+            var job = new AnimationDots.MakeAbsoluateTransformJob
+            {
+                socketObjects = new UnsafeList<AnimationDots.BindInfo>(positions.Length, Allocator.Persistent),
+                socketTransforms = new UnsafeList<IntPtr>(positions.Length, Allocator.Persistent),
+                slotObjects = new UnsafeList<AnimationDots.SlotInfo>(positions.Length, Allocator.Persistent),
+                socketReferences = new UnsafeList<int>(positions.Length, Allocator.Persistent),
+            };
+            for (int k = 0; k < positions.Length; k++)
+            {
+                job.socketObjects.Add(new AnimationDots.BindInfo { socketObject = new AnimationDots.SocketObject { localPosition = positions[k], localRotation = new AnimationDots.LocalRotation { value = new float4(0.5f) }, localScale = 1f } });
+                job.socketTransforms.Add((IntPtr)(k + 1));
+                job.slotObjects.Add(new AnimationDots.SlotInfo { name = new FixedString512Bytes(k.ToString()) });
+                job.socketReferences.Add(k);
+            }
+            job.Dispose();
+            return job;
+        }
+
+        // Dispose drops the sockets whose pose has no zero component (0 and 2) from every list
+        // alike, and checks the socket swapped into a dropped one's place as well.
+        [Fact]
+        public void DisposeDropsASocketFromEveryListAndChecksTheOneSwappedIn()
+        {
+            var job = DisposeJob(new float3(1f), new float3(0f, 1f, 0f), new float3(2f));
+
+            Assert.Equal(1, job.socketObjects.Length);
+            Assert.Equal(1, job.socketTransforms.Length);
+            Assert.Equal(1, job.slotObjects.Length);
+            Assert.Equal(1, job.socketReferences.Length);
+            Assert.Equal(1, job.socketReferences[0]);
+        }
+
+        // Dispose drops both sockets of each adjacent pair of equal pose, also a pair that
+        // dropping the first pair swaps together.
+        [Fact]
+        public void DisposeDropsEachAdjacentPairOfEqualPose()
+        {
+            var job = DisposeJob(new float3(0f, 1f, 0f), new float3(0f, 1f, 0f), new float3(0f, 2f, 0f), new float3(0f, 3f, 0f), new float3(0f, 3f, 0f));
+
+            Assert.Equal(1, job.socketObjects.Length);
+            Assert.Equal(2f, job.socketObjects[0].socketObject.localPosition.y);
+        }
+
         // GetSocketMatrix of a socket parented to another bone socket leaves the shared world
         // bone poses as they are, and its rotation is the bone's world rotation times the socket's.
         [Fact]
