@@ -305,8 +305,11 @@ namespace AnimationDots
                 socketObjects.RemoveAtSwapBack(i);
                 socketObjects.RemoveAtSwapBack(i + 1);
                 socketTransforms.RemoveAtSwapBack(i);
+                socketTransforms.RemoveAtSwapBack(i + 1);
                 slotObjects.RemoveAtSwapBack(i);
+                slotObjects.RemoveAtSwapBack(i + 1);
                 socketReferences.RemoveAtSwapBack(i);
+                socketReferences.RemoveAtSwapBack(i + 1);
                 i--;
             }
         }

@@ -776,7 +776,7 @@ namespace Game.Tests
         }
 
         // Dispose drops both sockets of each adjacent pair of equal pose, also a pair that
-        // dropping the first pair swaps together.
+        // dropping the first pair swaps together, and their entries from every list alike.
         [Fact]
         public void DisposeDropsEachAdjacentPairOfEqualPose()
         {
@@ -784,6 +784,12 @@ namespace Game.Tests
 
             Assert.Equal(1, job.socketObjects.Length);
             Assert.Equal(2f, job.socketObjects[0].socketObject.localPosition.y);
+            Assert.Equal(1, job.socketTransforms.Length);
+            Assert.Equal((IntPtr)3, job.socketTransforms[0]);
+            Assert.Equal(1, job.slotObjects.Length);
+            Assert.Equal("2", job.slotObjects[0].name.ToString());
+            Assert.Equal(1, job.socketReferences.Length);
+            Assert.Equal(2, job.socketReferences[0]);
         }
 
         // GetSocketMatrix of a socket parented to another bone socket leaves the shared world
