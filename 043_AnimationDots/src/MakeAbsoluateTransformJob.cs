@@ -407,7 +407,7 @@ namespace AnimationDots
                     continue;
 
                 // Slot index 0 is skipped. Slot index -1 uses only the stored pose. Any other slot
-                // first copies from its native transform.
+                // first copies its native transform into the stored pose.
                 switch (bind.slotIndex)
                 {
                     case 0:
@@ -418,7 +418,7 @@ namespace AnimationDots
 
                     default:
                         {
-                            ref var localBoneTransform = ref localBoneTransforms[bind.boneIndex];
+                            ref var localBoneTransform = ref bind.socketObject.localBoneTransform;
                             ref var socketTransform = ref socketTransforms.Ptr[i];
                             ref var xForm = ref UnsafeUtility.AsRef<TRS>((void*)socketTransform);
                             localBoneTransform.position = xForm.localPosition;

@@ -739,6 +739,65 @@ namespace Game.Tests
             Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.WRITE, boneFlags[1]);
         }
 
+        // A job over a two-bone chain (bone 1 one up from the root) with the given socket on
+        // bone 1, whose native transform holds the pose (0, 3, 0).
+        static unsafe AnimationDots.MakeAbsoluateTransformJob SocketJob(AnimationDots.BindInfo socket, out UnsafeList<AnimationDots.BoneTransform> local, out UnsafeList<AnimationDots.BoneTransform> world, out UnsafeList<ulong> boneFlags)
+        {
+            var rig = new UnsafeList<AnimationDots.RigBoneInfo>(2, Allocator.Persistent);
+            local = new UnsafeList<AnimationDots.BoneTransform>(2, Allocator.Persistent);
+            world = new UnsafeList<AnimationDots.BoneTransform>(2, Allocator.Persistent);
+            boneFlags = new UnsafeList<ulong>(2, Allocator.Persistent);
+            var scales = new UnsafeList<AnimationDots.BoneScaleInfo>(2, Allocator.Persistent);
+            var remap = new AnimationDots.UnsafeListPtr<int>();
+            var slots = new UnsafeList<AnimationDots.SlotInfo>(2, Allocator.Persistent);
+            for (int i = 0; i < 2; i++)
+            {
+                rig.Add(new AnimationDots.RigBoneInfo { index = i, parentBoneIndex = i - 1 });
+                local.Add(new AnimationDots.BoneTransform { position = new float3(0f, i, 0f), rotation = quaternion.identity, scale = 1f });
+                world.Add(local[i]);
+                boneFlags.Add(0);
+                scales.Add(new AnimationDots.BoneScaleInfo { boneIndex = i, computeWorldScale = true });
+                remap.Add(i);
+                slots.Add(default);
+            }
+            var native = new UnsafeList<AnimationDots.TRS>(1, Allocator.Persistent);
+            native.Add(new AnimationDots.TRS { localPosition = new float3(0f, 3f, 0f), localRotation = new AnimationDots.LocalRotation { value = quaternion.identity.value }, localScale = 1f });
+            var sockets = new UnsafeList<AnimationDots.BindInfo>(1, Allocator.Persistent);
+            sockets.Add(socket);
+            var socketTransforms = new UnsafeList<IntPtr>(1, Allocator.Persistent);
+            socketTransforms.Add((IntPtr)native.Ptr);
+            var references = new UnsafeList<int>(1, Allocator.Persistent);
+            references.Add(0);
+            return new AnimationDots.MakeAbsoluateTransformJob
+            {
+                flags = AnimationDots.NativePtr<uint>.Create(),
+                relevantAnimatorIndex = -1,
+                rigBones = rig,
+                remapBoneIndices = remap,
+                boneTransformFlagsArr = AnimationDots.NativeArrayPtr<ulong>.Create(boneFlags),
+                localBoneTransforms = AnimationDots.NativeArrayPtr<AnimationDots.BoneTransform>.Create(local),
+                worldBoneTransforms = AnimationDots.NativeArrayPtr<AnimationDots.BoneTransform>.Create(world),
+                socketObjects = sockets,
+                slotObjects = slots,
+                socketTransforms = socketTransforms,
+                socketReferences = references,
+                boneScaleInfos = scales,
+            };
+        }
+
+        // Execute on a transform socket with slot index 1 gives its bone the pose of the socket's
+        // native transform, not the socket's stored pose.
+        [Fact]
+        public void ExecuteGivesATransformSocketBoneThePoseOfItsNativeTransform()
+        {
+            var stored = new AnimationDots.BoneTransform { position = new float3(0f, 1f, 0f), rotation = quaternion.identity, scale = 1f };
+            var job = SocketJob(new AnimationDots.BindInfo { boneIndex = 1, slotIndex = 1, socketType = AnimationDots.SocketType.Transform, socketObject = new AnimationDots.SocketObject { localBoneTransform = stored } }, out var local, out _, out _);
+
+            job.Execute();
+
+            Assert.Equal(3f, local[1].position.y);
+        }
+
         // Dispose over sockets at the given local positions (rotation (0.5, 0.5, 0.5, 0.5), scale
         // 1); socket k has native transform k + 1, slot "k" and reference k.
         static AnimationDots.MakeAbsoluateTransformJob DisposeJob(params float3[] positions)
