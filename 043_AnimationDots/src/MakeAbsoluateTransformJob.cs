@@ -471,7 +471,7 @@ namespace AnimationDots
                 {
                     // While the socket has no object, the bone is also flagged READ so the world
                     // pass skips it.
-                    boneTransformFlagsArr[bind.boneIndex] = (ulong)(writeFlag | READ_WRITE_TRANSFORM_FLAG.READ);
+                    writeFlag |= READ_WRITE_TRANSFORM_FLAG.READ;
                     if (slotObject.bindObject.Transform != null)
                         slotObject.bindObject.Transform.UpdateTransformAtSocketHash(bind.stackCount,
                             xform.localPosition, xform.localRotation.value, xform.localScale);

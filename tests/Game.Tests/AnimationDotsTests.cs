@@ -798,6 +798,19 @@ namespace Game.Tests
             Assert.Equal(3f, local[1].position.y);
         }
 
+        // Execute on a bone socket with a native transform and no object flags its bone READ, so
+        // the world pass leaves the bone at the identity pose the socket pass set.
+        [Fact]
+        public void ExecuteLeavesTheWorldPoseOfASocketBoneWithoutObject()
+        {
+            var job = SocketJob(new AnimationDots.BindInfo { boneIndex = 1, socketType = AnimationDots.SocketType.Bone }, out _, out var world, out var boneFlags);
+
+            job.Execute();
+
+            Assert.Equal((ulong)AnimationDots.READ_WRITE_TRANSFORM_FLAG.READ, boneFlags[1]);
+            Assert.Equal(0f, world[1].position.y);
+        }
+
         // Dispose over sockets at the given local positions (rotation (0.5, 0.5, 0.5, 0.5), scale
         // 1); socket k has native transform k + 1, slot "k" and reference k.
         static AnimationDots.MakeAbsoluateTransformJob DisposeJob(params float3[] positions)
