@@ -142,9 +142,10 @@ public class RENDER_OBJECTS : MonoBehaviour
 
                     Color randomColor = new Color(UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f));
 
-                    // Picks one of the first three clips, which assumes the controller has at
-                    // least 3 clips.
-                    animatorOver[animatorOver.animationClips[0].name] = animator.runtimeAnimatorController.animationClips[UnityEngine.Random.Range(0, 10) % 3];
+                    // Overrides the first clip with one of the first three (of all of them when
+                    // there are fewer); a controller without clips has nothing to override.
+                    if (animatorOver.animationClips.Length > 0)
+                        animatorOver[animatorOver.animationClips[0].name] = animator.runtimeAnimatorController.animationClips[UnityEngine.Random.Range(0, 10) % Mathf.Min(3, animatorOver.animationClips.Length)];
 
                     var kids = (SkinnedMeshRenderer[])(animator.gameObject.GetComponentsInChildren<SkinnedMeshRenderer>(true));
 

@@ -19,6 +19,10 @@ namespace UnityEngine
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
+        /// <summary>The clips of the controller overridden, each replaced by its override when it has one.</summary>
+        public override AnimationClip[] animationClips => runtimeAnimatorController == null ? new AnimationClip[0]
+            : Array.ConvertAll(runtimeAnimatorController.animationClips, clip => (clip != null ? this[clip.name] : null) ?? clip);
+
         public AnimationClip this[string name]
         {
             get => m_Overrides.TryGetValue(name, out AnimationClip clip) ? clip : null;

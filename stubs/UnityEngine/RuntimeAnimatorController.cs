@@ -9,6 +9,6 @@ namespace UnityEngine
 
         public RuntimeAnimatorController(IntPtr pointer) : base(pointer) { }
 
-        public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
+        public virtual AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
     }
 }

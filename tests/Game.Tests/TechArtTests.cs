@@ -398,6 +398,35 @@ namespace Game.Tests
             Assert.Same(run, controller["walk"]);
         }
         [Fact]
+        public void RenderObjectsSpawnsObjectsWhoseControllersHoldFewerThanThreeClips()
+        {
+            var swim = new AnimationClip { name = "swim" };
+            var turn = new AnimationClip { name = "turn" };
+            var fishController = new RuntimeAnimatorController { animationClips = new[] { swim, turn } };
+            var fish = new GameObject("fish");
+            fish.AddComponent<Animator>().runtimeAnimatorController = fishController;
+            var bird = new GameObject("bird");
+            bird.AddComponent<Animator>();
+            var tool = new GameObject("tool").AddComponent<RENDER_OBJECTS>();
+
+            tool.InstantiateObject(fish, 10);
+            tool.InstantiateObject(bird, 1);
+
+            var picked = new HashSet<AnimationClip>();
+            int birds = 0;
+            foreach (var animator in UnityEngine.Object.FindObjectsOfType<Animator>())
+            {
+                if (animator.runtimeAnimatorController is not AnimatorOverrideController over)
+                    continue;
+                if (over.runtimeAnimatorController == fishController)
+                    picked.Add(over["swim"]);
+                else if (over.runtimeAnimatorController == null)
+                    birds++;
+            }
+            Assert.Equal(new HashSet<AnimationClip> { swim, turn }, picked);
+            Assert.Equal(1, birds);
+        }
+        [Fact]
         public void GrassDebugOutlinesTheAssetTerrainAndLevelsAroundTheCentre()
         {
             Gizmos.wireCubes.Clear();
