@@ -292,6 +292,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EmojiTextAutoCheckBreaksTextOverflowingItsLinesAtASpace()
+        {
+            var root = UiNode("canvas", null, Vector2.zero, new Vector2(400, 200));
+            root.gameObject.AddComponent<Canvas>();
+            // 14 characters fit on a line of 100 pixels.
+            var label = UiNode("label", root, Vector2.zero, new Vector2(100, 60)).gameObject.AddComponent<XDEmojiAtlasText>();
+            label.font = new Font { texture = new Texture2D(8, 8) };
+
+            Assert.Equal("Hi there you\n won, come back soon", label.GetAutoCheckText("Hi there you won, come back soon", 1));
+        }
+
+        [Fact]
         public void BatchToolSplitsACanvasByTextureAndStacksOverlaps()
         {
             var root = UiNode("canvas", null, Vector2.zero, new Vector2(400, 200));

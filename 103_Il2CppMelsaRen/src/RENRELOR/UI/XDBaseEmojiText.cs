@@ -571,7 +571,7 @@ namespace RENRELOR.UI
                     if (lineNum >= ss)
                     {
                         int i1 = GetInsertPos(_text, i - 2, lastLineStartIdx);
-                        ret_text = _text.Insert(i1, "\n");
+                        ret_text = _text.Insert(i - 2 + i1, "\n");
                         break;
                     }
                     sPreLineCharCount = 0;
