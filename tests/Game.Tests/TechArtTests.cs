@@ -301,6 +301,8 @@ namespace Game.Tests
             label.font = new Font { texture = new Texture2D(8, 8) };
 
             Assert.Equal("Hi there you\n won, come back soon", label.GetAutoCheckText("Hi there you won, come back soon", 1));
+            Assert.Equal("Hi. You won.\n Come back soon.", label.GetAutoCheckText("Hi. You won. Come back soon.", 1));
+            Assert.Equal("Hi. You won.", label.GetAutoCheckText("Hi. You won.", 1));
         }
 
         [Fact]

@@ -543,9 +543,6 @@ namespace RENRELOR.UI
             // Fills the generator with a single space first, then with the real text.
             cachedTextGenerator.Populate(" ", GetGenerationSettings(rectTransform.rect.size));
             cachedTextGenerator.Populate(_text, GetGenerationSettings(rectTransform.rect.size));
-            // Removes the space after every ". " so the character counts line up with the
-            // generator's lines. The result keeps this change.
-            _text = _text.Replace(". ", ".");
             if (cachedTextGenerator.lineCount <= ss)
             {
                 Logx.LogWarning("TXT_CUT_003");
